@@ -71,6 +71,17 @@ namespace Tests.Labeling
 		}
 
 		[Fact]
+		public void ItemWithParenthesesInItsFormatIsReplacedLiterally()
+		{
+			var processor = new ZLFProcessor { ZLF = "N\nA50,0,0,1,1,1,N,\"DATUM:(yyyyMMdd)\"\nP1\n" };
+
+			string script = processor.MakeLabelScript(1);
+
+			Assert.Contains("N,\"(" + DateTime.Today.ToString("yyyyMMdd") + ")\"", script);
+			Assert.DoesNotContain("DATUM", script);
+		}
+
+		[Fact]
 		public void SettingTheSameScriptKeepsTheValuesAndANewOneClearsThem()
 		{
 			var processor = new ZLFProcessor { ZLF = Zpl2 };

@@ -51,9 +51,20 @@ namespace Tests.Util
 		[InlineData(21.5, "huszonegy 50/100")]
 		[InlineData(2001, "kettőezer-egy 00/100")]
 		[InlineData(-110, "mínusz száztíz 00/100")]
+		[InlineData(0.5, "nulla 50/100")]
+		[InlineData(1001000, "egymillió-egyezer 00/100")]
 		public void AmountIsSpelledInHungarian(double value, string expected)
 		{
 			Assert.Equal(expected, NumberToMoneyText.Make((decimal)value));
+		}
+
+		[Fact]
+		public void AdrCategoryThreeCountsOnePointPerUnit()
+		{
+			var unit = new ADRTransportUnit();
+			unit.Items.Add(new ADRTransportItem { Category = ADRTransportCaregory.Value.TC_3, Quantity = 10 });
+			unit.CalculatePoints();
+			Assert.Equal(10, unit.Items[0].Points);
 		}
 
 		[Fact]

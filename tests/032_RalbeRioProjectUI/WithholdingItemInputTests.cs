@@ -72,6 +72,18 @@ namespace Tests.RalbeRioProjectUI
 		}
 
 		[Fact]
+		public void NewItem_AmongOnlyStoredItems_GetsANegativeTemporaryKey()
+		{
+			var dataSet = DataSet();
+			dataSet.WithholdingItem.FindById(-2).Delete();
+			using (var input = new WithholdingItemInput(0, dataSet))
+			{
+				Assert.Equal(-1, input.WithholdingItemId);
+				Assert.NotNull(dataSet.WithholdingItem.FindById(-1));
+			}
+		}
+
+		[Fact]
 		public void Ok_IsRefusedUntilATitleIsChosen()
 		{
 			var dataSet = DataSet();

@@ -91,6 +91,20 @@ namespace Tests.Profile
 			AppConfig.SetPluginParam(plugin, "");
 			Assert.Null(AppConfig.GetPluginParam(plugin));
 		}
+
+		[Fact]
+		public void AVoucherPrinterLeftToTheSystemPrinterFollowsItAfterASave()
+		{
+			AppConfig.Load();
+			AppConfig.WindowsPrinterAsSystemPrinter = false;
+			AppConfig.SystemPrinter = "Recepció";
+			AppConfig.SystemPrinterAsVoucherPrinter = false;
+			AppConfig.Save();
+
+			AppConfig.Load();
+			AppConfig.SystemPrinter = "Másik";
+			Assert.Equal("Másik", AppConfig.VoucherPrinter);
+		}
 	}
 
 	public class UserConfigTests
@@ -127,6 +141,35 @@ namespace Tests.Profile
 				Assert.True(UserConfig.ShowSplash);
 				UserConfig.ForgetFormState("Partner");
 				Assert.Null(UserConfig.FormSettings.FindByFormName("Partner"));
+			}
+			finally
+			{
+				File.Delete(file);
+			}
+		}
+
+		[Fact]
+		public void ARepeatedFormSettingDoesNotLoseThePageSettings()
+		{
+			string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".cfg");
+			UserConfig.CfgFileName = file;
+			try
+			{
+				UserConfig.Reset();
+				using (var form = new Form())
+				{
+					UserConfig.StoreFormState(form, "Partner");
+				}
+				UserConfig.StorePageSettings(new PageSettings { Name = "Lap" });
+				UserConfig.Save();
+				var doc = new System.Xml.XmlDocument();
+				doc.Load(file);
+				var formSetting = doc.SelectSingleNode("/configuration/FormSettings/FormSetting");
+				formSetting.ParentNode.AppendChild(formSetting.Clone());
+				doc.Save(file);
+
+				UserConfig.Load();
+				Assert.NotNull(UserConfig.LoadPageSettings("Lap"));
 			}
 			finally
 			{

@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text;
+using System.Windows.Forms;
 using System.Xml;
 using DevExpress.XtraBars.Navigation;
 using Jalsanex.Base;
@@ -133,6 +134,18 @@ namespace Tests.Frame
 			// A damaged value changes nothing.
 			mNavigator.ExpandedElements = "<ArrayOfGuid>";
 			Assert.True(Element("Main", "Accounting").Expanded);
+		}
+
+		[Fact]
+		public void EnterOrDeleteBeforeAnyElementWasClickedDoesNothing()
+		{
+			MethodInfo keyDown = typeof(Navigator).GetMethod("accordionControl_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic);
+			foreach (Keys key in new[] { Keys.Return, Keys.Delete })
+			{
+				var e = new KeyEventArgs(key);
+				keyDown.Invoke(mNavigator, new object[] { Accordion, e });
+				Assert.False(e.Handled);
+			}
 		}
 	}
 }
