@@ -827,19 +827,14 @@ namespace RalbeRio.Stock
             // The shared connection is opened here without a state check and closed in finally.
             // Each of the two transactions in this method opens it again.
             SqlTransaction trn;
-            bool opened = false;
             try
             {
                 cn.Open();
-                opened = true;
                 trn = cn.BeginTransaction();
             }
             catch (Exception error)
             {
-                if (opened)
-                {
-                    cn.Close();
-                }
+                cn.Close();
                 mWaitBox.Stop();
                 ShowFinalizationResult(RecResults.FinalizationFailed, error.Message);
                 return;

@@ -770,15 +770,11 @@ namespace RalbeRio.Stock {
       string message = string.Empty;
       SqlConnection conn = Connection;
       SqlTransaction transaction;
-      bool opened = false;
       try {
         conn.Open();
-        opened = true;
         transaction = conn.BeginTransaction();
       } catch (Exception ex) {
-        if (opened) {
-          conn.Close();
-        }
+        conn.Close();
         mWaitBox.Stop();
         ShowFinalizationResult(RecResults.FinalizationFailed, ex.Message);
         return;

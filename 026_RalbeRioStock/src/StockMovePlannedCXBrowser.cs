@@ -643,15 +643,11 @@ namespace RalbeRio.Stock
             string info2 = string.Empty;              //Vele kapcsolatos információ elmentése állapotüzenethez.
             SqlConnection cn = Connection;
             SqlTransaction tr;
-            bool opened = false;
             try {
                 cn.Open();
-                opened = true;
                 tr = cn.BeginTransaction();
             } catch(Exception ex) {
-                if(opened) {
-                    cn.Close();
-                }
+                cn.Close();
                 mWaitBox.Stop();
                 ShowFinalizationResult(RecResults.FinalizationFailed, ex.Message);
                 return;
