@@ -92,8 +92,8 @@ namespace RalbeRio.CashBook.Plugin
       var response = await httpClient.SendAsync(request);
       string responseBody = await response.Content.ReadAsStringAsync();
 
-      // Reading IsSuccessStatusCode throws nothing, so an error status passes silently.
-      _ = response.IsSuccessStatusCode;
+      // An error status throws, so the caller learns that the verification failed.
+      response.EnsureSuccessStatusCode();
     }
     // Reusable debug function
     public static async Task<string> GetRequestStringAsync(HttpRequestMessage request)
@@ -143,7 +143,7 @@ namespace RalbeRio.CashBook.Plugin
       var response = await httpClient.SendAsync(request);
       string responseBody = await response.Content.ReadAsStringAsync();
 
-      _ = response.IsSuccessStatusCode;
+      response.EnsureSuccessStatusCode();
     }
   }
 }
