@@ -54,9 +54,9 @@ namespace RalbeRio.CashBook.Plugin.UI
 
         protected override void OnValidate()
         {
-            // The task is not awaited, so validation returns before the service answers and a
-            // failed check cannot block closing.
-            VerifyOnServerAsync();
+            // The check runs off the UI context and is waited for, so validation does not return
+            // before the service answers and a failed check raises here and blocks closing.
+            System.Threading.Tasks.Task.Run(() => VerifyOnServerAsync()).GetAwaiter().GetResult();
         }
 
         private async System.Threading.Tasks.Task VerifyOnServerAsync()
@@ -65,7 +65,9 @@ namespace RalbeRio.CashBook.Plugin.UI
             Jalsanex.CashBook.API.Settings.AccountantAPIKey = accountantSettingsDataSet.Accountant[0].BearerToken;
             Jalsanex.CashBook.RequestHandler requestHandler = new Jalsanex.CashBook.RequestHandler();
             Jalsanex.CashBook.API.Model.VerifyAccountantAccessRequest request = new Jalsanex.CashBook.API.Model.VerifyAccountantAccessRequest() { taxid = mTaxNumBase };
-            await requestHandler.VerifyAccountantAccessAsync(request);
+            // A rejected id or token returns null without an exception; its error is raised here.
+            if (await requestHandler.VerifyAccountantAccessAsync(request) == null)
+                throw new InvalidValueException(CashBookUtils.ExtractErrorMessage(request.error));
         }
 
         private void regButton_Click(object sender, EventArgs e)
