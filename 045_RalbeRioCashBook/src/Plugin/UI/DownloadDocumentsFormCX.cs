@@ -254,6 +254,8 @@ public partial class DownloadDocumentsFormCX : CXBaseForm
         if (SelectedDocumentRow == null)
             return;
 
+        var docRow = SelectedDocumentRow;
+
         int taxYearId = 0;
 
         if (taxYearCombo.EditValue is int taxYearIdEdit)
@@ -316,18 +318,18 @@ public partial class DownloadDocumentsFormCX : CXBaseForm
 
                 fsRow.SrcAvatarId = -1;
                 fsRow.AccessLevelId = SystemProfile.GetValueAsInt("Attachment.DefaultAccess.Manual");
-                fsRow.CashBookId = Convert.ToInt32(SelectedDocumentRow.CBID);
+                fsRow.CashBookId = Convert.ToInt32(docRow.CBID);
                 fsRow.CreateDate = DateTime.Now;
                 fsRow.CashBookTypeId = 0;
-                fsRow.Name = SelectedDocumentRow.Name;
-                fsRow.FileName = SelectedDocumentRow.Name;
+                fsRow.Name = docRow.Name;
+                fsRow.FileName = docRow.Name;
                 // The extension is taken from the service file name, without its dot and in lower
                 // case, for example "Scan.PDF" gives "pdf". A name with no extension gives an
                 // empty string.
-                fsRow.FileExtension = Path.GetExtension(SelectedDocumentRow.Name)?.TrimStart('.').ToLowerInvariant();
+                fsRow.FileExtension = Path.GetExtension(docRow.Name)?.TrimStart('.').ToLowerInvariant();
                 fsRow.GUID = Guid.NewGuid();
                 fsRow.OriginalDate = DateTime.Today;
-                fsRow.OriginalName = SelectedDocumentRow.Name;
+                fsRow.OriginalName = docRow.Name;
                 fsRow.FileContent = bytes;
                 fsRow.IsSigned = false;
                 fsRow.IsObsolate = false;
@@ -441,7 +443,7 @@ public partial class DownloadDocumentsFormCX : CXBaseForm
                     // The document now has a booking, so it leaves the list. This line is reached
                     // when the import succeeded, including when the service returned an empty cbid
                     // and nothing was linked locally.
-                    SelectedDocumentRow.Delete();
+                    docRow.Delete();
 
                     CMessageBox.Success(this);
                 }
@@ -453,6 +455,8 @@ public partial class DownloadDocumentsFormCX : CXBaseForm
     {
         if (SelectedDocumentRow == null)
             return;
+
+        var docRow = SelectedDocumentRow;
 
         int taxYearId = 0;
 
@@ -468,7 +472,7 @@ public partial class DownloadDocumentsFormCX : CXBaseForm
 
         using (new WaitOverlay(this))
         {
-            if (Globals.CurrentTaxYearId < 1)
+            if (taxYearId < 1)
             {
                 ContoMessageBox.NoTaxYear(this);
                 return;
@@ -486,7 +490,7 @@ public partial class DownloadDocumentsFormCX : CXBaseForm
             // booking.
             if (fileId < 1)
             {
-                FinanceFileBrowserHandler fileBrowser = new FinanceFileBrowserHandler(TableType.FinanceReceivableFile, 0, Globals.CurrentTaxYearId);
+                FinanceFileBrowserHandler fileBrowser = new FinanceFileBrowserHandler(TableType.FinanceReceivableFile, 0, taxYearId);
 
                 if (fileBrowser.ShowDialog() == DialogResult.OK)
                     fileId = fileBrowser.FinanceFileId;
@@ -523,15 +527,15 @@ public partial class DownloadDocumentsFormCX : CXBaseForm
 
                 fsRow.SrcAvatarId = -1;
                 fsRow.AccessLevelId = SystemProfile.GetValueAsInt("Attachment.DefaultAccess.Manual");
-                fsRow.CashBookId = Convert.ToInt32(SelectedDocumentRow.CBID);
+                fsRow.CashBookId = Convert.ToInt32(docRow.CBID);
                 fsRow.CreateDate = DateTime.Now;
                 fsRow.CashBookTypeId = 0;
-                fsRow.Name = SelectedDocumentRow.Name;
-                fsRow.FileName = SelectedDocumentRow.Name;
-                fsRow.FileExtension = Path.GetExtension(SelectedDocumentRow.Name)?.TrimStart('.').ToLowerInvariant();
+                fsRow.Name = docRow.Name;
+                fsRow.FileName = docRow.Name;
+                fsRow.FileExtension = Path.GetExtension(docRow.Name)?.TrimStart('.').ToLowerInvariant();
                 fsRow.GUID = Guid.NewGuid();
                 fsRow.OriginalDate = DateTime.Today;
-                fsRow.OriginalName = SelectedDocumentRow.Name;
+                fsRow.OriginalName = docRow.Name;
                 fsRow.FileContent = bytes;
                 fsRow.IsSigned = false;
                 fsRow.IsObsolate = false;
@@ -645,7 +649,7 @@ public partial class DownloadDocumentsFormCX : CXBaseForm
                     // The document now has a booking, so it leaves the list. This line is reached
                     // when the import succeeded, including when the service returned an empty cbid
                     // and nothing was linked locally.
-                    SelectedDocumentRow.Delete();
+                    docRow.Delete();
 
                     CMessageBox.Success(this);
                 }
@@ -723,7 +727,8 @@ public partial class DownloadDocumentsFormCX : CXBaseForm
 
                 // Items are keyed by the service id as a string. The document is marked not
                 // countable as real data, with today's date.
-                request.Items.Add(SelectedDocumentRow.CBID.ToString(), new SetCountedItem
+                var cbid = SelectedDocumentRow.CBID;
+                request.Items.Add(cbid.ToString(), new SetCountedItem
                 {
                     Date = DateTime.Today,
                     State = SetCountedState.NotCountable,
@@ -750,7 +755,7 @@ public partial class DownloadDocumentsFormCX : CXBaseForm
                 {
                     // The row is found again by CBID instead of being taken from the focus, since
                     // the focus may have moved during the await.
-                    var row = financialRecordListDataSet.DocumentList.FirstOrDefault(x => x.CBID == SelectedDocumentRow.CBID);
+                    var row = financialRecordListDataSet.DocumentList.FirstOrDefault(x => x.CBID == cbid);
 
                     if (row != null)
                         row.Delete();
