@@ -161,7 +161,7 @@ namespace RalbeRio.CashBook.Plugin.UI
                     // takes the layer id before the tax year id.
                     rlbStatementTableAdapter.Fill(ledgerStatementUploadActionDataSet.RLBStatement, layerId, taxYerId);
                     // The CSV uses ';' as the separator. If the fill throws, this line is skipped
-                    // and the editor keeps its previous text.
+                    // and the editor is cleared in the catch block.
                     string csv = Jalsanex.Db.Sql.GetCSV(ledgerStatementUploadActionDataSet.RLBStatement, true, ';', 2);
                     csvEdit.EditValue = csv;
                 }
@@ -169,6 +169,7 @@ namespace RalbeRio.CashBook.Plugin.UI
                 {
                     // A load error is shown as a warning and does not propagate, so the window
                     // stays usable.
+                    csvEdit.EditValue = string.Empty;
                     CMessageBox.Warning(this, ex.Message);
                 }
                 finally
@@ -406,7 +407,7 @@ namespace RalbeRio.CashBook.Plugin.UI
             layerLookUpEdit.Name = "layerLookUpEdit";
             layerLookUpEdit.Properties.AllowMouseWheel = false;
             layerLookUpEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
-            layerLookUpEdit.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] { new DevExpress.XtraEditors.Controls.LookUpColumnInfo("YearNum", "Adóév", 30, DevExpress.Utils.FormatType.None, "", true, DevExpress.Utils.HorzAlignment.Default, DevExpress.Data.ColumnSortOrder.None, DevExpress.Utils.DefaultBoolean.Default), new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Name", "Megnevezés", 70, DevExpress.Utils.FormatType.None, "", true, DevExpress.Utils.HorzAlignment.Default, DevExpress.Data.ColumnSortOrder.None, DevExpress.Utils.DefaultBoolean.Default) });
+            layerLookUpEdit.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] { new DevExpress.XtraEditors.Controls.LookUpColumnInfo(Jalsanex.Util.EnumDataSource.NameMember, "Megnevezés") });
             layerLookUpEdit.Size = new System.Drawing.Size(221, 20);
             layerLookUpEdit.StyleController = layoutControl;
             layerLookUpEdit.TabIndex = 6;
