@@ -523,8 +523,8 @@ namespace RalbeRio.CashBook.UI
                 }
                 catch (Exception e)
                 {
-                    // If the fill fails, the error is only shown and the CSV box keeps its
-                    // previous content.
+                    // If the fill fails, the CSV box is emptied and the error is shown.
+                    csvEdit.EditValue = string.Empty;
                     CMessageBox.Warning(this, e.Message);
                 }
                 finally
