@@ -381,6 +381,10 @@ namespace RalbeRio.CashBook.UI
             {
                 string message = CashBookUtils.ExtractErrorMessage(request.error);
                 QueueWarning(message);
+                if (mOverlayDepth == 0)
+                {
+                    FlushPendingMessages();
+                }
             }
         }
 
@@ -496,32 +500,33 @@ namespace RalbeRio.CashBook.UI
                 return;
             }
 
+            int payableFileId = 0;
+
+            if (payableFileCombo.EditValue is int p && p > 0)
+            {
+                payableFileId = p;
+            }
+
+            // With no file chosen in the combo, the user picks one in the browser. If that is
+            // cancelled or returns an id below 1, the action stops below.
+            if (payableFileId < 1)
+            {
+                // Cél bejövő számla állomány kiválasztása
+                FinanceFileBrowserHandler financeFileBrowserHandler = new FinanceFileBrowserHandler(TableType.FinancePayableFile, 0, taxYearId, null, null);
+                if (financeFileBrowserHandler.ShowDialog() == DialogResult.OK)
+                {
+                    payableFileId = financeFileBrowserHandler.FinanceFileId;
+                }
+            }
+
+            if (payableFileId < 1)
+            {
+                ContoMessageBox.NoFile(this);
+                return;
+            }
+
             using (new DeferredMessageOverlay(this, WaitBox.WaitMsgProcess))
             {
-                int payableFileId = 0;
-
-                if (payableFileCombo.EditValue is int p && p > 0)
-                {
-                    payableFileId = p;
-                }
-
-                // With no file chosen in the combo, the user picks one in the browser. If that is
-                // cancelled or returns an id below 1, the action stops below.
-                if (payableFileId < 1)
-                {
-                    // Cél bejövő számla állomány kiválasztása
-                    FinanceFileBrowserHandler financeFileBrowserHandler = new FinanceFileBrowserHandler(TableType.FinancePayableFile, 0, taxYearId, null, null);
-                    if (financeFileBrowserHandler.ShowDialog() == DialogResult.OK)
-                    {
-                        payableFileId = financeFileBrowserHandler.FinanceFileId;
-                    }
-                }
-
-                if (payableFileId < 1)
-                {
-                    ContoMessageBox.NoFile(this);
-                    return;
-                }
 
                 int cbid = SelectedDocumentRow.CBID;
 
@@ -771,38 +776,39 @@ namespace RalbeRio.CashBook.UI
                 return;
             }
 
+            // The combo value is checked above; this check, the file browser below and the AI
+            // dialog all use the combo's year.
+            if (taxYearId < 1)
+            {
+                ContoMessageBox.NoTaxYear(this);
+                return;
+            }
+
+            int receivableFileId = 0;
+
+            if (receivableFileCombo.EditValue is int r && r > 0)
+            {
+                receivableFileId = r;
+            }
+
+            if (receivableFileId < 1)
+            {
+                // Cél kimenő számla állomány kiválasztása
+                FinanceFileBrowserHandler financeFileBrowserHandler = new FinanceFileBrowserHandler(TableType.FinanceReceivableFile, 0, taxYearId, null, null);
+                if (financeFileBrowserHandler.ShowDialog() == DialogResult.OK)
+                {
+                    receivableFileId = financeFileBrowserHandler.FinanceFileId;
+                }
+            }
+
+            if (receivableFileId < 1)
+            {
+                ContoMessageBox.NoFile(this);
+                return;
+            }
+
             using (new DeferredMessageOverlay(this, WaitBox.WaitMsgProcess))
             {
-                // The combo value is checked above, but this check and the file browser below use
-                // the global current tax year. The AI dialog uses the combo's year.
-                if (Globals.CurrentTaxYearId < 1)
-                {
-                    ContoMessageBox.NoTaxYear(this);
-                    return;
-                }
-
-                int receivableFileId = 0;
-
-                if (receivableFileCombo.EditValue is int r && r > 0)
-                {
-                    receivableFileId = r;
-                }
-
-                if (receivableFileId < 1)
-                {
-                    // Cél kimenő számla állomány kiválasztása
-                    FinanceFileBrowserHandler financeFileBrowserHandler = new FinanceFileBrowserHandler(TableType.FinanceReceivableFile, 0, Globals.CurrentTaxYearId, null, null);
-                    if (financeFileBrowserHandler.ShowDialog() == DialogResult.OK)
-                    {
-                        receivableFileId = financeFileBrowserHandler.FinanceFileId;
-                    }
-                }
-
-                if (receivableFileId < 1)
-                {
-                    ContoMessageBox.NoFile(this);
-                    return;
-                }
 
                 int cbid = SelectedDocumentRow.CBID;
 
