@@ -173,6 +173,7 @@ namespace RalbeRio.CashBook.UI
     protected override void PerformApplyFormSetting(string value)
     {
         var fileId = CashBookSettings.FileId ?? 0;
+        var taxYearId = CashBookSettings.TaxYearId ?? 0;
         using (var stringReader = new StringReader(value))
         {
             var deserializer = new XmlSerializer(typeof(FinanceInvoiceCashBookSettings));
@@ -188,6 +189,11 @@ namespace RalbeRio.CashBook.UI
                 };
             }
             stringReader.Close();
+        }
+        if (taxYearId > 0 && fileId > 0)
+        {
+            CashBookSettings.TaxYearId = taxYearId;
+            CashBookSettings.FileId = fileId;
         }
         ApplySettings();
     }
@@ -328,7 +334,12 @@ namespace RalbeRio.CashBook.UI
                     // Fetch the attachments and the xml of the first level items if refreshMultiRequested is true
                     if (refreshMultiRequested)
                     {
-                        await DownloadChildren(requestHandler);
+                        var (childrenFailed, childrenMessage) = await DownloadChildren(requestHandler);
+                        if (childrenFailed)
+                        {
+                            success = false;
+                            errMessage = childrenMessage;
+                        }
                     }
                 }
             }
@@ -1105,10 +1116,11 @@ namespace RalbeRio.CashBook.UI
         if (CurrentFinancialRecordListRow != null && !CurrentFinancialRecordListRow.IsCBIDNull() && CurrentFinancialRecordListRow.CBID > 0)
         {
             var requestHandler = new RequestHandler();
-            var (getAttachmentsSuccess, getAttachmentsMessage, documentsList) = await CashBookService.DownloadAttachments(requestHandler, CurrentFinancialRecordListRow.CBID);
+            var currentRow = CurrentFinancialRecordListRow;
+            var (getAttachmentsSuccess, getAttachmentsMessage, documentsList) = await CashBookService.DownloadAttachments(requestHandler, currentRow.CBID);
             if (!getAttachmentsSuccess)
             {
-                AddAttachmentsToDataSet(CurrentFinancialRecordListRow.CBID, documentsList);
+                AddAttachmentsToDataSet(currentRow.CBID, documentsList);
             }
             else
             {
@@ -1116,11 +1128,11 @@ namespace RalbeRio.CashBook.UI
                 CMessageBox.Warning(this, getAttachmentsMessage);
                 return;
             }
-            var (getOsa3XmlSuccess, getOsa3XmlMessage, xmlDownloaded) = await CashBookService.DownloadOsa3Xml(requestHandler, CurrentFinancialRecordListRow.CBID);
+            var (getOsa3XmlSuccess, getOsa3XmlMessage, xmlDownloaded) = await CashBookService.DownloadOsa3Xml(requestHandler, currentRow.CBID);
             if (!getOsa3XmlSuccess)
             {
-                CurrentFinancialRecordListRow.OSA3Xml = xmlDownloaded;
-                AddInvoiceLinesToDataSet(CurrentFinancialRecordListRow.CBID, xmlDownloaded);
+                currentRow.OSA3Xml = xmlDownloaded;
+                AddInvoiceLinesToDataSet(currentRow.CBID, xmlDownloaded);
             }
             else
             {
@@ -1288,8 +1300,9 @@ namespace RalbeRio.CashBook.UI
                     {
                         var requestHandler = new RequestHandler();
                         var setCountedRequest = new SetCountedRequest();
+                        var requestedCbId = CBId;
                         setCountedRequest.TaxId = Jalsanex.CashBook.API.Settings.CustomerTaxNumberBase;
-                        setCountedRequest.Items.Add(CBId.ToString(), new SetCountedItem()
+                        setCountedRequest.Items.Add(requestedCbId.ToString(), new SetCountedItem()
                         {
                             Date = DateTime.Today,
                             State = SetCountedState.NotCountable,
@@ -1327,10 +1340,10 @@ namespace RalbeRio.CashBook.UI
                         
                         if (success)
                         {
-                            // The row is looked up again by CBId after the await, because focus
-                            // may have moved while the request ran. Only the row with that id is
-                            // deleted.
-                            var cbid = FinancialRecordListDataSet.FinancialRecordList.FirstOrDefault(x => !x.IsCBIDNull() && x.CBID == CBId);
+                            // The row is looked up again by the id sent in the request after the
+                            // await, because focus may have moved while the request ran. Only the
+                            // row with that id is deleted.
+                            var cbid = FinancialRecordListDataSet.FinancialRecordList.FirstOrDefault(x => !x.IsCBIDNull() && x.CBID == requestedCbId);
                             cbid?.Delete();
                         }
                     }
