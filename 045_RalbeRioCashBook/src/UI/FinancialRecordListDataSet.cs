@@ -579,7 +579,7 @@ namespace RalbeRio.CashBook.UI
                     cbRow.SrcAvatarId = galrefenSpec1.SrcAvatarId;
                     cbRow.FinancePayableId = galrefenSpec1.FinancePayableId;
                     cbRow.FinanceCashId = 0;
-                    cbRow.VATRegNo = galrefenSpec1.IsVATRegNoNull() ? null : galrefenSpec1.VATRegNo;
+                    if (galrefenSpec1.IsVATRegNoNull()) cbRow.SetVATRegNoNull(); else cbRow.VATRegNo = galrefenSpec1.VATRegNo;
                     if (!galrefenSpec1.IsPartnerNameNull()) cbRow.PartnerName = galrefenSpec1.PartnerName;
                     cbRow.PartnerId = galrefenSpec1.IsPartnerIdNull() ? 0 : galrefenSpec1.PartnerId;
                     cbRow.Amount = galrefenSpec1.IsAmountNull() ? 0m : galrefenSpec1.Amount;
@@ -592,7 +592,7 @@ namespace RalbeRio.CashBook.UI
                     cbRow.SrcAvatarId = galrefenSpec2.SrcAvatarId;
                     cbRow.FinanceReceivableId = galrefenSpec2.FinanceReceivableId;
                     cbRow.FinanceCashId = 0;
-                    cbRow.VATRegNo = galrefenSpec2.IsVATRegNoNull() ? null : galrefenSpec2.VATRegNo;
+                    if (galrefenSpec2.IsVATRegNoNull()) cbRow.SetVATRegNoNull(); else cbRow.VATRegNo = galrefenSpec2.VATRegNo;
                     if (!galrefenSpec2.IsPartnerNameNull()) cbRow.PartnerName = galrefenSpec2.PartnerName;
                     cbRow.PartnerId = galrefenSpec2.IsPartnerIdNull() ? 0 : galrefenSpec2.PartnerId;
                     cbRow.Amount = galrefenSpec2.IsAmountNull() ? 0m : galrefenSpec2.Amount;
@@ -605,7 +605,7 @@ namespace RalbeRio.CashBook.UI
                     cbRow.SrcAvatarId = galrefenSpec3.SrcAvatarId;
                     cbRow.FinancePayableId = 0;
                     cbRow.FinanceCashId = galrefenSpec3.FinanceCashId;
-                    cbRow.VATRegNo = galrefenSpec3.IsVATRegNoNull() ? null : galrefenSpec3.VATRegNo;
+                    if (galrefenSpec3.IsVATRegNoNull()) cbRow.SetVATRegNoNull(); else cbRow.VATRegNo = galrefenSpec3.VATRegNo;
                     if (!galrefenSpec3.IsPartnerNameNull()) cbRow.PartnerName = galrefenSpec3.PartnerName;
                     cbRow.PartnerId = galrefenSpec3.IsPartnerIdNull() ? 0 : galrefenSpec3.PartnerId;
                     cbRow.Amount = galrefenSpec3.IsNetAmountNull() ? 0m : galrefenSpec3.NetAmount;
