@@ -96,7 +96,9 @@ namespace RalbeRio.CashBook.UI
                 if (Globals.CurrentTaxYearId > 0) { 
 					taxYearFilterLookUpEdit.EditValue = Globals.CurrentTaxYearId;
 				}
-			} catch { }
+			} catch (Exception ex) {
+				CMessageBox.Warning(this, CashBookService.DescribeAndLogFailure("Adóévek betöltése", ex));
+			}
 		}
 
 		private async void Refill() {
