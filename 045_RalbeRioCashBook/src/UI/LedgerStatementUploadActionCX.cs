@@ -160,8 +160,9 @@ namespace RalbeRio.CashBook.UI
                 }
                 catch (Exception ex)
                 {
-                    // A failed fill or CSV build is shown, not rethrown; the memo then still holds
-                    // the CSV from the previous selection.
+                    // A failed fill or CSV build is shown, not rethrown; the memo is then emptied
+                    // so no CSV from the previous selection can be uploaded.
+                    csvEdit.EditValue = null;
                     CMessageBox.Warning(this, ex.Message);
                 }
                 finally
