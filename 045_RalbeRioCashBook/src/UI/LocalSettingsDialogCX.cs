@@ -201,6 +201,7 @@ ORDER BY Name";
       {
         LocalSettingsDataSet.BaseDataRow baseDataRow = localSettingsDataSet.BaseData.NewBaseDataRow();
         localSettingsDataSet.BaseData.AddBaseDataRow(baseDataRow);
+        baseDataRow.AcceptChanges();
       }
 
       // Both rows need the BaseData row and the provider list to exist first, since their editors
