@@ -153,8 +153,9 @@ namespace RalbeRio.CashBook.UI
                     taxYearFilterLookUpEdit.EditValue = Globals.CurrentTaxYearId;
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                CMessageBox.Warning(this, CashBookService.DescribeAndLogFailure("Az adóévek lekérdezése", ex));
             }
         }
 
