@@ -99,6 +99,7 @@ namespace RalbeRio.CashBook.UI
     {
       if (!this.TryGetTaxYearRange(out DateTime minDate, out DateTime maxDate))
       {
+        this.csvEdit.EditValue = (object)string.Empty;
         CMessageBox.Warning((IWin32Window)this, "Az adóév kezdő- és zárónapja nem állapítható meg, ezért az eredménykimutatás nem tölthető ki.");
       }
       else
@@ -200,7 +201,8 @@ namespace RalbeRio.CashBook.UI
                         this.csvEdit.EditValue = (object)str;
                     } catch (Exception ex) {
                         // A failure leaves the table holding whatever rows were added before the
-                        // error, and the CSV text keeps its previous value.
+                        // error, and the CSV text is cleared.
+                        this.csvEdit.EditValue = (object)string.Empty;
                         CMessageBox.Warning((IWin32Window)this, ex.Message);
                     } finally {
                         this.browserGrid.EndUpdate();
