@@ -37,10 +37,15 @@ namespace RalbeRio.CashBook.UI.Registration
         {
             DialogResult Result = DialogResult.Cancel;
             List<LicenseExternalFirm> Clients = CashBookUtils.GetClientsFromLicense(LicenseReader.GetSqlConnection());
-            // Substring(0, 8) throws when the stored VAT number is shorter than 8 characters.
-            string BaseTaxNum = Sql.GetString("SELECT VATNumber FROM FIRM WHERE Id = 1", null,
-                                              null, null, 100)
-                                .Substring(0, 8);
+            // A stored VAT number shorter than 8 characters is rejected before Substring(0, 8).
+            string VatNumber = Sql.GetString("SELECT VATNumber FROM FIRM WHERE Id = 1", null,
+                                              null, null, 100);
+            if (String.IsNullOrEmpty(VatNumber) || VatNumber.Length < 8)
+            {
+                CMessageBox.Warning(owner, "A cég adószáma hiányzik vagy hibás!");
+                return Result;
+            }
+            string BaseTaxNum = VatNumber.Substring(0, 8);
             string FirmName = Sql.GetString("SELECT ShortName FROM FIRM WHERE Id = 1", null,
                                               null, null, 100);
             // The licence client Id is matched against the first 8 characters of the VAT number,
