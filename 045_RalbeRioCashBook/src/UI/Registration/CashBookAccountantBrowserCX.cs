@@ -91,9 +91,15 @@ public class CashBookAccountantBrowserCX : CXBrowserBase
     {
         // Id and LicId are both taken from the focused row and passed to the dialog; with no
         // focused row nothing opens.
-        if (FocusedRowRow != null && new CashBookAccountantDialogCX(FocusedRowRow.Id, FocusedRowRow.LicId).SafeShowDialog(this) == DialogResult.OK)
+        if (FocusedRowRow != null)
         {
-            Refill();
+            using (var dialog = new CashBookAccountantDialogCX(FocusedRowRow.Id, FocusedRowRow.LicId))
+            {
+                if (dialog.SafeShowDialog(this) == DialogResult.OK)
+                {
+                    Refill();
+                }
+            }
         }
     }
 
