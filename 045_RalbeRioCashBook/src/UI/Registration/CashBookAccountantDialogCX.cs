@@ -100,8 +100,10 @@ namespace RalbeRio.CashBook.UI.Registration
         private async Task VerifyOnServerAsync()
         {
             // The edited id and key go into Settings before the request is built, so the check
-            // uses the values on screen, not the saved row. The settings keep these values even
+            // uses the values on screen, not the saved row. The previous values are put back
             // when the check fails.
+            var prevCashBookId = Settings.AccountantCashBookId;
+            var prevApiKey = Settings.AccountantAPIKey;
             Settings.AccountantCashBookId = cashBookIdEdit.Text;
             Settings.AccountantAPIKey = bearerTokenEdit.Text;
 
@@ -118,6 +120,8 @@ namespace RalbeRio.CashBook.UI.Registration
             }
             catch (Exception ex)
             {
+                Settings.AccountantCashBookId = prevCashBookId;
+                Settings.AccountantAPIKey = prevApiKey;
                 throw new InvalidValueException(CashBookService.DescribeAndLogFailure("Könyvelői hozzáférés ellenőrzése", ex));
             }
 
@@ -125,6 +129,8 @@ namespace RalbeRio.CashBook.UI.Registration
             // the request's error field.
             if (response == null)
             {
+                Settings.AccountantCashBookId = prevCashBookId;
+                Settings.AccountantAPIKey = prevApiKey;
                 throw new InvalidValueException(CashBookUtils.ExtractErrorMessage(rqst.error));
             }
         }
