@@ -422,7 +422,7 @@ namespace RalbeRio.CashBook.UI.Registration
             }
         }
 
-        private void invitationResendBtn_ItemClick(object sender, ItemClickEventArgs e)
+        private async void invitationResendBtn_ItemClick(object sender, ItemClickEventArgs e)
         {
             if (FocusedRowRow != null)
             {
@@ -431,19 +431,16 @@ namespace RalbeRio.CashBook.UI.Registration
             if (FocusedRowRow.StatusId == CashBookUtils.CashBookClientState.Invited.ToInt() && !FocusedRowRow.IsEmailNull())
                     {
                     Exception verifyException = null;
-                    // The async send is waited on synchronously, which blocks the UI thread until
-                    // the call ends. The continuation takes the inner exception from the
-                    // AggregateException.
-                    Task.Run(async () =>
+                    // The async send is awaited on the UI thread; an exception from it is kept
+                    // and shown below.
+                    try
                     {
                         await ReSendInvitationAsync();
-                    }).ContinueWith(t =>
+                    }
+                    catch (Exception ex)
                     {
-                        if (t.Exception != null)
-                        {
-                            verifyException = t.Exception.InnerException ?? t.Exception;
-                        }
-                    }).Wait();
+                        verifyException = ex;
+                    }
 
                     if (verifyException != null)
                     {
@@ -478,6 +475,7 @@ namespace RalbeRio.CashBook.UI.Registration
                 taxid = FocusedRowRow.VatNumberBase,
                 name = FocusedRowRow.ContactName
             };
+            var clientId = FocusedRowRow.ClientId;
 
             InviteCustomerResponse response = null;
             try
@@ -497,7 +495,7 @@ namespace RalbeRio.CashBook.UI.Registration
                 if (mHasRegistrationRevision)
                 {
                     // The send time returned by the service is stored only when the column exists.
-                    CashBookClientStateWriter.StoreInvitationSent(FocusedRowRow.ClientId, response.sent, Connection);
+                    CashBookClientStateWriter.StoreInvitationSent(clientId, response.sent, Connection);
                 }
                 return;
             }
