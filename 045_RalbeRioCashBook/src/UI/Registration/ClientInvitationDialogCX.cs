@@ -96,10 +96,9 @@ namespace RalbeRio.CashBook.UI.Registration
             }
             catch (Exception ex)
             {
-                // The failure is shown and logged here and the method returns normally. OnValidate
-                // then passes, and AcceptChanges saves the client with no invitation date.
-                CMessageBox.Warning(this, CashBookService.DescribeAndLogFailure("Ügyfél meghívása", ex));
-                return;
+                // The failure is logged here and rethrown with its description. OnValidate then
+                // reports it as a validation error, and AcceptChanges is not reached.
+                throw new InvalidValueException(CashBookService.DescribeAndLogFailure("Ügyfél meghívása", ex));
             }
             if (response != null)
             {
