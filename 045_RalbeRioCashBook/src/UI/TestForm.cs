@@ -857,11 +857,11 @@ public class TestForm : CXViewerBase
                     // error.
                     var imageBytes = Convert.FromBase64String(r.image);
                     // Image.FromStream normally needs its stream to stay open for the image's
-                    // lifetime. Here the stream is disposed right after the image is assigned.
+                    // lifetime. Here the image is copied into a new bitmap before the stream is disposed.
                     using (var ms = new System.IO.MemoryStream(imageBytes))
                     {
-                        var img = System.Drawing.Image.FromStream(ms);
-                        pictureEdit.Image = img;
+                        using var img = System.Drawing.Image.FromStream(ms);
+                        pictureEdit.Image = new System.Drawing.Bitmap(img);
                     }
                 }
                 catch (Exception ex)
@@ -1275,7 +1275,8 @@ public class TestForm : CXViewerBase
             if (r.documents != null)
             {
                 // When documents is null, the grid keeps whatever it showed before; this method
-                // does not call ResetGridView.
+                // calls ResetGridView only when documents are present.
+                ResetGridView();
                 browserGrid.DataSource = r.documents;
             }
         }
