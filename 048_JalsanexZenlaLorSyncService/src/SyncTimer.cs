@@ -22,6 +22,8 @@ namespace Jalsanex.ZenlaLor.SyncService
         private int _Interval = 150000;
         private Timer _Timer;
         private bool logProcess = true;
+        private readonly object _RunLock = new object();
+        private bool _Running;
         public string LogSourceName { get; set; } = "Jalsanex.ZenlaLor.SyncService";
 
         private string SqalmeRex;
@@ -40,12 +42,20 @@ namespace Jalsanex.ZenlaLor.SyncService
         public void StartTimer()
         {
             ReadSettings();
-            _Timer.Enabled = true;
+            lock (_RunLock)
+            {
+                _Running = true;
+                _Timer.Enabled = true;
+            }
         }
 
         public void StopTimer()
         {
-            _Timer.Enabled = false;
+            lock (_RunLock)
+            {
+                _Running = false;
+                _Timer.Enabled = false;
+            }
         }
 
         private void _Timer_Elapsed(object sender, ElapsedEventArgs e)
@@ -54,7 +64,13 @@ namespace Jalsanex.ZenlaLor.SyncService
             // tick. Re-enabling it starts a fresh interval, measured from the end of the pass.
             _Timer.Enabled = false;
             Process();
-            _Timer.Enabled = true;
+            lock (_RunLock)
+            {
+                if (_Running)
+                {
+                    _Timer.Enabled = true;
+                }
+            }
         }
 
         private void ReadSettings()
