@@ -1835,14 +1835,12 @@ namespace Jalsanex.AssetConverter
                 using (SqlCommand sqlCommand = new SqlCommand())
                 {
                     string sql = "DELETE FROM Avatar WHERE Id = @Id";
-                    sqlCommand.Connection = Connection;
-                    SqlTransaction transaction = Connection.BeginTransaction();
-                    sqlCommand.Transaction = transaction;
+                    sqlCommand.Connection = dranenexConnection;
+                    sqlCommand.Transaction = dranenexTransaction;
                     sqlCommand.CommandText = sql;
                     sqlCommand.Parameters.Add("@Id", SqlDbType.Int);
                     sqlCommand.Parameters["@Id"].Value = avatarId;
                     sqlCommand.ExecuteNonQuery();
-                    transaction.Commit();
 
                     result = true;
                 }
@@ -2665,16 +2663,14 @@ namespace Jalsanex.AssetConverter
                 using (SqlCommand sqlCommand = new SqlCommand())
                 {
                     string sql = "SELECT CollectorId FROM CollectorGatherNo WHERE Value = @Value AND GatherNoId = @GatherNoId";
-                    sqlCommand.Connection = Connection;
-                    SqlTransaction transaction = Connection.BeginTransaction();
-                    sqlCommand.Transaction = transaction;
+                    sqlCommand.Connection = dranenexConnection;
+                    sqlCommand.Transaction = dranenexTransaction;
                     sqlCommand.CommandText = sql;
                     sqlCommand.Parameters.Add("@Value", SqlDbType.VarChar, 80);
                     sqlCommand.Parameters["@Value"].Value = value;
                     sqlCommand.Parameters.Add("@GatherNoId", SqlDbType.Int);
                     sqlCommand.Parameters["@GatherNoId"].Value = gatherNoId;
                     var sqlResult = sqlCommand.ExecuteScalar();
-                    transaction.Commit();
                     if (sqlResult is int)
                         result = (int)sqlResult;
                 }
