@@ -60,6 +60,7 @@ namespace Jalsanex.AssetConverter
             // The legacy adapters are pointed at the legacy connection before anything fills them.
             eSZKOZ_DB_TABLAEXPORT_RECTableAdapter.Connection = ccwConnection;
             eSZKOZ_AMORTTABLA_RECTableAdapter.Connection = ccwConnection;
+            eSZKOZ_ESZKKARTON_RECTableAdapter.Connection = ccwConnection;
             
             pARAMETER_DB_TABLAEXPORT_RECTableAdapter.Connection = ccwConnection;
 
