@@ -82,8 +82,19 @@ namespace Jalsanex.AssetConverter
             waitBox.Start("Hosszatartó művelet", false);
                 
             SqlConnection conn = Connection;
-            conn.Open();
-            SqlTransaction transaction = conn.BeginTransaction();
+            SqlTransaction transaction;
+            try
+            {
+                conn.Open();
+                transaction = conn.BeginTransaction();
+            }
+            catch (Exception exc)
+            {
+                waitBox.Stop();
+                conn.Close();
+                CMessageBox.Error(this, "Hiba a feldolgozási folyamatban", exc.Message);
+                return;
+            }
 
             // Every adapter must use this connection and transaction, or its writes would fall
             // outside the rollback.
@@ -145,6 +156,8 @@ namespace Jalsanex.AssetConverter
             {
                 foreach (LedgermodeMaintenanceBrowserDataSet.AssetBrowserRow row in ledgermodeMaintenanceBrowserDataSet.AssetBrowser.Rows)
                 {
+                    if (row.RowState == System.Data.DataRowState.Deleted)
+                        continue;
                     // Sets every loaded row. Only rows that differ from the stored mode are saved.
                     row.LedgerModeId = (int)LModeComboBox.SelectedValue;
                 }
