@@ -112,10 +112,10 @@ namespace Jalsanex.Updater.Client.Forms
             mHasChanges = false;
             mValidated = false;
             // An empty or whitespace connection string means the HTTP source. The SQL radio is set
-            // afterwards, so a non-null but blank string checks SQL last and wins.
+            // afterwards and is checked only for a non-blank string.
             sourceHttpRadioButton.Checked = string.IsNullOrWhiteSpace(mRepoManager.RepoConnectionString);
             repoUrlTextBox.Text = ClientConfigManager.RepoUrl;
-            sourceSQLRadioButton.Checked = (mRepoManager.RepoConnectionString != null);
+            sourceSQLRadioButton.Checked = !string.IsNullOrWhiteSpace(mRepoManager.RepoConnectionString);
             repoConnectionStringTextBox.Text = mRepoManager.RepoConnectionString;
             targetDirectoryTextBox.Text = ClientConfigManager.TargetDirectory;
             SetNumericValue(archivesCountNumericUpDown, ClientConfigManager.ArchivesCount);
@@ -1619,15 +1619,19 @@ namespace Jalsanex.Updater.Client.Forms
 
         private void packagesSelectionsDefaultCheckBox_Click(object sender, EventArgs e)
         {
+            var sorter = packagesListView.ListViewItemSorter;
             PackagesListViewBeginUpdate();
             UpdatePackages(new List<string>(GetDefaultPreset()));
+            mPackagesListViewSorter = sorter;
             PackagesListViewEndUpdate();
         }
 
         private void packagesSelectionsReadCheckBox_Click(object sender, EventArgs e)
         {
+            var sorter = packagesListView.ListViewItemSorter;
             PackagesListViewBeginUpdate();
             UpdatePackages(new List<string>(GetInstalledPreset()));
+            mPackagesListViewSorter = sorter;
             PackagesListViewEndUpdate();
         }
         #endregion
