@@ -19,7 +19,7 @@ namespace Jalsanex.Updater.Client.Forms
 		/// Button message that shows the UAC shield on a button; it is sent with lParam 1 to turn
 		/// the shield on.
 		/// </summary>
-		private const UInt32 ButtonSetShield = 0x1604;
+		private const UInt32 ButtonSetShield = 0x160C;
 
 		#endregion
 
