@@ -40,6 +40,7 @@ namespace Jalsanex.Updater.Client.Forms
 			mProcessManager = processManager;
 			mLogger = logger;
 			mStopSignal = false;
+			FormClosed += (sender, e) => mStopSignal = true;
 
 			// Polling starts from the constructor, before the form is shown.
 			backgroundWorker.RunWorkerAsync();
@@ -51,7 +52,7 @@ namespace Jalsanex.Updater.Client.Forms
 
 		/// <summary>
 		/// Runs off the UI thread; it polls every 100 ms and ends when no process is left to wait
-		/// for or when cancel sets the stop flag.
+		/// for or when cancel or the closing of the form sets the stop flag.
 		/// </summary>
 		private void backgroundWorker_DoWork(object sender, DoWorkEventArgs e)
 		{
