@@ -744,10 +744,10 @@ namespace Jalsanex.Updater.Client.Forms
 
                     // Keep the worst message for diagnostics; later "OK" entries must not wipe an error.
                     LogEntry kept = item.Tag as LogEntry;
-                    // The row keeps the most severe entry for diagnostics. A later warning or
-                    // error replaces the kept entry, but a later lower-level entry does not
-                    // replace a kept warning.
-                    if (kept == null || kept.Level < LogLevel.Warning || entry.Level >= LogLevel.Warning)
+                    // The row keeps the most severe entry for diagnostics. A later entry of at
+                    // least the kept level replaces the kept entry, but a later lower-level entry
+                    // does not replace a kept warning or error.
+                    if (kept == null || kept.Level < LogLevel.Warning || entry.Level >= kept.Level)
                     {
                         item.Tag = entry;
                     }
