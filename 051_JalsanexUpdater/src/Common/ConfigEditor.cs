@@ -122,6 +122,7 @@ namespace Jalsanex.Updater.Common
         private bool mHasChanges;
         private bool mValidated;
         private bool mQuerying;
+        private int mQueryGeneration;
         private bool mPackagesSelected;
         private bool mDotNetVersionsMatch = true;
         private string mRepoError;
@@ -260,6 +261,8 @@ namespace Jalsanex.Updater.Common
             mSelectedPackages.Clear();
             mSelectedPackages.UnionWith(values.Packages ?? new List<string>());
             mLastPinnedChannel = null;
+            mSelectedVersionIndex = -1;
+            mSelectedChannel = values.Channel;
             mRepoManager.RepoUrl = ClientConfigManager.GetProductRepoUrl(values.RepoUrl, values.Product);
             mRepoManager.RepoConnectionString = values.RepoConnectionString;
             mRepoManager.Channel = values.Channel;
@@ -734,11 +737,12 @@ namespace Jalsanex.Updater.Common
 
         /// <summary>
         /// mQuerying is set before the first await, so IsQuerying is already true when the setter
-        /// that started the query returns. The finally block clears it and raises Changed even when
-        /// the query throws.
+        /// that started the query returns. The finally block of the latest query clears it, and
+        /// every query raises Changed even when it throws.
         /// </summary>
         private async Task PerformQueryAsync()
         {
+            var generation = ++mQueryGeneration;
             mQuerying = true;
             try
             {
@@ -746,7 +750,10 @@ namespace Jalsanex.Updater.Common
             }
             finally
             {
-                mQuerying = false;
+                if (generation == mQueryGeneration)
+                {
+                    mQuerying = false;
+                }
                 OnChanged();
             }
         }
@@ -759,6 +766,7 @@ namespace Jalsanex.Updater.Common
         /// </summary>
         private async Task PerformQueryCore()
         {
+            var generation = mQueryGeneration;
             mLoaded = false;
             mDefaultPreset = null;
             mInstalledPreset = null;
@@ -785,6 +793,10 @@ namespace Jalsanex.Updater.Common
             mRepoManager.RepoUrl = ClientConfigManager.GetProductRepoUrl(mRepoUrl, mBaseline.Product);
             mRepoManager.RepoConnectionString = mUseSql ? mRepoConnectionString : null;
             var loaded = await mRepoManager.QueryAsync();
+            if (generation != mQueryGeneration)
+            {
+                return;
+            }
             if (!loaded)
             {
                 mRepoError = mRepoManager.Message ?? LocalText.RepoNoChannelsAvailable;
