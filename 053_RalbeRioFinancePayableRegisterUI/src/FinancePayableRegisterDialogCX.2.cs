@@ -469,9 +469,8 @@ namespace RalbeRio.FinancePayableRegister.UI
             BindingSourceHelper.EndEditBinding(financePayableRegisterBindingSource);
             BindingSourceHelper.EndEditBinding(voucherAddressBindingSource);
             BindingSourceHelper.EndEditBinding(autoCollectorBindingSource);
-            // An existing record always reports changes; only a new record is checked for actual
-            // edits.
-            return (!IsNewRec) || (financePayableRegisterDataSet.HasChanges() || attachments.HasChanges() || tasks.HasChanges() || avatarProperty.HasChanges() || eventLog.HasChanges());
+            // New and existing records alike are checked for actual edits.
+            return financePayableRegisterDataSet.HasChanges() || attachments.HasChanges() || tasks.HasChanges() || avatarProperty.HasChanges() || eventLog.HasChanges();
         }
 
         protected override void AcceptChanges()
