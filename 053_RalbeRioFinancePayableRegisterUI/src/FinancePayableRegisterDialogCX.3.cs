@@ -43,9 +43,6 @@ namespace RalbeRio.FinancePayableRegister.UI
                     FinancePayableRegister financePayableRegister = new FinancePayableRegister(tempDataSet, cn, trx);
 
                     financePayableRegister.Save();
-                    // Once the register row is saved with its payable link, the payable made by
-                    // CreateFinancePayable is owned by the entry and must no longer be removed.
-                    mFinancePayableDeletionNeeded = false;
 
                     attachments.SaveAttachments(financePayableRegister.FinancePayableRegisterRow.AvatarId, cn, trx, false);
 
@@ -94,6 +91,9 @@ namespace RalbeRio.FinancePayableRegister.UI
                     // Commit before merging into the bound set and before the CommitSave calls, so
                     // the controls only reflect changes that reached the database.
                     trx.Commit();
+                    // Once the register row is saved with its payable link, the payable made by
+                    // CreateFinancePayable is owned by the entry and must no longer be removed.
+                    mFinancePayableDeletionNeeded = false;
 
                     financePayableRegisterDataSet.Clear();
                     financePayableRegisterDataSet.Merge(tempDataSet);
@@ -544,7 +544,7 @@ VALUES (@SrcAvatarId, @CollectorId, @Amount, @Percent, 1, @CategoryId, 1)";
                     // Notifications and constraints are paused during the merge so partial
                     // template rows do not fire binding updates or fail constraints midway;
                     // constraints are turned back on only after the merge completes.
-                    financePayableRegisterFileBindingSource.RaiseListChangedEvents = false;
+                    financePayableRegisterBindingSource.RaiseListChangedEvents = false;
                     financePayableRegisterDataSet.EnforceConstraints = false;
 
                     try
