@@ -101,6 +101,7 @@ namespace RalbeRio.FinancePayableRegister.UI
                 VoucherFileId = voucherFileId;
                 TimeStamp = SqlBinary.Null;
 
+                result = RecResults.Initial;
                 using (var form = new FinancePayableRegisterDialogCX(VoucherFileId, divisionId, financePayableDigest))
                 {
                     var formResult = form.SafeShowDialog(owner);
