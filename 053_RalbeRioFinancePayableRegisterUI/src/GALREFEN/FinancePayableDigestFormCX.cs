@@ -663,7 +663,8 @@ namespace RalbeRio.FinancePayableRegister.UI.GALREFEN
 			financePayableDigest.InvoiceDigestState = FinanceInvoiceDigestState.Value.NotFound;
 			financePayableDigest.FinancePayableId = 0;
 			financePayableDigest.FinanceCashId = 0;
-			financePayableDigest.VATRegNo = null;
+			string _DigestTaxNumber = RxTaxNumberCleaner.Replace(String.IsNullOrEmpty(financePayableDigest.InvoiceDigest.SupplierGroupMemberTaxNumber) ? financePayableDigest.InvoiceDigest.SupplierTaxNumber : financePayableDigest.InvoiceDigest.SupplierGroupMemberTaxNumber, String.Empty);
+			financePayableDigest.VATRegNo = string.IsNullOrEmpty(_DigestTaxNumber) ? _DigestTaxNumber : VATNumberHU.VATRegNo(_DigestTaxNumber);
 			financePayableDigest.PartnerName = null;
 			financePayableDigest.PartnerId = 0;
 			financePayableDigest.Amount = Decimal.Zero;
