@@ -27,8 +27,18 @@ namespace RalbeRio.Ledger
                 wb.Line = LocalText.ReBookDeleteOphanAvatars;
 
                 System.Data.SqlClient.SqlConnection workConnection = this.Connection;
-                workConnection.Open();
-                System.Data.SqlClient.SqlTransaction workTransaction = workConnection.BeginTransaction();
+                System.Data.SqlClient.SqlTransaction workTransaction;
+                try
+                {
+                    workConnection.Open();
+                    workTransaction = workConnection.BeginTransaction();
+                }
+                catch
+                {
+                    workConnection.Close();
+                    wb.Stop();
+                    throw;
+                }
 
                 try
                 {
