@@ -159,7 +159,11 @@ namespace RalbeRio.Ledger
         /// </summary>
         /// <param name="sender">SourceObject.</param>
         /// <param name="e">Parameter.</param>
-        private void TaxYearCombo_SelectionChangeCommitted(object sender, EventArgs e) => this.FileTypeComboBox.SelectedIndex = -1;
+        private void TaxYearCombo_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+            this.FileTypeComboBox.SelectedIndex = -1;
+            this.tableType = null;
+        }
 
         /// <summary>
         /// Event for generalLedgerMenuItem_Click.
