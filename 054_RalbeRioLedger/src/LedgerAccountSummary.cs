@@ -80,6 +80,7 @@ namespace RalbeRio.Ledger {
         dlgForm.ToDateFilter = (DateTime)ToDateFilterEdit.Value;
       }
       dlgForm.SafeShowDialog();
+      dlgForm.Dispose();
     }
 
     private void TaxYearCombo_SelectionChangeCommitted(object sender, EventArgs e) {
