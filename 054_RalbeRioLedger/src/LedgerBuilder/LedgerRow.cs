@@ -361,6 +361,7 @@ namespace RalbeRio.Ledger.LedgerBuilder
                     {
                         FillLedgerItem((LedgerDataSet.LedgerItemRow)dataset.LedgerItem.Rows[i]);
                     }
+                    result = dataset.LedgerItem.Rows.Count;
                 }
             }
             return result;
