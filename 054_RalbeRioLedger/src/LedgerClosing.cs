@@ -256,9 +256,15 @@ WHERE LedgerClosingItemId = @LedgerClosingItemId AND TaxYearId = @TaxYearId AND 
 					cmd.Connection.Open();
 				}
 
-				var balance = cmd.ExecuteScalar();
-				
-				if (close) cmd.Connection.Close();
+				object balance;
+				try
+				{
+					balance = cmd.ExecuteScalar();
+				}
+				finally
+				{
+					if (close) cmd.Connection.Close();
+				}
 				// When no entries match, SUM yields NULL, which arrives as DBNull and leaves the
 				// result at 0.
 				if (balance is decimal) result= (decimal)balance;
