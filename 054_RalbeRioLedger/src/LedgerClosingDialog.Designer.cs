@@ -941,6 +941,7 @@ namespace RalbeRio.Ledger
 			this.parallelExtractFilterEdit.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Append;
             this.parallelExtractFilterEdit.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.ledgerClosingBindingSource, "ParallelAccountGroupFilter", true));
 			this.parallelExtractFilterEdit.Name = "parallelExtractFilterEdit";
+			this.parallelExtractFilterEdit.DataChangeCommitted += new System.EventHandler(this.defaultExtractFilterEdit_DataChangeCommitted);
 			// 
 			// label4
 			// 
@@ -1618,10 +1619,10 @@ namespace RalbeRio.Ledger
             Point clientPoint = defaultItemGrid.PointToClient(new Point(e.X, e.Y));
             rowIndexOfItemUnderMouseToDrop = defaultItemGrid.HitTest(clientPoint.X, clientPoint.Y).RowIndex;
 
-            if (e.Effect == DragDropEffects.Move)
+            if (e.Effect == DragDropEffects.Move && rowIndexOfItemUnderMouseToDrop >= 0)
             {
-                if ((int.TryParse(defaultItemGrid.Rows[rowIndexOfItemUnderMouseToDrop].Cells[defaultStepColumn.Index].Value.ToString(), out rowindexToBeOverwritten)) &&
-                    (int.TryParse(defaultItemGrid.Rows[rowIndexFromMouseDown].Cells[defaultStepColumn.Index].Value.ToString(), out rowindexToBeMoved)))
+                if ((int.TryParse(Convert.ToString(defaultItemGrid.Rows[rowIndexOfItemUnderMouseToDrop].Cells[defaultStepColumn.Index].Value), out rowindexToBeOverwritten)) &&
+                    (int.TryParse(Convert.ToString(defaultItemGrid.Rows[rowIndexFromMouseDown].Cells[defaultStepColumn.Index].Value), out rowindexToBeMoved)))
                 {
                     defaultItemGrid.SuspendLayout();
 
@@ -1748,10 +1749,10 @@ namespace RalbeRio.Ledger
             Point clientPoint = parallelItemGrid.PointToClient(new Point(e.X, e.Y));
             rowIndexOfItemUnderMouseToDrop = parallelItemGrid.HitTest(clientPoint.X, clientPoint.Y).RowIndex;
 
-            if (e.Effect == DragDropEffects.Move)
+            if (e.Effect == DragDropEffects.Move && rowIndexOfItemUnderMouseToDrop >= 0)
             {
-                if ((int.TryParse(parallelItemGrid.Rows[rowIndexOfItemUnderMouseToDrop].Cells[parallelStepColumn.Index].Value.ToString(), out rowindexToBeOverwritten)) &&
-                    (int.TryParse(parallelItemGrid.Rows[rowIndexFromMouseDown].Cells[parallelStepColumn.Index].Value.ToString(), out rowindexToBeMoved)))
+                if ((int.TryParse(Convert.ToString(parallelItemGrid.Rows[rowIndexOfItemUnderMouseToDrop].Cells[parallelStepColumn.Index].Value), out rowindexToBeOverwritten)) &&
+                    (int.TryParse(Convert.ToString(parallelItemGrid.Rows[rowIndexFromMouseDown].Cells[parallelStepColumn.Index].Value), out rowindexToBeMoved)))
                 {
                     parallelItemGrid.SuspendLayout();
 
