@@ -127,9 +127,9 @@ namespace RalbeRio.Ledger
             int? lDebitAccountId = null;
             int? lItemAccountId = null;
 
-            targetDataSet.LedgerClosing.Rows[0][targetDataSet.LedgerClosing.DefaultAccountGroupFilterColumn] = ledgerClosingTransferDataSet.LedgerClosing.Rows[0][ledgerClosingTransferDataSet.LedgerClosing.ParallelAccountGroupFilterColumn];
+            targetDataSet.LedgerClosing.Rows[0][targetDataSet.LedgerClosing.DefaultAccountGroupFilterColumn] = ledgerClosingTransferDataSet.LedgerClosing.Rows[0][ledgerClosingTransferDataSet.LedgerClosing.DefaultAccountGroupFilterColumn];
 
-            targetDataSet.LedgerClosing.Rows[0][targetDataSet.LedgerClosing.DefaultAccountGroupFilterColumn] = ledgerClosingTransferDataSet.LedgerClosing.Rows[0][ledgerClosingTransferDataSet.LedgerClosing.ParallelAccountGroupFilterColumn];
+            targetDataSet.LedgerClosing.Rows[0][targetDataSet.LedgerClosing.ParallelAccountGroupFilterColumn] = ledgerClosingTransferDataSet.LedgerClosing.Rows[0][ledgerClosingTransferDataSet.LedgerClosing.ParallelAccountGroupFilterColumn];
 
             // Steps are added layer by layer and in step order within each layer, so the target
             // receives them in execution order.
