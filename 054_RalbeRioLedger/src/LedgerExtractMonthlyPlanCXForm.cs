@@ -465,6 +465,12 @@ namespace RalbeRio.Ledger
                     if (!baseRow.IsDecember_DebitAmountNull()) { row.December_DebitPlan = baseRow.December_DebitAmount; } else { row.SetDecember_DebitPlanNull(); }
                     if (!baseRow.IsDecember_CreditAmountNull()) { row.December_CreditPlan = baseRow.December_CreditAmount; } else { row.SetDecember_CreditPlanNull(); }
                 }
+
+                // Panel frissítés tiltása (importált, mentetlen sorok)
+                if (this.ledgerExtractMonthlyPlanDataSet.HasChanges())
+                {
+                    this.filterGroupControl.Enabled = false;
+                }
             }
             finally
             {
