@@ -322,11 +322,17 @@ namespace RalbeRio.Ledger
 					cmd.Connection.Open();
 				}
 	
-				Object val = cmd.ExecuteScalar();
-	
-				if(IsClose)
+				Object val;
+				try
 				{
-					cmd.Connection.Close();
+					val = cmd.ExecuteScalar();
+				}
+				finally
+				{
+					if(IsClose)
+					{
+						cmd.Connection.Close();
+					}
 				}
 	
 				// SUM over no rows yields NULL, which arrives as DBNull, so an account without
