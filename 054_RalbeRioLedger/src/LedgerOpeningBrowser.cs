@@ -118,7 +118,7 @@ namespace RalbeRio.Ledger
 						oldStamp = new SqlBinary(temp);
 					}
 
-					if (dialog.TimeStamp == SqlBinary.Null)
+					if (dialog.TimeStamp.IsNull)
 					{
 						Browser.SuspendLayout();
 						Refill();
@@ -296,7 +296,7 @@ namespace RalbeRio.Ledger
 			jadapter.ClearBeforeFill = true;
 			jadapter.Fill(ledgerOpeningBrowserDataSet.LedgerOpeningItem, ledgerrOpeningId);
 
-			LedgerClosingBrowserDataSet.LedgerClosingRow year = (LedgerClosingBrowserDataSet.LedgerClosingRow)ledgerOpeningBrowserDataSet.LedgerOpening.Rows.Find(ledgerrOpeningId);
+			LedgerOpeningBrowserDataSet.LedgerOpeningRow year = ledgerOpeningBrowserDataSet.LedgerOpening.FindByTaxYearId(ledgerrOpeningId);
 			// The lock and rights checks run only when the opening has items. An opening without
 			// vouchers skips them and only its LedgerClosing row is deleted.
 			if (ledgerOpeningBrowserDataSet.LedgerOpeningItem.Rows.Count > 0)
@@ -332,13 +332,13 @@ namespace RalbeRio.Ledger
 					// relations and the Avatar row.
 					string sql = mMixedDeleteLogical
 					? @"DECLARE @AvatarId int;
-							SET @AvatarId = AvatarId FROM FinanceMixed WHERE Id = @MixedId;
-							UPDATE [FinanceMixed] SET CancellationState = 1 WHERE AvatarId = @MixedId;
+							SELECT @AvatarId = AvatarId FROM FinanceMixed WHERE Id = @MixedId;
+							UPDATE [FinanceMixed] SET CancellationState = 1 WHERE Id = @MixedId;
 							UPDATE LedgerOpeningItem SET FinanceMixedId = NULL WHERE FinanceMixedId = @MixedId;
                             INSERT INTO [dbo].[RecordChangeLog] ([ContoUserId] ,[TypeId] ,[SrcAvatarId] ,[Created] ,[Note]) VALUES (@ContoUserId, 1, @AvatarId, GetDate(), 'DELETED HEADER');
 							EXEC sp_BookVoucher @AvatarId;"
 					: @"DECLARE @AvatarId int;
-							SET @AvatarId = AvatarId FROM FinanceMixed WHERE Id = @MixedId;
+							SELECT @AvatarId = AvatarId FROM FinanceMixed WHERE Id = @MixedId;
 							UPDATE LedgerOpeningItem SET FinanceMixedId = NULL WHERE FinanceMixedId = @MixedId;
 							DELETE FROM AvatarRelation WHERE FromAvatarId = @AvatarId OR ToAvatarId = @AvatarId;
 							DELETE FROM Avatar WHERE Avatar.Id = @AvatarId;";
