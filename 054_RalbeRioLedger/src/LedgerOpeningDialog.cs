@@ -465,8 +465,8 @@ namespace RalbeRio.Ledger
                             transaction);
                         // The flags are set before Save, and Save, FinanlzeIt and BookVoucher then
                         // run in that order on the same connection and transaction.
-                        financeMixed.FinanceMixedRow.Generated = (int)FinanceMixed.KindConstants.Automatic;
-                        financeMixed.FinanceMixedRow.Kind = (int)FinanceMixed.GenerateTypes.SummaryLedger;
+                        financeMixed.FinanceMixedRow.Generated = (int)FinanceMixed.GenerateTypes.SummaryLedger;
+                        financeMixed.FinanceMixedRow.Kind = (int)FinanceMixed.KindConstants.Automatic;
                         financeMixed.FinanceMixedRow.CancellationState = (int)FinanceMixed.CancellationConstants.Canceled;
                         financeMixed.Save();
                         financeMixed.FinanlzeIt();
@@ -808,6 +808,11 @@ namespace RalbeRio.Ledger
             SetBindingFilters();
         }
 
+        private void parallelExtractFilterEdit_DataChangeCommitted(object sender, EventArgs e)
+        {
+            SetBindingFilters();
+        }
+
         #region Item Grid event handlers
 
         private void defaultItemGrid_DragOver(object sender, DragEventArgs e)
@@ -871,8 +876,8 @@ namespace RalbeRio.Ledger
                 // index2 is the step of the row under the pointer, and index1 is the step of the
                 // dragged row. When they are equal, neither branch changes anything, but the grid
                 // is still re-sorted.
-                if (Int32.TryParse(defaultItemGrid.Rows[rowIndexOfItemUnderMouseToDrop].Cells[defaultStepColumn.Index].Value.ToString(), out index2)
-                    && Int32.TryParse(defaultItemGrid.Rows[rowIndexFromMouseDown].Cells[defaultStepColumn.Index].Value.ToString(), out index1))
+                if (Int32.TryParse(Convert.ToString(defaultItemGrid.Rows[rowIndexOfItemUnderMouseToDrop].Cells[defaultStepColumn.Index].Value), out index2)
+                    && Int32.TryParse(Convert.ToString(defaultItemGrid.Rows[rowIndexFromMouseDown].Cells[defaultStepColumn.Index].Value), out index1))
                 {
                     defaultItemGrid.SuspendLayout();
                     if (index1 > index2)
@@ -1031,8 +1036,8 @@ namespace RalbeRio.Ledger
 
             if (e.Effect == DragDropEffects.Move && rowIndexOfItemUnderMouseToDrop >= 0)
             {
-                if (Int32.TryParse(parallelItemGrid.Rows[rowIndexOfItemUnderMouseToDrop].Cells[parallelStepColumn.Index].Value.ToString(), out index2)
-                    && Int32.TryParse(parallelItemGrid.Rows[rowIndexFromMouseDown].Cells[parallelStepColumn.Index].Value.ToString(), out index1))
+                if (Int32.TryParse(Convert.ToString(parallelItemGrid.Rows[rowIndexOfItemUnderMouseToDrop].Cells[parallelStepColumn.Index].Value), out index2)
+                    && Int32.TryParse(Convert.ToString(parallelItemGrid.Rows[rowIndexFromMouseDown].Cells[parallelStepColumn.Index].Value), out index1))
                 {
                     parallelItemGrid.SuspendLayout();
                     if (index1 > index2)
@@ -1140,22 +1145,27 @@ namespace RalbeRio.Ledger
                     parallelLedgerOpeningItemBindingSource.RaiseListChangedEvents = false;
                     parallelLedgerOpeningItemAccountBindingSource.RaiseListChangedEvents = false;
 
-                    LedgerOpeningTransfer transferLedgerOpening = new LedgerOpeningTransfer(cfd.FileName);
-                    transferLedgerOpening.Import(this.ParentTaxYearId, ledgerOpeningDataSet);
-                    transferLedgerOpening = null;
+                    try
+                    {
+                        LedgerOpeningTransfer transferLedgerOpening = new LedgerOpeningTransfer(cfd.FileName);
+                        transferLedgerOpening.Import(this.ParentTaxYearId, ledgerOpeningDataSet);
+                        transferLedgerOpening = null;
 
-                    // Imported step accounts are marked in both extracts, so they leave the lists.
-                    SetDefaultExtract();
-                    SetParallelExtract();
-
-                    defaultLedgerOpeningItemBindingSource.RaiseListChangedEvents = true;
-                    defaultLedgerOpeningItemBindingSource.ResetBindings(false);
-                    defaultLedgerOpeningItemAccountBindingSource.RaiseListChangedEvents = true;
-                    defaultLedgerOpeningItemAccountBindingSource.ResetBindings(false);
-                    parallelLedgerOpeningItemBindingSource.RaiseListChangedEvents = true;
-                    parallelLedgerOpeningItemBindingSource.ResetBindings(false);
-                    parallelLedgerOpeningItemAccountBindingSource.RaiseListChangedEvents = true;
-                    parallelLedgerOpeningItemAccountBindingSource.ResetBindings(false);
+                        // Imported step accounts are marked in both extracts, so they leave the lists.
+                        SetDefaultExtract();
+                        SetParallelExtract();
+                    }
+                    finally
+                    {
+                        defaultLedgerOpeningItemBindingSource.RaiseListChangedEvents = true;
+                        defaultLedgerOpeningItemBindingSource.ResetBindings(false);
+                        defaultLedgerOpeningItemAccountBindingSource.RaiseListChangedEvents = true;
+                        defaultLedgerOpeningItemAccountBindingSource.ResetBindings(false);
+                        parallelLedgerOpeningItemBindingSource.RaiseListChangedEvents = true;
+                        parallelLedgerOpeningItemBindingSource.ResetBindings(false);
+                        parallelLedgerOpeningItemAccountBindingSource.RaiseListChangedEvents = true;
+                        parallelLedgerOpeningItemAccountBindingSource.ResetBindings(false);
+                    }
                 }
             }
         }
@@ -1178,8 +1188,8 @@ namespace RalbeRio.Ledger
 
         /// <summary>
         /// Binding chain: steps bind to the LedgerOpening row through its item relation, and step
-        /// accounts bind to the current step through theirs. Only the parallel step list is
-        /// filtered by layer.
+        /// accounts bind to the current step through theirs. Each step list is filtered by its
+        /// layer.
         /// </summary>
         private void InitializeComponent()
         {
@@ -1615,6 +1625,7 @@ namespace RalbeRio.Ledger
             // 
             defaultLedgerOpeningItemBindingSource.DataMember = "fLedgerOpeningItemLedgerOpening";
             defaultLedgerOpeningItemBindingSource.DataSource = ledgerOpeningBindingSource;
+            defaultLedgerOpeningItemBindingSource.Filter = "LayerId = 1";
             // 
             // defaultItemGridToolStrip
             // 
@@ -1698,7 +1709,6 @@ namespace RalbeRio.Ledger
             // 
             defaultLedgerOpeningItemAccountBindingSource.DataMember = "fLedgerOpeningItemAccountLedgerOpeningItem";
             defaultLedgerOpeningItemAccountBindingSource.DataSource = defaultLedgerOpeningItemBindingSource;
-            defaultLedgerOpeningItemAccountBindingSource.Filter = "LayerId = 1";
             // 
             // defaultAccountGridToolStrip
             // 
@@ -2271,6 +2281,7 @@ namespace RalbeRio.Ledger
             parallelExtractFilterEdit.Size = new Size(127, 21);
             parallelExtractFilterEdit.TabIndex = 131;
             parallelExtractFilterEdit.Text = "0,1,2,3,4";
+            parallelExtractFilterEdit.DataChangeCommitted += new EventHandler(parallelExtractFilterEdit_DataChangeCommitted);
             // 
             // label4
             // 
