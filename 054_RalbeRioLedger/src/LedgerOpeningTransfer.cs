@@ -132,8 +132,8 @@ namespace RalbeRio.Ledger
                 int? SourceAccountId = null;
                 int? TargetAccountId = null;
                 int? PrevAccountId = null;
-                targetDataSet.LedgerOpening.Rows[0][targetDataSet.LedgerOpening.DefaultAccountGroupFilterColumn] = this.ledgerOpeningTransferDataSet.LedgerOpening.Rows[0][this.ledgerOpeningTransferDataSet.LedgerOpening.ParallelAccountGroupFilterColumn];
-                targetDataSet.LedgerOpening.Rows[0][targetDataSet.LedgerOpening.DefaultAccountGroupFilterColumn] = this.ledgerOpeningTransferDataSet.LedgerOpening.Rows[0][this.ledgerOpeningTransferDataSet.LedgerOpening.ParallelAccountGroupFilterColumn];                
+                targetDataSet.LedgerOpening.Rows[0][targetDataSet.LedgerOpening.DefaultAccountGroupFilterColumn] = this.ledgerOpeningTransferDataSet.LedgerOpening.Rows[0][this.ledgerOpeningTransferDataSet.LedgerOpening.DefaultAccountGroupFilterColumn];
+                targetDataSet.LedgerOpening.Rows[0][targetDataSet.LedgerOpening.ParallelAccountGroupFilterColumn] = this.ledgerOpeningTransferDataSet.LedgerOpening.Rows[0][this.ledgerOpeningTransferDataSet.LedgerOpening.ParallelAccountGroupFilterColumn];
                 // Items are walked in layer then step order, so the copies are added to the target
                 // in the same sequence they had in the source.
                 foreach (LedgerOpeningTransferDataSet.LedgerOpeningItemRow SourceLedgerOpeningItem in this.ledgerOpeningTransferDataSet.LedgerOpeningItem.Select(null, "LayerId ASC, Step ASC", DataViewRowState.CurrentRows))
