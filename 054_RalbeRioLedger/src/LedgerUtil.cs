@@ -176,7 +176,7 @@ namespace RalbeRio.Ledger
                 return;
 
             Load();
-            // Load swallows errors, so an empty table also covers a failed fill.
+            // Load passes errors on, so an empty table means no booking row was found.
             if (mStockMoveBookingDataSet.StockMoveBooking.Rows.Count == 0)
                 return;
 
@@ -199,6 +199,7 @@ namespace RalbeRio.Ledger
             }
             catch
             {
+                throw;
             }
         }
 
@@ -252,7 +253,7 @@ namespace RalbeRio.Ledger
                     mStockMoveBookingScheduleTableAdapter.Update(mStockMoveBookingDataSet.StockMoveBookingSchedule);
                 }
             }
-            catch
+            catch (Jalsanex.Base.InvalidValueException)
             {
             }
         }
