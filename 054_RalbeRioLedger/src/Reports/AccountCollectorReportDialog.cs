@@ -189,9 +189,9 @@ namespace RalbeRio.Ledger.Reports
 			}
 
 			// Prints the first ten characters of the value's default string form.
-			string printfrom = (FromDate.Value.ToString()).Substring(0, 10);
+			string printfrom = FromDateVar.HasValue ? (FromDateVar.Value.ToString()).Substring(0, 10) : String.Empty;
 			ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_fromdate", printfrom);
-			printfrom = (ToDate.Value.ToString()).Substring(0, 10);
+			printfrom = ToDateVar.HasValue ? (ToDateVar.Value.ToString()).Substring(0, 10) : String.Empty;
 			ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_todate", printfrom);
 			ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_taxyear", TaxYearCombo.Text);
 			ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_acode", AccountEdit.AccountCode);
