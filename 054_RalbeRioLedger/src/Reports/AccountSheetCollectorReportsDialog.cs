@@ -64,6 +64,7 @@ namespace RalbeRio.Ledger.Reports
 			SetConnection();
 
 			ledgerAccountSheetTableAdapter.Connection = Connection;
+			ledgerAccountSheetCollectorTableAdapter.Connection = Connection;
 			mReportType = RalbeRio.Report.ReportTypes.Value.LedgerAccountSheet;
 			mFuncSpaceName = "RalbeRio.Ledger";
 
@@ -111,7 +112,7 @@ namespace RalbeRio.Ledger.Reports
 
 			// The tax year's dates are set first, so dates passed in through the filter properties
 			// override them.
-			GetTaxyearDate(Globals.CurrentTaxYearId);
+			GetTaxyearDate(TaxYearFilter ?? Globals.CurrentTaxYearId);
 
 			if( AccountIdFilter > 0 )
 			{
