@@ -296,7 +296,9 @@ namespace RalbeRio.Ledger
                         .Where(q => q.Side == item.Side 
                                 && q.BookingTypeId == item.BookingTypeId
                                 && q.AccountId == item.AccountId
-                                && q.SecondaryAccountId == item.SecondaryAccountId);
+                                && (item.IsSecondaryAccountIdNull()
+                                    ? q.IsNull("SecondaryAccountId")
+                                    : (!q.IsNull("SecondaryAccountId") && q.SecondaryAccountId == item.SecondaryAccountId)));
 
                     if(collectorItems.Any()){
                         foreach (var collectorItem in collectorItems)
