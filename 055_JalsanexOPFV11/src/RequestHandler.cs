@@ -159,7 +159,7 @@ internal class RequestHandler
             var content = new StringContent(SerializeRequest(request), Encoding.UTF8, "application/soap+xml");
             // Blocks on the task. Calling this on a thread with a synchronization context risks a
             // deadlock, so use the async overload there.
-            using (var httpResponse = Client.PostAsync(uri, content)?.Result) {
+            using (var httpResponse = Client.PostAsync(uri, content)?.GetAwaiter().GetResult()) {
                 if (httpResponse == null) {
                     errorMessage = MakeErrorMessage("SERVER_ERROR", "NO response");
                     return result;
@@ -306,7 +306,7 @@ internal class RequestHandler
                 User.SigningKey, request.header.timestamp);
 
             var content = new StringContent(SerializeRequest(request), Encoding.UTF8, "application/soap+xml");
-            using (var httpResponse = Client.PostAsync(uri, content).Result) {
+            using (var httpResponse = Client.PostAsync(uri, content).GetAwaiter().GetResult()) {
                 if (httpResponse == null) {
                     result.Message = MakeErrorMessage("SERVER_ERROR", "NO response");
                     return result;
