@@ -49,11 +49,17 @@ namespace Jalsanex.Jalvalix.DeliveryNoteImport
             UpdateSettings();
 
             // BeginUpdate/EndUpdate suppress grid repaints while Fill clears and reloads the
-            // table; EndUpdate is skipped if Fill throws.
+            // table; EndUpdate runs even if Fill throws.
             browserGrid.BeginUpdate();
-            deliveryNoteTableAdapter.Fill(deliveryNoteBrowserDataSet.DeliveryNote, mVoucherNumFilterValue,
-                mPOTCodeFilterValue, mInstitutionIdFilterValue);
-            browserGrid.EndUpdate();
+            try
+            {
+                deliveryNoteTableAdapter.Fill(deliveryNoteBrowserDataSet.DeliveryNote, mVoucherNumFilterValue,
+                    mPOTCodeFilterValue, mInstitutionIdFilterValue);
+            }
+            finally
+            {
+                browserGrid.EndUpdate();
+            }
         }
 
         private void ApplySettings()
