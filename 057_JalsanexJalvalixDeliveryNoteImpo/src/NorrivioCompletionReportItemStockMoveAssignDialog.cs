@@ -100,6 +100,7 @@ namespace Jalsanex.Jalvalix.DeliveryNoteImport
             {
                 dranenexReferenceTextEdit.EditValue = "";
                 dranenexVoucherNumTextEdit.EditValue = "";
+                dranenexStockMoveNameTextEdit.EditValue = "";
                 // Setting the column to null marks the row as changed, so HasChanges reports it
                 // and the cleared link is saved.
                 norrivioCompletionReportItemStockMoveAssignDataSet.CompletionReportItem[0].SetLookedUpStockMoveInIdNull();
@@ -141,6 +142,7 @@ namespace Jalsanex.Jalvalix.DeliveryNoteImport
             errorText = String.Empty;
             dranenexReferenceTextEdit.EditValue = "";
             dranenexVoucherNumTextEdit.EditValue = "";
+            dranenexStockMoveNameTextEdit.EditValue = "";
 
 
             StockMove stockMove = new StockMove(stockMoveId);
