@@ -84,6 +84,7 @@ namespace Jalsanex.Jalvalix.DeliveryNoteImport
 				// A meglévő adatok törlése
 				this.norrivioNEAKImportActionDataSet.Clear();
 
+				this.xlsRowNumber = 0;
 				this.ReadExcelFile(fileName, objWaitBox);
 			}
 			catch (Exception ex)
