@@ -62,5 +62,9 @@ namespace Jalsanex.Jalvalix.DeliveryNoteImport
         {
             this.ToDateFilter = null;
         }
+        private void ResetToDateFilter()
+        {
+            this.ResetToDateFilters();
+        }
     }
 }
