@@ -93,7 +93,7 @@ namespace Jalsanex.Jalvalix.DeliveryNoteImport
                     // Stock rows are matched to the existing serial assignments by identifier
                     // only, compared case-insensitively, so a serial that differs only in case
                     // still counts as found in stock.
-                    var stockProductRow = stockMoveValidationDataSet.StockProduct.FirstOrDefault(sp => string.Compare(sp.ProductIdentifier, moveOutQuantityRow.Identifier, true) == 0);
+                    var stockProductRow = stockMoveValidationDataSet.StockProduct.FirstOrDefault(sp => !sp.IsProductIdentifierNull() && string.Compare(sp.ProductIdentifier, moveOutQuantityRow.Identifier, true) == 0);
                     var outputMoveRow = stockMoveValidationDataSet.OutputMove.NewOutputMoveRow();
                     outputMoveRow.MoveOutId = moveRow.Id;
                     outputMoveRow.ProductId = moveRow.ProductId;
@@ -172,8 +172,9 @@ namespace Jalsanex.Jalvalix.DeliveryNoteImport
                 }
                 else
                 {
-                    // moveOutIdentifierRow and moveOutValueRow are set only in the branch above,
-                    // so on this path both are still null and only the quantity row is updated.
+                    // The identifier row linked to the existing quantity row is updated with it.
+                    // Value rows have no link to a quantity row and StockMove does not load them.
+                    moveOutIdentifierRow = mStockMove.StockMoveDataSet.MoveOutIdentifier.FirstOrDefault(mi => mi.MoveOutQuantityId == moveOutQuantityRow.Id);
                     moveOutQuantityRow.Quantity = outputMoveRow.Quantity;
                     if (moveOutIdentifierRow != null)
                     {
@@ -320,21 +321,21 @@ namespace Jalsanex.Jalvalix.DeliveryNoteImport
             if (!String.IsNullOrWhiteSpace(partNo) && !String.IsNullOrWhiteSpace(identifier) && validity.HasValue)
             {
                 stockProductRow = stockMoveValidationDataSet.StockProduct.FirstOrDefault(sp =>
-                    string.Compare(sp.ProductPartNo, partNo, true) == 0 && string.Compare(sp.ProductIdentifier, identifier, true) == 0 && DateTime.Compare(sp.ProductValidity, validity.Value) == 0);
+                    string.Compare(sp.ProductPartNo, partNo, true) == 0 && !sp.IsProductIdentifierNull() && string.Compare(sp.ProductIdentifier, identifier, true) == 0 && !sp.IsProductValidityNull() && DateTime.Compare(sp.ProductValidity, validity.Value) == 0);
                 if (finalize && stockProductRow == null)
                     CheckData(partNo, identifier, validity);
             }
             else if (!String.IsNullOrWhiteSpace(partNo) && !String.IsNullOrWhiteSpace(identifier) && !validity.HasValue)
             {
                 stockProductRow = stockMoveValidationDataSet.StockProduct.FirstOrDefault(sp =>
-                    string.Compare(sp.ProductPartNo, partNo, true) == 0 && string.Compare(sp.ProductIdentifier, identifier, true) == 0);
+                    string.Compare(sp.ProductPartNo, partNo, true) == 0 && !sp.IsProductIdentifierNull() && string.Compare(sp.ProductIdentifier, identifier, true) == 0);
                 if (finalize && stockProductRow == null)
                     CheckData(partNo, identifier, validity);
             }
             else if (String.IsNullOrWhiteSpace(partNo) && !String.IsNullOrWhiteSpace(identifier) && !validity.HasValue)
             {
                 stockProductRow = stockMoveValidationDataSet.StockProduct.FirstOrDefault(sp =>
-                    string.Compare(sp.ProductIdentifier, identifier, true) == 0);
+                    !sp.IsProductIdentifierNull() && string.Compare(sp.ProductIdentifier, identifier, true) == 0);
                 if (finalize && stockProductRow == null)
                     CheckData(partNo, identifier, validity);
             }
@@ -425,12 +426,12 @@ namespace Jalsanex.Jalvalix.DeliveryNoteImport
                     // added, not deleted.
                     stockMoveValidationDataSet.InputMove.AcceptChanges();
                     stockMoveValidationDataSet.OutputMove.AcceptChanges();
-                }
 
-                // The barcode field is cleared only after a match. A live pass with no match
-                // leaves the partial text so the scanner can finish typing.
-                barcodeTextEdit.EditValue = string.Empty;
-                barcodeTextEdit.Focus();
+                    // The barcode field is cleared only after a finalized match. A live pass
+                    // leaves the text so the scanner can finish typing.
+                    barcodeTextEdit.EditValue = string.Empty;
+                    barcodeTextEdit.Focus();
+                }
             }
 
         }
