@@ -438,8 +438,7 @@ namespace QuateRia
 									mWaitBox.Start("Adatrögzítés", false);
 
 									// With no by-product on the product row this returns 0 and
-									// posts nothing, and the following type check still runs on
-									// the main receipt.
+									// posts nothing, and the following type check is skipped.
 									int inputById = MakeStockMoveInByProduct(workConnection, moveDate);
 									mWaitBox.Stop();
 									if (inputById > 0)
@@ -448,12 +447,11 @@ namespace QuateRia
 										stockMoveDialogHandler.InvokeDialog(this, inputById, null, false, true);
 									}
 
-									// This checks the main product receipt again, not the
-									// by-product one, so a by-product receipt that was not kept
-									// does not undo anything here.
-									if (GetStockMoveType(workConnection, inputMainId) != 1)
+									// This checks the by-product receipt, so a by-product
+									// receipt that was not kept as an entry is deleted here.
+									if (inputById > 0 && GetStockMoveType(workConnection, inputById) != 1)
 									{
-										DeleteStockMove(workConnection, inputMainId);
+										DeleteStockMove(workConnection, inputById);
 										CMessageBox.Warning(this, "Nem keletkezett bevételezés, művelet megszakítva!");
 									}
 									return;
