@@ -418,6 +418,8 @@ namespace RalbeRio.Partner.PartnerSync
             // Only the seat-department channel table is checked. PrepareDataSet always writes both
             // channel tables together, so either one identifies the choice.
             this.channelSyncChk.Checked = localSettings.SkipTableList.FindByTableName(pds.PartnerSeatDepartmentChannel.TableName) == null;
+            this.clientNoLayoutControlItem.Enabled = this.clientNoSyncChk.Checked;
+            this.channelLayoutControlItem.Enabled = this.channelSyncChk.Checked;
 
             // kizárt adatok
             foreach (ImportSettingsDataSet.SkipValueListRow row in localSettings.SkipValueList)
@@ -487,8 +489,8 @@ namespace RalbeRio.Partner.PartnerSync
 
         /// <summary>
         /// Runs on Shown, after SafeLoad has read the parameter, so the checkboxes reflect the
-        /// loaded settings. Setting them raises CheckedChanged, which also sets the grids' enabled
-        /// state.
+        /// loaded settings. PrepareUI also sets the grids' enabled state, since CheckedChanged
+        /// fires only when a value actually changes.
         /// </summary>
         private void ImportSettingsDialogCX_Shown(object sender, EventArgs e)
         {
