@@ -20,7 +20,7 @@ namespace Jalsanex.ADUserActualisator.Console
 
                 if (!ActualisatorSettings.LoginUser())
                 {
-                    throw new Exception("LocalText.MsgLoginFailed");
+                    throw new Exception(new System.Resources.ResourceManager("Jalsanex.ADUserActualisator.Library.LocalText", typeof(ActualisatorSettings).Assembly).GetString("MsgLoginFailed"));
                 }
 
                 ADActualizer ad = new ADActualizer(ActualisatorSettings.DomainName,
