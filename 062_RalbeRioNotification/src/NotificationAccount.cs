@@ -105,10 +105,10 @@ namespace RalbeRio.Notification
 
         private void SetupBindingSources()
         {
-            notificationAccountBindingSource.DataMember = "Notification";
+            notificationAccountBindingSource.DataMember = "NotificationAccount";
             notificationAccountBindingSource.DataSource = NotificationAccountDataSet;
-            notificationAccountAttributeBindingSource.DataMember = "fNotificationRecipientNotification";
-            notificationAccountAttributeBindingSource.DataSource = notificationBindingSource;
+            notificationAccountAttributeBindingSource.DataMember = "NotificationAccountAttribute";
+            notificationAccountAttributeBindingSource.DataSource = NotificationAccountDataSet;
 	    }
 
         private void Create(string name, NotificationType.Value notificationType, int userId)
