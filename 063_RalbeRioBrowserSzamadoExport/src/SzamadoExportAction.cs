@@ -295,7 +295,7 @@ namespace RalbeRio.Browser.SzamadoExport {
             Regex regEx = new Regex(regexValue, RegexOptions.IgnoreCase);
             // A null or empty voucherNum with no delivery note joined, or a non-matching number,
             // leaves voucherNumber at zero, so the code becomes "SZ000000".
-            Match match = regEx.Match(voucherNum);
+            Match match = regEx.Match(voucherNum ?? String.Empty);
             if (match.Success) {
                 int.TryParse(match.Value, out voucherNumber);
             }
