@@ -31,7 +31,7 @@ namespace RalbeRio.Browser.SzamadoExport
         [System.ComponentModel.DefaultValue(true)]
         public bool FileHeader { get; set; }
 
-        [System.ComponentModel.DefaultValue("\t")]
+        [System.ComponentModel.DefaultValue('\t')]
         public char TokenSeparator { get; set; }
 
         [System.ComponentModel.DefaultValue("HUF")]
