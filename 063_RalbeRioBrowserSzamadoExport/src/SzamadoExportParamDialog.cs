@@ -103,7 +103,9 @@ namespace RalbeRio.Browser.SzamadoExport
 
 		protected override void RejectChanges()
 		{
-			// Restores the controls from the working objects.
+			// Restores the working objects from the copies taken at load, then the controls from them.
+			mSzamadoExportParam = mOrigSzamadoExportParam.Copy();
+			mSzamadoExportConfig = mOrigSzamadoExportConfig.Copy();
 			ApplySettings();
 		}
 
