@@ -281,6 +281,21 @@ namespace Jalsanex.M2M.V10
             }
             return operationResult;
         }
+        private static string GetNodeText(object value)
+        {
+            if (value is System.Xml.XmlNode[] nodes)
+            {
+                var sb = new StringBuilder();
+                foreach (var node in nodes)
+                {
+                    if (!(node is System.Xml.XmlAttribute))
+                        sb.Append(node.InnerText);
+                }
+                return sb.ToString();
+            }
+            return value?.ToString();
+        }
+
         internal void FillDocumentErrors(OperationResultGetDocument operationResultGetDocument, Hibalista hibalista)
         {
             operationResultGetDocument.Errors.Clear();
@@ -300,7 +315,7 @@ namespace Jalsanex.M2M.V10
                 {
                     de.Taxpayer = new FormTaxpayer()
                     {
-                        Name = adozoHibalista.Nev?.ToString(),
+                        Name = GetNodeText(adozoHibalista.Nev),
                         VATNumber = adozoHibalista.Adoszam,
                         UTR = adozoHibalista.Adoazonosito
                     };
