@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
+using System.Linq;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
@@ -599,8 +600,8 @@ namespace Jalsanex.M2M.V31
                     }
                 }
 
-                // Hibak can be null in the schema type, in which case this loop throws.
-                foreach (HibalistaBizonylatreszHiba xsdError in xsdDocumentError.Hibak)
+                // Hibak can be null in the schema type, in which case no errors are added.
+                foreach (HibalistaBizonylatreszHiba xsdError in xsdDocumentError.Hibak ?? Enumerable.Empty<HibalistaBizonylatreszHiba>())
                 {
                     FormError formError = new FormError()
                     {
