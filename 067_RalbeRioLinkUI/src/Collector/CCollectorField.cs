@@ -81,6 +81,7 @@ namespace RalbeRio.Link.UI.Collector {
 				if ( base.IsNull ) {
 					mId = 0;
 					mName = string.Empty;
+					mDefaultCategoryId = 0;
 				}
 			}
 		}
@@ -154,6 +155,7 @@ namespace RalbeRio.Link.UI.Collector {
 		private void SetId( int id ) {
 			mId = id;
 			mName = string.Empty;
+			mDefaultCategoryId = 0;
 			if ( id == 0 ){
 				return;
 			}
@@ -188,7 +190,7 @@ namespace RalbeRio.Link.UI.Collector {
               }
 
 							val = reader["DefaultCategoryId"];
-							// A NULL DefaultCategoryId leaves the previous category in place.
+							// A NULL DefaultCategoryId leaves the category at 0.
 							if (val is int) {
 								mDefaultCategoryId = (int)val;
 							}
@@ -244,6 +246,7 @@ ORDER BY
             if ( reader.Read() && reader.HasRows && ( reader.FieldCount > 0 ) ) {
               mId = ( int )reader[ "Id" ];
               mName = string.Empty;
+              mDefaultCategoryId = 0;
               object val = reader[ "Value" ];
               if (val is string ) {
                 mName = val as string;
