@@ -27,10 +27,9 @@ namespace RalbeRio.Link.UI.Collector {
 			using ( CollectorBrowserCX form = new CollectorBrowserCX( Settings ) ) {
 				form.Id = Id;
 				form.AutoFill = AutoFill;
-				// MultiSelect is forced off, so only the single-selection branch below sets Id,
-				// AvatarId and Settings; SelectedIdentifiers is filled only if the form turns
-				// MultiSelect on.
-				form.MultiSelect = false;
+				// MultiSelect follows the handler; the single-selection branch below sets Id,
+				// AvatarId and Settings, and SelectedIdentifiers is filled when MultiSelect is on.
+				form.MultiSelect = MultiSelect;
 				Result = form.SafeShowDialog( owner );
 				if ( Result == DialogResult.OK ) {
 					if ( form.MultiSelect ) {
