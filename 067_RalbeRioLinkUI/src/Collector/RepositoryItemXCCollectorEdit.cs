@@ -55,6 +55,7 @@ namespace RalbeRio.Link.UI.Collector
                 RepositoryItemXCCollectorEdit source = item as RepositoryItemXCCollectorEdit;
                 if (source == null) return;
                 this.CategoryId = source.CategoryId;
+                this.ReferenceDate = source.ReferenceDate;
             }
             finally
             {
