@@ -159,6 +159,7 @@ namespace RalbeRio.Link.UI.Communication
 					copiedContoUserCommunicationSettingsDataSet.AcceptChanges();
 					contoUserCommunicationSettingsDataSet.Clear();
 					contoUserCommunicationSettingsDataSet.Merge(copiedContoUserCommunicationSettingsDataSet);
+					ContoUserCommunicationSettingsRow = contoUserCommunicationSettingsDataSet.ContoUserCommunicationSettings[0];
 				} // try
 				catch
 				{
