@@ -347,13 +347,15 @@ namespace RalbeRio.Link.UI.Communication
                         cmd.Parameters.Clear();
                         cmd.CommandText = q;
                         cmd.Parameters.Add(new SqlParameter("@Id", Id));
-                        SqlDataReader reader = cmd.ExecuteReader();
-                        if (reader.Read())
+                        using (SqlDataReader reader = cmd.ExecuteReader())
                         {
-                            Byte[] dbTimeStampArr = reader["timestamp"] as Byte[];
-                            prevTimeStamp = new SqlBinary(dbTimeStampArr);
+                            if (reader.Read())
+                            {
+                                Byte[] dbTimeStampArr = reader["timestamp"] as Byte[];
+                                prevTimeStamp = new SqlBinary(dbTimeStampArr);
+                            }
+                            reader.Close();
                         }
-                        reader.Close();
                         SqlBinary currTimeStamp = SqlBinary.Null;
                         EmailTemplateBrowserDataSet.EmailTemplateRow brw = 
                                 emailTemplateBrowserDataSet.EmailTemplate.FindById(Id);
@@ -454,9 +456,12 @@ namespace RalbeRio.Link.UI.Communication
             // is cast straight to EmailTemplateTypes.Value.
             EmailTemplateLocalizationBrowser localizationBrowser =
                 new EmailTemplateLocalizationBrowser((Int32)Browser.CurrentRow.Cells[idColumn.Index].Value);
-            localizationBrowser.TemplateName = (String)Browser.CurrentRow.Cells[nameColumn.Index].Value;
-            localizationBrowser.TemplateType = (EmailTemplateTypes.Value)Browser.CurrentRow.Cells[typeIdColumn.Index].Value;
-            localizationBrowser.SafeShowDialog();
+            using (localizationBrowser)
+            {
+                localizationBrowser.TemplateName = (String)Browser.CurrentRow.Cells[nameColumn.Index].Value;
+                localizationBrowser.TemplateType = (EmailTemplateTypes.Value)Browser.CurrentRow.Cells[typeIdColumn.Index].Value;
+                localizationBrowser.SafeShowDialog();
+            }
         }
 
         #endregion
