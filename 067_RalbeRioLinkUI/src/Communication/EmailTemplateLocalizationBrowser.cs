@@ -201,12 +201,13 @@ namespace RalbeRio.Link.UI.Communication {
                         command.Parameters.Clear();
                         command.CommandText = selectCommandText;
                         command.Parameters.Add(new SqlParameter("@Id", Id));
-                        SqlDataReader drDB = command.ExecuteReader();
-                        if (drDB.Read()) {
-                            byte[] tstampDb = drDB["timestamp"] as byte[];
-                            dbTimestamp = new SqlBinary(tstampDb);
+                        using (SqlDataReader drDB = command.ExecuteReader()) {
+                            if (drDB.Read()) {
+                                byte[] tstampDb = drDB["timestamp"] as byte[];
+                                dbTimestamp = new SqlBinary(tstampDb);
+                            }
+                            drDB.Close();
                         }
-                        drDB.Close();
                         #endregion
                         SqlBinary dsTimestamp = SqlBinary.Null;	//Default set delete when timestamp ==
                         #region Read timestatmp from DataSet
