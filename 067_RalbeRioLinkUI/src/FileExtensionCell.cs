@@ -144,11 +144,11 @@ namespace RalbeRio.Link.UI {
 				}
 
 			// Only cells with a real row index get their own padding. Its left side equals the
-			// icon width, for example 16 for a 16-pixel icon.
+			// icon width plus the 2-pixel icon inset, for example 18 for a 16-pixel icon.
 			if (RowIndex >= 0) {
 				var padding = InheritedStyle.Padding;
 				Style.Padding = new Padding(
-					ImageSize.Width,
+					ImageSize.Width + 2,
 					padding.Top,
 					padding.Right,
 					padding.Bottom);
