@@ -130,7 +130,7 @@ namespace RalbeRio.Link.UI {
         public List<VoucherDocument> VoucherDocuments { get; private set; }
 
         [Category("Cobra")]
-        public int PrinterId { get => (int) mPrinterLookUpEdit.EditValue; set => mPrinterLookUpEdit.EditValue = value; }
+        public int PrinterId { get => mPrinterLookUpEdit.EditValue is int id ? id : 0; set => mPrinterLookUpEdit.EditValue = value; }
 
         [Category("Cobra")]
         public string PrinterName { get => mPrinterLookUpEdit.Text; }
