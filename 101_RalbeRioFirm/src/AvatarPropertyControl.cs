@@ -198,6 +198,8 @@ namespace RalbeRio.Link.UI.Property
                     = new AvatarPropertyItem(PropertyRow.Id, PropertyRow.Kind, PropertyRow.Name, 
                         Width, mConnection);
 
+                AvatarPropertyItem.BeforeBrowse += new CustomAvatarPropertyItemSqlFilterEventHandler(
+                    apic_BeforeBrowse);
                 AvatarPropertyItem.DataType = PropertyRow.DataType;
 
                 if (!PropertyRow.IsDataSourceNull())
@@ -232,8 +234,6 @@ namespace RalbeRio.Link.UI.Property
                 AvatarPropertyItem.Enter += new EventHandler(AvatarPropertyItem_Enter);
                 AvatarPropertyItem.Leave += new EventHandler(AvatarPropertyItem_Leave);
 
-                AvatarPropertyItem.BeforeBrowse += new CustomAvatarPropertyItemSqlFilterEventHandler(
-                    apic_BeforeBrowse);
                 dataPanel.Controls.Add(AvatarPropertyItem);
                 // Focusing the new item raises Enter, which marks it active, so remove and move
                 // act on it.

@@ -577,7 +577,18 @@ namespace RalbeRio.Link.UI.Property
         // An empty criteria adds no WHERE clause.
         if (!SQLQueryRow.IsShowCriteriaNull() && !string.IsNullOrEmpty(SQLQueryRow.ShowCriteria))
         {
-          selectCmd.Append( " WHERE " +  SQLQueryRow.ShowCriteria);
+          string showCriteria = SQLQueryRow.ShowCriteria;
+          if (BeforeBrowse != null)
+          {
+            CustomAvatarPropertyItemSqlFilterEventArgs e = new CustomAvatarPropertyItemSqlFilterEventArgs();
+            BeforeBrowse(this, e);
+            showCriteria = showCriteria.Replace("@PartnerId", e.PartnerId.ToString());
+            showCriteria = showCriteria.Replace("@DepartmentId", e.DepartmentId.ToString());
+            showCriteria = showCriteria.Replace("@TaxYearId", e.TaxYearId.ToString());
+            showCriteria = showCriteria.Replace("@FileId", e.FileId.ToString());
+            e = null;
+          }
+          selectCmd.Append( " WHERE " +  showCriteria);
         }
 
         result = selectCmd.ToString();
