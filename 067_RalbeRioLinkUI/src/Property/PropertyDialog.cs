@@ -129,7 +129,7 @@ namespace RalbeRio.Link.UI.Property
             
             // Rows added in SafeLoad or loaded in the constructor guarantee a property row here
             // for new records.
-            if (!PropertyRow.IsDataSourceNull())
+            if (PropertyRow != null && !PropertyRow.IsDataSourceNull())
             {
                 try
                 {
