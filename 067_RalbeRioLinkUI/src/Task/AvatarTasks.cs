@@ -298,7 +298,7 @@ namespace RalbeRio.Link.UI.Task
             item.TaskDataSet.TaskState.Clear();
             item.TaskDataSet.SystemDefault.Clear();
 
-            var row = taskDataSet.Task.NewTaskRow();
+            var row = avatarTasksDataSet.Task.NewTaskRow();
             row.Name = item.TaskRow.Name;
             if (!item.TaskRow.IsPlannedStartDateNull())
             {
@@ -316,7 +316,7 @@ namespace RalbeRio.Link.UI.Task
             row.TaskStateFlag = item.TaskRow.TaskStateFlag;
             row.Vituperative = item.TaskRow.Vituperative;
             row.VituperativeResult = item.TaskRow.VituperativeResult;
-            taskDataSet.Task.AddTaskRow(row);
+            avatarTasksDataSet.Task.AddTaskRow(row);
 
             item.Id = row.Id;
             UnsavedTaskList.Add(item);
@@ -357,7 +357,9 @@ namespace RalbeRio.Link.UI.Task
                             row.ResponsibleContoUserId = item.TaskRow.ResponsibleContoUserId;
                         }
                         row.TaskStateId = item.TaskRow.TaskStateId;
+                        row.TaskStateFlag = item.TaskRow.TaskStateFlag;
                         row.Vituperative = item.TaskRow.Vituperative;
+                        row.VituperativeResult = item.TaskRow.VituperativeResult;
                         avatarTasksDataSet.Task.AddTaskRow(row);
 
                         item.Id = row.Id;
