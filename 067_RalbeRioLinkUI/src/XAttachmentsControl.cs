@@ -648,6 +648,8 @@ namespace RalbeRio.Link.UI
             if (ConnectionState.Closed != Connection.State)
             {
                 error = "AutoSave cannot be performed on an open connection.";
+                CMessageBox.Warning(this, CMessageBox.MsgErrSave, error);
+                return;
             }
             Connection.Open();
 
@@ -876,6 +878,15 @@ WHERE
             if (rows != null && 0 < rows.Count)
             {
                 fileStoreId = (rows[0] as AttachmentsDataSet.FileStoreRow).Id;
+            }
+            else
+            {
+                // After a save the new file is the only default row, now carrying its stored id.
+                var defaultRow = attachmentsDataSet.Attachment.Select().Select(x => x as AttachmentsDataSet.AttachmentRow).FirstOrDefault(x => x.IsDefault);
+                if (defaultRow != null)
+                {
+                    fileStoreId = defaultRow.ToFileStoreId;
+                }
             }
 
             SetPrimaryKey(this.colToFileStoreId, fileStoreId);
