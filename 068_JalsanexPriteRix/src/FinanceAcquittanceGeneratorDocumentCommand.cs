@@ -512,7 +512,12 @@ namespace Jalsanex.PriteRix
                     financeItem2.Id = -2;
                     financeItem2.FinanceLinkId = -2;
                     financeItem2.FinanceMixedId = dlg.FinanceMixedRow.Id;
-                    financeItem2.AccountId = (int)account1Id;
+                    if (account1Id != null)
+                    {
+
+                        financeItem2.AccountId = (int)account1Id;
+
+                    }
                     financeItem2.Amount = financeItem1.Amount;
                     financeItem2.PartnerId = partnerId;
                     financeItem2.Name = string.Format("DealNumber: {0}", postingRow.DealNumber);
