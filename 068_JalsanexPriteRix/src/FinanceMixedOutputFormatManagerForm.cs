@@ -507,7 +507,7 @@ internal partial class FinanceMixedOutputFormatManagerForm : CXBrowserBase
                 {
                     DataRow row = this.mainGridView.GetDataRow(rowHandle);
 
-                    if (row is FinanceMixedOutputFormatManagerDataSet.FinanceMixedRow financeMixedRow && financeMixedRow.ErrCount > 0)
+                    if (row is FinanceMixedOutputFormatManagerDataSet.FinanceMixedRow financeMixedRow && !financeMixedRow.IsNull(this.financeMixedOutputFormatManagerDataSet.FinanceMixed.ErrCountColumn) && financeMixedRow.ErrCount > 0)
                     {
                         this.mainGridView.UnselectRow(rowHandle);
                     }
