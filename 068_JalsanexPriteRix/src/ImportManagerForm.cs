@@ -129,6 +129,11 @@ namespace Jalsanex.PriteRix
             {
                 CMessageBox.Warning(this, exc);
             }
+            finally
+            {
+                // A start that failed leaves the status Stopped, so another book can be picked.
+                invoiceFileLookUpEdit.Enabled = mImportStatus == ImportManager.ImportManagerStatus.Stopped;
+            }
         }
 
         /// <summary>
