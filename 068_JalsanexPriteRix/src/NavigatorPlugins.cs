@@ -474,11 +474,13 @@ namespace Jalsanex.PriteRix
                         case AccountCacher.Result.MissingSettings:
                             CMessageBox.Warning(owner, LocalText.MsgErrMissingSettings);
                             break;
-                        // CoreIsOffLine and Error close without any message in this command;
-                        // details are only in the log.
+                        // CoreIsOffLine and Error are reported briefly in this command;
+                        // details are in the log.
                         case AccountCacher.Result.CoreIsOffLine:
+                            CMessageBox.Warning(owner, LocalText.MsgWarCoreIsOffline);
                             break;
                         case AccountCacher.Result.Error:
+                            CMessageBox.Failed(owner, "Részletek a hibanaplóban! (AccountCacherLibrary.log)");
                             break;
                     }
 
