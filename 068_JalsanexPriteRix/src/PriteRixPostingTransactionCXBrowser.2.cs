@@ -321,7 +321,7 @@ namespace Jalsanex.PriteRix
                         }
 
                         TaxYear dataEntryTaxYear = new TaxYear();
-                        dataEntryTaxYear.Load(SelectedRow.AccountValueDate);
+                        dataEntryTaxYear.Load(priteRixPostingTransactionRow.AccountValueDate);
 
                         FinanceReceivableBrowserHandler financeReceivableBrowserHandler = new FinanceReceivableBrowserHandler();
                         financeReceivableBrowserHandler.Settings.PartnerId = (aDataRow as PriteRixPostingTransactionBrowserDataSet.FinanceAcquittanceRow).PartnerId;
