@@ -133,6 +133,12 @@ namespace Jalsanex.PriteRix
                                 result.Text = LocalText.LedgerExportTransactionState_Resolved;
                                 break;
                             }
+
+                        case TransactionState.Value.OverLimit:
+                            {
+                                result.Text = LocalText.LedgerExportTransactionState_OverLimit;
+                                break;
+                            }
                     }
                 }
             }
