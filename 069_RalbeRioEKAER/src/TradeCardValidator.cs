@@ -80,10 +80,11 @@ WHERE
             {
                 if (!string.IsNullOrEmpty(reasonOfError))
                     Warnings.AppendLine(reasonOfError);
-
-                return;
             }
-            ThrowException(reasonOfError);
+            else
+            {
+                ThrowException(reasonOfError);
+            }
 
             var settingsLoader = new SettingsLoader(Connection, Transaction);
             settingsLoader.Load();
