@@ -53,6 +53,7 @@ namespace RalbeRio.Query.Cloud
       // the grid holds at that moment.
       if (AutoStartUpdate) 
       {
+        GetSelectedRows();
         OnAction(); 
       }
     }
@@ -309,7 +310,7 @@ namespace RalbeRio.Query.Cloud
 
     private void QueryServiceManagerActionCX_Shown(object sender, EventArgs e)
     {
-      // Selection is restored in Shown rather than SafeLoad, presumably because the grid's rows
+      // Without auto start, selection is restored in Shown rather than SafeLoad, presumably because the grid's rows
       // and checkboxes are expected to exist only after the form is displayed.
       GetSelectedRows();
     }
