@@ -44,7 +44,8 @@ namespace RalbeRio.Query
                 return RecResults.NoRights;
             }
 
-            // Clears any stamp left over from an earlier call on this handler.
+            // Clears any id and stamp left over from an earlier call on this handler.
+            Id = 0;
             TimeStamp = SqlBinary.Null;
             return InvokeDialogPrivate(owner, modal);
         }
