@@ -172,6 +172,7 @@ namespace RalbeRio.Query
 				// Accepted only after a successful commit. After a rollback the rows keep their
 				// pending changes.
 				queryBuilderDataSet.AcceptChanges();
+				queryBuilderParamDataSet.AcceptChanges();
 			}
 			catch(Exception ex)
 			{
@@ -202,20 +203,21 @@ namespace RalbeRio.Query
 		}
 
 		/// <summary>
-		/// Case-insensitive check for each listed keyword followed by a space. It matches anywhere
+		/// Case-insensitive check for each listed keyword followed by whitespace. It matches anywhere
 		/// in the text.
 		/// </summary>
 		private bool IsKeyWords()
 		{
 			bool IsKeyWords = false;
-			if (sqlQueryTextBox.Text.ToUpper().Contains("INSERT ") ||
-			    sqlQueryTextBox.Text.ToUpper().Contains("UPDATE ") ||
-			    sqlQueryTextBox.Text.ToUpper().Contains("DELETE ") ||
-			    sqlQueryTextBox.Text.ToUpper().Contains("ALTER ") ||
-			    sqlQueryTextBox.Text.ToUpper().Contains("DROP ") ||
-			    sqlQueryTextBox.Text.ToUpper().Contains("EXEC ") ||
-			    sqlQueryTextBox.Text.ToUpper().Contains("EXECUTE ") ||
-			    sqlQueryTextBox.Text.ToUpper().Contains("CREATE "))
+			string text = Regex.Replace(sqlQueryTextBox.Text, "\\s", " ").ToUpper();
+			if (text.Contains("INSERT ") ||
+			    text.Contains("UPDATE ") ||
+			    text.Contains("DELETE ") ||
+			    text.Contains("ALTER ") ||
+			    text.Contains("DROP ") ||
+			    text.Contains("EXEC ") ||
+			    text.Contains("EXECUTE ") ||
+			    text.Contains("CREATE "))
 			{
 				IsKeyWords = true;
 			}
@@ -431,7 +433,7 @@ namespace RalbeRio.Query
 					{
 						queryBuilderDataSet.Query.Rows[0]["TypeId"] = (int) queryBuilderDataSet.QueryClone.Rows[0]["TypeId"];
 						queryBuilderDataSet.Query.Rows[0]["Name"] = (string) queryBuilderDataSet.QueryClone.Rows[0]["Name"];
-						if (!DBNull.Value.Equals(queryBuilderDataSet.Query.Rows[0]["Note"]))
+						if (!DBNull.Value.Equals(queryBuilderDataSet.QueryClone.Rows[0]["Note"]))
 						{
 							queryBuilderDataSet.Query.Rows[0]["Note"] = (string) queryBuilderDataSet.QueryClone.Rows[0]["Note"];
 						}
@@ -473,7 +475,7 @@ namespace RalbeRio.Query
 					try
 					{
 						// Encoding.Default is the system's ANSI code page.
-						sqlQueryTextBox.Text = File.ReadAllText(dialog.SafeFileName,System.Text.Encoding.Default);
+						sqlQueryTextBox.Text = File.ReadAllText(dialog.FileName,System.Text.Encoding.Default);
 						FillGridWithFilter();
 						SelectInTextBox(sqlQueryTextBox.Text);
 					}
