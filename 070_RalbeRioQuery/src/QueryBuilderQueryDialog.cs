@@ -5,6 +5,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.IO;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Xml;
 
@@ -282,7 +283,8 @@ namespace RalbeRio.Query
                 }
                 finally
                 {
-                    cmd.Connection.Close();
+                    if (cmd.Connection != null)
+                        cmd.Connection.Close();
                     conn.Close();
                 }
 
@@ -299,8 +301,9 @@ namespace RalbeRio.Query
             if (queryBuilderParamDataSet.QueryBuilding.Count > 0)
             {
                 string SQL = (string)queryBuilderParamDataSet.QueryBuilding.Rows[0][queryBuilderParamDataSet.QueryBuilding.SqlTextColumn];
-                // The check is case-insensitive through ToUpper, and a keyword only counts when a
-                // space follows it. This applies anywhere in the text, including string literals
+                SQL = Regex.Replace(SQL, @"\s", " ");
+                // The check is case-insensitive through ToUpper, and a keyword only counts when
+                // whitespace follows it. This applies anywhere in the text, including string literals
                 // and comments.
                 if ((SQL.ToUpper().Contains("INSERT ")) ||
                     (SQL.ToUpper().Contains("UPDATE ")) ||
