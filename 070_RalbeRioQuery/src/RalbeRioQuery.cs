@@ -288,6 +288,13 @@ namespace RalbeRio.Query
                         ralbeRioQuery.IsGenerated = Convert.ToBoolean(xmlNodeList.Item(0).InnerText);
                     }
 
+                    // Note
+                    xmlNodeList = queryNode.SelectNodes("Note");
+                    if (xmlNodeList.Count == 1)
+                    {
+                        ralbeRioQuery.Note = xmlNodeList.Item(0).InnerText;
+                    }
+
                     // MenuPath
                     xmlNodeList = queryNode.SelectNodes("MenuPath");
                     if (xmlNodeList.Count == 1)
