@@ -162,6 +162,7 @@ namespace RalbeRio.Query.ServiceQuery
                 RalbeRio.Data.ChangeLog.StoreRecordChangeLog(log, (int)queryBuilderDataSet.Query.Rows[0]["AvatarId"], ContoUser.Id, cn, tr);
                 tr.Commit();
                 queryBuilderDataSet.AcceptChanges();
+                queryBuilderParamDataSet.AcceptChanges();
             }
             catch (Exception ex)
             {
@@ -385,7 +386,10 @@ namespace RalbeRio.Query.ServiceQuery
             }
             finally
             {
-                cmd.Connection.Close();
+                if (cmd.Connection != null)
+                {
+                    cmd.Connection.Close();
+                }
                 cn.Close();
             }
         }
