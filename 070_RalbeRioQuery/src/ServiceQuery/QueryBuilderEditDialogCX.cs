@@ -175,6 +175,7 @@ namespace RalbeRio.Query.ServiceQuery
                 // AcceptChanges runs only after Commit, so a failed save leaves the rows dirty and
                 // HasChanges still reports them.
                 queryBuilderDataSet.AcceptChanges();
+                queryBuilderParamDataSet.AcceptChanges();
             }
             catch
             {
@@ -217,8 +218,8 @@ namespace RalbeRio.Query.ServiceQuery
         private bool IsKeyWords()
         {
             // The text is upper-cased, so keyword checks ignore case. A keyword counts only when a
-            // space follows it, so a keyword followed by a newline, tab or bracket is not matched.
-            string tolowText = sqlScriptEdit.Text.ToUpper();
+            // whitespace character follows it, so a keyword followed by a bracket is not matched.
+            string tolowText = Regex.Replace(sqlScriptEdit.Text.ToUpper(), @"\s", " ");
             return tolowText.Contains("INSERT ") || 
                    tolowText.Contains("UPDATE ") || 
                    tolowText.Contains("DELETE ") || 
