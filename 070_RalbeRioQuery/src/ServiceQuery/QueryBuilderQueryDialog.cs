@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.IO;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Xml;
 using Jalsanex.Base;
@@ -200,7 +201,9 @@ namespace RalbeRio.Query.ServiceQuery
                 error = ex.Message;
             }
             finally {
-                cmm.Connection.Close();
+                if ( cmm.Connection != null ) {
+                    cmm.Connection.Close();
+                }
                 cnn.Close();
             }
 
@@ -215,10 +218,10 @@ namespace RalbeRio.Query.ServiceQuery
             if ( queryBuilderParamDataSet.QueryBuilding.Count > 0 ) {
                 string commandText =
                     (string)queryBuilderParamDataSet.QueryBuilding.Rows[0][queryBuilderParamDataSet.QueryBuilding.SqlTextColumn];
+                commandText = Regex.Replace( commandText, @"\s", " " );
 
-                // The check looks for a keyword followed by a space in the upper-cased text. A
-                // keyword followed by a tab or newline passes, and a word that ends in one of
-                // these keywords before a space is refused.
+                // The check looks for a keyword followed by whitespace in the upper-cased text. A
+                // word that ends in one of these keywords before whitespace is refused.
                 if ( commandText.ToUpper().Contains( "INSERT " ) || commandText.ToUpper().Contains( "UPDATE " ) ||
                      commandText.ToUpper().Contains( "DELETE " ) || commandText.ToUpper().Contains( "ALTER " ) ||
                      commandText.ToUpper().Contains( "DROP " ) || commandText.ToUpper().Contains( "CREATE " ) ) {
