@@ -13,6 +13,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Data.SqlClient;
 using System.IO;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Xml;
 using Jalsanex.Util;
@@ -242,15 +243,20 @@ namespace RalbeRio.Query.ServiceQuery {
             bool res = false;
             if (queryBuilderParamDataSet.QueryBuilding.Count > 0)
             {
-                // The check runs on the uppercased SQL text. A keyword only matches when a space
-                // follows it, as in "DELETE ".
+                // The check runs on the uppercased SQL text with every whitespace character turned
+                // into a space. A keyword only matches when a space follows it, as in "DELETE ".
                 string sql = ((string)queryBuilderParamDataSet.QueryBuilding.Rows[0][queryBuilderParamDataSet.QueryBuilding.SqlTextColumn]).ToUpper();
+                sql = Regex.Replace(sql, @"\s", " ");
                 if (sql.Contains("INSERT ") ||
                     sql.Contains("UPDATE ") ||
                     sql.Contains("DELETE ") ||
                     sql.Contains("ALTER ") ||
                     sql.Contains("DROP ") ||
-                    sql.Contains("CREATE "))
+                    sql.Contains("CREATE ") ||
+                    sql.Contains("TRUNCATE ") ||
+                    sql.Contains("MERGE ") ||
+                    sql.Contains("GRANT ") ||
+                    sql.Contains("REVOKE "))
                 {
                     res = true;
                 }
