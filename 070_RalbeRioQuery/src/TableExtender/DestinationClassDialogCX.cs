@@ -106,6 +106,7 @@ namespace RalbeRio.Query.TableExtender
         queryMappingTableAdapter.Update(DataSet.QueryMapping.Select(null, null, DataViewRowState.ModifiedCurrent));
         queryMappingTableAdapter.Update(DataSet.QueryMapping.Select(null, null, DataViewRowState.Added));
         transaction.Commit();
+        ralbeRioQueryDataSet.AcceptChanges();
       }
       finally
       {
