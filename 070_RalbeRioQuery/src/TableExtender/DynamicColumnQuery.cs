@@ -278,7 +278,7 @@ namespace RalbeRio.Query.TableExtender
                 // The key table is passed as the @KeyTable table-valued parameter. The SQLScript
                 // must declare that name and return Id1/Id2 or the compound key columns so that
                 // results can be matched back.
-                DataTable tbl = Jalsanex.Db.Sql.GetDataTable(dcqRow.SQLScript, paramValues, Connection, null);
+                DataTable tbl = Jalsanex.Db.Sql.GetDataTable(dcqRow.SQLScript, paramValues, Connection, Transaction);
 
                 MergeQueryResults(dt, tbl, dcqRow, string.Format("query{0}", Id));
 
@@ -530,9 +530,9 @@ namespace RalbeRio.Query.TableExtender
                             break;
                         case ColumnType.Boolean:
                             gridColumn.ColumnEdit = new RepositoryItemXCheckBoxColumn();
-                            // A Boolean column uses the Caption as its tooltip, which can be null
+                            // A Boolean column uses the Caption as its tooltip, which is left null
                             // when Caption is not set.
-                            gridColumn.ToolTip = row.Caption;
+                            gridColumn.ToolTip = row.IsCaptionNull() ? null : row.Caption;
                             break;
                     }
                     if (!row.IsBackColorNull())
