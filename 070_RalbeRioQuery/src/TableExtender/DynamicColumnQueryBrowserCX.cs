@@ -148,6 +148,7 @@ namespace RalbeRio.Query.TableExtender
 			// Plugins are registered after the first fill, so they see the loaded grid.
 			BrowserPluginRegister.Load(browserBarManager, base.Connection);
 			((Control)nameFilterEdit).Text = mSettings.NameFilter;
+			nameFilterTypeLookUpEdit.FilterType = mSettings.NameFilterType;
 			mainGridView.OptionsView.ShowAutoFilterRow = true;
 		}
 
@@ -242,7 +243,7 @@ namespace RalbeRio.Query.TableExtender
 
 		protected override void OnRecInsertCommand()
 		{
-			InvokeDetailDialog(0);
+			InvokeDetailDialog(0, modal: true);
 		}
 
 		protected override void OnRecOpenCommand()
@@ -250,7 +251,7 @@ namespace RalbeRio.Query.TableExtender
 			int id = Id;
 			if (id > 0)
 			{
-				InvokeDetailDialog(id);
+				InvokeDetailDialog(id, modal: true);
 			}
 		}
 
