@@ -255,22 +255,23 @@ namespace RalbeRio.Query {
             if (rows.Length > 0) {
                 System.Data.DataRow dr = resultDataSet.Tables[tablename].NewRow();
                 foreach (CustomQueryDataSet.ScriptFieldRow sfRow in rows) {
+                    if (!resultDataSet.Tables[tablename].Columns.Contains( sfRow.ColumnName)) continue;
                     if (resultDataSet.Tables[tablename].Columns[sfRow.ColumnName].DataType == typeof( decimal)) {
                         if (sfRow.AggregationTypeId == 1) {
                             decimal? value = resultDataSet.Tables[tablename].AsEnumerable().Sum( x => x.Field<decimal?>( sfRow.ColumnName));
                             dr[sfRow.ColumnName] = value;
                         } else if (sfRow.AggregationTypeId == 2) {
                             decimal? value = resultDataSet.Tables[tablename].AsEnumerable().Average( x => x.Field<decimal?>( sfRow.ColumnName));
-                            dr[sfRow.ColumnName] = value;
+                            dr[sfRow.ColumnName] = (object)value ?? DBNull.Value;
                         } else if (sfRow.AggregationTypeId == 3) {
                             int value = resultDataSet.Tables[tablename].AsEnumerable().Count( x => !DBNull.Value.Equals( x[sfRow.ColumnName]));
                             dr[sfRow.ColumnName] = value;
                         } else if (sfRow.AggregationTypeId == 4) {
                             decimal? value = resultDataSet.Tables[tablename].AsEnumerable().Min( x => x.Field<decimal?>( sfRow.ColumnName));
-                            dr[sfRow.ColumnName] = value;
+                            dr[sfRow.ColumnName] = (object)value ?? DBNull.Value;
                         } else if (sfRow.AggregationTypeId == 5) {
                             decimal? value = resultDataSet.Tables[tablename].AsEnumerable().Max( x => x.Field<decimal?>( sfRow.ColumnName));
-                            dr[sfRow.ColumnName] = value;
+                            dr[sfRow.ColumnName] = (object)value ?? DBNull.Value;
                         }
                     } else if (resultDataSet.Tables[tablename].Columns[sfRow.ColumnName].DataType == typeof( float)) {
                         if (sfRow.AggregationTypeId == 1) {
@@ -278,16 +279,16 @@ namespace RalbeRio.Query {
                             dr[sfRow.ColumnName] = value;
                         } else if (sfRow.AggregationTypeId == 2) {
                             float? value = resultDataSet.Tables[tablename].AsEnumerable().Average( x => x.Field<float?>( sfRow.ColumnName));
-                            dr[sfRow.ColumnName] = value;
+                            dr[sfRow.ColumnName] = (object)value ?? DBNull.Value;
                         } else if (sfRow.AggregationTypeId == 3) {
                             int value = resultDataSet.Tables[tablename].AsEnumerable().Count( x => !DBNull.Value.Equals( x[sfRow.ColumnName]));
                             dr[sfRow.ColumnName] = value;
                         } else if (sfRow.AggregationTypeId == 4) {
                             float? value = resultDataSet.Tables[tablename].AsEnumerable().Min( x => x.Field<float?>( sfRow.ColumnName));
-                            dr[sfRow.ColumnName] = value;
+                            dr[sfRow.ColumnName] = (object)value ?? DBNull.Value;
                         } else if (sfRow.AggregationTypeId == 5) {
                             float? value = resultDataSet.Tables[tablename].AsEnumerable().Max( x => x.Field<float?>( sfRow.ColumnName));
-                            dr[sfRow.ColumnName] = value;
+                            dr[sfRow.ColumnName] = (object)value ?? DBNull.Value;
                         }
                     } else if (resultDataSet.Tables[tablename].Columns[sfRow.ColumnName].DataType == typeof( double)) {
                         if (sfRow.AggregationTypeId == 1) {
@@ -295,16 +296,16 @@ namespace RalbeRio.Query {
                             dr[sfRow.ColumnName] = value;
                         } else if (sfRow.AggregationTypeId == 2) {
                             double? value = resultDataSet.Tables[tablename].AsEnumerable().Average( x => x.Field<double?>( sfRow.ColumnName));
-                            dr[sfRow.ColumnName] = value;
+                            dr[sfRow.ColumnName] = (object)value ?? DBNull.Value;
                         } else if (sfRow.AggregationTypeId == 3) {
                             int value = resultDataSet.Tables[tablename].AsEnumerable().Count( x => !DBNull.Value.Equals( x[sfRow.ColumnName]));
                             dr[sfRow.ColumnName] = value;
                         } else if (sfRow.AggregationTypeId == 4) {
                             double? value = resultDataSet.Tables[tablename].AsEnumerable().Min( x => x.Field<double?>( sfRow.ColumnName));
-                            dr[sfRow.ColumnName] = value;
+                            dr[sfRow.ColumnName] = (object)value ?? DBNull.Value;
                         } else if (sfRow.AggregationTypeId == 5) {
                             double? value = resultDataSet.Tables[tablename].AsEnumerable().Max( x => x.Field<double?>( sfRow.ColumnName));
-                            dr[sfRow.ColumnName] = value;
+                            dr[sfRow.ColumnName] = (object)value ?? DBNull.Value;
                         }
                     } else if (resultDataSet.Tables[tablename].Columns[sfRow.ColumnName].DataType == typeof( byte)) {
                         if (sfRow.AggregationTypeId == 1) {
@@ -312,16 +313,16 @@ namespace RalbeRio.Query {
                             dr[sfRow.ColumnName] = value;
                         } else if (sfRow.AggregationTypeId == 2) {
                             double? value = resultDataSet.Tables[tablename].AsEnumerable().Average( x => (int?)x.Field<byte?>( sfRow.ColumnName));
-                            dr[sfRow.ColumnName] = value;
+                            dr[sfRow.ColumnName] = (object)value ?? DBNull.Value;
                         } else if (sfRow.AggregationTypeId == 3) {
                             int value = resultDataSet.Tables[tablename].AsEnumerable().Count( x => !DBNull.Value.Equals( x[sfRow.ColumnName]));
                             dr[sfRow.ColumnName] = value;
                         } else if (sfRow.AggregationTypeId == 4) {
                             byte? value = resultDataSet.Tables[tablename].AsEnumerable().Min( x => x.Field<byte?>( sfRow.ColumnName));
-                            dr[sfRow.ColumnName] = value;
+                            dr[sfRow.ColumnName] = (object)value ?? DBNull.Value;
                         } else if (sfRow.AggregationTypeId == 5) {
                             byte? value = resultDataSet.Tables[tablename].AsEnumerable().Max( x => x.Field<byte?>( sfRow.ColumnName));
-                            dr[sfRow.ColumnName] = value;
+                            dr[sfRow.ColumnName] = (object)value ?? DBNull.Value;
                         }
                     } else if (resultDataSet.Tables[tablename].Columns[sfRow.ColumnName].DataType == typeof( short)) {
                         if (sfRow.AggregationTypeId == 1) {
@@ -329,16 +330,16 @@ namespace RalbeRio.Query {
                             dr[sfRow.ColumnName] = value;
                         } else if (sfRow.AggregationTypeId == 2) {
                             double? value = resultDataSet.Tables[tablename].AsEnumerable().Average( x => (int?)x.Field<short?>( sfRow.ColumnName));
-                            dr[sfRow.ColumnName] = value;
+                            dr[sfRow.ColumnName] = (object)value ?? DBNull.Value;
                         } else if (sfRow.AggregationTypeId == 3) {
                             int value = resultDataSet.Tables[tablename].AsEnumerable().Count( x => !DBNull.Value.Equals( x[sfRow.ColumnName]));
                             dr[sfRow.ColumnName] = value;
                         } else if (sfRow.AggregationTypeId == 4) {
                             short? value = resultDataSet.Tables[tablename].AsEnumerable().Min( x => x.Field<short?>( sfRow.ColumnName));
-                            dr[sfRow.ColumnName] = value;
+                            dr[sfRow.ColumnName] = (object)value ?? DBNull.Value;
                         } else if (sfRow.AggregationTypeId == 5) {
                             short? value = resultDataSet.Tables[tablename].AsEnumerable().Max( x => x.Field<short?>( sfRow.ColumnName));
-                            dr[sfRow.ColumnName] = value;
+                            dr[sfRow.ColumnName] = (object)value ?? DBNull.Value;
                         }
                     } else if (resultDataSet.Tables[tablename].Columns[sfRow.ColumnName].DataType == typeof( int)) {
                         if (sfRow.AggregationTypeId == 1) {
@@ -346,16 +347,16 @@ namespace RalbeRio.Query {
                             dr[sfRow.ColumnName] = value;
                         } else if (sfRow.AggregationTypeId == 2) {
                             double? value = resultDataSet.Tables[tablename].AsEnumerable().Average( x => x.Field<int?>( sfRow.ColumnName));
-                            dr[sfRow.ColumnName] = value;
+                            dr[sfRow.ColumnName] = (object)value ?? DBNull.Value;
                         } else if (sfRow.AggregationTypeId == 3) {
                             int value = resultDataSet.Tables[tablename].AsEnumerable().Count( x => !DBNull.Value.Equals( x[sfRow.ColumnName]));
                             dr[sfRow.ColumnName] = value;
                         } else if (sfRow.AggregationTypeId == 4) {
                             int? value = resultDataSet.Tables[tablename].AsEnumerable().Min( x => x.Field<int?>( sfRow.ColumnName));
-                            dr[sfRow.ColumnName] = value;
+                            dr[sfRow.ColumnName] = (object)value ?? DBNull.Value;
                         } else if (sfRow.AggregationTypeId == 5) {
                             int? value = resultDataSet.Tables[tablename].AsEnumerable().Max( x => x.Field<int?>( sfRow.ColumnName));
-                            dr[sfRow.ColumnName] = value;
+                            dr[sfRow.ColumnName] = (object)value ?? DBNull.Value;
                         }
                     } else if (resultDataSet.Tables[tablename].Columns[sfRow.ColumnName].DataType == typeof( long)) {
                         if (sfRow.AggregationTypeId == 1) {
@@ -363,16 +364,16 @@ namespace RalbeRio.Query {
                             dr[sfRow.ColumnName] = value;
                         } else if (sfRow.AggregationTypeId == 2) {
                             double? value = resultDataSet.Tables[tablename].AsEnumerable().Average( x => x.Field<long?>( sfRow.ColumnName));
-                            dr[sfRow.ColumnName] = value;
+                            dr[sfRow.ColumnName] = (object)value ?? DBNull.Value;
                         } else if (sfRow.AggregationTypeId == 3) {
                             int value = resultDataSet.Tables[tablename].AsEnumerable().Count( x => !DBNull.Value.Equals( x[sfRow.ColumnName]));
                             dr[sfRow.ColumnName] = value;
                         } else if (sfRow.AggregationTypeId == 4) {
                             long? value = resultDataSet.Tables[tablename].AsEnumerable().Min( x => x.Field<long?>( sfRow.ColumnName));
-                            dr[sfRow.ColumnName] = value;
+                            dr[sfRow.ColumnName] = (object)value ?? DBNull.Value;
                         } else if (sfRow.AggregationTypeId == 5) {
                             long? value = resultDataSet.Tables[tablename].AsEnumerable().Max( x => x.Field<long?>( sfRow.ColumnName));
-                            dr[sfRow.ColumnName] = value;
+                            dr[sfRow.ColumnName] = (object)value ?? DBNull.Value;
                         }
                     }
 
