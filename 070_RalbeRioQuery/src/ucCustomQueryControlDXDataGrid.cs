@@ -144,6 +144,7 @@ namespace RalbeRio.Query
             // Views and repository items from a previous fill are dropped so each call starts
             // over.
             gridControl.ViewCollection.Clear();
+            gridControl.LevelTree.Nodes.Clear();
             gridControl.RepositoryItems.Clear();
             gridControl.DataSource = resultDataSet;
             gridControl.DataMember = tablename;
@@ -428,10 +429,11 @@ namespace RalbeRio.Query
 
         internal void XlsExport(string fileName, CustomQueryDataSet.ScriptRow scriptRow, WaitBox waitBox)
         {
+            bool ownWaitBox = waitBox == null;
             try
             {
-                // The wait box is stopped in finally whether it was created here or passed in, so
-                // a caller's box is closed too.
+                // A wait box created here is stopped in finally; a box the caller passed in is
+                // left running.
                 if (waitBox == null)
                 {
                     waitBox = new WaitBox();
@@ -443,7 +445,7 @@ namespace RalbeRio.Query
             }
             finally
             {
-                waitBox.Stop();
+                if (ownWaitBox) waitBox.Stop();
             }
         }
 
