@@ -145,10 +145,11 @@ namespace RalbeRio.Query
 
         internal void XlsExport(string fileName, CustomQueryDataSet.ScriptRow scriptRow, WaitBox waitBox)
         {
+            bool ownWaitBox = waitBox == null;
             try
             {
-                // The box is stopped in the finally block even if the export throws, including a
-                // box the caller passed in.
+                // A box created here is stopped in the finally block even if the export throws; a
+                // box the caller passed in is left running.
                 if (waitBox == null) { waitBox = new WaitBox(); waitBox.Start("Adatok exportálása", false); }
                 waitBox.Line = "Excel 2007-2010 export";
                 PivotXlsxExportOptions opt = new PivotXlsxExportOptions();
@@ -158,7 +159,7 @@ namespace RalbeRio.Query
             }
             finally
             {
-                waitBox.Stop();
+                if (ownWaitBox) waitBox.Stop();
             }
         }
 
