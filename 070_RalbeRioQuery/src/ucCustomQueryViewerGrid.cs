@@ -161,7 +161,8 @@ namespace RalbeRio.Query
             int num = provider.TextInfo.ANSICodePage;
             System.Text.Encoding enc = System.Text.Encoding.GetEncoding(num);
 
-            System.IO.StreamWriter sw = new System.IO.StreamWriter(csvFileName, false, enc);
+            using (System.IO.StreamWriter sw = new System.IO.StreamWriter(csvFileName, false, enc))
+            {
             
             // Fill line with column names
             numberOfColumns = Browser.Columns.Count;
@@ -220,9 +221,10 @@ namespace RalbeRio.Query
                 }
                 sw.WriteLine();
             }
-            // The writer is closed only on the normal path, so an exception above leaves the file
-            // handle open until finalization.
+            // The writer is closed when the using block ends, on the normal path and when an
+            // exception is thrown above.
             sw.Close();
+            }
         }
 
         /// <summary>
@@ -519,7 +521,7 @@ namespace RalbeRio.Query
         /// maximum. Other ids leave the cell DBNull, and columns of other types are skipped. For
         /// the values 2, DBNull, 4: sum 6, average 3, count 2, min 2, max 4. Nulls are ignored by
         /// the nullable LINQ overloads. On an empty table the sum is 0, while average, minimum and
-        /// maximum are null.
+        /// maximum are left DBNull.
         /// </summary>
         private void CreateSummaryRow(CustomQueryDataSet customQueryDataSet, DataSet resultDataSet, string tablename)
         {
@@ -534,6 +536,7 @@ namespace RalbeRio.Query
                 foreach (DataRow dr in aggregationColumns)
                 {
                     CustomQueryDataSet.ScriptFieldRow qcol = dr as CustomQueryDataSet.ScriptFieldRow;
+                    if (!resultDataSet.Tables[tablename].Columns.Contains(qcol.ColumnName)) continue;
                     if (resultDataSet.Tables[tablename].Columns[qcol.ColumnName].DataType == typeof(decimal))
                     {
                         if (qcol.AggregationTypeId == 1)
@@ -544,7 +547,7 @@ namespace RalbeRio.Query
                         else if (qcol.AggregationTypeId == 2)
                         {
                             decimal? avg = resultDataSet.Tables[tablename].AsEnumerable().Average(x => x.Field<decimal?>(qcol.ColumnName));
-                            newRow[qcol.ColumnName] = avg;
+                            newRow[qcol.ColumnName] = (object)avg ?? DBNull.Value;
                         }
                         else if (qcol.AggregationTypeId == 3)
                         {
@@ -556,12 +559,12 @@ namespace RalbeRio.Query
                         else if (qcol.AggregationTypeId == 4)
                         {
                             decimal? min = resultDataSet.Tables[tablename].AsEnumerable().Min(x => x.Field<decimal?>(qcol.ColumnName));
-                            newRow[qcol.ColumnName] = min;
+                            newRow[qcol.ColumnName] = (object)min ?? DBNull.Value;
                         }
                         else if (qcol.AggregationTypeId == 5)
                         {
                             decimal? max = resultDataSet.Tables[tablename].AsEnumerable().Max(x => x.Field<decimal?>(qcol.ColumnName));
-                            newRow[qcol.ColumnName] = max;
+                            newRow[qcol.ColumnName] = (object)max ?? DBNull.Value;
                         }
                     }
                     else if (resultDataSet.Tables[tablename].Columns[qcol.ColumnName].DataType == typeof(float))
@@ -575,7 +578,7 @@ namespace RalbeRio.Query
                         else if (qcol.AggregationTypeId == 2)
                         {
                             float? avg = resultDataSet.Tables[tablename].AsEnumerable().Average(x => x.Field<float?>(qcol.ColumnName));
-                            newRow[qcol.ColumnName] = avg;
+                            newRow[qcol.ColumnName] = (object)avg ?? DBNull.Value;
                         }
                         else if (qcol.AggregationTypeId == 3)
                         {
@@ -585,12 +588,12 @@ namespace RalbeRio.Query
                         else if (qcol.AggregationTypeId == 4)
                         {
                             float? min = resultDataSet.Tables[tablename].AsEnumerable().Min(x => x.Field<float?>(qcol.ColumnName));
-                            newRow[qcol.ColumnName] = min;
+                            newRow[qcol.ColumnName] = (object)min ?? DBNull.Value;
                         }
                         else if (qcol.AggregationTypeId == 5)
                         {
                             float? max = resultDataSet.Tables[tablename].AsEnumerable().Max(x => x.Field<float?>(qcol.ColumnName));
-                            newRow[qcol.ColumnName] = max;
+                            newRow[qcol.ColumnName] = (object)max ?? DBNull.Value;
                         }
                     }
                     else if (resultDataSet.Tables[tablename].Columns[qcol.ColumnName].DataType == typeof(double))
@@ -603,7 +606,7 @@ namespace RalbeRio.Query
                         else if (qcol.AggregationTypeId == 2)
                         {
                             double? avg = resultDataSet.Tables[tablename].AsEnumerable().Average(x => x.Field<double?>(qcol.ColumnName));
-                            newRow[qcol.ColumnName] = avg;
+                            newRow[qcol.ColumnName] = (object)avg ?? DBNull.Value;
                         }
                         else if (qcol.AggregationTypeId == 3)
                         {
@@ -613,12 +616,12 @@ namespace RalbeRio.Query
                         else if (qcol.AggregationTypeId == 4)
                         {
                             double? min = resultDataSet.Tables[tablename].AsEnumerable().Min(x => x.Field<double?>(qcol.ColumnName));
-                            newRow[qcol.ColumnName] = min;
+                            newRow[qcol.ColumnName] = (object)min ?? DBNull.Value;
                         }
                         else if (qcol.AggregationTypeId == 5)
                         {
                             double? max = resultDataSet.Tables[tablename].AsEnumerable().Max(x => x.Field<double?>(qcol.ColumnName));
-                            newRow[qcol.ColumnName] = max;
+                            newRow[qcol.ColumnName] = (object)max ?? DBNull.Value;
                         }
                     }
 
@@ -634,7 +637,7 @@ namespace RalbeRio.Query
                         else if (qcol.AggregationTypeId == 2)
                         {
                             double? avg = resultDataSet.Tables[tablename].AsEnumerable().Average(x => x.Field<byte?>(qcol.ColumnName));
-                            newRow[qcol.ColumnName] = avg;
+                            newRow[qcol.ColumnName] = (object)avg ?? DBNull.Value;
                         }
                         else if (qcol.AggregationTypeId == 3)
                         {
@@ -644,12 +647,12 @@ namespace RalbeRio.Query
                         else if (qcol.AggregationTypeId == 4)
                         {
                             byte? min = resultDataSet.Tables[tablename].AsEnumerable().Min(x => x.Field<byte?>(qcol.ColumnName));
-                            newRow[qcol.ColumnName] = min;
+                            newRow[qcol.ColumnName] = (object)min ?? DBNull.Value;
                         }
                         else if (qcol.AggregationTypeId == 5)
                         {
                             byte? max = resultDataSet.Tables[tablename].AsEnumerable().Max(x => x.Field<byte?>(qcol.ColumnName));
-                            newRow[qcol.ColumnName] = max;
+                            newRow[qcol.ColumnName] = (object)max ?? DBNull.Value;
                         }
                     }
                     else if (resultDataSet.Tables[tablename].Columns[qcol.ColumnName].DataType == typeof(short))
@@ -662,7 +665,7 @@ namespace RalbeRio.Query
                         else if (qcol.AggregationTypeId == 2)
                         {
                             double? avg = resultDataSet.Tables[tablename].AsEnumerable().Average(x => x.Field<short?>(qcol.ColumnName));
-                            newRow[qcol.ColumnName] = avg;
+                            newRow[qcol.ColumnName] = (object)avg ?? DBNull.Value;
                         }
                         else if (qcol.AggregationTypeId == 3)
                         {
@@ -672,12 +675,12 @@ namespace RalbeRio.Query
                         else if (qcol.AggregationTypeId == 4)
                         {
                             short? min = resultDataSet.Tables[tablename].AsEnumerable().Min(x => x.Field<short?>(qcol.ColumnName));
-                            newRow[qcol.ColumnName] = min;
+                            newRow[qcol.ColumnName] = (object)min ?? DBNull.Value;
                         }
                         else if (qcol.AggregationTypeId == 5)
                         {
                             short? max = resultDataSet.Tables[tablename].AsEnumerable().Max(x => x.Field<short?>(qcol.ColumnName));
-                            newRow[qcol.ColumnName] = max;
+                            newRow[qcol.ColumnName] = (object)max ?? DBNull.Value;
                         }
                     }
                     else if (resultDataSet.Tables[tablename].Columns[qcol.ColumnName].DataType == typeof(int))
@@ -690,7 +693,7 @@ namespace RalbeRio.Query
                         else if (qcol.AggregationTypeId == 2)
                         {
                             double? avg = resultDataSet.Tables[tablename].AsEnumerable().Average(x => x.Field<int?>(qcol.ColumnName));
-                            newRow[qcol.ColumnName] = avg;
+                            newRow[qcol.ColumnName] = (object)avg ?? DBNull.Value;
                         }
                         else if (qcol.AggregationTypeId == 3)
                         {
@@ -700,12 +703,12 @@ namespace RalbeRio.Query
                         else if (qcol.AggregationTypeId == 4)
                         {
                             int? min = resultDataSet.Tables[tablename].AsEnumerable().Min(x => x.Field<int?>(qcol.ColumnName));
-                            newRow[qcol.ColumnName] = min;
+                            newRow[qcol.ColumnName] = (object)min ?? DBNull.Value;
                         }
                         else if (qcol.AggregationTypeId == 5)
                         {
                             int? max = resultDataSet.Tables[tablename].AsEnumerable().Max(x => x.Field<int?>(qcol.ColumnName));
-                            newRow[qcol.ColumnName] = max;
+                            newRow[qcol.ColumnName] = (object)max ?? DBNull.Value;
                         }
                     }
                     else if (resultDataSet.Tables[tablename].Columns[qcol.ColumnName].DataType == typeof(long))
@@ -718,7 +721,7 @@ namespace RalbeRio.Query
                         else if (qcol.AggregationTypeId == 2)
                         {
                             double? avg = resultDataSet.Tables[tablename].AsEnumerable().Average(x => x.Field<long?>(qcol.ColumnName));
-                            newRow[qcol.ColumnName] = avg;
+                            newRow[qcol.ColumnName] = (object)avg ?? DBNull.Value;
                         }
                         else if (qcol.AggregationTypeId == 3)
                         {
@@ -728,12 +731,12 @@ namespace RalbeRio.Query
                         else if (qcol.AggregationTypeId == 4)
                         {
                             long? min = resultDataSet.Tables[tablename].AsEnumerable().Min(x => x.Field<long?>(qcol.ColumnName));
-                            newRow[qcol.ColumnName] = min;
+                            newRow[qcol.ColumnName] = (object)min ?? DBNull.Value;
                         }
                         else if (qcol.AggregationTypeId == 5)
                         {
                             long? max = resultDataSet.Tables[tablename].AsEnumerable().Max(x => x.Field<long?>(qcol.ColumnName));
-                            newRow[qcol.ColumnName] = max;
+                            newRow[qcol.ColumnName] = (object)max ?? DBNull.Value;
                         }
                     }
                 }
