@@ -157,7 +157,8 @@ namespace RalbeRio.Query
 		private void InitializeComponent()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ucParamInputLabel));
-			this.ucToolTip = new System.Windows.Forms.ToolTip();
+			this.components = new System.ComponentModel.Container();
+			this.ucToolTip = new System.Windows.Forms.ToolTip(this.components);
 			this.valueLabel = new System.Windows.Forms.Label();
 			this.SuspendLayout();
 			// 
