@@ -278,8 +278,18 @@ namespace RalbeRio.Partner
 			mWaitBox.Start(WaitBox.WaitCapProcess, false);
 
 			System.Data.SqlClient.SqlConnection lConnection = Connection;
-			lConnection.Open();
-			System.Data.SqlClient.SqlTransaction lTransaction = lConnection.BeginTransaction();
+			System.Data.SqlClient.SqlTransaction lTransaction;
+			try
+			{
+				lConnection.Open();
+				lTransaction = lConnection.BeginTransaction();
+			}
+			catch
+			{
+				lConnection.Close();
+				this.mWaitBox.Stop();
+				throw;
+			}
 			try
 			{
 				// Counts rows in the CurrentRows state, which leaves deleted rows out, so the
