@@ -73,9 +73,12 @@ namespace RalbeRio.Partner
                 // with the same key does not collide with the row still stored. All three run on
                 // one connection and transaction, so a failure in any step leaves the database
                 // unchanged.
-                departmentChannelTableAdapter.Update(newChannelDialogDataSet.DepartmentChannel.Select(null, null, DataViewRowState.Deleted));
-                departmentChannelTableAdapter.Update(newChannelDialogDataSet.DepartmentChannel.Select(null, null, DataViewRowState.ModifiedCurrent));
-                departmentChannelTableAdapter.Update(newChannelDialogDataSet.DepartmentChannel.Select(null, null, DataViewRowState.Added));
+                // The updates run on a copy of the table, so the bound rows keep their states
+                // until the commit succeeds.
+                DataTable pendingChannels = newChannelDialogDataSet.DepartmentChannel.Copy();
+                departmentChannelTableAdapter.Update(pendingChannels.Select(null, null, DataViewRowState.Deleted));
+                departmentChannelTableAdapter.Update(pendingChannels.Select(null, null, DataViewRowState.ModifiedCurrent));
+                departmentChannelTableAdapter.Update(pendingChannels.Select(null, null, DataViewRowState.Added));
 
                 trans.Commit();
 
