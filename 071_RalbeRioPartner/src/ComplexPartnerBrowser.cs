@@ -532,13 +532,14 @@ namespace RalbeRio.Partner
 				// True only when this handler opened the connection, so it closes only a
 				// connection it opened.
 				bool WasConOpen = false;
-				if (Connection.State == ConnectionState.Closed)
-				{
-					Connection.Open();
-					WasConOpen = true;
-				}
-				SqlTransaction cTran = Connection.BeginTransaction();
+				SqlTransaction cTran = null;
 				try {
+					if (Connection.State == ConnectionState.Closed)
+					{
+						Connection.Open();
+						WasConOpen = true;
+					}
+					cTran = Connection.BeginTransaction();
 					using (SqlCommand cCom = new SqlCommand()) {
 						SqlBinary CurTimeStamp = SqlBinary.Null;
 						cCom.Connection = Connection;
@@ -583,7 +584,10 @@ namespace RalbeRio.Partner
 						cTran.Commit();
 					}
 				} catch (Exception ex) {
-					cTran.Rollback();
+					if (cTran != null)
+					{
+						cTran.Rollback();
+					}
 					// Makes the result shown afterwards Undef when the transaction failed.
 					RetVal = RecResults.Initial;
 					throw ex;
