@@ -109,7 +109,7 @@ namespace RalbeRio.Partner
                             t.DepartmentId == mSeatDepartmentAgentPartnerRow.DepartmentId &&
                             ((t.ValidFrom <= mSeatDepartmentAgentPartnerRow.ValidFrom && t.IsValidUntilNull()) ||
                             (t.ValidFrom <= mSeatDepartmentAgentPartnerRow.ValidFrom && t.ValidUntil >= mSeatDepartmentAgentPartnerRow.ValidFrom) ||
-                            (t.ValidFrom > mSeatDepartmentAgentPartnerRow.ValidFrom && validUntil > t.ValidFrom))
+                            (t.ValidFrom > mSeatDepartmentAgentPartnerRow.ValidFrom && validUntil >= t.ValidFrom))
                         ).Count() > 1
                     )
                 {
@@ -137,7 +137,7 @@ namespace RalbeRio.Partner
                             t.DepartmentId == mDepartmentAgentPartnerRow.DepartmentId &&
                             ((t.ValidFrom <= mDepartmentAgentPartnerRow.ValidFrom && t.IsValidUntilNull()) ||
                             (t.ValidFrom <= mDepartmentAgentPartnerRow.ValidFrom && t.ValidUntil >= mDepartmentAgentPartnerRow.ValidFrom) ||
-                            (t.ValidFrom > mDepartmentAgentPartnerRow.ValidFrom && validUntil > t.ValidFrom))
+                            (t.ValidFrom > mDepartmentAgentPartnerRow.ValidFrom && validUntil >= t.ValidFrom))
                         ).Count() > 1
                     )
                 {
