@@ -59,7 +59,7 @@ namespace RalbeRio.Partner.EventLog
     public int PartnerId { get; set; }
 
     [System.ComponentModel.DefaultValue(1)]
-    public int DepartmentId { get; set; }
+    public int DepartmentId { get; set; } = 1;
 
     [System.ComponentModel.DefaultValue(0)]
     public int CategoryId { get; set; }
