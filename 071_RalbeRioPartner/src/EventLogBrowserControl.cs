@@ -787,6 +787,9 @@ namespace RalbeRio.Partner
 			if ((AEventLogId == 0) & result)
 				this.UnsavedEventList.Add(item);
 
+			if (result)
+				this.Refill();
+
 			item = null;
 
 			return result;
