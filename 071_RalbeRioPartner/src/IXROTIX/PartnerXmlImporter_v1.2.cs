@@ -127,9 +127,11 @@ namespace RalbeRio.Partner.IXROTIX
                                 HasError = true;
                                 break;
                         }
+                        continue;
                     }
 
-                    // The contact is loaded and saved even when errors were logged above.
+                    // A contact without a GlobalId is skipped. Otherwise it is loaded and saved
+                    // even when errors were logged above.
                     Contact ONE_Contact = new Contact((avatarID == null ? 0 : (int)avatarID), conn, trans);
                     // Rows loaded from the database are only marked Deleted, not removed, so the
                     // index stays valid. The channels are then rebuilt wholesale from the transfer
