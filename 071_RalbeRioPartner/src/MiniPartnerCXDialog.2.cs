@@ -575,7 +575,7 @@ namespace RalbeRio.Partner.UI
             }
             else if (!systemDefaultt.IsGroupVATNrClientNoIdNull() && systemDefaultt.GroupVATNrClientNoId == partnerClientNoRow.ClientNoId)
             {
-                QueryTaxpayerHU(partnerClientNoRow, systemDefaultt.VATNrClientNoId, clientNoRow);
+                QueryTaxpayerHU(partnerClientNoRow, systemDefaultt.IsVATNrClientNoIdNull() ? 0 : systemDefaultt.VATNrClientNoId, clientNoRow);
             }
         }
 
