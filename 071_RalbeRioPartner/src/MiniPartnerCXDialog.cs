@@ -296,7 +296,7 @@ namespace RalbeRio.Partner
 			if (this.miniPartnerDataSet.SystemDefault.Count > 0)
 			{
 				MiniPartnerDataSet.SystemDefaultRow systemDefaultRow = this.miniPartnerDataSet.SystemDefault[0];
-				if (!systemDefaultRow.IsVATNrClientNoIdNull())
+				if (!systemDefaultRow.IsVATNrClientNoIdNull() && this.miniPartnerDataSet.PartnerClientNo.FindByClientNoIdPartnerId(systemDefaultRow.VATNrClientNoId, Id) == null)
 				{
 					// The empty row for the domestic VAT number is added even without registry
 					// data, so the user has a place to type it. With no VAT number it holds an
@@ -304,21 +304,21 @@ namespace RalbeRio.Partner
 					string vatNumber = this.mVATNumberUseVatRegNo ? this.mGALREFENPartnerInfo?.VatRegNo : this.mGALREFENPartnerInfo?.VatNumber;
 					MiniPartnerDataSet.PartnerClientNoRow partnerClientNoRow = this.miniPartnerDataSet.PartnerClientNo.NewPartnerClientNoRow();
 					partnerClientNoRow.ClientNoId = systemDefaultRow.VATNrClientNoId;
-					partnerClientNoRow.PartnerId = -1;
+					partnerClientNoRow.PartnerId = Id;
 					partnerClientNoRow.Value = string.IsNullOrEmpty(vatNumber) ? string.Empty : vatNumber;
 					this.miniPartnerDataSet.PartnerClientNo.AddPartnerClientNoRow(partnerClientNoRow);
 				}
-				// The lookup by PartnerId -1 keeps a second row from being added when two default
+				// The lookup by the partner's Id keeps a second row from being added when two default
 				// client numbers share the same ClientNoId.
-				if (!systemDefaultRow.IsEUVATNrClientNoIdNull() && this.miniPartnerDataSet.PartnerClientNo.FindByClientNoIdPartnerId(systemDefaultRow.EUVATNrClientNoId, -1) == null)
+				if (!systemDefaultRow.IsEUVATNrClientNoIdNull() && this.miniPartnerDataSet.PartnerClientNo.FindByClientNoIdPartnerId(systemDefaultRow.EUVATNrClientNoId, Id) == null)
 				{
 					MiniPartnerDataSet.PartnerClientNoRow partnerClientNoRow = this.miniPartnerDataSet.PartnerClientNo.NewPartnerClientNoRow();
 					partnerClientNoRow.ClientNoId = systemDefaultRow.EUVATNrClientNoId;
-					partnerClientNoRow.PartnerId = -1;
+					partnerClientNoRow.PartnerId = Id;
 					partnerClientNoRow.Value = string.Empty;
 					this.miniPartnerDataSet.PartnerClientNo.AddPartnerClientNoRow(partnerClientNoRow);
 				}
-				if (!systemDefaultRow.IsGroupVATNrClientNoIdNull() && this.miniPartnerDataSet.PartnerClientNo.FindByClientNoIdPartnerId(systemDefaultRow.GroupVATNrClientNoId, -1) == null)
+				if (!systemDefaultRow.IsGroupVATNrClientNoIdNull() && this.miniPartnerDataSet.PartnerClientNo.FindByClientNoIdPartnerId(systemDefaultRow.GroupVATNrClientNoId, Id) == null)
 				{
 					string groupMembership = mGALREFENPartnerInfo?.VatGroupMembership;
 					if (this.mVATNumberUseVatRegNo)
@@ -327,7 +327,7 @@ namespace RalbeRio.Partner
 					}
 					MiniPartnerDataSet.PartnerClientNoRow partnerClientNoRow = this.miniPartnerDataSet.PartnerClientNo.NewPartnerClientNoRow();
 					partnerClientNoRow.ClientNoId = systemDefaultRow.GroupVATNrClientNoId;
-					partnerClientNoRow.PartnerId = -1;
+					partnerClientNoRow.PartnerId = Id;
 					partnerClientNoRow.Value = string.IsNullOrEmpty(groupMembership) ? string.Empty : groupMembership;
 					this.miniPartnerDataSet.PartnerClientNo.AddPartnerClientNoRow(partnerClientNoRow);
 				}
