@@ -67,7 +67,7 @@ namespace RalbeRio.Partner
             departmentTableAdapter.FillSeat(miniPartnerDataSet.Department, APartnerId);
             clientNoTableAdapter.Fill(miniPartnerDataSet.ClientNo);
             partnerClientNoTableAdapter.Fill(miniPartnerDataSet.PartnerClientNo, APartnerId);
-            partnerClientNoTableAdapter.Fill(miniPartnerDataSet.PartnerClientNo, APartnerId);
+            systemDefaultTableAdapter.Fill(miniPartnerDataSet.SystemDefault);
             departmentChannelTableAdapter.Fill(miniPartnerDataSet.DepartmentChannel, APartnerId);
 
             systemDefaultPartner.Load();
@@ -140,7 +140,7 @@ namespace RalbeRio.Partner
                 newRow.PostAddrInherited = false;
                 newRow.PostAddrReal = true;
                 newRow.LanguageId = SystemProfile.GetValueAsString("Data.Language.Default");
-                newRow.PostCountryId = SystemProfile.GetValueAsString("Data.Language.Default");
+                newRow.PostCountryId = SystemProfile.GetValueAsString("Data.Country.Default");
                 miniPartnerDataSet.Department.Rows.Add(newRow);
             }
 
@@ -161,7 +161,8 @@ namespace RalbeRio.Partner
                 }
             }
 
-            realCountryIdCComboBox.SelectedValue = SystemProfile.GetValueAsString("Data.Country.Default");
+            if (((MiniPartnerDataSet.DepartmentRow)miniPartnerDataSet.Department.Rows[0]).IsRealCountryIdNull())
+                realCountryIdCComboBox.SelectedValue = SystemProfile.GetValueAsString("Data.Country.Default");
 
             // Layout is suspended while the default identifier rows are added, so the grid redraws
             // once.
@@ -171,26 +172,27 @@ namespace RalbeRio.Partner
                 MiniPartnerDataSet.SystemDefaultRow row = (MiniPartnerDataSet.SystemDefaultRow)miniPartnerDataSet.SystemDefault.Rows[0];
 
                 MiniPartnerDataSet.PartnerClientNoRow newRow;
-                if (!row.IsVATNrClientNoIdNull())
+                int partnerId = (int)miniPartnerDataSet.Partner.Rows[0][miniPartnerDataSet.Partner.IdColumn];
+                if (!row.IsVATNrClientNoIdNull() && miniPartnerDataSet.PartnerClientNo.FindByClientNoIdPartnerId(row.VATNrClientNoId, partnerId) == null)
                 {
                     newRow = (MiniPartnerDataSet.PartnerClientNoRow)miniPartnerDataSet.PartnerClientNo.NewRow();
                     newRow.ClientNoId = row.VATNrClientNoId;
-                    // PartnerId -1 ties these blank rows to the unsaved partner. Rows left blank
-                    // are deleted again in OnValidate.
-                    newRow.PartnerId = -1;
+                    // The partner's Id (-1 while unsaved) ties these blank rows to it. Rows left
+                    // blank are deleted again in OnValidate.
+                    newRow.PartnerId = partnerId;
                     newRow.Value = string.Empty;
                     miniPartnerDataSet.PartnerClientNo.AddPartnerClientNoRow(newRow);
                     newRow = null;
                 }
                 if (!row.IsEUVATNrClientNoIdNull())
                 {
-                    // The lookup on (ClientNoId, -1) keeps the same identifier type from being
+                    // The lookup on (ClientNoId, partner Id) keeps the same identifier type from being
                     // added twice when several defaults point to the same ClientNo.
-                    if (miniPartnerDataSet.PartnerClientNo.FindByClientNoIdPartnerId(row.EUVATNrClientNoId, -1) == null)
+                    if (miniPartnerDataSet.PartnerClientNo.FindByClientNoIdPartnerId(row.EUVATNrClientNoId, partnerId) == null)
                     {
                         newRow = (MiniPartnerDataSet.PartnerClientNoRow)miniPartnerDataSet.PartnerClientNo.NewRow();
                         newRow.ClientNoId = row.EUVATNrClientNoId;
-                        newRow.PartnerId = -1;
+                        newRow.PartnerId = partnerId;
                         newRow.Value = string.Empty;
                         miniPartnerDataSet.PartnerClientNo.AddPartnerClientNoRow(newRow);
                         newRow = null;
@@ -198,11 +200,11 @@ namespace RalbeRio.Partner
                 }
                 if (!row.IsGroupVATNrClientNoIdNull())
                 {
-                    if (miniPartnerDataSet.PartnerClientNo.FindByClientNoIdPartnerId(row.GroupVATNrClientNoId, -1) == null)
+                    if (miniPartnerDataSet.PartnerClientNo.FindByClientNoIdPartnerId(row.GroupVATNrClientNoId, partnerId) == null)
                     {
                         newRow = (MiniPartnerDataSet.PartnerClientNoRow)miniPartnerDataSet.PartnerClientNo.NewRow();
                         newRow.ClientNoId = row.GroupVATNrClientNoId;
-                        newRow.PartnerId = -1;
+                        newRow.PartnerId = partnerId;
                         newRow.Value = string.Empty;
                         miniPartnerDataSet.PartnerClientNo.AddPartnerClientNoRow(newRow);
                         newRow = null;
@@ -239,7 +241,7 @@ namespace RalbeRio.Partner
             // dropped rather than saved as blank values.
             for (int i = miniPartnerDataSet.PartnerClientNo.Rows.Count - 1; i >= 0; i--)
             {
-                if (miniPartnerDataSet.PartnerClientNo.Rows[i]["Value"].ToString() == string.Empty)
+                if (miniPartnerDataSet.PartnerClientNo.Rows[i].RowState != DataRowState.Deleted && miniPartnerDataSet.PartnerClientNo.Rows[i]["Value"].ToString() == string.Empty)
                 {
                     miniPartnerDataSet.PartnerClientNo.Rows[i].Delete();
                 }
