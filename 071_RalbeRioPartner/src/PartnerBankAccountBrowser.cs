@@ -178,13 +178,14 @@ namespace RalbeRio.Partner{
 				waitBox.Line = LocalText.MsgPartnerDelete;
 				waitBox.Start(LocalText.MsgPartnerDelete, false);
 
-				if(Connection.State == System.Data.ConnectionState.Closed){
-					Connection.Open();
-					openedHere = true;
-				}
-
-				SqlTransaction transaction = Connection.BeginTransaction();
+				SqlTransaction transaction = null;
 				try{
+					if(Connection.State == System.Data.ConnectionState.Closed){
+						Connection.Open();
+						openedHere = true;
+					}
+
+					transaction = Connection.BeginTransaction();
 					using(SqlCommand command = new SqlCommand()){
 						System.Data.SqlTypes.SqlBinary timeStamp = System.Data.SqlTypes.SqlBinary.Null;
 						command.Connection = Connection;
@@ -241,7 +242,8 @@ namespace RalbeRio.Partner{
 					}
 				}
 				catch(Exception ex){
-					transaction.Rollback();
+					if(transaction != null)
+						transaction.Rollback();
 					retVal = RecResults.Initial;
                     throw ex;
 				}
