@@ -70,7 +70,7 @@ namespace RalbeRio.Partner {
                     && t.CurrencyId == mPartnerDefaultInterestRow.CurrencyId
                     && ((t.ValidFrom <= mPartnerDefaultInterestRow.ValidFrom && t.IsValidUntilNull())
                         || (t.ValidFrom <= mPartnerDefaultInterestRow.ValidFrom && t.ValidUntil >= mPartnerDefaultInterestRow.ValidFrom)
-                        || (t.ValidFrom > mPartnerDefaultInterestRow.ValidFrom && validUntil > t.ValidFrom))
+                        || (t.ValidFrom > mPartnerDefaultInterestRow.ValidFrom && validUntil >= t.ValidFrom))
                  select t).Count() > 1) {
                     throw new Jalsanex.Base.InvalidValueException(LocalText.PartnerDefaultInterestIntervalError);
                 }
