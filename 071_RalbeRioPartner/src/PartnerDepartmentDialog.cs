@@ -268,7 +268,7 @@ namespace RalbeRio.Partner
             // Values are copied only when the box becomes checked. Unchecking keeps the copied
             // values. If the head office has no row, nothing changes. A null field there leaves
             // the site's own value as it was.
-            if (realAddrInheritedCheckBox.Checked)
+            if (realAddrInheritedCheckBox.Checked && departmentRow != null)
             {
                 /* Partner adatok lekérdezése */
                 partnerAddressTableAdapter.Fill(partnerDepartmentDataSet.PartnerAddress, mPartnerId);
@@ -296,7 +296,7 @@ namespace RalbeRio.Partner
             // This copies the site address into the mailing address, with the same rules: only on
             // checking, and null source fields are skipped. Later edits to the site address are
             // not carried over.
-            if (invoicePostAddressCheckBox.Checked)
+            if (invoicePostAddressCheckBox.Checked && departmentRow != null)
             {
                 if (!departmentRow.IsRealCountryIdNull())
                     departmentRow.PostCountryId = departmentRow.RealCountryId;
@@ -813,7 +813,7 @@ namespace RalbeRio.Partner
             // invoicePostAddressCheckBox
             // 
             this.invoicePostAddressCheckBox.AutoSize = true;
-            this.invoicePostAddressCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.departmentBindingSource, "PostAddrInherited", true));
+            this.invoicePostAddressCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.departmentBindingSource, "PostAddrReal", true));
             this.invoicePostAddressCheckBox.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.invoicePostAddressCheckBox.Location = new System.Drawing.Point(78, 5);
             this.invoicePostAddressCheckBox.Name = "invoicePostAddressCheckBox";
