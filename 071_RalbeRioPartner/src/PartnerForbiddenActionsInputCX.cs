@@ -107,10 +107,10 @@ namespace RalbeRio.Partner
         {
             // This is an anti-join: it lists every action that has no current row for this
             // partner. Selecting CurrentRows leaves out rows marked Deleted, so a lifted action
-            // shows up as available again before saving. Both keys are boxed, so the join compares
-            // them with object Equals, and a match needs the same underlying type on both sides.
+            // shows up as available again before saving. The enum id is converted to int, so the
+            // join compares it with the int ActionId by value.
             var availableActions = from name in PartnerForbiddenAction.Instance.Names.Cast<Jalsanex.Util.EnumComboItem>()
-                                   join action in this.complexPartnerDataSet.PartnerForbiddenAction.Select(null, null, DataViewRowState.CurrentRows).Cast<ComplexPartnerDataSet.PartnerForbiddenActionRow>() on (object)name.Id equals (object)action.ActionId into j
+                                   join action in this.complexPartnerDataSet.PartnerForbiddenAction.Select(null, null, DataViewRowState.CurrentRows).Cast<ComplexPartnerDataSet.PartnerForbiddenActionRow>() on Convert.ToInt32(name.Id) equals action.ActionId into j
                                    from a in j.DefaultIfEmpty()
                                    where a == null
                                    select new { Id = (object)name.Id, Name = name.Name };
