@@ -122,6 +122,8 @@ namespace RalbeRio.Partner {
 			// Only an explicit positive department id must exist, so a missing department 1 for id
 			// zero leaves DepartmentRow null instead of throwing.
 			if(departmentId > 0 && PartnerInfoDataSet.Department.Count < 1) {
+				PartnerInfoDataSet.Clear();
+				PartnerInfoDataSet.EnforceConstraints = true;
 				throw new System.ArgumentException(string.Format("DepartmentId = {0} is invalid for partnerId = {1}.", departmentId, partnerId));
 			}
 			mContactTableAdapter.Fill(PartnerInfoDataSet.Contact, partnerId);
