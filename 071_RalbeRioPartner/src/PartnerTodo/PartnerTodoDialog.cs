@@ -184,6 +184,9 @@ namespace RalbeRio.Partner.PartnerTodo
             SqlConnection conn = base.Connection;
             conn.Open();
             SqlTransaction tr = conn.BeginTransaction();
+            // The adapter accepts rows as it saves them, so a copy keeps their states for a rollback.
+            DataTable todoBackup = this.partnerTodoDataSet.PartnerTodo.Copy();
+            PartnerTodoDataSet.PartnerTodoEventRow drp = null;
             try
             {
                 this.partnerTodoTableAdapter.Connection =conn;
@@ -195,7 +198,7 @@ namespace RalbeRio.Partner.PartnerTodo
                 this.partnerTodoTableAdapter.Update(this.partnerTodoDataSet.PartnerTodo);
                 if (this.EventId > 0)
                 {
-                    PartnerTodoDataSet.PartnerTodoEventRow drp=this.partnerTodoDataSet.PartnerTodoEvent.NewPartnerTodoEventRow();
+                    drp=this.partnerTodoDataSet.PartnerTodoEvent.NewPartnerTodoEventRow();
                     drp.PartnerEventId=this.EventId;
                     drp.PartnerTodoId=this.todoRow.Id;
                     this.partnerTodoDataSet.PartnerTodoEvent.AddPartnerTodoEventRow(drp);
@@ -209,6 +212,11 @@ namespace RalbeRio.Partner.PartnerTodo
             catch (Exception exp)
             {
                 tr.Rollback();
+                if (drp != null && drp.RowState != DataRowState.Detached)
+                    this.partnerTodoDataSet.PartnerTodoEvent.Rows.Remove(drp);
+                this.partnerTodoDataSet.PartnerTodo.Clear();
+                this.partnerTodoDataSet.PartnerTodo.Merge(todoBackup);
+                this.todoRow = (PartnerTodoDataSet.PartnerTodoRow)this.partnerTodoDataSet.PartnerTodo.Rows[0];
                 // Rethrows after rollback; the closing finally still runs.
                 throw (exp);
             }
