@@ -114,9 +114,9 @@ namespace RalbeRio.Ledger.Reports
                 RalbeRio.Report.Reports.ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_image", "0");
             }
 
-            string param_fromdate = ((DateTime)FromDate.Value).ToShortDateString();
+            string param_fromdate = fromDate.HasValue ? fromDate.Value.ToShortDateString() : string.Empty;
             RalbeRio.Report.Reports.ReplaceReportFormula.Text(this.mReportLoader.ReportDoc, "param_fromdate", param_fromdate);
-            param_fromdate = ((DateTime)ToDate.Value).ToShortDateString();
+            param_fromdate = toDate.HasValue ? toDate.Value.ToShortDateString() : string.Empty;
             RalbeRio.Report.Reports.ReplaceReportFormula.Text(this.mReportLoader.ReportDoc, "param_todate", param_fromdate);
             RalbeRio.Report.Reports.ReplaceReportFormula.Text(this.mReportLoader.ReportDoc, "param_taxyear", TaxYearCombo.Text);
 
