@@ -114,7 +114,7 @@ namespace RalbeRio.Ledger.Reports
             // the other field as it was.
             if (!this.FromDateFilter.HasValue && !this.ToDateFilter.HasValue)
             {
-                GetTaxyearDate(defTaxyear);
+                GetTaxyearDate(TaxYearId > 0 ? TaxYearId.Value : defTaxyear);
             }
 
             // The currency combo always starts at the system default, whatever tax year is
@@ -185,10 +185,10 @@ namespace RalbeRio.Ledger.Reports
                 RalbeRio.Report.Reports.ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_image", "0");
 
             // SINGLE FORMULAS
-            string formuladate = ((DateTime)this.FromDate.Value).ToShortDateString();
+            string formuladate = fromdatefilter.HasValue ? fromdatefilter.Value.ToShortDateString() : string.Empty;
             RalbeRio.Report.Reports.ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_fromdate", formuladate);
 
-            formuladate = ((DateTime)this.ToDate.Value).ToShortDateString();
+            formuladate = todatefilter.HasValue ? todatefilter.Value.ToShortDateString() : string.Empty;
             RalbeRio.Report.Reports.ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_todate", formuladate);
             // The tax year's display name is printed, not its id.
             RalbeRio.Report.Reports.ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_taxyear", TaxYearCombo.Text);
