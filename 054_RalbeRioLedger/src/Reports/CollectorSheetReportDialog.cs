@@ -288,10 +288,10 @@ namespace RalbeRio.Ledger.Reports
                 RalbeRio.Report.Reports.ReplaceReportFormula.Text(this.mReportLoader.ReportDoc, "param_image", "0");
             }
 
-            string dateValue = ((DateTime)this.FromDate.Value).ToShortDateString();
+            string dateValue = fromDate.HasValue ? fromDate.Value.ToShortDateString() : string.Empty;
             RalbeRio.Report.Reports.ReplaceReportFormula.Text(this.mReportLoader.ReportDoc, "param_fromdate", dateValue);
 
-            dateValue = ((DateTime)this.ToDate.Value).ToShortDateString();
+            dateValue = toDate.HasValue ? toDate.Value.ToShortDateString() : string.Empty;
             RalbeRio.Report.Reports.ReplaceReportFormula.Text(this.mReportLoader.ReportDoc, "param_todate", dateValue);
 
             // The tax year's display text is printed, not its id.
