@@ -155,10 +155,10 @@ namespace RalbeRio.Ledger.Reports
                 ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_image", "0");
 
             // The date is printed in the current culture's short date format, without the time.
-            string strDate = ((DateTime)FromDate.Value).ToShortDateString();
+            string strDate = fromDate.HasValue ? fromDate.Value.ToShortDateString() : string.Empty;
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_fromdate", strDate);
 
-            strDate = ((DateTime)ToDate.Value).ToShortDateString();
+            strDate = toDate.HasValue ? toDate.Value.ToShortDateString() : string.Empty;
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_todate", strDate);
 
             ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_taxyear", TaxYearCombo.Text);
