@@ -941,6 +941,7 @@ namespace RalbeRio.Ledger.UI.Maintenance.Closing
             this.parallelExtractFilterEdit.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Append;
             this.parallelExtractFilterEdit.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.ledgerClosingBindingSource, "ParallelAccountGroupFilter", true));
             this.parallelExtractFilterEdit.Name = "parallelExtractFilterEdit";
+            this.parallelExtractFilterEdit.DataChangeCommitted += new System.EventHandler(this.defaultExtractFilterEdit_DataChangeCommitted);
             // 
             // label4
             // 

@@ -1158,6 +1158,7 @@ namespace RalbeRio.Ledger.UI.Maintenance.Opening
 			this.parallelExtractFilterEdit.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Append;
 			this.parallelExtractFilterEdit.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.ledgerOpeningBindingSource, "ParallelAccountGroupFilter", true));
 			this.parallelExtractFilterEdit.Name = "parallelExtractFilterEdit";
+			this.parallelExtractFilterEdit.DataChangeCommitted += new System.EventHandler(this.defaultExtractFilterEdit_DataChangeCommitted);
 			this.baseToolTip.SetTitle(this.parallelExtractFilterEdit, resources.GetString("parallelExtractFilterEdit.Title"));
 			this.baseToolTip.SetToolTip(this.parallelExtractFilterEdit, resources.GetString("parallelExtractFilterEdit.ToolTip"));
 			this.baseToolTip.SetToolTipIconType(this.parallelExtractFilterEdit, ((DevExpress.Utils.ToolTipIconType)(resources.GetObject("parallelExtractFilterEdit.ToolTipIconType"))));
