@@ -232,6 +232,7 @@ namespace RalbeRio.Ledger.UI.AccountSummary
       if (toDateFilterEdit.EditValue is DateTime toDate) dialog.ToDateFilter = toDate;
 
       dialog.SafeShowDialog();
+      dialog.Dispose();
     }
 
     private void mainGridView_RowStyle(object sender, RowStyleEventArgs e)
