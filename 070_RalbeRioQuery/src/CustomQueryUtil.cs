@@ -1,4 +1,5 @@
 using System;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 namespace RalbeRio.Query
@@ -10,12 +11,12 @@ namespace RalbeRio.Query
     static class CustomQueryUtil
     {
         /// <summary>
-        /// This is a substring match after ToUpper. A listed word followed by a space anywhere,
+        /// This is a substring match after ToUpper. A listed word followed by whitespace anywhere,
         /// even inside a name such as "MYUSE ", makes the result false. A null script throws.
         /// </summary>
         internal static bool IsSelect(string sqlScript)
         {
-            string scriptUpper = sqlScript.ToUpper();
+            string scriptUpper = Regex.Replace(sqlScript, @"\s", " ").ToUpper();
             return !(scriptUpper.Contains("USE ") ||
                      scriptUpper.Contains("INSERT ") ||
                      scriptUpper.Contains("UPDATE ") ||
