@@ -535,10 +535,10 @@ namespace RalbeRio.Link.UI.Property
     bool IsSelect(string tSQL)
     {
       bool result = false; 
-      // Upper-casing makes the keyword check case-insensitive; a keyword must be followed by a
-      // space to match, and a match anywhere, including inside names or string literals, rejects
+      // Upper-casing makes the keyword check case-insensitive; a keyword must be followed by
+      // whitespace to match, and a match anywhere, including inside names or string literals, rejects
       // the statement.
-      string selectNoComment = tSQL.ToUpper(); 
+      string selectNoComment = System.Text.RegularExpressions.Regex.Replace(tSQL, @"\s", " ").ToUpper(); 
       if (selectNoComment.Contains("USE ") || 
           selectNoComment.Contains("INSERT ") || 
           selectNoComment.Contains("UPDATE ") || 
