@@ -104,6 +104,7 @@ namespace RalbeRio.Notification.UI
 					copied.AcceptChanges();
 					communicationSettingsDataSet.Clear();
 					communicationSettingsDataSet.Merge(copied);
+					CommunicationSettingsRow = communicationSettingsDataSet.CommunicationSettings[0];
 				}
 				catch
 				{
