@@ -419,7 +419,7 @@ namespace RalbeRio.Link
       //
       // Beillesztjük a felületi táblába is
       //
-      TaskDataSet.TaskRow taskRow = taskDataSet.Task.NewTaskRow();
+      AvatarTasksDataSet.TaskRow taskRow = avatarTasksDataSet.Task.NewTaskRow();
       taskRow.Name = listItem.TaskRow.Name;
       if (!listItem.TaskRow.IsPlannedStartDateNull())
       {
@@ -436,7 +436,7 @@ namespace RalbeRio.Link
       taskRow.TaskStateId = listItem.TaskRow.TaskStateId;
       taskRow.Vituperative = listItem.TaskRow.Vituperative;
       taskRow.VituperativeResult = listItem.TaskRow.VituperativeResult;
-      taskDataSet.Task.AddTaskRow(taskRow);
+      avatarTasksDataSet.Task.AddTaskRow(taskRow);
 
       listItem.Id = taskRow.Id;
 
@@ -534,7 +534,9 @@ namespace RalbeRio.Link
               taskRow.ResponsibleContoUserId = listItem.TaskRow.ResponsibleContoUserId;
             }
             taskRow.TaskStateId = listItem.TaskRow.TaskStateId;
+            taskRow.TaskStateFlag = listItem.TaskRow.TaskStateFlag;
             taskRow.Vituperative = listItem.TaskRow.Vituperative;
+            taskRow.VituperativeResult = listItem.TaskRow.VituperativeResult;
             avatarTasksDataSet.Task.AddTaskRow(taskRow);
             // The grid row's own Id is stored on the item; delete and open match unsaved items by
             // this value.
