@@ -404,6 +404,8 @@ namespace RalbeRio.Link
                 // Open a new connection by the caller, or handle it with caller and close after SaveAttachments called.
                 // Anyway I don't like to open new connection here.
                 message = "AutoSave cannot be performed on an open connection.";
+                CMessageBox.Warning(this, CMessageBox.MsgErrSave, message);
+                return;
             }
             mConnection.Open();
             SqlTransaction transaction = mConnection.BeginTransaction();

@@ -328,11 +328,11 @@ namespace RalbeRio.Link
 			}
 			string exceptionDetails = null;
 
-			// Finding the connection open sets the message, but the code still goes on to Open,
-			// which throws on an open connection before the try block is reached.
 			if (mConnection.State != ConnectionState.Closed)
 			{
 				exceptionDetails = "AutoSave cannot be performed on an open connection.";
+				CMessageBox.Warning(this, CMessageBox.MsgErrSave, exceptionDetails);
+				return;
 			}
 			mConnection.Open();
 			SqlTransaction transaction = mConnection.BeginTransaction();
