@@ -528,7 +528,8 @@ namespace RalbeRio.CashBook.UI
             using (new DeferredMessageOverlay(this, WaitBox.WaitMsgProcess))
             {
 
-                int cbid = SelectedDocumentRow.CBID;
+                var docRow = SelectedDocumentRow;
+                int cbid = docRow.CBID;
 
                 var (failed, message, content) = await CashBookService.DownloadSavedDocument(cbid);
                 if (failed)
@@ -552,7 +553,7 @@ namespace RalbeRio.CashBook.UI
                 // the checkbox on. Without it the invoice dialog opens with no prefill.
                 if (mAISettings != null && mAISettings.IsActive && aiUsageCheckEdit.Checked)
                 {
-                    var extraction = await InvoiceKeyAIService.ExtractAsync(mAISettings, content, SelectedDocumentRow.Name, false);
+                    var extraction = await InvoiceKeyAIService.ExtractAsync(mAISettings, content, docRow.Name, false);
                     if (!string.IsNullOrWhiteSpace(extraction.ErrorMessage))
                     {
                         QueueWarning(extraction.ErrorMessage, extraction.ErrorDetails);
@@ -622,15 +623,15 @@ namespace RalbeRio.CashBook.UI
 
                 fileStoreRow.SrcAvatarId = -1;
                 fileStoreRow.AccessLevelId = SystemProfile.GetValueAsInt("Attachment.DefaultAccess.Manual");
-                fileStoreRow.CashBookId = Convert.ToInt32(SelectedDocumentRow.CBID);
+                fileStoreRow.CashBookId = Convert.ToInt32(docRow.CBID);
                 fileStoreRow.CreateDate = DateTime.Now;
                 fileStoreRow.CashBookTypeId = 0;
-                fileStoreRow.Name = SelectedDocumentRow.Name;
-                fileStoreRow.FileName = SelectedDocumentRow.Name;
-                fileStoreRow.FileExtension = Path.GetExtension(SelectedDocumentRow.Name)?.TrimStart('.').ToLowerInvariant();
+                fileStoreRow.Name = docRow.Name;
+                fileStoreRow.FileName = docRow.Name;
+                fileStoreRow.FileExtension = Path.GetExtension(docRow.Name)?.TrimStart('.').ToLowerInvariant();
                 fileStoreRow.GUID = Guid.NewGuid();
                 fileStoreRow.OriginalDate = DateTime.Today;
-                fileStoreRow.OriginalName = SelectedDocumentRow.Name;
+                fileStoreRow.OriginalName = docRow.Name;
                 fileStoreRow.FileContent = content;
                 fileStoreRow.IsSigned = false;
                 fileStoreRow.IsObsolate = false;
@@ -749,7 +750,7 @@ namespace RalbeRio.CashBook.UI
                     }
 
                     // Csak siker esetén töröljük a sort!
-                    SelectedDocumentRow.Delete();
+                    docRow.Delete();
                     this.QueueSuccess();
 
                     requestHandler = null;
@@ -810,7 +811,8 @@ namespace RalbeRio.CashBook.UI
             using (new DeferredMessageOverlay(this, WaitBox.WaitMsgProcess))
             {
 
-                int cbid = SelectedDocumentRow.CBID;
+                var docRow = SelectedDocumentRow;
+                int cbid = docRow.CBID;
 
                 var (failed, message, content) = await CashBookService.DownloadSavedDocument(cbid);
                 if (failed)
@@ -831,7 +833,7 @@ namespace RalbeRio.CashBook.UI
                 // to true. No partner lookup follows.
                 if (mAISettings != null && mAISettings.IsActive && aiUsageCheckEdit.Checked)
                 {
-                    var extraction = await InvoiceKeyAIService.ExtractAsync(mAISettings, content, SelectedDocumentRow.Name, true);
+                    var extraction = await InvoiceKeyAIService.ExtractAsync(mAISettings, content, docRow.Name, true);
                     GALREFENInvoiceData prefilled = null;
                     FinanceGALREFENImportSettings aiSettings = null;
                     if (!string.IsNullOrWhiteSpace(extraction.ErrorMessage))
@@ -865,15 +867,15 @@ namespace RalbeRio.CashBook.UI
 
                 fileStoreRow.SrcAvatarId = -1;
                 fileStoreRow.AccessLevelId = SystemProfile.GetValueAsInt("Attachment.DefaultAccess.Manual");
-                fileStoreRow.CashBookId = Convert.ToInt32(SelectedDocumentRow.CBID);
+                fileStoreRow.CashBookId = Convert.ToInt32(docRow.CBID);
                 fileStoreRow.CreateDate = DateTime.Now;
                 fileStoreRow.CashBookTypeId = 0;
-                fileStoreRow.Name = SelectedDocumentRow.Name;
-                fileStoreRow.FileName = SelectedDocumentRow.Name;
-                fileStoreRow.FileExtension = Path.GetExtension(SelectedDocumentRow.Name)?.TrimStart('.').ToLowerInvariant();
+                fileStoreRow.Name = docRow.Name;
+                fileStoreRow.FileName = docRow.Name;
+                fileStoreRow.FileExtension = Path.GetExtension(docRow.Name)?.TrimStart('.').ToLowerInvariant();
                 fileStoreRow.GUID = Guid.NewGuid();
                 fileStoreRow.OriginalDate = DateTime.Today;
-                fileStoreRow.OriginalName = SelectedDocumentRow.Name;
+                fileStoreRow.OriginalName = docRow.Name;
                 fileStoreRow.FileContent = content;
                 fileStoreRow.IsSigned = false;
                 fileStoreRow.IsObsolate = false;
@@ -983,7 +985,7 @@ namespace RalbeRio.CashBook.UI
                     }
 
                     // Csak IMport Siker esetén töröljük a sort!
-                    SelectedDocumentRow.Delete();
+                    docRow.Delete();
                     QueueSuccess();
 
                     requestHandler = null;
@@ -1105,7 +1107,8 @@ namespace RalbeRio.CashBook.UI
                     // the default state and type.
                     SetCountedRequest request = new SetCountedRequest();
                     request.TaxId = Settings.CustomerTaxNumberBase;
-                    request.Items.Add(SelectedDocumentRow.CBID.ToString(), new SetCountedItem
+                    int cbid = SelectedDocumentRow.CBID;
+                    request.Items.Add(cbid.ToString(), new SetCountedItem
                     {
                         Date = DateTime.Today,
                         State = default(SetCountedState),
@@ -1140,7 +1143,7 @@ namespace RalbeRio.CashBook.UI
                     {
                         // The row is found by CBID in the data set, not by grid position; if it is
                         // already gone nothing is deleted.
-                        financialRecordListDataSet.DocumentList.FirstOrDefault(x => x.CBID == SelectedDocumentRow.CBID)?.Delete();
+                        financialRecordListDataSet.DocumentList.FirstOrDefault(x => x.CBID == cbid)?.Delete();
                         QueueSuccess(LocalText.SetToNotCountable + ": " + response.Response);
                     }
                     else
