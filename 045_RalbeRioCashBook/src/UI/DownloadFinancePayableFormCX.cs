@@ -206,6 +206,7 @@ ORDER BY
 			// The file id is kept so a stored setting that cannot be read still leaves the form on
 			// the file it was opened for.
 			int fileId = CashBookSettings.FileId.GetValueOrDefault();
+			int taxYearId = CashBookSettings.TaxYearId.GetValueOrDefault();
 
 			using (StringReader stringReader = new StringReader(value))
 			{
@@ -223,6 +224,12 @@ ORDER BY
 				}
 
 				stringReader.Close();
+			}
+
+			if (taxYearId > 0 && fileId > 0)
+			{
+				this.CashBookSettings.TaxYearId = taxYearId;
+				this.CashBookSettings.FileId = fileId;
 			}
 
 			ApplySettings();
@@ -371,6 +378,11 @@ ORDER BY
 						{
 							(bool atLeastOneChildrenFailed, string atLeastOneChildrenFailedMessage) = 
 							await DownloadChildren(requestHandler);
+							if (atLeastOneChildrenFailed)
+							{
+								success = false;
+								message = atLeastOneChildrenFailedMessage;
+							}
 						}
 					}
 				}
@@ -1292,17 +1304,18 @@ ORDER BY
 				this.CurrentFinancialRecordListRow.CBID > 0)
 			{
 				var handler = new RequestHandler();
+				var currentRow = this.CurrentFinancialRecordListRow;
 
 				// Download attachments
 				var resultDownloadAttachment = await CashBookService.DownloadAttachments(
-					handler, this.CurrentFinancialRecordListRow.CBID);
+					handler, currentRow.CBID);
 
 				// Attachments come first; if they fail, the invoice data is not fetched and the
 				// row keeps its old data.
 				if (!resultDownloadAttachment.Item1)
 				{
 					var documents = resultDownloadAttachment.Item3;
-					AddAttachmentsToDataSet(this.CurrentFinancialRecordListRow.CBID, documents);
+					AddAttachmentsToDataSet(currentRow.CBID, documents);
 				}
 				else
 				{
@@ -1312,13 +1325,13 @@ ORDER BY
 
 				// Download Osa3Xml data
 				var resultDigest = await CashBookService.DownloadOsa3Xml(
-					handler, this.CurrentFinancialRecordListRow.CBID);
+					handler, currentRow.CBID);
 
 				if (!resultDigest.Item1)
 				{
 					string Osa3Xml = resultDigest.Item3;
-					this.CurrentFinancialRecordListRow.OSA3Xml = Osa3Xml;
-					AddInvoiceLinesToDataSet(this.CurrentFinancialRecordListRow.CBID, Osa3Xml);
+					currentRow.OSA3Xml = Osa3Xml;
+					AddInvoiceLinesToDataSet(currentRow.CBID, Osa3Xml);
 				}
 				else
 				{
@@ -1497,7 +1510,8 @@ ORDER BY
 							rqst.TaxId = Settings.CustomerTaxNumberBase;
 							// The item is keyed by the cash book id as text and marked by
 							// transaction id.
-							rqst.Items.Add(this.CBId.ToString(),
+							int requestedCbId = this.CBId;
+							rqst.Items.Add(requestedCbId.ToString(),
 								new SetCountedItem
 								{
 									Date = DateTime.Today,
@@ -1545,7 +1559,7 @@ ORDER BY
 								// focused row, since focus may have moved while waiting on the
 								// request.
 								this.FinancialRecordListDataSet.FinancialRecordList.FirstOrDefault(
-									x => !x.IsCBIDNull() && x.CBID == this.CBId)?.Delete();
+									x => !x.IsCBIDNull() && x.CBID == requestedCbId)?.Delete();
 							}
 						}
 					}
