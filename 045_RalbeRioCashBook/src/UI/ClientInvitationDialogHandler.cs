@@ -47,9 +47,15 @@ namespace RalbeRio.CashBook.UI
             // Csak a licencben szereplő ügyfél hívható meg
             var clients = CashBookUtils.GetClientsFromLicense(LicenseReader.GetSqlConnection());
             // The first 8 characters of the firm's VAT number are the key used both in the licence
-            // list and in CashBookClient.LicId. Substring throws if the stored VAT number is
-            // shorter than 8 characters.
-            string taxNumBase = Sql.GetString("SELECT VATNumber FROM FIRM WHERE Id = 1").Substring(0, 8);
+            // list and in CashBookClient.LicId. A stored VAT number shorter than 8 characters is
+            // rejected before Substring(0, 8).
+            string vatNumber = Sql.GetString("SELECT VATNumber FROM FIRM WHERE Id = 1");
+            if (string.IsNullOrEmpty(vatNumber) || vatNumber.Length < 8)
+            {
+                CMessageBox.Warning(owner, "A cég adószáma hiányzik vagy hibás!");
+                return dr;
+            }
+            string taxNumBase = vatNumber.Substring(0, 8);
             string name = Sql.GetString("SELECT ShortName FROM FIRM WHERE Id = 1");
             if (clients.FirstOrDefault(c => c.Id == taxNumBase) == null)
             {

@@ -48,9 +48,15 @@ namespace RalbeRio.CashBook.Plugin.UI
 
             List<LicenseExternalFirm> clients = CashBookUtils.GetClientsFromLicense( RalbeRio.Data.LicenseReader.GetSqlConnection());
             // The first eight characters of firm 1's VAT number form the key matched against
-            // licence client Ids and CashBookClient.LicId; Substring throws if the stored number
-            // is shorter than eight characters.
-            string VATNumberBase = Sql.GetString("SELECT VATNumber FROM FIRM WHERE Id = 1").Substring(0, 8);
+            // licence client Ids and CashBookClient.LicId; a shorter stored number is rejected
+            // before Substring(0, 8).
+            string VATNumber = Sql.GetString("SELECT VATNumber FROM FIRM WHERE Id = 1");
+            if (string.IsNullOrEmpty(VATNumber) || VATNumber.Length < 8)
+            {
+                CMessageBox.Warning(owner, "A cég adószáma hiányzik vagy hibás!");
+                return dr;
+            }
+            string VATNumberBase = VATNumber.Substring(0, 8);
             string FirmNameBase = Sql.GetString("SELECT ShortName FROM FIRM WHERE Id = 1");
 
             // The invitation is offered only when the licence lists the company by its VAT key.
