@@ -415,8 +415,10 @@ namespace RalbeRio.CashBook.UI.Registration
             {
                 // Clients that are not registered open the dialog with ClientId 0, along with
                 // their LicId.
-                new CashBookClientDialogCX(FocusedRowRow.IsClientIdNull() ? 0 : FocusedRowRow.ClientId, FocusedRowRow.LicId)
-                    .SafeShowDialog(this);
+                using (var dialog = new CashBookClientDialogCX(FocusedRowRow.IsClientIdNull() ? 0 : FocusedRowRow.ClientId, FocusedRowRow.LicId))
+                {
+                    dialog.SafeShowDialog(this);
+                }
 
                 Refill();
             }

@@ -299,7 +299,10 @@ namespace RalbeRio.CashBook.Plugin.UI.Registration
             {
                 // A firm with no cash-book record is opened with client id 0. Refill runs
                 // afterwards so changes made in the dialog appear in the grid.
-                new CashBookClientDialogCX(this.FocusedRowRow.IsClientIdNull() ? 0 : this.FocusedRowRow.ClientId, FocusedRowRow.LicId).SafeShowDialog(this);
+                using (var dialog = new CashBookClientDialogCX(this.FocusedRowRow.IsClientIdNull() ? 0 : this.FocusedRowRow.ClientId, FocusedRowRow.LicId))
+                {
+                    dialog.SafeShowDialog(this);
+                }
                 Refill();
             }
         }
