@@ -103,11 +103,22 @@ namespace Jalsanex.AssetConverter
             wait.Start("Hosszatartó művelet", false);
 
             SqlConnection connection = Connection;
-            connection.Open();
             // Every adapter below must run on this connection and transaction. If one keeps its
             // own connection, its writes fall outside the rollback, or it blocks on rows the
             // transaction has locked.
-            SqlTransaction transaction = connection.BeginTransaction();
+            SqlTransaction transaction;
+            try
+            {
+                connection.Open();
+                transaction = connection.BeginTransaction();
+            }
+            catch (Exception ex)
+            {
+                wait.Stop();
+                connection.Close();
+                CMessageBox.Error(this, "Hiba a feldolgozási folyamatban", ex.Message);
+                return;
+            }
 
             this.assetTableAdapter.Connection = connection;
             this.assetTableAdapter.Transaction = transaction;
