@@ -10,7 +10,8 @@ public partial class KillProcessesForm : Form
     private readonly Logger mLogger;
 
     /// <summary>
-    /// Set by the worker or the cancel button, and checked once per 100 ms polling pass.
+    /// Set by the worker, the cancel button or the closing of the form, and checked once per
+    /// 100 ms polling pass.
     /// </summary>
     private bool mStopSignal;
 
@@ -23,6 +24,7 @@ public partial class KillProcessesForm : Form
         mProcessManager = processManager;
         mLogger = logger;
         mStopSignal = false;
+        FormClosed += (sender, e) => mStopSignal = true;
 
         backgroundWorker.RunWorkerAsync();
     }
