@@ -835,7 +835,7 @@ namespace Jalsanex.Updater.Client.Forms
                         // A warning or error kept in the row's Tag is not replaced by a later
                         // lower-level entry. Selecting the row then still shows the problem, and
                         // F1 still uses it.
-                        if (existingState == null || existingState.Level < LogLevel.Warning || entry.Level >= LogLevel.Warning)
+                        if (existingState == null || existingState.Level < LogLevel.Warning || entry.Level >= existingState.Level)
                         {
                             item.Tag = entry;
                         }
