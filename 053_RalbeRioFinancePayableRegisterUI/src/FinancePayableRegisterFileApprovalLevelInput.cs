@@ -65,8 +65,8 @@ namespace RalbeRio.FinancePayableRegister.UI
                     FinancePayableRegisterFileDataSet.FinancePayableRegisterFileProfessionalApprovalLevelRow row = parentWorkDataSet.
                         FinancePayableRegisterFileProfessionalApprovalLevel.NewFinancePayableRegisterFileProfessionalApprovalLevelRow();
                     // New rows get negative Ids so they never collide with stored positive Ids:
-                    // one below the current minimum, or -1 when the table has no current rows.
-                    // With existing Ids 5 and -2, the new Id is -3; with only 5, it is 4.
+                    // one below the smaller of the current minimum and 0, or -1 when the table has no current rows.
+                    // With existing Ids 5 and -2, the new Id is -3; with only 5, it is -1.
                     this.FinancePayableRegisterFileApprovalLevelId =
                     row.Id = parentWorkDataSet.FinancePayableRegisterFileProfessionalApprovalLevel.Select(null, null, System.Data.DataViewRowState.CurrentRows).Length != 0 ? Math.Min(Convert.ToInt32(parentWorkDataSet.FinancePayableRegisterFileProfessionalApprovalLevel.Compute("min(Id)", null)), 0) - 1 : -1;
                     // Assumes the parent dataset already holds exactly the register file being
