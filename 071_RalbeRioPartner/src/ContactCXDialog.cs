@@ -534,7 +534,7 @@ namespace RalbeRio.Partner
             contactData = null;
 
             // Pozícionálás a mentett rekordra
-            int row = departmentContactMainGridView.LocateByValue(colPartnerId.FieldName, id);
+            int row = departmentContactMainGridView.LocateByValue(contactDataSet.DepartmentContact.PartnerIdColumn.ColumnName, id);
             if (row != Int32.MinValue)
             {
                 departmentContactMainGridView.FocusedRowHandle = row;
