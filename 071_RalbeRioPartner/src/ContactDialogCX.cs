@@ -445,7 +445,7 @@ namespace RalbeRio.Partner
 
                 }
             }
-            var rowHandle = departmentContactMainGridView.LocateByValue(colPartnerId.FieldName, result);
+            var rowHandle = departmentContactMainGridView.LocateByValue(contactDataSet.DepartmentContact.PartnerIdColumn.ColumnName, result);
             if (rowHandle != int.MinValue)
                 departmentContactMainGridView.FocusedRowHandle = rowHandle;
             return retVal;
