@@ -257,9 +257,19 @@ namespace RalbeRio.Partner
             // Every partner is loaded and saved on this one connection and transaction. Either all
             // corrected addresses are stored or none are.
             SqlConnection cn = Connection;
-            cn.Open();
-            // A tranzakció megkezdése
-            SqlTransaction trs = cn.BeginTransaction();
+            SqlTransaction trs;
+            try
+            {
+                cn.Open();
+                // A tranzakció megkezdése
+                trs = cn.BeginTransaction();
+            }
+            catch
+            {
+                cn.Close();
+                mWaitBox.Stop();
+                throw;
+            }
             try
             {
                 // Only current rows are counted, so deleted rows are not included in the total
