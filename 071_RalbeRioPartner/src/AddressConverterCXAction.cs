@@ -293,13 +293,12 @@ namespace RalbeRio.Partner
 			try
 			{
 				// Counts rows in the CurrentRows state, which leaves deleted rows out, so the
-				// total matches the rows that will be saved. The progress text shows this total
-				// first and the running counter second, e.g. " (3/1)" for the first of three rows.
+				// total matches the rows that will be saved.
 				Int32 lDeletedOrDetachedRowCount = this.addressConverterActionDataSet.Department.Select(null, null, DataViewRowState.CurrentRows).Length;
 				Int32 lCounter = 1;
 				foreach (AddressConverterActionDataSet.DepartmentRow localRow in this.addressConverterActionDataSet.Department)
 				{
-					mWaitBox.Line = WaitBox.WaitMsgProcess + String.Format(" ({0}/{1})", lDeletedOrDetachedRowCount, lCounter);
+					mWaitBox.Line = WaitBox.WaitMsgProcess + String.Format(" ({0}/{1})", lCounter, lDeletedOrDetachedRowCount);
 
 					if (localRow.RowState != DataRowState.Deleted && localRow.RowState != DataRowState.Detached)
 					{
