@@ -375,13 +375,14 @@ namespace RalbeRio.Partner {
                 WaitBox waitBox = new WaitBox();
                 waitBox.Line = WaitBox.WaitMsgDelete;
                 waitBox.Start(WaitBox.WaitCapProcess, false);
-                // ellenőrizzük a kapcsolat nyitott állapotát 
-                if (Connection.State == ConnectionState.Closed) {
-                    Connection.Open();
-                    mustCloseConnection = true;
-                }
-                var transaction = Connection.BeginTransaction();
+                SqlTransaction transaction = null;
                 try {
+                    // ellenőrizzük a kapcsolat nyitott állapotát 
+                    if (Connection.State == ConnectionState.Closed) {
+                        Connection.Open();
+                        mustCloseConnection = true;
+                    }
+                    transaction = Connection.BeginTransaction();
                     using (var command = new SqlCommand()) {
                         SqlBinary timeStamp = SqlBinary.Null;
                         command.Connection = Connection;
@@ -431,7 +432,9 @@ namespace RalbeRio.Partner {
                 } catch (Exception ex) {
                     // Any error rolls back; the outer handlers show an SqlException as a warning
                     // and any other error as a save error.
-                    transaction.Rollback();
+                    if (transaction != null) {
+                        transaction.Rollback();
+                    }
                     result = RecResults.Aborted;
                     throw ex;
                 } finally {
