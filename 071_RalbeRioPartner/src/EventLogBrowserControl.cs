@@ -914,10 +914,11 @@ namespace RalbeRio.Partner
 
 				// The connection is opened here only if it was closed. It is closed in the finally
 				// block only in that case, so a connection the caller keeps open stays open.
-				if (this.Connection.State == ConnectionState.Closed) { this.Connection.Open(); cl = true; }
-				SqlTransaction transaction = this.Connection.BeginTransaction();
+				SqlTransaction transaction = null;
 				try
 				{
+					if (this.Connection.State == ConnectionState.Closed) { this.Connection.Open(); cl = true; }
+					transaction = this.Connection.BeginTransaction();
 					using (SqlCommand cmd = new SqlCommand())
 					{
 						SqlBinary currTimeStamp = SqlBinary.Null;
@@ -961,7 +962,7 @@ namespace RalbeRio.Partner
 				}
 				catch (Exception ex)
 				{
-					transaction.Rollback();
+					if (transaction != null) transaction.Rollback();
 					result = RecResults.Initial;
 					throw ex;
 				}
