@@ -53,13 +53,13 @@ namespace RalbeRio.Partner
                     departmentChannelTableAdapter.Transaction = t;
                     // Deleted rows are written first, then modified rows, then added rows. All
                     // three updates run on one transaction, so either every change is saved or
-                    // none is.
-                    departmentChannelTableAdapter.Update(newChannelDialogDataSet.DepartmentChannel.Select(null, null, DataViewRowState.Deleted));
-                    departmentChannelTableAdapter.Update(newChannelDialogDataSet.DepartmentChannel.Select(null, null, DataViewRowState.ModifiedCurrent));
-                    departmentChannelTableAdapter.Update(newChannelDialogDataSet.DepartmentChannel.Select(null, null, DataViewRowState.Added));
+                    // none is. The updates run on a copy of the table, so the bound rows keep
+                    // their states until the commit succeeds.
+                    DataTable pendingChannels = newChannelDialogDataSet.DepartmentChannel.Copy();
+                    departmentChannelTableAdapter.Update(pendingChannels.Select(null, null, DataViewRowState.Deleted));
+                    departmentChannelTableAdapter.Update(pendingChannels.Select(null, null, DataViewRowState.ModifiedCurrent));
+                    departmentChannelTableAdapter.Update(pendingChannels.Select(null, null, DataViewRowState.Added));
                     t.Commit();
-                    // This runs only after the commit. If it ran earlier, a rollback would leave
-                    // the rows marked unchanged, and a retry would not send them again.
                     newChannelDialogDataSet.AcceptChanges();
                 }
                 catch (Exception ex)
