@@ -138,7 +138,7 @@ namespace RalbeRio.Partner.UI
                     t.DepartmentId == mSeatDepartmentAgentPartnerRow.DepartmentId &&
                     (t.ValidFrom <= mSeatDepartmentAgentPartnerRow.ValidFrom && t.IsValidUntilNull() ||
                      t.ValidFrom <= mSeatDepartmentAgentPartnerRow.ValidFrom && t.ValidUntil >= mSeatDepartmentAgentPartnerRow.ValidFrom ||
-                     t.ValidFrom > mSeatDepartmentAgentPartnerRow.ValidFrom && validUntil > t.ValidFrom)).Count() > 1)
+                     t.ValidFrom > mSeatDepartmentAgentPartnerRow.ValidFrom && validUntil >= t.ValidFrom)).Count() > 1)
 
                     throw new InvalidValueException(LocalText.PartnerDepartmentAgentLimitIntervalError);
                 // Refreshes the key fields from the row so the caller can read the final ValidFrom
@@ -163,7 +163,7 @@ namespace RalbeRio.Partner.UI
                     t.DepartmentId == mDepartmentAgentPartnerRow.DepartmentId &&
                     (t.ValidFrom <= mDepartmentAgentPartnerRow.ValidFrom && t.IsValidUntilNull() ||
                      t.ValidFrom <= mDepartmentAgentPartnerRow.ValidFrom && t.ValidUntil >= mDepartmentAgentPartnerRow.ValidFrom ||
-                     t.ValidFrom > mDepartmentAgentPartnerRow.ValidFrom && validUntil > t.ValidFrom)).Count() > 1)
+                     t.ValidFrom > mDepartmentAgentPartnerRow.ValidFrom && validUntil >= t.ValidFrom)).Count() > 1)
 
                     throw new InvalidValueException(LocalText.PartnerDepartmentAgentLimitIntervalError);
             }
