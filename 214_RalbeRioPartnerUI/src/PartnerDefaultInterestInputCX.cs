@@ -95,7 +95,7 @@ namespace RalbeRio.Partner.UI
                     (t.CurrencyId == mPartnerDefaultInterestRow.CurrencyId) &&
                     ((t.ValidFrom <= mPartnerDefaultInterestRow.ValidFrom && t.IsValidUntilNull()) ||
                      (t.ValidFrom <= mPartnerDefaultInterestRow.ValidFrom && t.ValidUntil >= mPartnerDefaultInterestRow.ValidFrom) ||
-                     (t.ValidFrom > mPartnerDefaultInterestRow.ValidFrom && validUntil > t.ValidFrom)))
+                     (t.ValidFrom > mPartnerDefaultInterestRow.ValidFrom && validUntil >= t.ValidFrom)))
                 {
                     return true;
                 }
