@@ -277,24 +277,24 @@ namespace RalbeRio.Partner.UI
             if (miniPartnerDataSet.SystemDefault.Count > 0)
             {
                 var row = miniPartnerDataSet.SystemDefault[0];
-                if (!row.IsVATNrClientNoIdNull())
+                if (!row.IsVATNrClientNoIdNull() && miniPartnerDataSet.PartnerClientNo.FindByClientNoIdPartnerId(row.VATNrClientNoId, Id) == null)
                 {
                     string vatNumber = mVATNumberUseVatRegNo ? mGALREFENPartnerInfo?.VatRegNo : mGALREFENPartnerInfo?.VatNumber;
                     var partnerClientNo = miniPartnerDataSet.PartnerClientNo.NewPartnerClientNoRow();
                     partnerClientNo.ClientNoId = row.VATNrClientNoId;
-                    partnerClientNo.PartnerId = -1;
+                    partnerClientNo.PartnerId = Id;
                     partnerClientNo.Value = string.IsNullOrEmpty(vatNumber) ? string.Empty : vatNumber;
                     miniPartnerDataSet.PartnerClientNo.AddPartnerClientNoRow(partnerClientNo);
                 }
-                if (!row.IsEUVATNrClientNoIdNull() && miniPartnerDataSet.PartnerClientNo.FindByClientNoIdPartnerId(row.EUVATNrClientNoId, -1) == null)
+                if (!row.IsEUVATNrClientNoIdNull() && miniPartnerDataSet.PartnerClientNo.FindByClientNoIdPartnerId(row.EUVATNrClientNoId, Id) == null)
                 {
                     var partnerClientNo = miniPartnerDataSet.PartnerClientNo.NewPartnerClientNoRow();
                     partnerClientNo.ClientNoId = row.EUVATNrClientNoId;
-                    partnerClientNo.PartnerId = -1;
+                    partnerClientNo.PartnerId = Id;
                     partnerClientNo.Value = string.Empty;
                     miniPartnerDataSet.PartnerClientNo.AddPartnerClientNoRow(partnerClientNo);
                 }
-                if (!row.IsGroupVATNrClientNoIdNull() && miniPartnerDataSet.PartnerClientNo.FindByClientNoIdPartnerId(row.GroupVATNrClientNoId, -1) == null)
+                if (!row.IsGroupVATNrClientNoIdNull() && miniPartnerDataSet.PartnerClientNo.FindByClientNoIdPartnerId(row.GroupVATNrClientNoId, Id) == null)
                 {
                     string groupVATNo = mGALREFENPartnerInfo?.VatGroupMembership;
                     if (this.mVATNumberUseVatRegNo)
@@ -303,7 +303,7 @@ namespace RalbeRio.Partner.UI
                     }
                     var partnerClientNo = miniPartnerDataSet.PartnerClientNo.NewPartnerClientNoRow();
                     partnerClientNo.ClientNoId = row.GroupVATNrClientNoId;
-                    partnerClientNo.PartnerId = -1;
+                    partnerClientNo.PartnerId = Id;
                     partnerClientNo.Value = string.IsNullOrEmpty(groupVATNo) ? string.Empty : groupVATNo;
                     miniPartnerDataSet.PartnerClientNo.AddPartnerClientNoRow(partnerClientNo);
                 }
