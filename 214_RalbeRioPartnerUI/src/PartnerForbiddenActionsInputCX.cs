@@ -84,7 +84,7 @@ namespace RalbeRio.Partner.UI
             // PartnerForbiddenAction. Deleted rows are excluded by CurrentRows, so a removed ban
             // shows up as available again before saving.
             var u = from name in PartnerForbiddenAction.Instance.Names.Cast<EnumComboItem>()
-                    join action in complexPartnerDataSet.PartnerForbiddenAction.Select(null, null, DataViewRowState.CurrentRows).Cast<ComplexPartnerDataSet.PartnerForbiddenActionRow>() on (object)name.Id equals (object)action.ActionId into j
+                    join action in complexPartnerDataSet.PartnerForbiddenAction.Select(null, null, DataViewRowState.CurrentRows).Cast<ComplexPartnerDataSet.PartnerForbiddenActionRow>() on Convert.ToInt32(name.Id) equals action.ActionId into j
                     from action in j.DefaultIfEmpty()
                     where action == null
                     select new { Id = (object)name.Id, Name = name.Name };
