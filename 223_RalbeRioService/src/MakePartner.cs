@@ -158,10 +158,8 @@ namespace RalbeRio.Service
                 drow.RealAddrInherited = false;
                 drow.PostAddrInherited = false;
                 drow.PostAddrReal = true;
-                // The default language setting also fills the postal country, so both fields get
-                // the same value.
                 drow.LanguageId = SystemProfile.GetValueAsString("Data.Language.Default");
-                drow.PostCountryId = SystemProfile.GetValueAsString("Data.Language.Default");
+                drow.PostCountryId = SystemProfile.GetValueAsString("Data.Country.Default");
                 drow.InvoiceAddress = true;
                 drow.InvoicePostAddress = true;
                 drow.RealCity = pCity;

@@ -134,7 +134,7 @@ namespace RalbeRio.Service
                 departmentRow.PostAddrInherited = false;
                 departmentRow.PostAddrReal = true;
                 departmentRow.LanguageId = SystemProfile.GetValueAsString("Data.Language.Default");
-                departmentRow.PostCountryId = SystemProfile.GetValueAsString("Data.Language.Default");
+                departmentRow.PostCountryId = SystemProfile.GetValueAsString("Data.Country.Default");
                 departmentRow.RealCity = City;
                 departmentRow.RealStreet = Street;
                 departmentRow.RealZip = ZipCode;
