@@ -108,11 +108,12 @@ namespace RalbeRio.Partner.PartnerSync
                                 HasError = true;
                                 break;
                         }
+                        continue;
                     }
 
                     RalbeRio.Partner.Contact contact;
                     // An id of 0 means no existing contact was resolved. This happens when the
-                    // GlobalId is missing, unknown, or of the wrong type, so an error above does
+                    // GlobalId is unknown or of the wrong type, so an error above does
                     // not stop the contact from being built.
                     contact = new RalbeRio.Partner.Contact(o != null ? (int)o : 0, conn, trans);
                     // All existing channels are deleted and the deletion is saved at once. The
