@@ -410,44 +410,48 @@ namespace Jalsanex.PriteRix
         private void Refill(int gotoId)
         {
             browserGrid.BeginUpdate();
-
-            // Settings are copied from the editors before any fill, so the query and the stored
-            // user settings always match what is on screen. During the first load Loaded is false,
-            // so only the filter strings are rebuilt from the settings applied in SafeLoad.
-            UpdateSettings();
-            // Child rows are cleared before the main table is refilled, so no acquittance row
-            // outlives the posting row it belongs to.
-            ClearChildTables();
-            // Detail buttons are shown only after a multi refresh has been asked for. Once that
-            // flag is set it stays set, so every later full refresh loads children again.
-            mainGridView.OptionsView.ShowDetailButtons = mRefreshMultiRequested;
-            RefillMain();
-
-            // Loading children runs one query per posting row, so it sits behind a wait box that
-            // the user can abort. An abort leaves the children only partly loaded.
-            if (mRefreshMultiRequested)
+            try
             {
-                WaitBox waitBox = new WaitBox();
-                try
-                {
-                    waitBox.Start(WaitBox.WaitCapRefresh, true);
-                    waitBox.Line = WaitBox.WaitMsgRefresh;
+                // Settings are copied from the editors before any fill, so the query and the stored
+                // user settings always match what is on screen. During the first load Loaded is false,
+                // so only the filter strings are rebuilt from the settings applied in SafeLoad.
+                UpdateSettings();
+                // Child rows are cleared before the main table is refilled, so no acquittance row
+                // outlives the posting row it belongs to.
+                ClearChildTables();
+                // Detail buttons are shown only after a multi refresh has been asked for. Once that
+                // flag is set it stays set, so every later full refresh loads children again.
+                mainGridView.OptionsView.ShowDetailButtons = mRefreshMultiRequested;
+                RefillMain();
 
-                    RefillChildren(waitBox);
-                }
-                finally
+                // Loading children runs one query per posting row, so it sits behind a wait box that
+                // the user can abort. An abort leaves the children only partly loaded.
+                if (mRefreshMultiRequested)
                 {
-                    // Stop runs in finally, so the wait box closes even when a child fill throws.
-                    waitBox.Stop();
-                    waitBox = null;
+                    WaitBox waitBox = new WaitBox();
+                    try
+                    {
+                        waitBox.Start(WaitBox.WaitCapRefresh, true);
+                        waitBox.Line = WaitBox.WaitMsgRefresh;
+
+                        RefillChildren(waitBox);
+                    }
+                    finally
+                    {
+                        // Stop runs in finally, so the wait box closes even when a child fill throws.
+                        waitBox.Stop();
+                        waitBox = null;
+                    }
                 }
+
+                // The focus goes back to the requested row id. With 0, as on first load, no earlier
+                // row is requested.
+                SetPrimaryKey(colId, gotoId);
             }
-
-            // The focus goes back to the requested row id. With 0, as on first load, no earlier
-            // row is requested.
-            SetPrimaryKey(colId, gotoId);
-
-            browserGrid.EndUpdate();
+            finally
+            {
+                browserGrid.EndUpdate();
+            }
 
             BringToFront();
             Focus();
@@ -509,8 +513,8 @@ namespace Jalsanex.PriteRix
         }
 
         /// <summary>
-        /// Reloads the acquittance rows of the focused posting only. An error is shown;
-        /// result stays 0 and the row is not expanded.
+        /// Reloads the acquittance rows of the focused posting only. An error is shown and the
+        /// deleted rows are restored; result stays 0 and the row is not expanded.
         /// </summary>
         protected override void OnRecRefreshCurrentCommand()
         {
@@ -526,6 +530,7 @@ namespace Jalsanex.PriteRix
             }
             catch (Exception ex)
             {
+                this.priteRixPostingTransactionBrowserDataSet.FinanceAcquittance.RejectChanges();
                 CMessageBox.Warning(this, ex.Message);
             }
             finally
