@@ -418,9 +418,15 @@ WHERE Id = @Id;");
             // Editor values are copied into Settings and the query parameters before every fill.
             UpdateSettings();
             this.browserGrid.BeginUpdate();
-            // Rows are limited to the current user as well as to the filter values.
-            refillRequestTableAdapter.Fill(norrivioStockRefillBrowserDataSet.RefillRequest, mStatusFilterValue, ContoUser.Id, mVoucherNumFilterValue, Settings.InstitutionIdFilter, mFromDateFilterValue, mToDateFilterValue);
-            this.browserGrid.EndUpdate();
+            try
+            {
+                // Rows are limited to the current user as well as to the filter values.
+                refillRequestTableAdapter.Fill(norrivioStockRefillBrowserDataSet.RefillRequest, mStatusFilterValue, ContoUser.Id, mVoucherNumFilterValue, Settings.InstitutionIdFilter, mFromDateFilterValue, mToDateFilterValue);
+            }
+            finally
+            {
+                this.browserGrid.EndUpdate();
+            }
         }
 
         private void ApplySettings()
