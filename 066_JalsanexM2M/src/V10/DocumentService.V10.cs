@@ -344,7 +344,7 @@ namespace Jalsanex.M2M.V10
                         }
                     }
                 }
-                foreach (var hibaHibalista in bizonylatreszHibalista.Hibak)
+                foreach (var hibaHibalista in bizonylatreszHibalista.Hibak ?? Array.Empty<HibalistaBizonylatreszHiba>())
                 {
                     FormError fe = new FormError()
                     {
