@@ -570,7 +570,8 @@ namespace Jalsanex.M2M.V31
                 {
                     documentError.Taxpayer = new FormTaxpayer()
                     {
-                        Name = idTaxpayer.Nev?.ToString(),
+                        // Nev is read as XML nodes, so their text is joined.
+                        Name = idTaxpayer.Nev is XmlNode[] nev ? string.Concat(Array.ConvertAll(nev, n => n is XmlAttribute ? null : n.InnerText)) : idTaxpayer.Nev?.ToString(),
                         VATNumber = idTaxpayer.Adoszam,
                         UTR = idTaxpayer.Adoazonosito
                     };
