@@ -374,7 +374,8 @@ namespace Jalsanex.M2M.V30
 				{
 					error.Taxpayer = new Jalsanex.M2M.FormTaxpayer
 					{
-						Name = adozo.Nev?.ToString(),
+						// Nev is read as XML nodes, so their text is joined.
+						Name = adozo.Nev is System.Xml.XmlNode[] nev ? string.Concat(Array.ConvertAll(nev, n => n is System.Xml.XmlAttribute ? null : n.InnerText)) : adozo.Nev?.ToString(),
 						VATNumber = adozo.Adoszam,
 						UTR = adozo.Adoazonosito
 					};
@@ -396,8 +397,8 @@ namespace Jalsanex.M2M.V30
 					};
 				}
 
-				// Hibak is not null-checked, so a part with no Hiba list throws here.
-				foreach (var hiba in elem.Hibak)
+				// A part with no Hiba list adds no errors.
+				foreach (var hiba in elem.Hibak ?? Array.Empty<HibalistaBizonylatreszHiba>())
 				{
 					Jalsanex.M2M.FormError formError = new Jalsanex.M2M.FormError
 					{
