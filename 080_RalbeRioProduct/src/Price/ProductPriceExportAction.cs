@@ -60,7 +60,7 @@ namespace RalbeRio.Product.Price
             /// This setting is not exposed on screen, so the separator is tab unless stored
             /// settings say otherwise.
             /// </summary>
-            [DefaultValue("\t")] public char TokenSeparator = '\t';
+            [DefaultValue('\t')] public char TokenSeparator = '\t';
             [DefaultValue(SqlFilter.Value.Begins)] public SqlFilter.Value NameFilterType =
                 SqlFilter.Value.Begins;
 

@@ -55,7 +55,7 @@ namespace RalbeRio.Product.UI.Price
             /// Written between every field of the header and of each data row. The UI has no
             /// control for it, so only saved settings change it.
             /// </summary>
-            [System.ComponentModel.DefaultValue("\t")]
+            [System.ComponentModel.DefaultValue('\t')]
             public Char TokenSeparator = '\t';
 
             [System.ComponentModel.DefaultValue(SqlFilter.Value.Begins)]            
