@@ -120,6 +120,31 @@ namespace Tests.Updater
 				Assert.Equal(-1, unknownPackage);
 			}
 		}
+
+		[Fact]
+		public async System.Threading.Tasks.Task LoadingTheSettingsAgainDropsAVersionPinnedInTheEditor()
+		{
+			using (LocalRepository repository = new LocalRepository())
+			{
+				repository.SetChannel("release", "2.0.0");
+				repository.Write("repository/conto/versions.json", "{\"schemaVersion\":1,\"versions\":[{\"version\":\"2.0.0\"},{\"version\":\"1.5.0\"}]}");
+				repository.Publish("2.0.0", ("net48_win_RalbeRio", "", "RalbeRio.exe", "2.0.0", "ALLWAYS"));
+				repository.Publish("1.5.0", ("net48_win_RalbeRio", "", "RalbeRio.exe", "1.5.0", "ALLWAYS"));
+				ClientConfigManager.RepoUrl = repository.BaseUrl + "repository";
+				ConfigEditor editor = new ConfigEditor(false);
+				editor.Load();
+				await editor.QueryTask;
+				editor.SelectVersion(editor.Versions.ToList().FindIndex(v => v.Version == "1.5.0"));
+				await editor.QueryTask;
+
+				editor.Load();
+				await editor.QueryTask;
+
+				Assert.Null(editor.Versions[editor.SelectedVersionIndex].Version);
+				Assert.Equal("release", editor.SelectedChannel);
+				Assert.False(editor.HasChanges);
+			}
+		}
 	}
 
 	public class JsonTests

@@ -2,7 +2,15 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Runtime.Serialization;
+using System.Text;
+using System.Threading.Tasks;
 using Jalsanex.CashBook;
+using Jalsanex.CashBook.API;
 using Jalsanex.CashBook.API.Model;
 using Jalsanex.CashBook.API.Model.RLBCSVformat;
 using Jalsanex.Profile;
@@ -159,6 +167,120 @@ namespace Tests.RalbeRioCashBook
 			DataRow broken = Row(rows, "INV-5");
 			Assert.Equal((int)FinancialRecordSyncState.RegisterProblem, broken["SyncState"]);
 			Assert.Equal((int)FinancialRecordRepairSide.Manual, broken["RepairSide"]);
+		}
+	}
+
+	/// <summary>
+	/// Screens of the part run without a database here: a screen that reads the API settings when
+	/// it opens warns that they cannot be read, and the box is closed as the user would.
+	/// </summary>
+	[Collection("WinForms")]
+	public class CashBookFormTests
+	{
+		private static bool CloseWarning()
+		{
+			System.Windows.Forms.Form box = Tests.Base.Ui.Find("XMessageForm");
+			if (box == null) return false;
+			box.Close();
+			return true;
+		}
+
+		private static object Field(object owner, string name)
+		{
+			return owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+		}
+
+		private static object Call(object owner, string name, params object[] args)
+		{
+			try
+			{
+				return owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, args);
+			}
+			catch (TargetInvocationException e)
+			{
+				ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+				throw;
+			}
+		}
+
+		[Fact]
+		public void AReceivableDownloadOpenedForAYearAndFileKeepsThemOverTheSavedSettings()
+		{
+			// The screen's designer part does not build under Mono, so the form is taken as its
+			// constructor leaves the settings for year 5 and file 7, with the bindings they go to.
+			var form = (DownloadFinanceReceivableFormCX)FormatterServices.GetUninitializedObject(typeof(DownloadFinanceReceivableFormCX));
+			GC.SuppressFinalize(form);
+			typeof(DownloadFinanceReceivableFormCX).GetProperty("CashBookSettings").SetValue(form, new FinanceInvoiceCashBookSettings { TaxYearId = 5, FileId = 7 });
+			foreach (string name in new[] { "cashBookSettingsBindingSource", "financeReceivableImportSettingsBindingSource", "cashBookParamsBindingSource" })
+				typeof(DownloadFinanceReceivableFormCX).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, new System.Windows.Forms.BindingSource());
+
+			// The user's saved settings of this screen name another year and file.
+			string saved = StringWriterWithEncoding.SerializeToXmlString(new FinanceInvoiceCashBookSettings { TaxYearId = 1, FileId = 2 });
+			Call(form, "PerformApplyFormSetting", saved);
+
+			Assert.Equal(5, form.CashBookSettings.TaxYearId);
+			Assert.Equal(7, form.CashBookSettings.FileId);
+		}
+
+		[Fact]
+		public void AFailedCashFlowRefillLeavesNoCsvOfTheEarlierYearToUpload()
+		{
+			using (var ui = new Tests.Base.Ui())
+			{
+				ui.Then(CloseWarning);
+				using (var form = new CashFlowUploadActionCX())
+				{
+					var csvEdit = (DevExpress.XtraEditors.MemoEdit)Field(form, "csvEdit");
+					csvEdit.EditValue = "EV;HO\n2023;1";
+					// The next year is picked; its fill fails (there is no database here) and is reported.
+					ui.Then(CloseWarning);
+					Call(form, "Refill", 2);
+
+					Assert.True(string.IsNullOrEmpty(csvEdit.Text));
+				}
+				Assert.Equal(0, ui.Left);
+			}
+		}
+
+		[Fact]
+		public void AccountantSettingsTheServiceRejectsDoNotPassValidation()
+		{
+			var listener = new TcpListener(IPAddress.Loopback, 0);
+			listener.Start();
+			int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+			listener.Stop();
+			using (var server = new HttpListener())
+			{
+				server.Prefixes.Add($"http://localhost:{port}/");
+				server.Start();
+				Settings.TestMode = false;
+				Settings.URL = $"http://localhost:{port}/";
+				Settings.CCNOAuthClientID = "client";
+				Settings.CCNOAuthClientSecret = "secret";
+				Task answered = Task.Run(async () =>
+				{
+					HttpListenerContext context = await server.GetContextAsync();
+					byte[] body = Encoding.UTF8.GetBytes("{\"error_code\":\"401\",\"error_description\":{\"hu\":\"Érvénytelen kulcs\"}}");
+					context.Response.StatusCode = 401;
+					context.Response.ContentType = "application/json";
+					context.Response.OutputStream.Write(body, 0, body.Length);
+					context.Response.Close();
+				});
+
+				using (var form = new RalbeRio.CashBook.Plugin.UI.AccountantSettingsFormCX())
+				{
+					var settings = (RalbeRio.CashBook.Plugin.UI.AccountantSettingsDataSet)Field(form, "accountantSettingsDataSet");
+					var row = settings.Accountant.NewAccountantRow();
+					row.DRANENEXId = "DRANENEX-0042-12345678";
+					row.BearerToken = "wrong-token";
+					settings.Accountant.AddAccountantRow(row);
+					form.GetType().GetField("mTaxNumBase", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, "12345678");
+
+					var e = Assert.Throws<Jalsanex.Base.InvalidValueException>(() => Call(form, "OnValidate"));
+					Assert.Equal("Érvénytelen kulcs", e.Message);
+				}
+				Assert.True(answered.Wait(10000));
+			}
 		}
 	}
 }

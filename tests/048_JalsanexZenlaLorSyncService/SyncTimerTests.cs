@@ -57,5 +57,20 @@ namespace Tests.JalsanexZenlaLorSyncService
 			}
 			Assert.False(inner.Enabled);
 		}
+
+		[Fact]
+		public void APassThatEndsAfterTheStopLeavesTheTimerOff()
+		{
+			var timer = new SyncTimer();
+			var inner = (System.Timers.Timer)typeof(SyncTimer).GetField("_Timer", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(timer);
+			var elapsed = typeof(SyncTimer).GetMethod("_Timer_Elapsed", BindingFlags.NonPublic | BindingFlags.Instance);
+
+			timer.StartTimer();
+			timer.StopTimer();
+			// The tick that was already running when the service stopped ends now.
+			elapsed.Invoke(timer, new object[] { inner, null });
+
+			Assert.False(inner.Enabled);
+		}
 	}
 }

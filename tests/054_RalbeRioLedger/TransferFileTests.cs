@@ -1,6 +1,8 @@
 using System;
+using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
+using Jalsanex.Db;
 using RalbeRio.Ledger;
 using Xunit;
 
@@ -14,14 +16,18 @@ namespace LedgerTests.Transfer
     public class TransferFileTests : IDisposable
     {
         private readonly string dir = Path.Combine(Path.GetTempPath(), "LedgerTests.Transfer." + Guid.NewGuid().ToString("N"));
+        private readonly int mTimeout = ConnectionManager.Timeout;
 
         public TransferFileTests()
         {
             Directory.CreateDirectory(dir);
+            // The imports look the steps' account codes up in the target year: no SQL Server here, so a quick SqlException.
+            ConnectionManager.Timeout = 1;
         }
 
         public void Dispose()
         {
+            ConnectionManager.Timeout = mTimeout;
             Directory.Delete(dir, true);
         }
 
@@ -92,6 +98,25 @@ namespace LedgerTests.Transfer
             Assert.True(head.IsDefaultAccountGroupFilterNull());
         }
 
+        /// <summary>
+        /// The account group filters are copied before the first account code is looked up.
+        /// </summary>
+        [Fact]
+        public void OpeningImport_CopiesTheDefaultAndParallelFilters()
+        {
+            var target = new LedgerOpeningDataSet();
+            target.EnforceConstraints = false;
+            var head = target.LedgerOpening.NewLedgerOpeningRow();
+            head.TaxYearId = 8;
+            head.FinanceMixedFileId = 3;
+            target.LedgerOpening.AddLedgerOpeningRow(head);
+
+            Assert.Throws<SqlException>(() => new LedgerOpeningTransfer(OpeningFile()).Import(6, target));
+
+            Assert.Equal("1,2,3", head.DefaultAccountGroupFilter);
+            Assert.Equal("4,5", head.ParallelAccountGroupFilter);
+        }
+
         [Fact]
         public void ClosingFile_ExportWritesTheStepsThatWereRead()
         {
@@ -121,6 +146,39 @@ namespace LedgerTests.Transfer
             Assert.Equal(2, step.LayerId);
             Assert.Equal("591", step.DebitAccountCode);
             Assert.Equal("491", step.CreditAccountCode);
+        }
+
+        [Fact]
+        public void ClosingImport_CopiesTheDefaultAndParallelFilters()
+        {
+            var source = new LedgerClosingTransferDataSet();
+            var sourceHead = source.LedgerClosing.NewLedgerClosingRow();
+            sourceHead.TaxYearId = 7;
+            sourceHead.FinanceMixedFileId = 3;
+            sourceHead.DefaultAccountGroupFilter = "1,2,3";
+            sourceHead.ParallelAccountGroupFilter = "4,5";
+            source.LedgerClosing.AddLedgerClosingRow(sourceHead);
+            var item = source.LedgerClosingItem.NewLedgerClosingItemRow();
+            item.LedgerClosingId = sourceHead.Id;
+            item.LayerId = 1;
+            item.Step = 1;
+            item.BookingName = "Zárás";
+            item.BookingDate = new DateTime(2025, 12, 31);
+            item.DebitAccountCode = "591";
+            item.CreditAccountCode = "491";
+            source.LedgerClosingItem.AddLedgerClosingItemRow(item);
+            string file = Path.Combine(dir, "closing.clop");
+            source.WriteXml(file);
+            var target = new LedgerClosingDataSet();
+            var head = target.LedgerClosing.NewLedgerClosingRow();
+            head.TaxYearId = 8;
+            head.FinanceMixedFileId = 3;
+            target.LedgerClosing.AddLedgerClosingRow(head);
+
+            Assert.Throws<SqlException>(() => new LedgerClosingTransfer(file).Import(target));
+
+            Assert.Equal("1,2,3", head.DefaultAccountGroupFilter);
+            Assert.Equal("4,5", head.ParallelAccountGroupFilter);
         }
 
         [Fact]

@@ -169,6 +169,21 @@ namespace Tests.OPFV11
         }
 
         [Fact]
+        public void RefusedConnection_IsAServerError()
+        {
+            var tcp = new TcpListener(IPAddress.Loopback, 0);
+            tcp.Start();
+            int port = ((IPEndPoint)tcp.LocalEndpoint).Port;
+            tcp.Stop();
+            var handler = new RequestHandler(User(), new ClientSoftware(), "QS", null);
+            Assert.False(handler.GetResponse(new QueryCashRegisterStatusRequest(), new Uri($"http://127.0.0.1:{port}/"), new List<MIMEPart>(), out string error));
+            Assert.Contains("errorCode: SERVER_ERROR", error);
+            var status = handler.GetResponse(new QueryCashRegisterStatusRequest(), new Uri($"http://127.0.0.1:{port}/"));
+            Assert.Equal(OperationResult.Value.Failed, status.Result);
+            Assert.Contains("errorCode: SERVER_ERROR", status.Message);
+        }
+
+        [Fact]
         public void TestDataGeneration_IsOnlyOfferedByTheTestService()
         {
             Assert.Equal("https://api-test-onlinepenztargep.nav.gov.hu/generateCashRegisterTestData/v1/generateCashRegisterTestData",

@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Reflection;
+using System.Runtime.Serialization;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 using Jalsanex.Custom;
@@ -131,6 +133,56 @@ namespace Tests.Jalvalix
 				Assert.Equal(0, ui.Left);
 			}
 			Assert.Contains("A validálás nem végezhető el:", Assert.Single(seen));
+		}
+
+		[Fact]
+		public void AScanReadWhileTypedIsAssignedWhenTheFieldIsLeft()
+		{
+			// The dialog reads its settings from SQL Server in its constructor, so it is taken
+			// without one and given the fields that a scan uses.
+			var dialog = (StockMoveValidationCXDialog)FormatterServices.GetUninitializedObject(typeof(StockMoveValidationCXDialog));
+			GC.SuppressFinalize(dialog);
+			var data = new StockMoveValidationDataSet();
+			SetField(dialog, "stockMoveValidationDataSet", data);
+			foreach (string name in new[] { "barcodeTextEdit", "barcodePartNoTextEdit", "barcodeIdentifierTextEdit", "productNameTextEdit", "productPartNoTextEdit", "productIdentifierTextEdit" })
+				SetField(dialog, name, new XCTextEdit());
+			SetField(dialog, "barcodeValidityDateEdit", new XCDateEdit());
+			SetField(dialog, "productValidityDateEdit", new XCDateEdit());
+			SetField(dialog, "productPartNoIdLookUpEdit", new XCLookUpEdit());
+
+			// Stock holds the product twice: once without a serial, once with the scanned one.
+			var withoutSerial = data.StockProduct.NewStockProductRow();
+			withoutSerial.MoveInId = 10;
+			withoutSerial.ProductId = 7;
+			withoutSerial.ProductPartNo = "05901234123457";
+			withoutSerial.Quantity = 1;
+			data.StockProduct.AddStockProductRow(withoutSerial);
+			data.StockProduct.AddStockProductRow(11, 7, "Szonda", 1, "05901234123457", "SER001", new DateTime(2024, 1, 31), 1);
+			data.InputMove.AddInputMoveRow(100, 7, "Szonda", "05901234123457", 2);
+
+			// The scanner types the whole code (the live pass), then the field is left.
+			var barcode = (XCTextEdit)Field(dialog, "barcodeTextEdit");
+			barcode.EditValue = "0105901234123457" + "17240131" + "21SER001";
+			MethodInfo process = typeof(StockMoveValidationCXDialog).GetMethod("ProcessBarcode", BindingFlags.Instance | BindingFlags.NonPublic);
+			process.Invoke(dialog, new object[] { false });
+			process.Invoke(dialog, new object[] { true });
+
+			var output = Assert.Single(data.OutputMove);
+			Assert.Equal("SER001", output.ProductIdentifier);
+			Assert.Equal(11, output.MoveInId);
+			Assert.Equal(1m, output.Quantity);
+			Assert.Equal(1m, Assert.Single(data.InputMove).Quantity);
+			Assert.Equal(string.Empty, barcode.EditValue);
+		}
+
+		private static object Field(object target, string name)
+		{
+			return target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
+		}
+
+		private static void SetField(object target, string name, object value)
+		{
+			target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(target, value);
 		}
 
 		[Fact]

@@ -1,6 +1,7 @@
 using System.Linq;
 using System.Reflection;
 using DevExpress.XtraEditors;
+using DevExpress.XtraLayout;
 using RalbeRio.Partner.IXROTIX;
 using RalbeRio.Partner.PartnerSync;
 using Xunit;
@@ -69,6 +70,25 @@ namespace Tests.PartnerSync
                 Assert.False(Field<CheckEdit>(dialog, "descriptionSyncChk").Checked);
                 Assert.True(Field<CheckEdit>(dialog, "discountPercentSyncChk").Checked);
                 Assert.True(Field<CheckEdit>(dialog, "priceTypeSyncChk").Checked);
+            }
+        }
+
+        [Fact]
+        public void SkippedChannels_DisableTheChannelGrid()
+        {
+            ImportSettingsDataSet saved;
+            using (var dialog = TickedDialog())
+            {
+                Field<CheckEdit>(dialog, "channelSyncChk").Checked = false;
+                saved = (ImportSettingsDataSet)Call(dialog, "PrepareDataSet");
+            }
+
+            using (var dialog = new ImportSettingsDialogCX())
+            {
+                Field<ImportSettingsDataSet>(dialog, "importSettingsDataSet").Merge(saved);
+                Call(dialog, "PrepareUI");
+                Assert.False(Field<LayoutControlItem>(dialog, "channelLayoutControlItem").Enabled);
+                Assert.True(Field<LayoutControlItem>(dialog, "clientNoLayoutControlItem").Enabled);
             }
         }
     }

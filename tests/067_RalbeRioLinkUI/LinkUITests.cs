@@ -1,5 +1,6 @@
 using System;
 using RalbeRio.Link;
+using RalbeRio.Link.Task;
 using RalbeRio.Link.UI.Property;
 using RalbeRio.Link.UI.Task;
 using Xunit;
@@ -60,6 +61,34 @@ namespace Tests.LinkUI
             mBrowser.DisplayField = "Name";
             mBrowser.ShowCriteria = "PartnerId = 5";
             Assert.Equal("SELECT Code, Name FROM dbo.Unit WHERE PartnerId = 5", mBrowser.SelectCommand());
+        }
+    }
+
+    public class AvatarTasksTests : IDisposable
+    {
+        private readonly AvatarTasks mTasks = new AvatarTasks();
+
+        public void Dispose()
+        {
+            mTasks.Dispose();
+        }
+
+        [Fact]
+        public void AddUnsavedTask_ShowsThePendingTaskAndLeavesTheCallersDataSet()
+        {
+            var taskDataSet = new TaskDataSet();
+            var row = taskDataSet.Task.NewTaskRow();
+            row.Name = "Approval";
+            row.TaskStateId = 1;
+            row.TaskStateFlag = 0;
+            row.Vituperative = true;
+            row.VituperativeResult = 0;
+            taskDataSet.Task.AddTaskRow(row);
+
+            mTasks.AddUnsavedTask(taskDataSet);
+
+            Assert.Equal(1, taskDataSet.Task.Count);
+            Assert.False(mTasks.Finalizable());
         }
     }
 }

@@ -261,6 +261,23 @@ namespace Tests.PriteRix
 		}
 
 		[Fact]
+		public void AFailedPostingRefreshLeavesTheGridRedrawing()
+		{
+			PriteRixPostingTransactionCXBrowser browser = null;
+			Exception error = RunWithoutServer(() =>
+			{
+				browser = new PriteRixPostingTransactionCXBrowser(new PriteRixPostingTransactionBrowserSettings());
+				typeof(PriteRixPostingTransactionCXBrowser).GetMethod("Refill", Private).Invoke(browser, new object[] { 0 });
+			});
+			using (browser)
+			{
+				Assert.IsAssignableFrom<SqlException>(error.InnerException);
+				var grid = (Jalsanex.Custom.XBrowserGrid)typeof(CXBrowserBase).GetField("browserGrid", Private).GetValue(browser);
+				Assert.False(grid.MainView.IsLockUpdate);
+			}
+		}
+
+		[Fact]
 		public void ThePostingBrowsersFiltersAreSavedAndRestored()
 		{
 			var settings = new PriteRixPostingTransactionBrowserSettings

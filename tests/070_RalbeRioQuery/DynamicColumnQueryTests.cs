@@ -7,6 +7,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using Jalsanex.Db;
 using RalbeRio.Query;
 using RalbeRio.Query.TableExtender;
+using Tests.Base;
 using Xunit;
 
 namespace Tests.Query
@@ -131,6 +132,24 @@ namespace Tests.Query
 
 			Assert.Equal(new[] { "PartnerId", "Name" }, table.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
 			Assert.Equal(new[] { "Name" }, view.Columns.Select(c => c.FieldName));
+		}
+
+		[Fact]
+		public void FillByBrowserData_AddsABooleanColumnThatHasNoCaption()
+		{
+			DynamicColumnQuery query = NewQuery(12);
+			query.DynamicColumnQueryDataSet.GridColumn.AddGridColumnRow(NewColumn(query.DynamicColumnQueryDataSet, "IsBlocked", null, DynamicColumnQuery.ColumnType.Boolean, 2));
+			DataTable table = NewBrowserTable();
+			GridView view = new GridView();
+
+			// A failure is shown in a warning box; the box, if one comes up, is closed after a few seconds.
+			using (new Ui(5))
+			{
+				query.FillByBrowserData(table, view);
+			}
+
+			Assert.Equal(typeof(bool), table.Columns["IsBlocked_query12"].DataType);
+			Assert.Equal("IsBlocked", view.Columns.ColumnByFieldName("IsBlocked_query12").Caption);
 		}
 
 		[Fact]

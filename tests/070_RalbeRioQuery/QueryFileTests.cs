@@ -76,6 +76,16 @@ namespace Tests.Query
 		}
 
 		[Fact]
+		public void ExportThenImport_KeepsTheNote()
+		{
+			RalbeRioQuery saved = NewQuery(false);
+			saved.Note = "Checked at month end";
+			saved.ExportQuery(mFile);
+
+			Assert.Equal("Checked at month end", RalbeRioQuery.CreateQuery(mFile).Note);
+		}
+
+		[Fact]
 		public void FileWhoseCodeWasChanged_GivesNoValue()
 		{
 			NewQuery(true).ExportQuery(mFile);
