@@ -504,22 +504,7 @@ namespace RalbeRio.Link.UI.Property
             pdsBrowser.TableName = SQLQueryRow.TableName;
           if (!SQLQueryRow.IsShowCriteriaNull())
           {
-            string tempShowCriteria = SQLQueryRow.ShowCriteria;
-            // The handler fills the context identifiers; the placeholders are replaced by text
-            // substitution, so a criteria with placeholders and no subscriber is passed on
-            // unchanged.
-            if (BeforeBrowse != null)
-            {
-              CustomAvatarPropertyItemSqlFilterEventArgs e = new CustomAvatarPropertyItemSqlFilterEventArgs();
-              BeforeBrowse(this, e);
-              tempShowCriteria = tempShowCriteria.Replace("@PartnerId", e.PartnerId.ToString());
-              tempShowCriteria = tempShowCriteria.Replace("@DepartmentId", e.DepartmentId.ToString());
-              tempShowCriteria = tempShowCriteria.Replace("@TaxYearId", e.TaxYearId.ToString());
-              tempShowCriteria = tempShowCriteria.Replace("@FileId", e.FileId.ToString());
-              e = null;
-            }
-
-            pdsBrowser.ShowCriteria = tempShowCriteria;
+            pdsBrowser.ShowCriteria = ReplaceContextIds(SQLQueryRow.ShowCriteria);
           }
 
           // The current value seeds the browser's filter.
@@ -530,6 +515,24 @@ namespace RalbeRio.Link.UI.Property
         if (DataSourceInfoRow != null && pdsBrowser.ShowDialog() == DialogResult.OK)
           Value = pdsBrowser.Value;
       }
+    }
+
+    private string ReplaceContextIds(string tempShowCriteria)
+    {
+      // The handler fills the context identifiers; the placeholders are replaced by text
+      // substitution, so a criteria with placeholders and no subscriber is passed on
+      // unchanged.
+      if (BeforeBrowse != null)
+      {
+        CustomAvatarPropertyItemSqlFilterEventArgs e = new CustomAvatarPropertyItemSqlFilterEventArgs();
+        BeforeBrowse(this, e);
+        tempShowCriteria = tempShowCriteria.Replace("@PartnerId", e.PartnerId.ToString());
+        tempShowCriteria = tempShowCriteria.Replace("@DepartmentId", e.DepartmentId.ToString());
+        tempShowCriteria = tempShowCriteria.Replace("@TaxYearId", e.TaxYearId.ToString());
+        tempShowCriteria = tempShowCriteria.Replace("@FileId", e.FileId.ToString());
+        e = null;
+      }
+      return tempShowCriteria;
     }
 
     bool IsSelect(string tSQL)
@@ -577,18 +580,7 @@ namespace RalbeRio.Link.UI.Property
         // An empty criteria adds no WHERE clause.
         if (!SQLQueryRow.IsShowCriteriaNull() && !string.IsNullOrEmpty(SQLQueryRow.ShowCriteria))
         {
-          string showCriteria = SQLQueryRow.ShowCriteria;
-          if (BeforeBrowse != null)
-          {
-            CustomAvatarPropertyItemSqlFilterEventArgs e = new CustomAvatarPropertyItemSqlFilterEventArgs();
-            BeforeBrowse(this, e);
-            showCriteria = showCriteria.Replace("@PartnerId", e.PartnerId.ToString());
-            showCriteria = showCriteria.Replace("@DepartmentId", e.DepartmentId.ToString());
-            showCriteria = showCriteria.Replace("@TaxYearId", e.TaxYearId.ToString());
-            showCriteria = showCriteria.Replace("@FileId", e.FileId.ToString());
-            e = null;
-          }
-          selectCmd.Append( " WHERE " +  showCriteria);
+          selectCmd.Append( " WHERE " +  ReplaceContextIds(SQLQueryRow.ShowCriteria));
         }
 
         result = selectCmd.ToString();
