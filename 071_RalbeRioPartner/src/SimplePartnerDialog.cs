@@ -298,13 +298,16 @@ namespace RalbeRio.Partner
                         row["RealCity"].ToString(),
                         row["RealStreet"].ToString());
 
-                // The post fields are always overwritten from the real address here, whatever they
-                // held before. PostAddress is then formatted from these copied values.
-                row["PostCountryId"] = row["RealCountryId"];
-                row["PostZip"] = row["RealZip"];
-                row["PostRegion"] = row["RealRegion"];
-                row["PostCity"] = row["RealCity"];
-                row["PostStreet"] = row["RealStreet"];
+                // Unless the post address is marked as separate, the post fields are overwritten
+                // from the real address here. PostAddress is then formatted from the post values.
+                if (!row["PostAddrReal"].Equals(false))
+                {
+                    row["PostCountryId"] = row["RealCountryId"];
+                    row["PostZip"] = row["RealZip"];
+                    row["PostRegion"] = row["RealRegion"];
+                    row["PostCity"] = row["RealCity"];
+                    row["PostStreet"] = row["RealStreet"];
+                }
                 ComplexPartnerDataSet.CountryRow countryRow = simplePartnerDataSet.Country.FindById(row["PostCountryId"].ToString());
                 string addressFormat = String.Empty;
                 if (countryRow != null)
