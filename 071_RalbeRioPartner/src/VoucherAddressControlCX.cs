@@ -170,6 +170,8 @@ namespace RalbeRio.Partner
 
                 if (value == null) throw new ArgumentNullException(@"DataSource");
                 mDataSourceChanging = true;
+                try
+                {
 
                 // Null is rejected above, and mDataSource is stored before the table check below. A
                 // DataSet without a VoucherAddress table is kept as the source even though no
@@ -281,6 +283,11 @@ namespace RalbeRio.Partner
                 // The guard is released before the read, so the Validated handler works normally
                 // after setup. PerformPartnerRead uses its own guard.
                 mDataSourceChanging = false;
+                }
+                finally
+                {
+                    mDataSourceChanging = false;
+                }
 
                 PerformPartnerRead();
             }
