@@ -163,7 +163,7 @@ namespace RalbeRio.Partner {
             // With mPartnerCount = 3 this writes three sets of fields; a partner without a
             // matching address row still gets its fields, filled from a null row.
             for (int partnerIndex = 0; partnerIndex < this.mPartnerCount; partnerIndex++) {
-                for (int loopVoucherAddressType = 1; loopVoucherAddressType < 2; loopVoucherAddressType++) {
+                for (int loopVoucherAddressType = 1; loopVoucherAddressType <= 2; loopVoucherAddressType++) {
                     // Picks the partnerIndex-th row of the current address kind, or null when
                     // there are fewer rows than partners.
                     var lVA = loopVoucherAddressType == 1 ? lVoucherAddresses.Length > partnerIndex ? lVoucherAddresses[partnerIndex] : null : lVoucherAddressPosts.Length > partnerIndex ? lVoucherAddressPosts[partnerIndex] : null;
