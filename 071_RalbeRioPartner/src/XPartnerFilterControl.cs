@@ -58,8 +58,7 @@ namespace RalbeRio.Partner
             get 
             {                
                 // After load the editors are authoritative. The cached field is overwritten on
-                // every read, so a value set through the setter after load is lost unless the
-                // editor also holds it.
+                // every read, so the setter also writes the editor after load.
                 if (IsLoaded)
                 {
                     // Falls back to the profile default whenever name mode is off, so the host
@@ -76,9 +75,12 @@ namespace RalbeRio.Partner
             }
             set
             {
-                if (mNameFilterType != value)
+                if (NameFilterType != value)
                 {
                     mNameFilterType = value;
+
+                    if (IsLoaded)
+                        nameFilterTypeCombo.FilterType = mNameFilterType;
                 }
             }
         }
@@ -120,12 +122,15 @@ namespace RalbeRio.Partner
             }
             set
             {
-                if (mNameFilter != value)
+                if (NameFilter != value)
                 {
                     mNameFilter = value;
 
                     if (IsLoaded)
+                    {
+                        nameFilterEdit.EditValue = mNameFilter;
                         OnFilterModeChanged();
+                    }
                 }
             }
         }
@@ -162,12 +167,16 @@ namespace RalbeRio.Partner
             }
             set
             {
-                if (mPartnerFilter != value)
+                if (PartnerFilter != value)
                 {
                     mPartnerFilter = value;
 
                     if (IsLoaded)
+                    {
+                        partnerFilterEdit.EditValue = mPartnerFilter;
+                        PartnerFilterMode = (mPartnerFilter > 0);
                         OnFilterModeChanged();
+                    }
                 }
             }
         }
@@ -207,8 +216,8 @@ namespace RalbeRio.Partner
 
                     if (IsLoaded)
                     {
-                        // Before load the value is only cached. OnLoad does not copy it into the
-                        // editor, so a department set before load never reaches the editor.
+                        // Before load the value is only cached. OnLoad copies it into the
+                        // editor.
                         partnerFilterEdit.Properties.DepartmentId = mDepartmentFilter;
                     }
                 }
@@ -290,8 +299,9 @@ namespace RalbeRio.Partner
             // These reads still return the pre-load cached values. They must run before IsLoaded
             // is set, otherwise the getters would read the still-empty editors and overwrite the
             // cache.
-            nameFilterTypeCombo.EditValue = NameFilterType;
+            nameFilterTypeCombo.FilterType = NameFilterType;
             nameFilterEdit.EditValue = NameFilter;
+            partnerFilterEdit.Properties.DepartmentId = DepartmentFilter;
             partnerFilterEdit.EditValue = PartnerFilter;
 
             // From here on the filter getters read the editors and the setters refresh the layout.
