@@ -120,6 +120,12 @@ namespace RalbeRio.Registrar
 			return this.ReferenceFilterType != ClientProfile.DefaultFilterType;
 		}
 
+		/// <summary>Used by the XML Serializer to determine whether or not to serialize the Reference Filter Type.</summary>
+		public bool ShouldSerializeReferenceFilterType()
+		{
+			return this.ShouldSerializeNameReferenceType();
+		}
+
 		/// <summary>Used by the XML Serializer to reset the Reference Filter Type.</summary>
 		public void ResetReferenceFilterType()
 		{
@@ -146,6 +152,12 @@ namespace RalbeRio.Registrar
 			// Same rule as the reference type: a value equal to ClientProfile.DefaultFilterType is
 			// left out and restored from the initializer on load.
 			return this.NoteFilterType != ClientProfile.DefaultFilterType;
+		}
+
+		/// <summary>Used by the XML Serializer to determine whether or not to serialize the Note Filter Type.</summary>
+		public bool ShouldSerializeNoteFilterType()
+		{
+			return this.ShouldSerializeNameNoteType();
 		}
 
 		/// <summary>Used by the XML Serializer to reset the Note Filter Type.</summary>
@@ -196,6 +208,12 @@ namespace RalbeRio.Registrar
 			// Same rule as the reference and note types: only a type that differs from the profile
 			// default is saved.
 			return this.SubjectFilterType != ClientProfile.DefaultFilterType;
+		}
+
+		/// <summary>Used by the XML Serializer to determine whether or not to serialize the Subject Filter Type.</summary>
+		public bool ShouldSerializeSubjectFilterType()
+		{
+			return this.ShouldSerializeNameSubjectType();
 		}
 
 		/// <summary>Used by the XML Serializer to reset the Subject Filter Type.</summary>
