@@ -32,7 +32,7 @@ namespace RalbeRio.Registrar
 
 		private void DocuConnectionBtn_Click(object sender, EventArgs e) {
 			int tonId = 0, avatarId = 0;
-			var f = new RegistrarTotalBrowser();
+			using (var f = new RegistrarTotalBrowser()) {
 			if (f.ShowDialog() == DialogResult.OK) {
 				foreach (DataGridViewRow row in Browser.Rows) {
 					// Duplicates are checked only against the rows now shown in Browser, which are
@@ -46,6 +46,7 @@ namespace RalbeRio.Registrar
 				avatarId = f.AvatarId;
 
 			} else return;
+			}
 
 			// The connection is opened only if it was closed, and closeAfter makes the finally
 			// block close it only in that case, so a connection the caller already had open stays
@@ -86,7 +87,8 @@ namespace RalbeRio.Registrar
 
 		private void DocuSelectBtn_Click(object sender, EventArgs e) {
             try { 
-                var f = new RegistrarTotalBrowser();
+                using (var f = new RegistrarTotalBrowser())
+                {
                 if (f.ShowDialog() == DialogResult.OK)
                 { 
                     BaseBrowser.Rows.Clear();
@@ -107,10 +109,11 @@ namespace RalbeRio.Registrar
                         docuConnectionTableAdapter.Fill(docuConnectionBrowserDataSet.DocuConnection, (int)BaseBrowser.CurrentRow.Cells[idBaseColumn.Index].Value);
                     }
                 }
+                }
 
             }
-            catch (Exception)
-            {; }
+            catch (Exception ex)
+            { CMessageBox.Warning(this, ex.Message); }
 		}
 
         private void BaseBrowser_SelectionChanged(object sender, EventArgs e)
