@@ -207,9 +207,9 @@ namespace RalbeRio.Registrar.Partner
                 miniPartnerDataSet.Department.Rows.Add(departmentRow);
             }
 
-            // This runs for existing partners too, so the bound RealCountryId is replaced with the
-            // default country each time the dialog opens.
-            realCountryIdCComboBox.SelectedValue = SystemProfile.GetValueAsString("Data.Country.Default");
+            // Only a seat without a country gets the default country in the bound RealCountryId.
+            if (((MiniPartnerDataSet.DepartmentRow)miniPartnerDataSet.Department.Rows[0]).IsRealCountryIdNull())
+                realCountryIdCComboBox.SelectedValue = SystemProfile.GetValueAsString("Data.Country.Default");
 
             clientNoGrid.SuspendLayout();
             // The SystemDefault table is never filled by any adapter in this class, so this block
@@ -276,6 +276,7 @@ namespace RalbeRio.Registrar.Partner
             dialogForm.ShowDialog();
 
             bool rt = dialogForm.PartnerMustSave;
+            dialogForm.Dispose();
             // Closing the check dialog without asking to save aborts validation with an exception,
             // so nothing is written.
             if (!rt)
@@ -422,12 +423,15 @@ namespace RalbeRio.Registrar.Partner
 
             // Utcafej frissítés
 
+            if (miniPartnerDataSet.VoucherAddress.Rows.Count > 0)
+            {
             miniPartnerDataSet.VoucherAddress.Rows[0][miniPartnerDataSet.VoucherAddress.SrcAvatarIdColumn] = (int)miniPartnerDataSet.Partner.Rows[0][miniPartnerDataSet.Partner.AvatarIdColumn];
             // The voucher address row was created in the load handler with the PartnerId the
             // dialog was opened with. It is given the saved partner Id here, just before its own
             // save.
             miniPartnerDataSet.VoucherAddress.Rows[0][miniPartnerDataSet.VoucherAddress.PartnerIdColumn] = mPartnerId;
             voucherAddressTableAdapter.Update(miniPartnerDataSet.VoucherAddress);
+            }
 
         }
 
