@@ -655,7 +655,7 @@ namespace RalbeRio.Registrar
                     // A null timestamp on the freshly loaded dialog means the record no longer
                     // exists, so the list is reloaded, the selection is cleared and the dialog is
                     // never shown.
-                    if (RegistrarDialog.TimeStamp == (SqlBinary)(byte[])null)
+                    if (RegistrarDialog.TimeStamp.IsNull)
                     {
                         Browser.SuspendLayout();
                         Refill();
@@ -729,6 +729,7 @@ namespace RalbeRio.Registrar
 
         private void Browser_RecOpenCommand(object sender, EventArgs e)
         {
+            if (Browser.CurrentRow == null) return;
             InvokeDetailDialog(RegistrarId, false);
         }
 
