@@ -355,36 +355,36 @@ namespace RalbeRio.Registrar {
             this.tableRegistrarAdministrator.Constraints.Add(new global::System.Data.ForeignKeyConstraint("fRegistrarAdministratorfRegistrar", new global::System.Data.DataColumn[] {
                             this.tableRegistrar.IdColumn}, new global::System.Data.DataColumn[] {
                             this.tableRegistrarAdministrator.RegistrarIdColumn}));
-            this.tableRegistrarAdministrator.Constraints[0].AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
-            this.tableRegistrarAdministrator.Constraints[0].DeleteRule = global::System.Data.Rule.Cascade;
-            this.tableRegistrarAdministrator.Constraints[0].UpdateRule = global::System.Data.Rule.Cascade;
+            ((global::System.Data.ForeignKeyConstraint)(this.tableRegistrarAdministrator.Constraints["fRegistrarAdministratorfRegistrar"])).AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            ((global::System.Data.ForeignKeyConstraint)(this.tableRegistrarAdministrator.Constraints["fRegistrarAdministratorfRegistrar"])).DeleteRule = global::System.Data.Rule.Cascade;
+            ((global::System.Data.ForeignKeyConstraint)(this.tableRegistrarAdministrator.Constraints["fRegistrarAdministratorfRegistrar"])).UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfRegistrarSubscriberRegistrar = new global::System.Data.DataRelation("fRegistrarSubscriberRegistrar", new global::System.Data.DataColumn[] {
                         this.tableRegistrar.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableRegistrarSubscriber.RegistrarIdColumn}, false);
             this.tableRegistrarSubscriber.Constraints.Add(new global::System.Data.ForeignKeyConstraint("fRegistrarSubscriberRegistrar", new global::System.Data.DataColumn[] {
                             this.tableRegistrar.IdColumn}, new global::System.Data.DataColumn[] {
                             this.tableRegistrarSubscriber.RegistrarIdColumn}));
-            this.tableRegistrarSubscriber.Constraints[0].AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
-            this.tableRegistrarSubscriber.Constraints[0].DeleteRule = global::System.Data.Rule.Cascade;
-            this.tableRegistrarSubscriber.Constraints[0].UpdateRule = global::System.Data.Rule.Cascade;
+            ((global::System.Data.ForeignKeyConstraint)(this.tableRegistrarSubscriber.Constraints["fRegistrarSubscriberRegistrar"])).AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            ((global::System.Data.ForeignKeyConstraint)(this.tableRegistrarSubscriber.Constraints["fRegistrarSubscriberRegistrar"])).DeleteRule = global::System.Data.Rule.Cascade;
+            ((global::System.Data.ForeignKeyConstraint)(this.tableRegistrarSubscriber.Constraints["fRegistrarSubscriberRegistrar"])).UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfRegistrarCollocationRegistrar = new global::System.Data.DataRelation("fRegistrarCollocationRegistrar", new global::System.Data.DataColumn[] {
                         this.tableRegistrar.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableRegistrarCollocationRegistrar.RegistrarIdColumn}, false);
             this.tableRegistrarCollocationRegistrar.Constraints.Add(new global::System.Data.ForeignKeyConstraint("fRegistrarCollocationRegistrar", new global::System.Data.DataColumn[] {
                             this.tableRegistrar.IdColumn}, new global::System.Data.DataColumn[] {
                             this.tableRegistrarCollocationRegistrar.RegistrarIdColumn}));
-            this.tableRegistrarCollocationRegistrar.Constraints[0].AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
-            this.tableRegistrarCollocationRegistrar.Constraints[0].DeleteRule = global::System.Data.Rule.Cascade;
-            this.tableRegistrarCollocationRegistrar.Constraints[0].UpdateRule = global::System.Data.Rule.Cascade;
+            ((global::System.Data.ForeignKeyConstraint)(this.tableRegistrarCollocationRegistrar.Constraints["fRegistrarCollocationRegistrar"])).AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            ((global::System.Data.ForeignKeyConstraint)(this.tableRegistrarCollocationRegistrar.Constraints["fRegistrarCollocationRegistrar"])).DeleteRule = global::System.Data.Rule.Cascade;
+            ((global::System.Data.ForeignKeyConstraint)(this.tableRegistrarCollocationRegistrar.Constraints["fRegistrarCollocationRegistrar"])).UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfRegistrarKeyWordRegistrar = new global::System.Data.DataRelation("fRegistrarKeyWordRegistrar", new global::System.Data.DataColumn[] {
                         this.tableRegistrar.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableRegistrarKeyWord.RegistrarIdColumn}, false);
             this.tableRegistrarKeyWord.Constraints.Add(new global::System.Data.ForeignKeyConstraint("fRegistrarKeyWordRegistrar", new global::System.Data.DataColumn[] {
                             this.tableRegistrar.IdColumn}, new global::System.Data.DataColumn[] {
                             this.tableRegistrarKeyWord.RegistrarIdColumn}));
-            this.tableRegistrarKeyWord.Constraints[0].AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
-            this.tableRegistrarKeyWord.Constraints[0].DeleteRule = global::System.Data.Rule.Cascade;
-            this.tableRegistrarKeyWord.Constraints[0].UpdateRule = global::System.Data.Rule.Cascade;
+            ((global::System.Data.ForeignKeyConstraint)(this.tableRegistrarKeyWord.Constraints["fRegistrarKeyWordRegistrar"])).AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            ((global::System.Data.ForeignKeyConstraint)(this.tableRegistrarKeyWord.Constraints["fRegistrarKeyWordRegistrar"])).DeleteRule = global::System.Data.Rule.Cascade;
+            ((global::System.Data.ForeignKeyConstraint)(this.tableRegistrarKeyWord.Constraints["fRegistrarKeyWordRegistrar"])).UpdateRule = global::System.Data.Rule.Cascade;
             this.relationfRegistrarRegistrarStoragePlace = new global::System.Data.DataRelation("fRegistrarRegistrarStoragePlace", new global::System.Data.DataColumn[] {
                         this.tableRegistrarStoragePlace.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tableRegistrar.RegostrarStoragePlaceIdColumn}, false);
