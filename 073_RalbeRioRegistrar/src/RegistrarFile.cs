@@ -52,6 +52,7 @@ namespace RalbeRio.Registrar
 			SetConnection();
 			SetupBindingSources();
 			mId = RegistrarFileRow.Id;
+			mTaxYearId = RegistrarFileRow.TaxYearId;
 			IsNewRec = RegistrarFileRow.Id <= 0;
 		}
 
