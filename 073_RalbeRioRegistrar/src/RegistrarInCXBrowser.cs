@@ -290,8 +290,8 @@ namespace RalbeRio.Registrar
                     this.browserGrid.SuspendLayout();
 
                     this.Refill();
-                    // This relies on mId still holding the last value read from or written to Id.
-                    // OnRecOpenCommand reads Id just before opening the dialog, which sets mId.
+                    // mId is set to the updated record's Id, so that the refilled grid focuses it.
+                    this.Id = id;
                     this.SetPrimaryKey(this.colId, this.mId);
 
                     this.browserGrid.ResumeLayout(false);
@@ -613,6 +613,7 @@ namespace RalbeRio.Registrar
                     }
 
                     trans.Commit();
+                    res = RecResults.DeleteConfirmed;
                 }
                 catch (Exception ex)
                 {
