@@ -497,9 +497,18 @@ namespace RalbeRio.Registrar
         private bool InvokeDetailDialog(int ARegistrarId)
         {
 
-            // The rights check and the dialog both read the book combo's selected value; it must
-            // be set or the cast fails.
-            if (!ContoUser.HasDetailRight(RegistrarFile.DataSpaceName((int)RegistrarFileCombo.SelectedValue)))
+            // The rights check and the dialog both use the book combo's selected value, or the
+            // record's own book when no book is selected.
+            int registrarFileId = 0;
+            if (RegistrarFileCombo.SelectedValue != null)
+                registrarFileId = (int)RegistrarFileCombo.SelectedValue;
+            else
+            {
+                DataRow fileRow = registrarDraftBrowserDataSet.RegistrarBrowser.Rows.Find(ARegistrarId);
+                if (fileRow != null && !fileRow.IsNull("RegistrarFileId"))
+                    registrarFileId = (int)fileRow["RegistrarFileId"];
+            }
+            if (!ContoUser.HasDetailRight(RegistrarFile.DataSpaceName(registrarFileId)))
             {
                 CMessageBox.NoRights(this);
                 return false;
@@ -508,7 +517,7 @@ namespace RalbeRio.Registrar
             RecResults recResult = RecResults.Initial;
             using (RegistrarDialog dialog = new RegistrarDialog(ARegistrarId))
             {
-                dialog.RegistrarFileId = (int)RegistrarFileCombo.SelectedValue;
+                dialog.RegistrarFileId = registrarFileId;
                 dialog.IsReceipt = true;
                 if (ARegistrarId > 0 && !fileIsClosed)
                 {
