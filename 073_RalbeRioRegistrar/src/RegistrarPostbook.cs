@@ -36,8 +36,8 @@ namespace RalbeRio.Registrar
         private RegistrarPostbookDataSetTableAdapters.RegistrarPostbookItemTableAdapter
             registrarPostbookItemTableAdapter = new RegistrarPostbookDataSetTableAdapters.RegistrarPostbookItemTableAdapter();
         /// <summary>
-        /// Set only by Load when a new book row is created; Save then draws the next counter and
-        /// writes the reference.
+        /// Set by Load when a new book row is created; Save then draws the next counter, writes
+        /// the reference and clears it.
         /// </summary>
         public bool IsNewRec
         {
@@ -284,6 +284,7 @@ namespace RalbeRio.Registrar
                     registrarPostbookDataSet.RegistrarPostbook[0].Reference = viNo.ToString();
                     // A second update writes the reference to the row inserted above.
                     registrarPostbookTableAdapter.Update(registrarPostbookDataSet.RegistrarPostbook);
+                    IsNewRec = false;
                 }
 
 
