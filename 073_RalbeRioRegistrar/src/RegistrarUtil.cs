@@ -33,7 +33,8 @@ namespace RalbeRio.Registrar {
 				cmd.Parameters.AddWithValue("@OwnId", registrarId);
 				cmd.Parameters.AddWithValue("@PartnerId", partnerId);
 				cmd.Parameters.AddWithValue("@TaxYearId", taxYearId);
-				cmd.Parameters.AddWithValue("@VoucherNum", voucherNum);
+				// LIKE wildcards in the number are escaped, so only the same reference number matches.
+				cmd.Parameters.AddWithValue("@VoucherNum", voucherNum.Replace("[", "[[]").Replace("_", "[_]").Replace("%", "[%]"));
 
 				// KÉnyszerített bezárás akkor fog bekövetkezni, ha a meghívás előtt zárt állapotban volt a SqlConnection
 				if (cmd.Connection.State == System.Data.ConnectionState.Closed) {
@@ -42,11 +43,14 @@ namespace RalbeRio.Registrar {
 				}
 				// The scalar is read first, and only then is a connection that was opened here
 				// closed again, leaving a caller's open connection untouched.
-				Object obj = cmd.ExecuteScalar();
-
-				// Ha esetlegesen korábban zárva volt, akkor explicit formában a kód lezárjuk, hogy erről gondoskodjunk
-				if (needsClosing) {
-					cmd.Connection.Close();
+				Object obj;
+				try {
+					obj = cmd.ExecuteScalar();
+				} finally {
+					// Ha esetlegesen korábban zárva volt, akkor explicit formában a kód lezárjuk, hogy erről gondoskodjunk
+					if (needsClosing) {
+						cmd.Connection.Close();
+					}
 				}
 
 				// COUNT(*) comes back as a boxed int, so any other result leaves the answer false
@@ -89,11 +93,14 @@ namespace RalbeRio.Registrar {
 					needsClosing = true;
 					cmd.Connection.Open();
 				}
-				Object obj = cmd.ExecuteScalar();
-
-				// Ha esetlegesen korábban zárva volt, akkor explicit formában a kód lezárjuk, hogy erről gondoskodjunk
-				if (needsClosing) {
-					cmd.Connection.Close();
+				Object obj;
+				try {
+					obj = cmd.ExecuteScalar();
+				} finally {
+					// Ha esetlegesen korábban zárva volt, akkor explicit formában a kód lezárjuk, hogy erről gondoskodjunk
+					if (needsClosing) {
+						cmd.Connection.Close();
+					}
 				}
 
 				// MAX over no matching rows yields DBNull, which fails this check, so an empty tax
