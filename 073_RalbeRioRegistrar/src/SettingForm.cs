@@ -216,6 +216,9 @@ namespace RalbeRio.Registrar
         //
         private void UpdateAll()
         {
+            //Nem sikerült betölteni a paramétereket, a tárolt érték marad
+            if (paramRow == null) return;
+
             //Írjuk ki egy szövegfájlba a szerializált xml-t
             StringWriter swchange = new StringWriter();
             settingParamDataSet.WriteXml(swchange, XmlWriteMode.WriteSchema);
