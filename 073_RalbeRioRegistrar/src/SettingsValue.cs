@@ -184,9 +184,14 @@ namespace RalbeRio.Registrar {
                 trans.Commit();
                 conn.Close();
             } catch (Exception) {
-                // Any failure, including a failed commit, still returns true and leaves paramRow
-                // as it was, so callers cannot tell a failed load from a successful one.
-                return true;
+                // Any failure, including a failed commit, rolls back the transaction, closes the
+                // connection and returns false; paramRow is left as it was.
+                try {
+                    trans.Rollback();
+                } catch (Exception) {
+                }
+                conn.Close();
+                return false;
             }
             return true;
         }
