@@ -161,7 +161,9 @@ namespace RalbeRio.M2M
                 // finally block still saves whatever stage and fields were reached.
                 result.SetExceptionResult(exc, cancellationToken);
             } finally {
-                TryUpdateProgress(ctx);
+                if (ctx.Stage != SendBizonylatStage.Value.Unknown) {
+                    TryUpdateProgress(ctx);
+                }
                 // Keeps this instance reachable until the async work and the final save have
                 // finished.
                 GC.KeepAlive(this);
@@ -253,7 +255,9 @@ namespace RalbeRio.M2M
             } catch (Exception exc) {
                 result.SetExceptionResult(exc, cancellationToken);
             } finally {
-                TryUpdateProgress(ctx);
+                if (ctx.Stage != SendBizonylatStage.Value.Unknown) {
+                    TryUpdateProgress(ctx);
+                }
                 GC.KeepAlive(this);
             }
 
