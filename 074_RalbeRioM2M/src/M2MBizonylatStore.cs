@@ -139,7 +139,7 @@ WHERE BizonylatId = @BizonylatId
   AND ContoUserId = @ContoUserId;";
                 command.Parameters.AddWithValue("@BizonylatId", bizonylatId);
                 command.Parameters.AddWithValue("@ContoUserId", ContoUser.Id);
-                command.Parameters.AddWithValue("@CalculatedContent", (object)calculatedContent ?? DBNull.Value);
+                command.Parameters.AddWithValue("@CalculatedContent", (object)calculatedContent ?? DBNull.Value).SqlDbType = SqlDbType.VarBinary;
                 command.ExecuteNonQuery();
             }
         }
@@ -356,7 +356,7 @@ ORDER BY CreateDate DESC;",
             foreach (DataRow row in table.Rows)
             {
                 string value = row["SendBizonylatResult"] as string;
-                row["SendBizonylatResult"] = string.IsNullOrEmpty(value) ? null : Xml.PrettyPrint(value);
+                row["SendBizonylatResult"] = string.IsNullOrEmpty(value) ? (object)DBNull.Value : Xml.PrettyPrint(value);
             }
         }
 
