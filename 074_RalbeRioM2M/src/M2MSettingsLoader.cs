@@ -102,14 +102,17 @@ namespace RalbeRio.M2M
       SqlTransaction transaction = null;
 
       using (var localOpen = new LocalOpen(connection)) {
-        // A transaction is begun only when IsLocalOpen is set. Otherwise transaction stays null
+        // A transaction is begun only when no outer transaction was given. Otherwise transaction stays null
         // and the Commit and Rollback below do nothing.
-        if (localOpen.IsLocalOpen) {
+        if (Transaction == null) {
           transaction = connection.BeginTransaction();
         }
 
         using (var command = CreateSqlCommand()) {
           command.Connection = connection;
+          if (transaction != null) {
+            command.Transaction = transaction;
+          }
           // Insert-or-update keeps at most one row per ContoUserId.
           command.CommandText = @"IF NOT EXISTS(SELECT NULL FROM dbo.ContoUserM2MSettings WHERE ContoUserId = @ContoUserId)
 BEGIN
