@@ -374,7 +374,7 @@ namespace WelnoLix.UI.Bank
 				{
 					if (dr.Selected) {
 						progressCounter++;
-						mWaitBox.Line = String.Format("{0} {1}/{2}", WaitBox.WaitMsgProcess, maxCounter, progressCounter);
+						mWaitBox.Line = String.Format("{0} {1}/{2}", WaitBox.WaitMsgProcess, progressCounter, maxCounter);
 						
 						BankTransfer t =
 							new BankTransfer{AvatarId = dr.AvatarId,
@@ -429,7 +429,7 @@ namespace WelnoLix.UI.Bank
 					{
 						if (dr.Selected) {
 							progressCounter++;
-							mWaitBox.Line = String.Format("{0} {1}/{2}", WaitBox.WaitMsgProcess, maxCounter, progressCounter);
+							mWaitBox.Line = String.Format("{0} {1}/{2}", WaitBox.WaitMsgProcess, progressCounter, maxCounter);
 							
 							p_SrcAvatarId.Value = dr.AvatarId;
 							p_DueDate.Value = BankTransferFile.BankTransferDueDate(mBankTransferFile.CompletionDate, dr.DueDate);
