@@ -592,7 +592,7 @@ namespace WelnoLix.UI.Bank
                             row.CurrentRate = this.mTransactionCurrentRate;
                         }
 
-                        if (this.ForeignTaxCurrency)
+                        if (this.ForeignTaxCurrency && !row.IsFulfilmentDateNull())
                         {
                             UpdateTransactionTaxRate(row.FulfilmentDate);
                             row.TaxRate = this.mTransactionTaxRate;
@@ -639,7 +639,8 @@ namespace WelnoLix.UI.Bank
             // edited values.
             financeBankTransactionBindingSource.EndEdit();
 
-            int transactionId = (int)transactionGrid.CurrentRow.Cells[transactionIdColumn.Index].Value;
+            if (!(transactionGrid.CurrentRow.Cells[transactionIdColumn.Index].Value is int transactionId))
+                return;
             var transactionRow = financeBankDataSet.FinanceBankTransaction.FindById(transactionId);
             if (transactionRow == null)
                 return;
