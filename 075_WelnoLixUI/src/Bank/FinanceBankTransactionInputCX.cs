@@ -212,7 +212,7 @@ namespace WelnoLix.UI.Bank
             {
                 FinanceBankItemImportPluginBase plugin = o as FinanceBankItemImportPluginBase;
                 if (plugin == null)
-                    return;
+                    continue;
 
                 BarButtonItem pluginImportBarButtonItem = new BarButtonItem()
                 {
