@@ -51,8 +51,8 @@ namespace WelnoLix.UI.Bank
     protected override void OnValidate()
     {
       foreach (PartnerBankAccountsDataSet.BankAccountRow bankAccountRow in partnerBankAccountsDataSet.BankAccount)
-        if (bankAccountRow.IsPartnerIdNull())
-          bankAccountRow.RowError = CMessageBox.MsgErrNotNull;
+        if (bankAccountRow.RowState != DataRowState.Deleted)
+          bankAccountRow.RowError = bankAccountRow.IsPartnerIdNull() ? CMessageBox.MsgErrNotNull : string.Empty;
       if (partnerBankAccountsDataSet.BankAccount.HasErrors)
         throw new InvalidValueException(CMessageBox.MsgWarRowInError);
     }
@@ -134,6 +134,8 @@ END;";
 
           foreach (PartnerBankAccountsDataSet.BankAccountRow bankAccountRow in partnerBankAccountsDataSet.BankAccount)
           {
+            if (bankAccountRow.RowState == DataRowState.Deleted)
+              continue;
             paramNumber.Value = bankAccountRow.Number;
             // The typed PartnerId getter throws on null. OnValidate flags rows without a partner.
             paramPartnerId.Value = bankAccountRow.PartnerId;
