@@ -64,17 +64,19 @@ namespace WelnoLix.UI.Banking
             financeBankFileTableAdapter.Fill(bankLoanRateDifferenceDataSet.FinanceBankFile, taxYearId, ContoUser.Id);
 
             var rowCount = bankLoanRateDifferenceDataSet.FinanceBankFile.Count;
+            if (rowCount == 0)
+                this.fileFilterCombo.EditValue = null;
             if (rowCount > 0)
             {
                 // A single file is picked automatically. Otherwise the previous FileId is
-                // restored, and it stays blank if it is not in the new list.
+                // restored, and the combo is cleared if it is not in the new list.
                 if (rowCount == 1)
                 { 
                     this.fileFilterCombo.EditValue = bankLoanRateDifferenceDataSet.FinanceBankFile[0].Id;
                 }
                 else
                 {
-                    this.fileFilterCombo.EditValue = this.FileId;
+                    this.fileFilterCombo.EditValue = bankLoanRateDifferenceDataSet.FinanceBankFile.FindById(this.FileId) != null ? (object)this.FileId : null;
                 }
                 
             }
