@@ -970,7 +970,7 @@ namespace WelnoLix.UI.Banking
 					if (row.Selected)
 					{
 						count++;
-						waitOverlay.Text = $"{WaitBox.WaitMsgProcess} {total}/{count}";
+						waitOverlay.Text = $"{WaitBox.WaitMsgProcess} {count}/{total}";
 						var transfer = new BankTransfer()
 						{
 							AvatarId = row.AvatarId,
@@ -1019,7 +1019,7 @@ namespace WelnoLix.UI.Banking
 						if (row.Selected)
 						{
 							count++;
-							waitOverlay.Text = $"{WaitBox.WaitMsgProcess} {total}/{count}";
+							waitOverlay.Text = $"{WaitBox.WaitMsgProcess} {count}/{total}";
 
 							srcAvatarId.Value = row.AvatarId;
 							dueDate.Value = BankTransferFile.BankTransferDueDate(mBankTransferFile.CompletionDate, row.DueDate);
