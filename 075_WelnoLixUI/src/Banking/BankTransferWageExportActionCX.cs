@@ -939,7 +939,7 @@ namespace WelnoLix.UI.Banking
 						{
 							processed++;
 
-							waitOverlay.Text = string.Format("{0} {1}/{2}", WaitBox.WaitMsgProcess, selectedCount, processed);
+							waitOverlay.Text = string.Format("{0} {1}/{2}", WaitBox.WaitMsgProcess, processed, selectedCount);
 
 							BankTransfer bankTransfer = new BankTransfer()
 							{
@@ -1009,7 +1009,7 @@ namespace WelnoLix.UI.Banking
 							{
 								processed++;
 
-								waitOverlay.Text = string.Format("{0} {1}/{2}", WaitBox.WaitMsgProcess, selectedCount, processed);
+								waitOverlay.Text = string.Format("{0} {1}/{2}", WaitBox.WaitMsgProcess, processed, selectedCount);
 
 								pSrcAvatarId.Value = dr.AvatarId;
 								pDueDate.Value = BankTransferFile.BankTransferDueDate(mBankTransferFile.CompletionDate, dr.DueDate);
