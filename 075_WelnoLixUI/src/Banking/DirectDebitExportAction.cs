@@ -395,7 +395,7 @@ namespace WelnoLix.UI.Banking
 						{
 							nRecCount++;
 
-							mWaitBox.Line = String.Format("{0} {1}/{2}", WaitBox.WaitMsgSave, directDebitExportDataSet.Receivables.Count, nRecCount);
+							mWaitBox.Line = String.Format("{0} {1}/{2}", WaitBox.WaitMsgSave, nRecCount, directDebitExportDataSet.Receivables.Count);
 
 							// This uses the same due-date rule as OnValidate, so the dates checked
 							// against mandate validity are the dates that get exported and stored.
