@@ -213,9 +213,6 @@ namespace WelnoLix.UI.Banking
         {
             Validate();
             UpdateFilters();
-            // Snapshot of the filters the grid is about to be loaded with. OnValidate compares the
-            // live filters against it.
-            FiltersSafe = (WelnoLix.UI.Banking.DirectDebitExportActionFilters)Settings.Filters.Clone();
 
             // Selected file ids are passed as a comma-joined list, or null when the file filter is
             // off.
@@ -242,6 +239,10 @@ namespace WelnoLix.UI.Banking
                 CMessageBox.Warning(this, CMessageBox.MsgErrNotNull, fileLayoutGroup.Text);
                 return;
             }
+
+            // Snapshot of the filters the grid is about to be loaded with. OnValidate compares the
+            // live filters against it.
+            FiltersSafe = (WelnoLix.UI.Banking.DirectDebitExportActionFilters)Settings.Filters.Clone();
 
             using ( new WaitOverlay(this, WaitBox.WaitMsgLoad) )
             {
@@ -630,7 +631,7 @@ namespace WelnoLix.UI.Banking
                         foreach ( DirectDebitExportDataSet.ReceivablesRow row in directDebitExportDataSet.Receivables )
                         {
                             index++;
-                            waitOverlay.Text = string.Format("{0} {1}/{2}", WaitBox.WaitMsgSave, directDebitExportDataSet.Receivables.Count, index);
+                            waitOverlay.Text = string.Format("{0} {1}/{2}", WaitBox.WaitMsgSave, index, directDebitExportDataSet.Receivables.Count);
 
                             // Must match the date OnValidate checked against the mandate's
                             // validity window. A set CompletionDate replaces every row's own due
