@@ -13,6 +13,7 @@ namespace WelnoLix.UI.Banking
 		{
 			// Filters starts non-null, so callers can set filter values without checking.
 			this.Filters = new DirectDebitExportActionFilters();
+			this.MessageNum = 1;
 		}
 
 		// Filter
@@ -30,8 +31,8 @@ namespace WelnoLix.UI.Banking
 		public DateTime? MessageDate { get; set; }
 
 		/// <summary>
-		/// DefaultValue only affects serialization and designers; the property itself still starts
-		/// at 0, not 1.
+		/// DefaultValue only affects serialization and designers; the constructor sets the property
+		/// to 1 so it matches.
 		/// </summary>
 		[DefaultValueAttribute(1)]
 		public int MessageNum { get; set; }
