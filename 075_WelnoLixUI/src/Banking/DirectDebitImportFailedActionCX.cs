@@ -73,6 +73,7 @@ namespace WelnoLix.UI.Banking
             // so the year shows as selected.
             taxYearCombo.Properties.ForceInitialize();
             taxYearCombo.EditValue = TaxYearId;
+            bankAccountCombo.EditValue = BankAccount;
             accountNumLabel.Text = BankAccount;
             fileNameEdit.EditValue = FileName;
         }
