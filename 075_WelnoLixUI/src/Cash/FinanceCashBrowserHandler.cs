@@ -96,8 +96,6 @@ namespace WelnoLix.UI.Cash
             var browser = new FinanceCashDraftBrowserCX(Settings);
             browser.Id = FinanceCashId;
             browser.AutoFill = AutoFill;
-            // Unlike ShowDialog, this sets no tax year filter, so a draft dialog opens with
-            // whatever Settings already holds.
             browser.SafeShow(owner);
         }
 
@@ -110,6 +108,11 @@ namespace WelnoLix.UI.Cash
         {
             // Stays Cancel unless the browser returns a result, so callers get Cancel by default.
             DialogResult result = DialogResult.Cancel;
+
+            if (!Settings.TaxYearFilter.HasValue && TaxYearId > 0)
+            {
+                this.Settings.TaxYearFilter = TaxYearId;
+            }
 
             using (var browser = new FinanceCashDraftBrowserCX(Settings))
             {
