@@ -62,7 +62,7 @@ namespace WelnoLix.UI.Cash
 		/// row.
 		/// </summary>
 		public bool ForeignCash => cashFileRow.CurrencyId != cashFileRow.TaxYearCurrencyId;
-		public bool IsPrinted => cashRow != null && cashRow.RowState != DataRowState.Detached && cashRow.RowState != DataRowState.Detached && !cashRow.IsIsPrintedNull() ? cashRow.IsPrinted : false;
+		public bool IsPrinted => cashRow != null && cashRow.RowState != DataRowState.Detached && cashRow.RowState != DataRowState.Deleted && !cashRow.IsIsPrintedNull() ? cashRow.IsPrinted : false;
 		public bool TemplateMode { set => IsTemplate = value; }
 		public int VoucherSide { get; private set; }
 		public SqlBinary TimeStamp => mTimeStamp;
