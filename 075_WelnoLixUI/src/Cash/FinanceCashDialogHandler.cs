@@ -86,10 +86,11 @@ namespace WelnoLix.UI.Cash
                     // after FinanceCashId has been overwritten.
                     FinanceCashId = Avatar.GetTableIdByAvatarId(mAvatarId, out type);
 
-                    // If the avatar is not a cash voucher, the file and avatar ids are reset to 0
-                    // and the user sees a "no voucher" message.
+                    // If the avatar is not a cash voucher, the voucher, file and avatar ids are reset
+                    // to 0 and the user sees a "no voucher" message.
                     if (type != (int)TableType.FinanceCash)
                     {
+                        this.FinanceCashId = 0;
                         this.FinanceCashFileId = 0;
                         this.mAvatarId = 0;
 
