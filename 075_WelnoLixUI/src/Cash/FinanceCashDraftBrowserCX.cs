@@ -721,8 +721,9 @@ namespace WelnoLix.UI.Cash
                 case RecResults.Changed:
                     browserGrid.SuspendLayout();
                     Refill();
-                    // mId still holds the key read before the dialog opened, so the changed record
+                    // The key of the opened record is stored in mId, so the changed record
                     // is found again after the refill.
+                    Id = id;
                     SetPrimaryKey(colId, mId);
                     browserGrid.ResumeLayout(false);
                     break;
