@@ -475,10 +475,12 @@ namespace WelnoLix.UI.Cash
             }
           }
         }
-        catch (System.Exception)
+        catch (System.Exception lExc)
         {
-          // Errors are swallowed after rollback, so lCompleted stays false and no refill happens.
+          // Errors are shown after rollback, and lCompleted stays false so no refill happens.
           lTrans.Rollback();
+          lWait.Stop();
+          CMessageBox.Error(this, CMessageBox.MsgErrSave, lExc);
         }
         finally
         {
