@@ -442,9 +442,10 @@ namespace WelnoLix.UI.Cash {
                 }
               }
               catch (Exception) {
-                // The exception is not rethrown. isFileClearOK stays false and the dialog stays
-                // open.
+                // The exception is rethrown after the rollback. isFileClearOK stays false and the
+                // dialog stays open.
                 trn.Rollback();
+                throw;
               }
               finally {
                 cnn.Close();
@@ -461,8 +462,8 @@ namespace WelnoLix.UI.Cash {
           CMessageBox.NoRights();
         }
       }
-      catch (Exception) {
-        CMessageBox.NoRights();
+      catch (Exception ex) {
+        CMessageBox.Warning(ex.Message);
       }
       finally {
 
