@@ -83,7 +83,7 @@ namespace WelnoLix.UI.Cash
       if (!ContoUser.HasDetailRight("Finance", out reason))
       {
         CMessageBox.NoRights(owner, reason);
-        return RecResults.Deleted;
+        return RecResults.Cancelled;
       }
 
       using (var dialog = new FinanceCashFileDialog(TaxYearId, Id))
