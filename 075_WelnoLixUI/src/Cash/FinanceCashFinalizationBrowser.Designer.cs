@@ -24,6 +24,7 @@ namespace WelnoLix.UI.Cash
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FinanceCashFinalizationBrowser));
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
@@ -43,7 +44,7 @@ namespace WelnoLix.UI.Cash
             this.timestampDataGridViewImageColumn = new System.Windows.Forms.DataGridViewImageColumn();
             this.idColumn = new Jalsanex.Custom.IdentityColumn();
             this.avatarIdColumn = new Jalsanex.Custom.IdentityColumn();
-            this.financeCashBindingSource = new System.Windows.Forms.BindingSource();
+            this.financeCashBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.financeCashFinalizationBrowserDataSet = new WelnoLix.Browsers.FinanceCashFinalizationBrowserDataSet();
             this.ToolStrip = new Jalsanex.Custom.BrowserToolStrip();
             this.ToolStripSplitButton = new System.Windows.Forms.ToolStripSplitButton();
@@ -51,10 +52,10 @@ namespace WelnoLix.UI.Cash
             this.DisableAllToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.FinanceReceivableFileCLabel = new Jalsanex.Custom.CLabel();
             this.TaxYearCombo = new Jalsanex.Custom.CComboBox();
-            this.taxYearBindingSource = new System.Windows.Forms.BindingSource();
+            this.taxYearBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.TaxYearCLabel = new Jalsanex.Custom.CLabel();
             this.FinanceCashFileCombo = new Jalsanex.Custom.CComboBox();
-            this.financeCashFileBindingSource = new System.Windows.Forms.BindingSource();
+            this.financeCashFileBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.cLabel5 = new Jalsanex.Custom.CLabel();
             this.FromAmountFilterEdit = new Jalsanex.Custom.DecimalEdit();
             this.ToAmountFilterEdit = new Jalsanex.Custom.DecimalEdit();
@@ -79,7 +80,7 @@ namespace WelnoLix.UI.Cash
             this.financeCashTableAdapter = new WelnoLix.Browsers.FinanceCashFinalizationBrowserDataSetTableAdapters.FinanceCashTableAdapter();
             this.mainActionButton = new System.Windows.Forms.Button();
             this.reportPanel = new Jalsanex.Custom.ReportPanel();
-            this.reportBindingSource = new System.Windows.Forms.BindingSource();
+            this.reportBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.financeReportDataSet = new WelnoLix.FinanceReportDataSet();
             this.printCheckBox = new System.Windows.Forms.CheckBox();
             this.printPanel = new System.Windows.Forms.Panel();
