@@ -55,7 +55,7 @@ namespace WelnoLix.UI.Cash
         return result;
       }
 
-      using (var browser = new Payable.FinancePayableFinalizationBrowser(deleteMode))
+      using (var browser = new FinanceCashFinalizationBrowser(deleteMode))
       {
         browser.TaxYearId = this.TaxYearId;
         result = browser.SafeShowDialog(owner);
