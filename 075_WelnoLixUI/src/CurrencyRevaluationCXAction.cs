@@ -234,7 +234,7 @@ namespace WelnoLix.UI
                 fpBrowserGrid.BeginUpdate();
                 // The grids are suspended around the change so that rewriting many rows repaints
                 // only once.
-                UpdateCurrentToRate(row.CurrencyId, row.Rate);
+                UpdateCurrentToRate(row.CurrencyId, !row.IsRateNull() ? row.Rate : 0);
                 frBrowserGrid.EndUpdate();
                 fpBrowserGrid.EndUpdate();
             }
@@ -256,10 +256,9 @@ namespace WelnoLix.UI
 
                 if (!currentRow.IsStoredToRateNull())
                 {
-                    // ToRateChanged compares the new rate with StoredFromRate, not StoredToRate;
-                    // the null check is on StoredToRate only. When StoredToRate is null the flag
-                    // keeps whatever value the adapter loaded.
-                    currentRow.ToRateChanged = !currentRow.StoredFromRate.Equals(toRate);
+                    // ToRateChanged compares the new rate with StoredToRate. When StoredToRate is
+                    // null the flag keeps whatever value the adapter loaded.
+                    currentRow.ToRateChanged = !currentRow.StoredToRate.Equals(toRate);
                 }
 
                 // Állapotok meghatározása:
@@ -341,9 +340,9 @@ namespace WelnoLix.UI
                 if (!currentRow.IsStoredToRateNull())
                 {
                     // The payable loop makes the same comparison as the receivable loop:
-                    // StoredFromRate against the new rate, guarded only by the StoredToRate null
+                    // StoredToRate against the new rate, guarded by the StoredToRate null
                     // check.
-                    currentRow.ToRateChanged = !currentRow.StoredFromRate.Equals(toRate);
+                    currentRow.ToRateChanged = !currentRow.StoredToRate.Equals(toRate);
                 }
 
                 // Állapotok meghatározása:
