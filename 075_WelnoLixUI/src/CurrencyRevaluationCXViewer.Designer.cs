@@ -42,6 +42,7 @@ namespace WelnoLix.UI
             this.colfpVoucherNum = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colfpBookingDate = new DevExpress.XtraGrid.Columns.GridColumn();
             this.fpBookingDateDecimalEdit = new Jalsanex.Custom.RepositoryItemXCDecimalEdit();
+            this.fpBookingDateDateEdit = new Jalsanex.Custom.RepositoryItemXCDateEdit();
             this.colfpFinancePayableFileName = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colfpFinancePayableOrdinalNumber = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colfpFromRate = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -305,7 +306,8 @@ namespace WelnoLix.UI
             this.fpToRateDecimalEdit,
             this.fpOpenInOriginalAmountDecimalEdit,
             this.fpRateDifferenceInBookingAmountDecimalEdit,
-            this.fpBookingDateDecimalEdit});
+            this.fpBookingDateDecimalEdit,
+            this.fpBookingDateDateEdit});
             this.payableBrowserGrid.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.payableGridView});
             // 
@@ -369,7 +371,7 @@ namespace WelnoLix.UI
             // colfpBookingDate
             // 
             resources.ApplyResources(this.colfpBookingDate, "colfpBookingDate");
-            this.colfpBookingDate.ColumnEdit = this.fpBookingDateDecimalEdit;
+            this.colfpBookingDate.ColumnEdit = this.fpBookingDateDateEdit;
             this.colfpBookingDate.FieldName = "BookingDate";
             this.colfpBookingDate.ImageOptions.ImageKey = ((string)(resources.GetObject("colfpBookingDate.ImageOptions.ImageKey")));
             this.colfpBookingDate.Name = "colfpBookingDate";
@@ -378,6 +380,7 @@ namespace WelnoLix.UI
             // 
             resources.ApplyResources(this.fpBookingDateDecimalEdit, "fpBookingDateDecimalEdit");
             this.fpBookingDateDecimalEdit.Name = "fpBookingDateDecimalEdit";
+            this.fpBookingDateDateEdit.Name = "fpBookingDateDateEdit";
             // 
             // colfpFinancePayableFileName
             // 
@@ -1063,6 +1066,7 @@ namespace WelnoLix.UI
         private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem1;
         private GridColumn colfpBookingDate;
         private RepositoryItemXCDecimalEdit fpBookingDateDecimalEdit;
+        private RepositoryItemXCDateEdit fpBookingDateDateEdit;
         private RepositoryItemXCDecimalEdit fpFromRateDecimalEdit;
         private RepositoryItemXCDecimalEdit fpToRateDecimalEdit;
         private RepositoryItemXCDecimalEdit fpOpenInOriginalAmountDecimalEdit;
