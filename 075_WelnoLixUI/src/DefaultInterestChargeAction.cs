@@ -178,7 +178,6 @@ namespace WelnoLix.UI {
 		/// </summary>
 		private void ApplySettings() {
 
-			prepaymentFileCombo.SelectedValue = mSettings.PrepaymentFile;
 			fileNameCheck.Checked = mSettings.FileExport;
 			FileName = mSettings.FileName;
 			lastAcquittanceDateFromEdit.Value = mSettings.DateFrom;
@@ -188,6 +187,7 @@ namespace WelnoLix.UI {
 				taxYearCombo.SelectedValue = mSettings.TaxYear;
 				UpdateReceivableFiles(mSettings.TaxYear);
 			}
+			prepaymentFileCombo.SelectedValue = mSettings.PrepaymentFile;
 			if (string.IsNullOrEmpty(mSettings.CurrencyId)) {
 				currencyCombo.SelectedIndex = -1;
 			}
@@ -824,7 +824,7 @@ namespace WelnoLix.UI {
             // Set the deafult workbook font
             XLWorkbook.DefaultStyle.Font.FontName = "Arial";
 
-            XLWorkbook dstWorkbook = new XLWorkbook();
+            using (XLWorkbook dstWorkbook = new XLWorkbook()) {
             IXLWorksheet dstWorkSheet = dstWorkbook.Worksheets.Add("Összesítés");
             IXLWorksheet dstDetailWorkSheet = dstWorkbook.Worksheets.Add("Részletezés");
 
@@ -1032,6 +1032,7 @@ namespace WelnoLix.UI {
             dstWorkSheet.Columns().AdjustToContents();
             dstDetailWorkSheet.Columns().AdjustToContents();
             dstWorkbook.SaveAs(fileName);
+            }
         }
 
         private void CreatePrepayments(int fileId, SqlConnection connection, SqlTransaction transaction) {
@@ -1056,10 +1057,11 @@ namespace WelnoLix.UI {
             // together carries the same Created value.
             DateTime now = ConnectionManager.GetServerTimeStamp(connection, transaction);
 
-			// Reads the first row of the TaxYear table loaded in SafeLoad. It supplies the booking
+			// Reads the TaxYear row selected in the tax year combo. It supplies the booking
 			// currency and the exchange type for every conversion in this run.
-			string taxCurrencyId = (string)defaultInterestChargeDataSet.TaxYear.Rows[0][defaultInterestChargeDataSet.TaxYear.CurrencyIdColumn];
-			int taxBookingExchangeType = (int)defaultInterestChargeDataSet.TaxYear.Rows[0][defaultInterestChargeDataSet.TaxYear.BookingExchangeTypeColumn];
+			DataRow taxYearRow = ((DataRowView)taxYearBindingSource.Current).Row;
+			string taxCurrencyId = (string)taxYearRow[defaultInterestChargeDataSet.TaxYear.CurrencyIdColumn];
+			int taxBookingExchangeType = (int)taxYearRow[defaultInterestChargeDataSet.TaxYear.BookingExchangeTypeColumn];
 
             // Checking Aborted stops before the next partner/currency group starts. Groups already
             // saved stay in the transaction that PerformExport commits.
