@@ -159,6 +159,7 @@ namespace WelnoLix.UI
                 // Layer1Radio_CheckedChanged, which resets the id to 1 and raises LayerChanged.
                 this.Layer1Radio.Checked = true;
                 this.Layer2Radio.Enabled = false;
+                mLayerId = DefaultLayerId;
             }
             else
             {
