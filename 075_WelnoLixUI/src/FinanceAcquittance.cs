@@ -161,13 +161,14 @@ namespace WelnoLix.UI {
 							// Fill rolls back the delete too.
 							this.financeAcquittancePlanTableAdapter.Connection = connection;
 							this.financeAcquittancePlanTableAdapter.Transaction = transaction;
-							this.financeAcquittancePlanTableAdapter.Fill(this.financeAcquittanceDataSet.FinanceAcquittancePlan, mFromAvatarId);
+							this.PlannedCount = this.financeAcquittancePlanTableAdapter.Fill(this.financeAcquittanceDataSet.FinanceAcquittancePlan, mFromAvatarId);
 							// The transaction is detached before commit so that later Fill calls
 							// on this adapter do not reference a finished transaction.
 							this.financeAcquittancePlanTableAdapter.Transaction = null;
 							transaction.Commit();
 						}
 					} catch {
+						this.financeAcquittancePlanTableAdapter.Transaction = null;
 						transaction.Rollback();
 						throw;
 					}
@@ -213,11 +214,12 @@ namespace WelnoLix.UI {
 
 							this.financeAcquittancePlanTableAdapter.Connection = connection;
 							this.financeAcquittancePlanTableAdapter.Transaction = transaction;
-							this.financeAcquittancePlanTableAdapter.Fill(this.financeAcquittanceDataSet.FinanceAcquittancePlan, mFromAvatarId);
+							this.PlannedCount = this.financeAcquittancePlanTableAdapter.Fill(this.financeAcquittanceDataSet.FinanceAcquittancePlan, mFromAvatarId);
 							this.financeAcquittancePlanTableAdapter.Transaction = null;
 							transaction.Commit();
 						}
 					} catch {
+						this.financeAcquittancePlanTableAdapter.Transaction = null;
 						transaction.Rollback();
 						throw;
 					}
