@@ -144,7 +144,7 @@ namespace WelnoLix.UI
 			// 
 			this.acquittancePlanBarDockControl.CausesValidation = false;
 			this.acquittancePlanBarDockControl.Location = new System.Drawing.Point(3, 421);
-			this.acquittancePlanBarDockControl.Manager = this.acquittanceBarManager;
+			this.acquittancePlanBarDockControl.Manager = this.acquittancePlanBarManager;
 			this.acquittancePlanBarDockControl.Name = "acquittancePlanBarDockControl";
 			this.acquittancePlanBarDockControl.Size = new System.Drawing.Size(242, 26);
 			this.acquittancePlanBarDockControl.Text = "standaloneBarDockControl1";
