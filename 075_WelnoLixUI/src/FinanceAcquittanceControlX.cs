@@ -219,6 +219,7 @@ namespace WelnoLix.UI
 				{
 					// On any failure the delete and the reload are both undone and the exception
 					// is rethrown, so HasChanges and the event below are skipped.
+					financeAcquittancePlanTableAdapter.Transaction = null;
 					tran.Rollback();
 					throw;
 				}
@@ -275,6 +276,7 @@ namespace WelnoLix.UI
 				}
 				catch
 				{
+					financeAcquittancePlanTableAdapter.Transaction = null;
 					tran.Rollback();
 					throw;
 				}
