@@ -51,7 +51,7 @@ namespace WelnoLix.UI {
 						{
 							// Tax is computed only when both the tax id and the tax type parse as
 							// integers. Otherwise the whole amount is treated as net.
-							if (int.TryParse(itemGrid.Rows[e.RowIndex].Cells[itemTaxIdColumn.Index].Value.ToString(), out taxId) && int.TryParse(itemGrid.Rows[e.RowIndex].Cells[itemTaxTypeIdColumn.Index].Value.ToString(), out taxTypeId))
+							if (int.TryParse(Convert.ToString(itemGrid.Rows[e.RowIndex].Cells[itemTaxIdColumn.Index].Value), out taxId) && int.TryParse(Convert.ToString(itemGrid.Rows[e.RowIndex].Cells[itemTaxTypeIdColumn.Index].Value), out taxTypeId))
 							{
 								tax = CalcTax(amount, taxId, true);
 							}
@@ -159,8 +159,9 @@ namespace WelnoLix.UI {
 					}
 				}
 			}
-			catch
+			catch (Exception ex)
 			{
+				CMessageBox.Warning(this, ex);
 			}
 		}
 
