@@ -373,9 +373,16 @@ namespace WelnoLix.UI
                     AutoClose = true;
                     command.Connection.Open();
                 }
-                object o = command.ExecuteScalar();
-                if (AutoClose)
-                    command.Connection.Close();
+                object o;
+                try
+                {
+                    o = command.ExecuteScalar();
+                }
+                finally
+                {
+                    if (AutoClose)
+                        command.Connection.Close();
+                }
                 if (o is int)
                     result = (int)o;
             }
