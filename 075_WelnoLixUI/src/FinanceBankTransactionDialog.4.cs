@@ -651,7 +651,7 @@ namespace WelnoLix.UI
             resources.ApplyResources(this.transactionPartnerAmountDecimalEdit, "transactionPartnerAmountDecimalEdit");
             this.ApplyToolTipResources(resources, this.transactionPartnerAmountDecimalEdit, "transactionPartnerAmountDecimalEdit");
             this.transactionPartnerAmountDecimalEdit.AutoCompleteMode = AutoCompleteMode.Append;
-            this.transactionPartnerAmountDecimalEdit.DataBindings.Add(new Binding("Value", this.financeBankTransactionBindingSource, "ChargeAmount", true));
+            this.transactionPartnerAmountDecimalEdit.DataBindings.Add(new Binding("Value", this.financeBankTransactionBindingSource, "PartnerAmount", true));
             this.transactionPartnerAmountDecimalEdit.Name = "transactionPartnerAmountDecimalEdit";
             // 
             // partnerIdCLabel
