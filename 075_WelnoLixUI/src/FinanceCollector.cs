@@ -253,11 +253,9 @@ namespace WelnoLix.UI
 			Type dataSourceType = dataSource.GetType();
 			foreach( DataGridViewColumn column in this.Grid.Columns )
 			{
-				// Columns are matched to fields, not properties, ignoring case. The first
+				// Columns are matched to the bindable item properties of the source, ignoring case. The first
 				// unmatched column raises ArgumentException. A null source passes.
-				if( dataSourceType.GetField( column.DataPropertyName,
-					System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
-					System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.IgnoreCase ) == null )
+				if( ListBindingHelper.GetListItemProperties( dataSource ).Find( column.DataPropertyName, true ) == null )
 				{
 					throw new ArgumentException( string.Format( "DataSource does not have property \"{0}\"",
 						column.DataPropertyName ) );
@@ -330,6 +328,8 @@ namespace WelnoLix.UI
 					// The connection is closed again only if this handler opened it.
 					using( SqlCommand command = this.Connection.CreateCommand() )
 					{
+						try
+						{
 						if( this.Connection.State != ConnectionState.Open )
 						{
 							this.Connection.Open();
@@ -350,9 +350,13 @@ namespace WelnoLix.UI
 
 
 
-						if( openedConnection == true && this.Connection.State != ConnectionState.Closed )
+						}
+						finally
 						{
-							this.Connection.Close();
+							if( openedConnection == true && this.Connection.State != ConnectionState.Closed )
+							{
+								this.Connection.Close();
+							}
 						}
 					}
 
