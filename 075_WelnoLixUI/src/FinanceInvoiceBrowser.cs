@@ -138,14 +138,14 @@ namespace WelnoLix.UI
                 result = true;
             }
 
-            // A disabled group is ignored, so a direction that excludes receivables never fails on
-            // an empty receivable combo.
-            if (this.receivableGroupBox.Enabled && !this.allReceivableCheckBox.Checked && this.receivableFileCombo.SelectedValue == null)
+            // A disabled "all" checkbox is ignored, so a direction that excludes receivables never
+            // fails on an empty receivable combo.
+            if (this.allReceivableCheckBox.Enabled && !this.allReceivableCheckBox.Checked && this.receivableFileCombo.SelectedValue == null)
             {
                 result = true;
             }
 
-            if (this.payableGroupBox.Enabled && !this.allPayableCheckBox.Checked && this.payableFileCombo.SelectedValue == null)
+            if (this.allPayableCheckBox.Enabled && !this.allPayableCheckBox.Checked && this.payableFileCombo.SelectedValue == null)
             {
                 result = true;
             }
@@ -188,9 +188,9 @@ namespace WelnoLix.UI
             if (this.allRadioBtn.Checked)
             {
                 this.allReceivableCheckBox.Enabled = true;
-                this.receivableFileCombo.Enabled = true;
+                this.receivableFileCombo.Enabled = !this.allReceivableCheckBox.Checked;
                 this.allPayableCheckBox.Enabled = true;
-                this.payableFileCombo.Enabled = true;
+                this.payableFileCombo.Enabled = !this.allPayableCheckBox.Checked;
             }
 
             // Any change of direction clears both file choices, so no stale id from the other
@@ -205,7 +205,7 @@ namespace WelnoLix.UI
             if (this.receivableRadioBtn.Checked)
             {
                 this.allReceivableCheckBox.Enabled = true;
-                this.receivableFileCombo.Enabled = true;
+                this.receivableFileCombo.Enabled = !this.allReceivableCheckBox.Checked;
                 this.allPayableCheckBox.Enabled = false;
                 this.payableFileCombo.Enabled = false;
             }
@@ -221,7 +221,7 @@ namespace WelnoLix.UI
                 this.allReceivableCheckBox.Enabled = false;
                 this.receivableFileCombo.Enabled = false;
                 this.allPayableCheckBox.Enabled = true;
-                this.payableFileCombo.Enabled = true;
+                this.payableFileCombo.Enabled = !this.allPayableCheckBox.Checked;
             }
 
             this.receivableFileCombo.SelectedIndex = -1;
