@@ -340,6 +340,7 @@ namespace WelnoLix.UI
 				{
 					var id = row.Id;
 					mainGridView.FocusedRowHandle = rowHandle;
+					mId = id;
 					result = InvokeDetailDialog(id);
 				}
 				rowIndex = mainGridView.GetNextVisibleRow(rowIndex);
@@ -424,6 +425,15 @@ namespace WelnoLix.UI
 									"DELETE FROM FinanceItemTemplate WHERE Id = @Id\r\n" + 
 									"DELETE FROM Avatar WHERE (Id = @AvatarId)";
 								cmd.Parameters.AddWithValue("@AvatarId", AvatarId);
+								// A template carried over to a new year has no Avatar (AvatarId 0):
+								// it is found and deleted by its own Id.
+								if (AvatarId == 0)
+								{
+									cmd.CommandText =
+										"UPDATE FinanceItemTemplate SET InheritorFinanceItemTemplateId = NULL WHERE InheritorFinanceItemTemplateId = @Id\r\n" +
+										"DELETE FROM FinanceItemTemplate WHERE Id = @Id";
+									cmd.Parameters.AddWithValue("@Id", Id);
+								}
 								cmd.ExecuteNonQuery();
 								result = RecResults.Success;
 							}
