@@ -196,8 +196,9 @@ namespace WelnoLix.UI
                 case RecResults.Changed:
                     browserGrid.SuspendLayout();
                     Refill();
-                    // This refocuses the id stored in mId by the last Id read, which callers make
-                    // before opening the dialog.
+                    // The opened id is set explicitly before refocusing, since the last Id read
+                    // may belong to another row.
+                    Id = id;
                     SetPrimaryKey();
                     browserGrid.ResumeLayout(false);
                     break;
