@@ -366,10 +366,11 @@ namespace WelnoLix.UI
                                                  UPDATE FinancePayableFile SET CurrentCounter = 0  WHERE Id = @FinancePayableFileId;";
 
                             SqlConnection connection = this.Connection;
-                            connection.Open();
-                            SqlTransaction transaction = connection.BeginTransaction();
+                            SqlTransaction transaction = null;
                             try
                             {
+                                connection.Open();
+                                transaction = connection.BeginTransaction();
                                 using (SqlCommand commandText = new SqlCommand())
                                 {
                                     commandText.CommandText = commandString;
@@ -398,7 +399,7 @@ namespace WelnoLix.UI
                             catch (Exception ee)
                             {
                                 message = ee.Message;
-                                transaction.Rollback();
+                                if (transaction != null) transaction.Rollback();
                             }
                             finally
                             {
