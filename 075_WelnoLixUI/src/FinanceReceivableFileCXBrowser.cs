@@ -222,7 +222,7 @@ namespace WelnoLix.UI
                 case RecResults.SaveAndEdit:
                     browserGrid.SuspendLayout();
                     Refill();
-                    SetPrimaryKey(colId, Id);
+                    SetPrimaryKey(colId, id);
                     browserGrid.ResumeLayout(false);
                     break;
                 case RecResults.InsertAndOpen:
@@ -246,7 +246,7 @@ namespace WelnoLix.UI
             {
                 int oldId = Id;
                 Refill();
-                SetPrimaryKey(colId, Id);
+                SetPrimaryKey(colId, oldId);
             }
             finally
             {
