@@ -357,9 +357,10 @@ namespace WelnoLix.UI
 									}
 								}
 							}
-							catch
+							catch (Exception ex)
 							{
 								tn.Rollback();
+								CMessageBox.Warning(this, ex);
 							}
 							finally
 							{
