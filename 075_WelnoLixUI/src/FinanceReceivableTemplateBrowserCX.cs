@@ -148,10 +148,10 @@ namespace WelnoLix.UI
             {
                 this.mTaxYearId = (int)this.taxYearFilterComboBox.EditValue;
                 this.financeReceivableFileTableAdapter.Fill(this.financeReceivableTemplateBrowserDataSet.FinanceReceivableFile, this.mTaxYearId);
-                // If the tax year has exactly one file, the file filter is set to 0. Otherwise it
+                // If the tax year has exactly one file, the file filter selects it. Otherwise it
                 // is set to -1.
                 if (this.financeReceivableFileBindingSource.Count != 1) { this.fileFilterComboBox.EditValue = -1; }
-                else { this.fileFilterComboBox.EditValue = 0; }
+                else { this.fileFilterComboBox.EditValue = ((DataRowView)this.financeReceivableFileBindingSource[0])["Id"]; }
             }
             else
             {
