@@ -57,6 +57,8 @@ namespace WelnoLix.UI.GALREFEN
 
         public bool Payable { get; private set; }
 
+        private string loadedFileName;
+
         private FinanceGALREFENImportInputCX(int taxYearId, bool payable, string initialVATRegNo = null, string initialInvoiceNr = null)
         {
             InitializeComponent();
@@ -114,8 +116,9 @@ namespace WelnoLix.UI.GALREFEN
 
             // A path typed by hand never passes through the lookup button, so the file is loaded
             // here; a load failure throws and blocks closing the dialog.
-            if (GalrefenInvoiceData == null)
+            if (GalrefenInvoiceData == null || !String.Equals(loadedFileName, fileNameEdit.EditValue as String))
             {
+                GalrefenInvoiceData = null;
                 string fileName = fileNameEdit.EditValue as String;
                 if (!String.IsNullOrEmpty(fileName))
                 {
@@ -198,6 +201,7 @@ namespace WelnoLix.UI.GALREFEN
             }
 
             GalrefenInvoiceData = galrefenInvoiceData;
+            loadedFileName = fileName;
         }
     }
 }
