@@ -639,11 +639,11 @@ namespace WelnoLix.UI.GALREFEN
 
                     if (!DigestSettings.ShowAll && financePayableDigest.InvoiceDigestState == FinanceInvoiceDigestState.Value.Found && financePayableDigest.IsFinalized)
                     {
-                        // After a row is deleted, the grid focuses the next row, so the loop
-                        // continues from the focused handle instead of advancing the visible
-                        // index, which would skip a row.
+                        // After a row is deleted, the next row moves up to the same visible
+                        // index, so the loop continues from that index instead of advancing it,
+                        // which would skip a row.
                         digestMainView.DeleteRow(rowHandle);
-                        rowHandle = digestMainView.FocusedRowHandle;
+                        rowHandle = digestMainView.GetVisibleRowHandle(visibleIndex);
                         continue;
                     }
                 } // if
@@ -962,10 +962,10 @@ namespace WelnoLix.UI.GALREFEN
                                         }
 
                                         // A successful query with no invoice data also stops the
-                                        // batch. success is still true at that point, so the final
-                                        // message reports success.
+                                        // batch, and the final message reports a failure.
                                         if (digest.InvoiceDigest.InvoiceData == null)
                                         {
+                                            success = false;
                                             break; //Error
                                         }
 
