@@ -390,6 +390,7 @@ namespace WelnoLix.UI.GALREFEN
                 }
                 catch (Exception ex)
                 {
+                    success = false;
                     message = ex.Message;
                 }
                 finally
@@ -682,7 +683,7 @@ namespace WelnoLix.UI.GALREFEN
                                 // the invoice.
                                 if (digestState == FinanceInvoiceDigestState.Value.Found)
                                 {
-                                    if (!Developer.RoundEquals(cashRow.NetAmount, invoiceDigest.InvoiceNetAmount.GetValueOrDefault(), cashRow.CompareDecimals))
+                                    if (!Developer.RoundEquals(cashRow.IsNetAmountNull() ? 0 : cashRow.NetAmount, invoiceDigest.InvoiceNetAmount.GetValueOrDefault(), cashRow.CompareDecimals))
                                     {
                                         digestState = FinanceInvoiceDigestState.Value.Amounts;
                                     }
@@ -861,13 +862,13 @@ namespace WelnoLix.UI.GALREFEN
                 {
                     this.digestMainView.FocusedRowHandle = rowHandle;
                     results = this.InvokeDetailDialog(financePayableDigest);
-                    // Removing a row moves the following row into the same visible index and focus
-                    // moves to it. The loop therefore continues with the focused handle without
-                    // advancing visibleIndex, so the next row is not skipped.
+                    // Removing a row moves the following row into the same visible index. The
+                    // loop therefore continues with that index without advancing visibleIndex, so
+                    // the next row is not skipped.
                     if (!this.DigestSettings.ShowAll && financePayableDigest.InvoiceDigestState == FinanceInvoiceDigestState.Value.Found && financePayableDigest.IsFinalized)
                     {
                         this.digestMainView.DeleteRow(rowHandle);
-                        rowHandle = this.digestMainView.FocusedRowHandle;
+                        rowHandle = this.digestMainView.GetVisibleRowHandle(visibleIndex);
                         continue;
                     }
                 }
@@ -1237,7 +1238,7 @@ namespace WelnoLix.UI.GALREFEN
                             // and unselected; rows not yet processed stay selected, so the same
                             // button can process them later.
                             if (!success) break;
-                            if (financePayableDigest.InvoiceDigest.InvoiceData == null) break;
+                            if (financePayableDigest.InvoiceDigest.InvoiceData == null) { success = false; break; }
 
                             int payableId = 0;
                             success = this.CreateFinancePayable(financePayableDigest, this.DigestSettings.ImportSettings, this.DigestSettings.FileId.GetValueOrDefault(), out payableId, out message);
