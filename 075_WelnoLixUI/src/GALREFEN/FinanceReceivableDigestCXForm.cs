@@ -352,6 +352,7 @@ namespace WelnoLix.UI.GALREFEN
 				}
 				catch (Exception ex)
 				{
+					success = false;
 					message = ex.Message;
 				}
 				finally
@@ -622,11 +623,11 @@ namespace WelnoLix.UI.GALREFEN
 
 					if (!DigestSettings.ShowAll && (financeReceivableDigest.InvoiceDigestState == FinanceInvoiceDigestState.Value.Found) && financeReceivableDigest.IsFinalized)
 					{
-						// When a row is deleted, the focused row handle is taken as the next row
-						// and the index is not advanced. Advancing here would skip the row that
-						// moved into the deleted row's place.
+						// When a row is deleted, the next row moves into its visible index, so the
+						// index is not advanced. Advancing here would skip the row that moved
+						// into the deleted row's place.
 						digestMainView.DeleteRow(rowHandle);
-						rowHandle = digestMainView.FocusedRowHandle;
+						rowHandle = digestMainView.GetVisibleRowHandle(visibleIndex);
 						continue;
 					}
 				}
@@ -980,6 +981,7 @@ namespace WelnoLix.UI.GALREFEN
 							}
 							if (financeReceivableDigest.InvoiceDigest.InvoiceData == null)
 							{
+								success = false;
 								break;
 							}
 							success = CreateFinanceReceivable(financeReceivableDigest, DigestSettings.ImportSettings, DigestSettings.FileId.GetValueOrDefault(), out int financeReceivableId, out message);
@@ -1349,7 +1351,7 @@ namespace WelnoLix.UI.GALREFEN
 			// 
 			settingsMenuManager.DockControls.Add(digestBarDockControl);
 			settingsMenuManager.Items.AddRange(new DevExpress.XtraBars.BarItem[] { viewXmlBtn, multiSaveBtn });
-			settingsMenuManager.MaxItemId = 32;
+			settingsMenuManager.MaxItemId = 33;
 			// 
 			// barDockControlTop
 			// 
@@ -2170,7 +2172,7 @@ namespace WelnoLix.UI.GALREFEN
 			// multiSaveBtn
 			// 
 			multiSaveBtn.Caption = "Csoportos rögzítés";
-			multiSaveBtn.Id = 31;
+			multiSaveBtn.Id = 32;
 			multiSaveBtn.ImageOptions.ImageUri.Uri = "SaveAll;Size16x16";
 			multiSaveBtn.Name = "multiSaveBtn";
 			multiSaveBtn.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph;
