@@ -205,7 +205,7 @@ namespace WelnoLix.UI.GALREFEN
             this.settingsMenuManager.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
             this.viewXmlBtn,
             this.multiSaveBtn});
-            this.settingsMenuManager.MaxItemId = 32;
+            this.settingsMenuManager.MaxItemId = 33;
             // 
             // barDockControlTop
             // 
@@ -995,7 +995,7 @@ namespace WelnoLix.UI.GALREFEN
             // multiSaveBtn
             // 
             resources.ApplyResources(this.multiSaveBtn, "multiSaveBtn");
-            this.multiSaveBtn.Id = 31;
+            this.multiSaveBtn.Id = 32;
             this.multiSaveBtn.ImageOptions.ImageUri.Uri = "SaveAll;Size16x16";
             this.multiSaveBtn.Name = "multiSaveBtn";
             this.multiSaveBtn.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.CaptionInMenu;
