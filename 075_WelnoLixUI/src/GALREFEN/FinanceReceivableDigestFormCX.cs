@@ -458,6 +458,7 @@ namespace WelnoLix.UI.GALREFEN
                 }
                 catch (Exception error)
                 {
+                    gotData = false;
                     message = error.Message;
                 }
                 finally
@@ -816,7 +817,7 @@ namespace WelnoLix.UI.GALREFEN
                                     // CompareDecimals. A missing digest amount counts as 0.
                                     if (
                                         Developer.RoundEquals(
-                                                financeCashRow.NetAmount,
+                                                financeCashRow.IsNetAmountNull() ? 0.0M : financeCashRow.NetAmount,
                                                 invoiceDigest.InvoiceNetAmount.GetValueOrDefault(),
                                                 financeCashRow.CompareDecimals
                                             ) == false
@@ -845,10 +846,34 @@ namespace WelnoLix.UI.GALREFEN
                                 break;
                         }
                         break;
-                    // A single receivable match checks currency and amounts only. The operation
-                    // type check is applied to the cash branch above.
+                    // A single receivable match checks type, currency and amounts, as the cash
+                    // branch above does.
                     case 1:
                         financeReceivableRow = financeGALREFENImportDataSet.FinanceReceivable[0];
+                        switch (invoiceDigest.InvoiceOperation)
+                        {
+                            case GALREFENInvoiceOperation.Value.Create: // 1 = Create
+                                if (financeReceivableRow.VoucherTypeId != 0)
+                                {
+                                    // Típus eltér
+                                    invoiceDigestState = FinanceInvoiceDigestState.Value.Operation;
+                                }
+                                break;
+                            case GALREFENInvoiceOperation.Value.Modify: // 2 = Modify
+                                if (financeReceivableRow.VoucherTypeId != 2)
+                                {
+                                    // Típus eltér
+                                    invoiceDigestState = FinanceInvoiceDigestState.Value.Operation;
+                                }
+                                break;
+                            case GALREFENInvoiceOperation.Value.Storno: // 3 = Storno
+                                if (financeReceivableRow.VoucherTypeId != 1)
+                                {
+                                    // Típus eltér
+                                    invoiceDigestState = FinanceInvoiceDigestState.Value.Operation;
+                                }
+                                break;
+                        }
                         if (invoiceDigestState == FinanceInvoiceDigestState.Value.Found)
                         {
                             if (
@@ -1016,12 +1041,11 @@ namespace WelnoLix.UI.GALREFEN
 
                     if (!DigestSettings.ShowAll && financeReceivableDigest.InvoiceDigestState == FinanceInvoiceDigestState.Value.Found && financeReceivableDigest.IsFinalized)
                     {
-                        // Deleting a row renumbers the visible rows and moves focus to the
-                        // following row. The loop therefore continues from the focused handle
-                        // without advancing the index, or a row would be skipped.
+                        // Deleting a row renumbers the visible rows, so the following row moves
+                        // up to the same visible index. The loop therefore continues from that
+                        // index without advancing it, or a row would be skipped.
                         digestMainView.DeleteRow(visibleRowHandle);
-                        // Mivel ettől mindent visszatesz a rekordkészlettbe azért kellett ezt így átirni
-                        visibleRowHandle = digestMainView.FocusedRowHandle;
+                        visibleRowHandle = digestMainView.GetVisibleRowHandle(visibleRowIndex);
                         continue;
                     }
                 }
@@ -1457,6 +1481,7 @@ namespace WelnoLix.UI.GALREFEN
                         // Lekérdezés muszáj legyen
                         if (financeReceivableDigest.InvoiceDigest.InvoiceData == null)
                         {
+                            gotData = false;
                             break;
                         }
 
