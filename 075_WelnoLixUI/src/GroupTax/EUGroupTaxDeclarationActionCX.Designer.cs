@@ -305,7 +305,7 @@ namespace WelnoLix.UI.GroupTax
 			// 
 			// settingsMenuManager
 			// 
-			this.settingsMenuManager.DockControls.Add(this.rowsToolsDockControl);
+			this.rowsBarManager.DockControls.Add(this.rowsToolsDockControl);
 			this.settingsMenuManager.DockControls.Add(this.standaloneBarDockControl11);
 			this.settingsMenuManager.DockControls.Add(this.standaloneBarDockControl2);
 			this.settingsMenuManager.DockControls.Add(this.standaloneBarDockControl3);
@@ -378,7 +378,7 @@ namespace WelnoLix.UI.GroupTax
 			// 
 			this.rowsToolsDockControl.CausesValidation = false;
 			resources.ApplyResources(this.rowsToolsDockControl, "rowsToolsDockControl");
-			this.rowsToolsDockControl.Manager = this.settingsMenuManager;
+			this.rowsToolsDockControl.Manager = this.rowsBarManager;
 			this.rowsToolsDockControl.Name = "rowsToolsDockControl";
 			// 
 			// refreshBtn
