@@ -238,6 +238,7 @@ namespace WelnoLix.UI.GroupTax
 			{
 				Settings.TaxYear = taxYear;
 				UpdateTaxYear();
+				if (Loaded) UpdateFileName();
 			}
 		}
 
@@ -251,6 +252,7 @@ namespace WelnoLix.UI.GroupTax
 			{
 				Settings.Schedule = schedule;
 				UpdateSchedule();
+				UpdateFileName();
 			}
 		}
 
@@ -330,15 +332,16 @@ namespace WelnoLix.UI.GroupTax
 				default: throw new InvalidValueException(LocalText.MsgWarNoReturnForm);
 			}
 
-			// Rows are read through Select with CurrentRows, so deleted rows are skipped. Errors
-			// are only added here and never cleared in this method, so a row marked in one run
-			// stays marked until the table is refilled.
+			// Rows are read through Select with CurrentRows, so deleted rows are skipped. Each
+			// row's earlier errors are cleared before it is checked again, so a corrected row is
+			// no longer marked.
 			foreach (EUGroupTaxDeclarationActionDataSet.DeclarationItemRow row in
 				taxDeclarationActionDataSet.DeclarationItem.Select(null, null, DataViewRowState.CurrentRows).Cast<EUGroupTaxDeclarationActionDataSet.DeclarationItemRow>())
 			{
 				// The first two characters of the partner VAT number are taken as the country
 				// code. For example, "DE123456789" yields "DE", which is checked against the list
 				// for the selected form.
+				row.ClearErrors();
 				string countryCode = LeftString.Left(row.VATRegNo, 2);
 				if (!validCountryCode.Contains(countryCode))
 				{
