@@ -534,6 +534,7 @@ namespace WelnoLix.UI.GroupTax {
             {
                 Settings.TaxYear = taxYear;
                 UpdateTaxYear();
+                UpdateFileName();
             }
         }
 
@@ -551,6 +552,7 @@ namespace WelnoLix.UI.GroupTax {
             {
                 Settings.Schedule = schedule;
                 UpdateSchedule();
+                UpdateFileName();
             }
         }
 
