@@ -445,7 +445,8 @@ namespace WelnoLix.UI
             // DefaultStyle is static, so this font applies to every workbook created after this
             // point, not only to this export.
             ClosedXML.Excel.XLWorkbook.DefaultStyle.Font.FontName = "Arial";
-            ClosedXML.Excel.XLWorkbook book = new ClosedXML.Excel.XLWorkbook();
+            using (ClosedXML.Excel.XLWorkbook book = new ClosedXML.Excel.XLWorkbook())
+            {
             ClosedXML.Excel.IXLWorksheet sheet = book.Worksheets.Add("Késedelmes partnerek");
 
             // grid’s columns’ settings
@@ -588,6 +589,7 @@ namespace WelnoLix.UI
             sheet.Columns().AdjustToContents();
             sheet.Rows().AdjustToContents();
             book.SaveAs(fileName);
+            }
         }
 
         #endregion XActionBase members
