@@ -96,9 +96,13 @@ namespace WelnoLix.UI
                 // 40. A null Side or Amount makes Field<T> throw.
                 var result = this.ledgerViewerDataSet.LedgerItem.Select().Sum(x => x.Field<int>(this.ledgerViewerDataSet.LedgerItem.SideColumn) * x.Field<decimal>(this.ledgerViewerDataSet.LedgerItem.AmountColumn));
 
-                // The balance is written only when there are items; with no rows the previous
-                // layer's value stays in the box.
+                // The balance is summed only when there are items; with no rows it is set to zero
+                // below.
                 this.balanceDecimalEdit.EditValue = result.ToString();
+            }
+            else
+            {
+                this.balanceDecimalEdit.EditValue = 0m.ToString();
             }
         }
 
