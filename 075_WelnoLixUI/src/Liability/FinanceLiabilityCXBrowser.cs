@@ -768,7 +768,9 @@ namespace WelnoLix.UI.Liability
 
     private void ApplySettings()
     {
-      this.taxYearCombo.EditValue = Settings.TaxYearFilter;
+      // A year held by Settings (preset by the caller or a saved setting) is shown, unless the
+      // year is locked and already chosen; with none, the year chosen in SafeLoad is kept.
+      this.taxYearCombo.EditValue = (Settings.TaxYearFilter < 1 || (this.TaxYearLocked && this.TaxYearFilter > 0)) ? this.TaxYearFilter : Settings.TaxYearFilter;
 
       this.dueDateFromEdit.EditValue = Settings.FromDateFilter;
       this.dueDateToEdit.EditValue = Settings.ToDateFilter;
