@@ -183,7 +183,7 @@ namespace WelnoLix.UI.Liability
                 liabilityRow.FinanceLinkId = -1;
                 liabilityRow.TaxYearId = this.TaxYearId;
                 liabilityRow.Name = String.Empty;
-                liabilityRow.Kind = 0;
+                liabilityRow.Kind = (Int32)this.Kind;
                 liabilityRow.BookingDate = Globals.CurrentBookingDate.NativeValue;
                 liabilityRow.DueDate = Globals.CurrentBookingDate.NativeValue;
                 liabilityRow.Amount = 0m;
