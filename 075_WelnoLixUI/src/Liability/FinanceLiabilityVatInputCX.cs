@@ -136,10 +136,12 @@ namespace WelnoLix.UI.Liability {
 				new BindingSourceHelper.Key { PropertyName = financeLiabilityDataSet.FinanceTax.TaxIdColumn.ColumnName, Value = TaxId },
 				new BindingSourceHelper.Key { PropertyName = financeLiabilityDataSet.FinanceTax.SideColumn.ColumnName, Value = Side },
 			});
-			financeTaxBindingSource.Position = position;
-			// If no row matches the key, Current stays on another row or null, and OnValidate then
-			// rejects the dialog with no current record.
-			if (financeTaxBindingSource.Current is DataRowView current) {
+			if (position >= 0) {
+				financeTaxBindingSource.Position = position;
+			}
+			// If no row matches the key, no row is taken from Current, and in edit mode OnValidate
+			// then rejects the dialog with no current record.
+			if (position >= 0 && financeTaxBindingSource.Current is DataRowView current) {
 				FinanceTaxRow = current.Row as FinanceLiabilityDataSet.FinanceTaxRow;
 			}
 		}
