@@ -247,7 +247,7 @@ namespace WelnoLix.UI.Mixed {
             colTaxYearName.Visible = false;
             try {
                 this.financeMixedTableAdapter.Fill(financeMixedBrowserDataSet.FinanceMixed, browserGrid.CurrentTopCount,
-                    Settings.TaxYearFilter.Value, Settings.FinanceMixedFileFilter.Value,
+                    Settings.TaxYearFilter.GetValueOrDefault(), Settings.FinanceMixedFileFilter.GetValueOrDefault(),
                     Settings.LayerFilter, Settings.GeneratedFilter,
                     mNameFilterValue, mVoucherNumFilterValue,
                     Settings.FromOrdinalFilter.GetValueOrDefault(), Settings.ToOrdinalFilter.GetValueOrDefault(),
@@ -678,7 +678,7 @@ namespace WelnoLix.UI.Mixed {
 
         private void compensationBarButtonItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
             // Compensation needs a concrete file; the dialog starts with no voucher (id 0).
-            if (!(financeMixedFileFilterLookUpEdit.EditValue is int)) {
+            if (!(financeMixedFileFilterLookUpEdit.EditValue is int) || !(taxYearFilterLookUpEdit.EditValue is int)) {
                 ContoMessageBox.NoFile(this);
                 return;
             }
