@@ -182,14 +182,10 @@ namespace WelnoLix.UI.Mixed
         {
             base.OnPreValidate();
 
-            // The balance is checked first, and RealAmount is copied into Amount only when both
-            // sides net to zero. A rejected accept therefore leaves the original invoice amounts
+            // The balance is checked first, and RealAmount is copied into Amount only after every
+            // check has passed. A rejected accept therefore leaves the original invoice amounts
             // in the grids.
-            if (BalanceSum == 0)
-            {
-                RealAmountToAmount();
-            }
-            else
+            if (BalanceSum != 0)
             {
                 throw new InvalidValueException(LocalText.BalanceNotNull);
             }
@@ -207,6 +203,7 @@ namespace WelnoLix.UI.Mixed
             {
                 throw new InvalidValueException(LocalText.DateIsMissing);
             }
+            RealAmountToAmount();
         }
 
         protected override void AcceptChanges()
@@ -447,7 +444,7 @@ namespace WelnoLix.UI.Mixed
                     // claimed only if the whole save commits. Example: CurrentCounter 41 gives
                     // ordinal 42, formatted with the tax year's reference settings and the file's
                     // sign.
-                    mixedFileTableAdapter.Fill(financeMixedCompDialogDataSet.FinanceMixedFile, FinanceMixedFileId);
+                    mixedFileTableAdapter.Fill(financeMixedCompDialogDataSet.FinanceMixedFile, mMixedFileRow.Id);
                     FinanceMixedCompDialogDataSet.FinanceMixedFileRow FinanceMixedFileRow = financeMixedCompDialogDataSet.FinanceMixedFile[0];
                     string sign = FinanceMixedFileRow.VoucherSign;
                     int vn = FinanceMixedFileRow.CurrentCounter + 1;
