@@ -215,9 +215,9 @@ namespace WelnoLix.UI.Mixed
 			this.browserGrid.BeginUpdate();
 			try
 			{
-				// UpdateSettings has just stored the filters as integers, with 0 meaning no
-				// filter, and CurrentTopCount caps how many rows are fetched.
-				this.financeMixedTableAdapter.Fill(this.financeMixedDraftBrowserDataSet.FinanceMixed, this.browserGrid.CurrentTopCount, this.Settings.TaxYearFilter.Value, this.Settings.FinanceMixedFileFilter.Value, this.Settings.LayerFilter, this.Settings.GeneratedFilter, this.mNameFilterValue, this.mVoucherNumFilterValue, this.Settings.FromDateFilter, this.Settings.ToDateFilter, ContoUser.Id);
+				// The tax year and file filters are passed as integers, an empty value as 0,
+				// with 0 meaning no filter, and CurrentTopCount caps how many rows are fetched.
+				this.financeMixedTableAdapter.Fill(this.financeMixedDraftBrowserDataSet.FinanceMixed, this.browserGrid.CurrentTopCount, this.Settings.TaxYearFilter.GetValueOrDefault(), this.Settings.FinanceMixedFileFilter.GetValueOrDefault(), this.Settings.LayerFilter, this.Settings.GeneratedFilter, this.mNameFilterValue, this.mVoucherNumFilterValue, this.Settings.FromDateFilter, this.Settings.ToDateFilter, ContoUser.Id);
 				// Query columns are refilled after the main fill, because they are added to the
 				// rows just loaded.
 				this.RefillDcQuery();
@@ -664,8 +664,9 @@ namespace WelnoLix.UI.Mixed
 		// Token: 0x0600080B RID: 2059 RVA: 0x0003772C File Offset: 0x0003592C
 		private void compensationBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
 		{
-			// The compensation dialog works on one file, so it opens only when a file is selected.
-			if (!(this.financeMixedFileFilterLookUpEdit.EditValue is int))
+			// The compensation dialog works on one file, so it opens only when a tax year and a
+			// file are selected.
+			if (!(this.financeMixedFileFilterLookUpEdit.EditValue is int) || !(this.taxYearFilterLookUpEdit.EditValue is int))
 			{
 				ContoMessageBox.NoFile(this);
 				return;
