@@ -308,6 +308,7 @@ namespace WelnoLix.UI.Mixed
                             catch (Exception)
                             {
                                 transaction.Rollback();
+                                throw;
                             }
                             finally
                             {
@@ -331,9 +332,9 @@ namespace WelnoLix.UI.Mixed
                     CMessageBox.NoRights();
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                CMessageBox.NoRights();
+                CMessageBox.Show(ex.Message, CMessageBox.CapInformation, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, String.Empty);
             }
             finally
             {
@@ -345,6 +346,7 @@ namespace WelnoLix.UI.Mixed
         {
             voucherSignLayoutControlItem.Enabled = voucherNumberingCheck.Checked;
             voucherNumSampleTextLayoutControlItem.Enabled = voucherNumberingCheck.Checked;
+            UpdateVoucherNumSample();
         }
 
         private void voucherSignEdit_EditValueChanged(object sender, EventArgs e)
