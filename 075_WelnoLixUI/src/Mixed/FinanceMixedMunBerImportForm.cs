@@ -73,11 +73,11 @@ namespace WelnoLix.UI.Mixed {
         waitBox.Line = "Importfájl beolvasás";
         waitBox.Start("Főkönyvi vegyes napló import (MunBér formátum)", false);
 
-        // Tax year, journal and an existing file are required. The client register is read later
-        // without this check.
+        // Tax year, journal, client register and an existing file are required.
         if (
                taxYearIdComboBox.SelectedValue is int
             && fileIdComboBox.SelectedValue is int
+            && clientNoComboBox.SelectedValue is int
             && System.IO.File.Exists(fileTextEdit.Value.ToString())
             ) {
           // Locks the inputs once a file is read. OnValidate uses this to tell that a read has
@@ -273,14 +273,13 @@ namespace WelnoLix.UI.Mixed {
     /// failure rolls back only the current batch; earlier batches stay saved.
     /// </summary>
     private void ProcessMixed() {
-      waitBox = new WaitBox();
-      waitBox.Line = "Adatok mentése";
-      waitBox.Start("Vegyes napló import (CYDEVEX formátum)", false);
-
       using (var sqlCon = ConnectionManager.GetSqlConnection()) {
         sqlCon.Open();
 
         var sqlTran = sqlCon.BeginTransaction();
+        waitBox = new WaitBox();
+        waitBox.Line = "Adatok mentése";
+        waitBox.Start("Vegyes napló import (CYDEVEX formátum)", false);
         var transactionUsed = true;
         try {
           var dataFileId = (int)fileIdComboBox.SelectedValue;
