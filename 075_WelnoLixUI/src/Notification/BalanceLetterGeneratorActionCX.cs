@@ -181,6 +181,7 @@ namespace WelnoLix.UI.Notification
         private void CreateView()
         {
             this.balanceLetterViewDataSet = new DataSet();
+            this.balanceLetterViewDataSet.EnforceConstraints = false;
 
             DataTable partnerTable = new DataTable("Partners");
             partnerTable.Columns.Add("PartnerId", typeof(int));
@@ -353,9 +354,9 @@ namespace WelnoLix.UI.Notification
                             voucher["RemainAmount"] = dr.RemainAmount;
                         if (!dr.IsOriginalAmountNull())
                             voucher["OriginalAmount"] = dr.OriginalAmount;
-                        // This converts OriginalAmount, not RemainAmount, despite the column name.
-                        if (!dr.IsOriginalAmountNull() && !dr.IsCurrentRateNull())
-                            voucher["BCRemainAmount"] = Math.Round(dr.OriginalAmount * dr.CurrentRate, 2);
+                        // This converts RemainAmount into the booking currency.
+                        if (!dr.IsRemainAmountNull() && !dr.IsCurrentRateNull())
+                            voucher["BCRemainAmount"] = Math.Round(dr.RemainAmount * dr.CurrentRate, 2);
                         // Paid in total is the original amount minus the current amount plus Paid.
                         // For example, 1000 − 800 + 300 = 500. It is left empty if any part is
                         // null.
@@ -411,7 +412,7 @@ namespace WelnoLix.UI.Notification
             // DeliveryAddress rule in FillView, otherwise the address shown in the grid and the
             // route used here drift apart.
             bool remotePrintAttachment = RemotePrintUtils.IsRemotePrintLicensed && filteredDataSet.FinanceReceivable[0].VoucherPrintMode != 1
-                                               && !filteredDataSet.FinanceReceivable[0].IsRemotePrintEmailNull();
+                                               && !filteredDataSet.FinanceReceivable[0].IsRemotePrintEmailNull() && filteredDataSet.FinanceReceivable[0].RemotePrintEmail.Length > 0;
             bool attachmentByEmail = voucherPrintModeName == "Email";
             // In e-mail mode DeliveryAddress holds the partner's e-mail, and in remote-print mode
             // it holds the remote-print address. Post gets an empty string. When a row was
@@ -589,7 +590,7 @@ namespace WelnoLix.UI.Notification
                         // Preview uses the focused row, not the checked ones.
                         BalanceLetterDataSet filteredDataSet = GetFilteredDataSet(this.PartnerId);
                         bool remotePrintAttachment = RemotePrintUtils.IsRemotePrintLicensed && filteredDataSet.FinanceReceivable[0].VoucherPrintMode != 1
-                                                   && !filteredDataSet.FinanceReceivable[0].IsRemotePrintEmailNull();
+                                                   && !filteredDataSet.FinanceReceivable[0].IsRemotePrintEmailNull() && filteredDataSet.FinanceReceivable[0].RemotePrintEmail.Length > 0;
 
                         PANSettingBrowserDataSet.PartnerAccountNotificationSettingRow settingRow = this.mPANSettings.SettingDataSet.PartnerAccountNotificationSetting.FindById(filteredDataSet.FinanceReceivable[0].PANSettingId);
                         ReportLoader report = PrepareReport(filteredDataSet, remotePrintAttachment, settingRow);
@@ -711,8 +712,9 @@ namespace WelnoLix.UI.Notification
                 row.ClientNo = ref1;
             }
             // Remote-printed letters and AddressSide 0 get no envelope address block. Otherwise
-            // AddressSide 2 places the address on the left and any other value on the right,
-            // matching the labels in FillUpSettingLabels.
+            // AddressSide 1 (left in FillUpSettingLabels) gives param_addressToLeft "0" and 2
+            // (right) gives "1": the letter reports read "0" as left, as BalanceLetterPrintDialog
+            // does.
             if (remotePrintIt || this.mSettings.AddressSide == 0)
                 ReplaceReportFormula.Text(report.ReportDoc, "param_noenvelope", "1");
             else
