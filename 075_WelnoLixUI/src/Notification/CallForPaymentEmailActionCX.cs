@@ -58,6 +58,7 @@ namespace WelnoLix.UI.Notification
                              "			</TR></FONT>";
         string tableFoot = "</TABLE><BR></BR>";
         string emailTable = string.Empty;
+        int srcAvatarId = 0;
         string voucherLabelText = string.Empty;
         string devizaLabelText = string.Empty;
         string amountLabelText = string.Empty;
@@ -372,6 +373,7 @@ namespace WelnoLix.UI.Notification
             connection.Open();
             SqlTransaction transaction = connection.BeginTransaction();
             var countEmails = 0;
+            var statuses = new Dictionary<int, CallForPaymentResultTypes.Value>();
             // Every reminder is saved inside this single transaction, so an exception for any
             // partner rolls back the reminders already saved for earlier partners in the same run.
             var financeReceivableIds = new List<int>();
@@ -408,17 +410,14 @@ namespace WelnoLix.UI.Notification
                         emailTable += MakeTableLine(itemRow);
                         financeReceivableIds.Add(itemRow.FinanceReceivableId);
                     }
-                    // The returned state is written to every row that went into this email,
-                    // including InvalidEmail and EmailNotSent, so the Status column shows the
-                    // outcome for each item.
+                    srcAvatarId = selectedRow.First().AvatarId;
+                    // The returned state is recorded for every row that went into this email,
+                    // including InvalidEmail and EmailNotSent, and written to the Status column
+                    // after the commit.
                     var state = SendCallForPayment(partner.PartnerId, partner.Email, connection, transaction);
                     foreach (var id in financeReceivableIds)
                     {
-                        CallForPaymentEmailDataSet.FinanceReceivableRow row = callForPaymentEmailDataSet.FinanceReceivable.FindByFinanceReceivableId(id);
-                        if (row != null)
-                        {
-                            row.Status = (int)state;
-                        }
+                        statuses[id] = state;
                     }
 
                     // Only successful sends are counted, so the final message can report fewer
@@ -430,6 +429,14 @@ namespace WelnoLix.UI.Notification
                     emailTable = string.Empty;
                 }
                 transaction.Commit();
+                foreach (var pair in statuses)
+                {
+                    CallForPaymentEmailDataSet.FinanceReceivableRow row = callForPaymentEmailDataSet.FinanceReceivable.FindByFinanceReceivableId(pair.Key);
+                    if (row != null)
+                    {
+                        row.Status = (int)pair.Value;
+                    }
+                }
                 waitBox.Stop();
                 CMessageBox.Warning(this, countEmails.ToString() + LocalText.EmailMessageSent);
             }
@@ -489,7 +496,7 @@ namespace WelnoLix.UI.Notification
                 var emailTemplateId = emailTemplateLookUpEdit.EditValue as int? ?? 0;
                 var emailMerger = new EmailTemplateMerger(emailTemplateId, LetterParamLanguagId, connection, transaction)
                 {
-                    SrcAvatarId = AvatarId
+                    SrcAvatarId = srcAvatarId
                 };
                 emailMerger.Merge(callForPaymentEmailDataSet);
                 emailMerger.Recipient.AddRange(partnerEmailAddress);
