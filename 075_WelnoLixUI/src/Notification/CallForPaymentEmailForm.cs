@@ -215,7 +215,7 @@ namespace WelnoLix.UI.Notification {
 				this.departmentChannelTableAdapter.Fill(this.callForPaymentEmailDataSet.DepartmentChannel, this.toAddressChannel, partnerId, this.departmentId);
 
 				for (var i = 0; i < this.callForPaymentEmailDataSet.FinanceReceivable.Rows.Count; i++) {
-					if (partnerId == this.callForPaymentEmailDataSet.FinanceReceivable[i].PartnerId) {
+					if (partnerId == this.callForPaymentEmailDataSet.FinanceReceivable[i].PartnerId && this.callForPaymentEmailDataSet.DepartmentChannel.Rows.Count > 0) {
 						this.callForPaymentEmailDataSet.FinanceReceivable[i].ChannelValue = this.callForPaymentEmailDataSet.DepartmentChannel[0].Value;
 					}
 				}
