@@ -248,11 +248,11 @@ namespace WelnoLix.UI.Notification
 						partnerRow["ExcludedBecause"] = "A beállításokban megadott, küldések közti napok száma nem telt el.";
 					partnerRow["PANSettingId"] = group.Key.PANSettingId;
 					String sRef = (Sql.GetIntId("SELECT COUNT(*) FROM PartnerAccountNotification WHERE StatementType = 2 AND PartnerId = @PartnerId", new Dictionary<string, object>() { { "@PartnerId", group.Key.PartnerId } }) + 1).ToString("D4");
-					// The grid reference is built with the same per-partner counter as
-					// PrepareReport, but uses "EK" after a client number where PrepareReport uses
-					// "FF". The grid value is only shown; the stored reference comes from
+					// The grid reference is built with the same per-partner counter and the
+					// same "FF" format as PrepareReport. The grid value is only shown; the
+					// stored reference comes from
 					// PrepareReport.
-					partnerRow["ClientNo"] = string.IsNullOrEmpty(group.Key.ClientNo) ? "FF" + sRef + "/" + this.taxYearLabel.Text : group.Key.ClientNo + "/EK" + sRef + "/" + this.taxYearLabel.Text;
+					partnerRow["ClientNo"] = string.IsNullOrEmpty(group.Key.ClientNo) ? "FF" + sRef + "/" + this.taxYearLabel.Text : group.Key.ClientNo + "/FF" + sRef + "/" + this.taxYearLabel.Text;
 					partnerRow["PostAddress"] = group.Key.PostAddress;
 					// The channel is "Nincs" when the interval has not passed. It is remote print
 					// when remote print is licensed, the print mode is not 1 and a remote print
@@ -318,8 +318,8 @@ namespace WelnoLix.UI.Notification
 							voucherRow["RemainAmount"] = dr.RemainAmount;
 						if (!dr.IsOriginalAmountNull())
 							voucherRow["OriginalAmount"] = dr.OriginalAmount;
-						if (!dr.IsOriginalAmountNull() && !dr.IsCurrentRateNull())
-							voucherRow["BCRemainAmount"] = Math.Round(dr.OriginalAmount * dr.CurrentRate, 2);
+						if (!dr.IsRemainAmountNull() && !dr.IsCurrentRateNull())
+							voucherRow["BCRemainAmount"] = Math.Round(dr.RemainAmount * dr.CurrentRate, 2);
 						if (!dr.IsOriginalAmountNull() && !dr.IsAmountNull() && !dr.IsPaidNull())
 							voucherRow["SumPaid"] = dr.OriginalAmount - dr.Amount + dr.Paid;
 						if (!dr.IsCurrentRateNull())
