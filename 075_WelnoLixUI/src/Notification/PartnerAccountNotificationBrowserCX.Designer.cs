@@ -469,7 +469,7 @@ namespace WelnoLix.UI.Notification
             this.categoryBarButtonItem,
             this.emailTemplateBarButtonItem,
             this.remotePrintSettingsBarButtonItem});
-            this.settingsMenuManager.MaxItemId = 42;
+            this.settingsMenuManager.MaxItemId = 43;
             // 
             // barDockControlTop
             // 
@@ -1126,7 +1126,7 @@ namespace WelnoLix.UI.Notification
             // systemDefaultBbarButtonItem
             // 
             resources.ApplyResources(this.systemDefaultBbarButtonItem, "systemDefaultBbarButtonItem");
-            this.systemDefaultBbarButtonItem.Id = 38;
+            this.systemDefaultBbarButtonItem.Id = 42;
             ((DevExpress.Utils.ImageCollectionImageOptions)(this.systemDefaultBbarButtonItem.ImageOptions)).ImageIndex = ((int)(resources.GetObject("systemDefaultBbarButtonItem.ImageOptions.ImageIndex")));
             ((DevExpress.Utils.ImageCollectionImageOptions)(this.systemDefaultBbarButtonItem.ImageOptions)).ImageKey = resources.GetString("systemDefaultBbarButtonItem.ImageOptions.ImageKey");
             this.systemDefaultBbarButtonItem.ImageOptions.LargeImageIndex = ((int)(resources.GetObject("systemDefaultBbarButtonItem.ImageOptions.LargeImageIndex")));
