@@ -136,9 +136,9 @@ namespace WelnoLix.UI.Notification
                 panSettingForbiddenActionTableAdapter.Fill(panSettingDataSet.PartnerAccountNotificationSettingForbiddenAction, Id);
             }
             // New letter and forbidden-action rows take the current Id as their parent key. For a
-            // new rule this is the value passed to the constructor, which is below 1.
-            panSettingDataSet.PartnerAccountNotificationSettingLetter.PANSettingIdColumn.DefaultValue = Id;
-            panSettingDataSet.PartnerAccountNotificationSettingForbiddenAction.PANSettingIdColumn.DefaultValue = Id;
+            // new rule this is the placeholder key of the unsaved parent row.
+            panSettingDataSet.PartnerAccountNotificationSettingLetter.PANSettingIdColumn.DefaultValue = IsNewRec ? -1 : Id;
+            panSettingDataSet.PartnerAccountNotificationSettingForbiddenAction.PANSettingIdColumn.DefaultValue = IsNewRec ? -1 : Id;
 
             // The event log options need the event licence, and the delay sanction needs the
             // notification licence.
@@ -173,16 +173,16 @@ namespace WelnoLix.UI.Notification
         protected override void AcceptChanges()
         {
             
-            // Muted so the clear-and-merge below does not fire list changes into the bound editors
-            // one by one. The finally block turns them back on and resets the bindings.
-            panSettingBindingSource.RaiseListChangedEvents = false;
-
             var ds = (PANSettingDataSet)panSettingDataSet.Copy();
 
             SqlConnection conn = Connection;
             conn.Open();
             SqlTransaction trans = conn.BeginTransaction();
             
+            // Muted so the clear-and-merge below does not fire list changes into the bound editors
+            // one by one. The finally block turns them back on and resets the bindings.
+            panSettingBindingSource.RaiseListChangedEvents = false;
+
             try
             {
                 panSettingTableAdapter.Connection = conn;
@@ -229,6 +229,9 @@ namespace WelnoLix.UI.Notification
                 // Read back from the merged parent row, so the dialog keeps whatever Id the
                 // adapter left in the saved row. This includes the case of a new rule.
                 Id = panSettingDataSet.PartnerAccountNotificationSetting[0].Id;
+                // Rows added after this save, with the dialog left open, belong to the saved rule.
+                panSettingDataSet.PartnerAccountNotificationSettingLetter.PANSettingIdColumn.DefaultValue = Id;
+                panSettingDataSet.PartnerAccountNotificationSettingForbiddenAction.PANSettingIdColumn.DefaultValue = Id;
 
             }
 
