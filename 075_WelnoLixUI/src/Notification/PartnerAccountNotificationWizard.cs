@@ -109,8 +109,9 @@ namespace WelnoLix.UI.Notification
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                CMessageBox.Warning(this, ex.Message);
             }
         }
 
@@ -131,8 +132,9 @@ namespace WelnoLix.UI.Notification
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                CMessageBox.Warning(this, ex.Message);
             }
         }
 
@@ -163,8 +165,9 @@ namespace WelnoLix.UI.Notification
                     this.prepaymentFileLookUpEdit.EditValue = (int)lDT.Rows[0]["Id"];
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                CMessageBox.Warning(this, ex.Message);
             }
         }
         #endregion
