@@ -287,11 +287,11 @@ namespace WelnoLix.UI.Notification
 						{
 							dataRow["OriginalAmount"] = paymentReminderRow.OriginalAmount;
 						}
-						if (!paymentReminderRow.IsOriginalAmountNull() && !paymentReminderRow.IsCurrentRateNull())
+						if (!paymentReminderRow.IsRemainAmountNull() && !paymentReminderRow.IsCurrentRateNull())
 						{
-							// BCRemainAmount is computed from OriginalAmount, not RemainAmount, so
-							// it does not follow partial payments.
-							dataRow["BCRemainAmount"] = Math.Round(paymentReminderRow.OriginalAmount * paymentReminderRow.CurrentRate, 2);
+							// BCRemainAmount is computed from RemainAmount, so it follows partial
+							// payments.
+							dataRow["BCRemainAmount"] = Math.Round(paymentReminderRow.RemainAmount * paymentReminderRow.CurrentRate, 2);
 						}
 						if (!paymentReminderRow.IsOriginalAmountNull() && !paymentReminderRow.IsAmountNull() && !paymentReminderRow.IsPaidNull())
 						{
@@ -486,9 +486,9 @@ namespace WelnoLix.UI.Notification
 					string str = "<table><tr><th>Számlaszám</th><th>Számlaérték</th><th>Hátralék</th></tr>";
 					foreach (CallForPaymentDataSet.FinanceReceivableRow financeReceivableRow in filteredDataSet.FinanceReceivable)
 					{
-						// The event log table has three header cells but each row fills only two,
-						// the voucher number and the original amount with its currency.
-						str += string.Format("<tr><td>{0}</td><td>{1} {2}</td></tr>", financeReceivableRow.VoucherNum, financeReceivableRow.OriginalAmount, financeReceivableRow.CurrencyId);
+						// Each event log table row holds the voucher number, the original amount
+						// and the remaining amount, each with its currency.
+						str += string.Format("<tr><td>{0}</td><td>{1} {2}</td><td>{3} {2}</td></tr>", financeReceivableRow.VoucherNum, financeReceivableRow.OriginalAmount, financeReceivableRow.CurrencyId, financeReceivableRow.IsRemainAmountNull() ? Decimal.Zero : financeReceivableRow.RemainAmount);
 						PartnerAccountNotificationDataSet.PartnerAccountNotificationItemRow partnerAccountNotificationItemRow = partnerAccountNotification.PartnerAccountNotificationDataSet.PartnerAccountNotificationItem.NewPartnerAccountNotificationItemRow();
 						partnerAccountNotificationItemRow.PartnerAccountNotificationId = partnerAccountNotification.PartnerAccountNotificationRow.AvatarId;
 						partnerAccountNotificationItemRow.SrcAvatarId = financeReceivableRow.AvatarId;
@@ -621,12 +621,12 @@ namespace WelnoLix.UI.Notification
 				{
 					financeReceivablePartnerRow.PostAddress = callForPaymentDataSet.PaymentReminder[0].PostAddress;
 				}
-				// FinanceReceivable has not been filled yet at this point, so this sum is always
-				// 0.
-				financeReceivablePartnerRow.RemainAmount = callForPaymentDataSet.FinanceReceivable.Where(delegate(CallForPaymentDataSet.FinanceReceivableRow x)
+				// FinanceReceivable has not been filled yet at this point, so the sum is taken
+				// from the reminder rows.
+				financeReceivablePartnerRow.RemainAmount = callForPaymentDataSet.PaymentReminder.Where(delegate(CallForPaymentDataSet.PaymentReminderRow x)
 				{
 					return !x.IsRemainAmountNull();
-				}).Sum(delegate(CallForPaymentDataSet.FinanceReceivableRow x)
+				}).Sum(delegate(CallForPaymentDataSet.PaymentReminderRow x)
 				{
 					return x.RemainAmount;
 				});
