@@ -223,7 +223,7 @@ namespace WelnoLix.UI.OPF
 			// The transfer voucher is only built when no mixed voucher is linked yet and the
 			// report has a drawer section. It uses FinanceMixed[0] and mEcrTaxYearRow without null
 			// checks.
-			if (this.financeReceivableDataSet.FinanceReceivable[0].IsEDRMixedIdNull() && this.mEndOfDayReport.DrawerReport != null)
+			if (this.financeReceivableDataSet.FinanceReceivable[0].IsEDRMixedIdNull() && this.mEndOfDayReport?.DrawerReport != null)
 			{
 				this.financeMixedDataSet.FinanceMixed[0].BookingDate = this.financeMixedDataSet.FinanceMixed[0].CompletionDate =
 					this.mEndOfDayReport.ReportTime.Date;
@@ -567,6 +567,7 @@ namespace WelnoLix.UI.OPF
 				}
 			}
 			// Resetting the bindings is needed after the rows change while binding is suspended.
+			this.incomeBindingSource.ResumeBinding();
 			this.incomeBindingSource.ResetBindings(false);
 			this.receivableItemGrid.EndUpdate();
 		}
