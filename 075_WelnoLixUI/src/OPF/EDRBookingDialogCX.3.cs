@@ -81,7 +81,7 @@ namespace WelnoLix.UI.OPF
 				if (id != default)
 				{
 					FinanceMixedDataSet.FinanceMixedItemRow financeMixedItemRow = this.financeMixedDataSet.FinanceMixedItem.FirstOrDefault(
-						x => x.IsAutoAccountEventIdNull() && x.Side == -1);
+						x => x.RowState != DataRowState.Deleted && x.IsAutoAccountEventIdNull() && x.Side == -1);
 					if (financeMixedItemRow != default)
 					{
 						financeMixedItemRow.Amount = this.financeMixedDataSet.FinanceMixedItem.Where(x => x.RowState != DataRowState.Deleted &&
@@ -135,7 +135,7 @@ namespace WelnoLix.UI.OPF
 					}
 				}
 				FinanceMixedDataSet.FinanceMixedItemRow financeMixedItemRow = this.financeMixedDataSet.FinanceMixedItem.FirstOrDefault(
-					x => x.IsAutoAccountEventIdNull() && x.Side == -1);
+					x => x.RowState != DataRowState.Deleted && x.IsAutoAccountEventIdNull() && x.Side == -1);
 				if (financeMixedItemRow != default)
 				{
 					if (isNull)
