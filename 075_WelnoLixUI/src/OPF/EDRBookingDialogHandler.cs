@@ -104,11 +104,11 @@ namespace WelnoLix.UI.OPF
             var result = default(RecResults);
 
             // Ids below 1 mean no existing record, so this falls back to the overload for a new
-            // booking and ignores the given time stamp and modal flag.
+            // booking and ignores the given time stamp.
             if (id < 1)
             {
                 return InvokeDialog(financeReceivableFileId, ecrEndOfDayReportId, 
-                    owner, ecrTaxYearRow);
+                    owner, ecrTaxYearRow, modal: modal);
             }
 
             if (ContoUser.HasDetailRight(FinanceReceivable.DataSpaceName(financeReceivableFileId)) == false)
