@@ -235,6 +235,8 @@ namespace WelnoLix.UI.OPF
                 }
             }
 
+            // Stores the focused file id in mId, so that Cancel focuses the file of the opened report.
+            _ = Id;
             var h = new EcrEndOfDayReportViewerHandler();
             var r = h.InvokeDialog(ecrEndOfDayReportId, timestamp, this, modal);
             switch (r)
@@ -285,6 +287,8 @@ namespace WelnoLix.UI.OPF
 				}
 			}
 
+			// Stores the focused file id in mId, so that Cancel focuses the file that was opened.
+			_ = Id;
 			var h = new EcrLogFileViewerHandler();
 			var r = h.InvokeDialog(logFileId, timestamp, this, modal);
 			switch (r)
