@@ -48,9 +48,9 @@ namespace WelnoLix.UI.OPF
         private void SolvedButton_Click(object sender, EventArgs e)
         {
             // Only a file waiting for a check may be marked solved; any other state is ignored
-            // without a message. Row 0 is read without a count check, so an empty table throws
-            // here.
-            if (ecrLogFileViewerDataSet.EcrLogFile[0].FileState != (int)LogFileState.IdEnum.WaitingForCheck)
+            // without a message. An empty table, when the record is missing, is ignored the same
+            // way.
+            if (ecrLogFileViewerDataSet.EcrLogFile.Count == 0 || ecrLogFileViewerDataSet.EcrLogFile[0].FileState != (int)LogFileState.IdEnum.WaitingForCheck)
                 return;
 
             // The default button is No, so pressing Enter never changes the state.
