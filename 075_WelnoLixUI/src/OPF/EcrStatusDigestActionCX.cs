@@ -137,8 +137,9 @@ namespace WelnoLix.UI.OPF
             }
             catch (TaskCanceledException)
             {
-                // Keep any partial result already fetched and only mark it as aborted.
-                StatusDigestResult = StatusDigestResult ?? new EcrStatusDigestResult();
+                // Drop the previous run's list, which the cleared grid no longer shows, and mark
+                // the result as aborted.
+                StatusDigestResult = new EcrStatusDigestResult();
                 StatusDigestResult.Result = OperationResult.Value.Aborted;
                 StatusDigestResult.Message = WaitBox.WaitMsgAborted;
             }
