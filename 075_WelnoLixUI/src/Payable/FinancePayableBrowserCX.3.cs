@@ -277,6 +277,8 @@ namespace WelnoLix.UI.Payable
 				row.Delete();
 			foreach (DataRow row in financePayableBrowserDataSet.FinanceAcquittance.Select(string.Format("FinancePayableId = {0}", financePayableId)))
 				row.Delete();
+			foreach (DataRow row in financePayableBrowserDataSet.FinanceMixedRelation.Select(string.Format("FinancePayableId = {0}", financePayableId)))
+				row.Delete();
 
 		}
 
