@@ -212,8 +212,8 @@ namespace WelnoLix.UI.Payable
                 }
                 try { BindingSourceHelper.EndEditBinding(financePayableBindingSource); } catch { }
 
-                // The Tag here is set when the date is empty and cleared when it has a value.
-                if (!(fulfilmentDateDateEdit.Value is DateTime))
+                // The Tag here is set when the date has a value and cleared when it is empty.
+                if (fulfilmentDateDateEdit.Value is DateTime)
                     fulfilmentDateDateEdit.Tag = true;
                 else
                     fulfilmentDateDateEdit.Tag = null;                
@@ -229,9 +229,9 @@ namespace WelnoLix.UI.Payable
             if (LockFinancePeriod)
                 return;
 
-            // The rate refresh and the Tag are applied only when the booking date is empty; a
-            // value clears the Tag.
-            if (!(bookingDateDateEdit.Value is DateTime))
+            // The rate refresh and the Tag are applied only when the booking date has a value; an
+            // empty date clears the Tag.
+            if (bookingDateDateEdit.Value is DateTime)
             {
                 if (IsRateDate((int)DateSource.BookingDate))
                     SetRates();
