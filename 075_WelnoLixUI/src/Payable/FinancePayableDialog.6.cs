@@ -410,8 +410,8 @@ namespace WelnoLix.UI.Payable
             // Counts other top-level payables of the same partner in the same tax year whose
             // voucher number matches. The current payable is left out by its own Id, and so is any
             // payable whose WithholdingFinancePayableId points at it. Rows with a FinancePayableId
-            // set are not counted. VoucherNum is matched with LIKE, so any wildcard characters the
-            // user types take part in the match.
+            // set are not counted. VoucherNum is matched with LIKE, its wildcard characters escaped,
+            // so the number is matched exactly.
             string str =
               @"SELECT COUNT(*) 
 				  FROM 
@@ -432,7 +432,7 @@ namespace WelnoLix.UI.Payable
                 scom.Parameters.AddWithValue("@OwnId", payableRow.Id);
                 scom.Parameters.AddWithValue("@PartnerId", partnerId);
                 scom.Parameters.AddWithValue("@TaxYearId", taxYearId);
-                scom.Parameters.AddWithValue("@VoucherNum", voucherNum);
+                scom.Parameters.AddWithValue("@VoucherNum", voucherNum.Replace("[", "[[]").Replace("%", "[%]").Replace("_", "[_]"));
                 // The connection is opened here only if it was closed, and the clo flag records
                 // that. The finally block then closes only a connection this method opened itself,
                 // so a caller's open connection stays open.
@@ -576,7 +576,7 @@ namespace WelnoLix.UI.Payable
             {
                 // A collector whose CollectorId is already present is skipped, so importing does
                 // not create duplicate collectors.
-                if (!avatarCollectorControl.AvatarCollectorDataSet.AvatarCollector.Any(x => x.CollectorId == acr.CollectorId))
+                if (!avatarCollectorControl.AvatarCollectorDataSet.AvatarCollector.Any(x => x.RowState != DataRowState.Deleted && x.CollectorId == acr.CollectorId))
                 {
                     RalbeRio.Firm.AvatarCollectorDataSet.AvatarCollectorRow newRow = avatarCollectorControl.AvatarCollectorDataSet.AvatarCollector.NewAvatarCollectorRow();
                     newRow.SrcAvatarId = avatarCollectorControl.FromAvatarId;
