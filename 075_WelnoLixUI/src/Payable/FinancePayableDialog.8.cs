@@ -792,7 +792,7 @@ namespace WelnoLix.UI.Payable
                 foreach (var datedRate in datedRateList)
                     {
                     FinancePayableDataSet.ItemRateRow itemRateRow = financePayableDataSet.ItemRate.FindByCompletionDateToCurrencyIdFromCurrencyId(datedRate.CompletionDate.Value,
-                        payableFileRow.CurrencyId, payableRow.CurrencyId);
+                        payableRow.CurrencyId, payableFileRow.CurrencyId);
                     // An existing rate row for the date and currency pair is kept unchanged. Only
                     // missing dates are added.
                     if (itemRateRow == null)
