@@ -95,7 +95,7 @@ namespace WelnoLix.UI.Payable {
 			// accountToolStripMenuItem
 			accountToolStripCheckBox.Checked = true;
 			// Each column has two switches: this menu item and accountToolStripCheckBox. Both are
-			// wired to the same handler, so a change from either one flips the column.
+			// wired to the same handler, which sets the column from the switch used and syncs the other.
 			accountToolStripMenuItem.CheckOnClick = true;
 			accountToolStripMenuItem.Checked = accountToolStripCheckBox.Checked;
 			accountToolStripMenuItem.Name = "accountToolStripMenuItem";
@@ -104,7 +104,7 @@ namespace WelnoLix.UI.Payable {
 			accountToolStripMenuItem.ToolTipText = LocalText.AccountMenuItemToolTip;
 			accountToolStripMenuItem.Click += new EventHandler(accountToolStripMenuItem_Click);
 			// CheckedChanged fires on every change to Checked, including changes made in code. Any
-			// later assignment to this checkbox therefore toggles the account column too.
+			// later assignment to this checkbox therefore sets the account column to match.
 			accountToolStripCheckBox.CheckedChanged += new EventHandler(accountToolStripMenuItem_Click);
 
 			// taxTypeToolStripMenuItem
@@ -116,8 +116,8 @@ namespace WelnoLix.UI.Payable {
 			taxTypeToolStripMenuItem.Text = LocalText.TaxTypeMenuItemName;
 			taxTypeToolStripMenuItem.ToolTipText = LocalText.TaxTypeMenuItemToolTip;
 			taxTypeToolStripMenuItem.Click += new EventHandler(taxTypeToolStripMenuItem_Click);
-			// Setting vatTypeToolStripCheckBox.Checked from code after this line toggles the tax
-			// type column.
+			// Setting vatTypeToolStripCheckBox.Checked from code after this line sets the tax type
+			// column to match.
 			vatTypeToolStripCheckBox.CheckedChanged += new EventHandler(taxTypeToolStripMenuItem_Click);
 
 			// bruttoCalcToolStripMenuItem
@@ -149,12 +149,15 @@ namespace WelnoLix.UI.Payable {
 		}
 
 		/// <summary>
-		/// Inverts the account column whatever the sender's own checked state is. The menu item and
-		/// the checkbox are resynced to the column only when the toggle throws.
+		/// Sets the account column from the sender's own checked state and copies that state to the
+		/// other switch. The catch block resyncs both to the column when setting it throws.
 		/// </summary>
 		void accountToolStripMenuItem_Click(object sender, EventArgs e) {
 			try {
-				accountIdColumn.Visible = !accountIdColumn.Visible;
+				bool visible = sender == accountToolStripCheckBox ? accountToolStripCheckBox.Checked : accountToolStripMenuItem.Checked;
+				accountIdColumn.Visible = visible;
+				accountToolStripMenuItem.Checked = visible;
+				accountToolStripCheckBox.Checked = visible;
 			} 
 			catch {
 				// Realigns the menu item with the column, then copies it to the checkbox. That
@@ -164,12 +167,15 @@ namespace WelnoLix.UI.Payable {
 			}
 		}
 		/// <summary>
-		/// Inverts the tax type column whatever the sender's state is. The catch block puts the
+		/// Sets the tax type column from the sender's state and syncs the other switch. The catch block puts the
 		/// menu item and checkbox back in line with the column's actual visibility.
 		/// </summary>
 		void taxTypeToolStripMenuItem_Click(object sender, EventArgs e) {
 			try {
-				taxTypeColumn.Visible = !taxTypeColumn.Visible;
+				bool visible = sender == vatTypeToolStripCheckBox ? vatTypeToolStripCheckBox.Checked : taxTypeToolStripMenuItem.Checked;
+				taxTypeColumn.Visible = visible;
+				taxTypeToolStripMenuItem.Checked = visible;
+				vatTypeToolStripCheckBox.Checked = visible;
 			}
 			catch {
 				// Setting vatTypeToolStripCheckBox.Checked here raises CheckedChanged and calls
@@ -179,12 +185,15 @@ namespace WelnoLix.UI.Payable {
 			}
 		}
 		/// <summary>
-		/// Inverts the gross amount column. It is reached from the menu item's Click and from the
-		/// checkbox's Click.
+		/// Sets the gross amount column from the sender's own checked state and copies that state to
+		/// the other switch. It is reached from the menu item's Click and from the checkbox's Click.
 		/// </summary>
 		void bruttoCalcToolStripMenuItem_Click(object sender, EventArgs e) {
 			try {
-				bruttoAmountColumn.Visible = !bruttoAmountColumn.Visible;
+				bool visible = sender == bruttoCalcToolStripCheckBox ? bruttoCalcToolStripCheckBox.Checked : bruttoCalcToolStripMenuItem.Checked;
+				bruttoAmountColumn.Visible = visible;
+				bruttoCalcToolStripMenuItem.Checked = visible;
+				bruttoCalcToolStripCheckBox.Checked = visible;
 			}
 			catch {
 				// The checkbox is wired through Click, so this assignment does not call the
