@@ -270,9 +270,8 @@ namespace WelnoLix.UI.Payable
 
             if (modal)
             {
-                // This modal branch builds the dialog from the id alone, while the modeless branch
-                // also passes the file id and template mode.
-                using (FinancePayableDialog dlg = new FinancePayableDialog(FinancePayableId))
+                // Both branches build the dialog with the file id, the payable id and template mode.
+                using (FinancePayableDialog dlg = new FinancePayableDialog(FinancePayableFileId, FinancePayableId, TemplateMode))
                 {
                     if (FinancePayableId > 0)
                     {
