@@ -224,10 +224,6 @@ namespace WelnoLix.UI.Payable
 
         private void UpdateAll()
         {
-            // List-change events stay off while the bound data set is cleared and refilled, so the
-            // editors do not react to the short empty state. The finally block turns them back on
-            // and rebinds, even when the save fails.
-            this.financePayableFileBindingSource.RaiseListChangedEvents = false;
             // Saving works on a copy of the data set. If Save or Commit throws, the bound data set
             // keeps its pending changes and the user can correct them and retry. Only after a
             // commit is the copy, now carrying database-assigned values such as the new Id,
@@ -236,6 +232,10 @@ namespace WelnoLix.UI.Payable
             SqlConnection connection01 = this.Connection;
             connection01.Open();
             SqlTransaction transaction01 = connection01.BeginTransaction();
+            // List-change events stay off while the bound data set is cleared and refilled, so the
+            // editors do not react to the short empty state. The finally block turns them back on
+            // and rebinds, even when the save fails.
+            this.financePayableFileBindingSource.RaiseListChangedEvents = false;
             try
             {
                 FinancePayableFile financePayableFile01 = new FinancePayableFile(source01, connection01, transaction01);
@@ -318,11 +318,12 @@ namespace WelnoLix.UI.Payable
                                                  DELETE FROM  Avatar  WHERE Id IN (SELECT AvatarId FROM @ClearTableVar);
                                                  UPDATE FinancePayableFile SET CurrentCounter = 0  WHERE Id = @FinancePayableFileId;";
                         SqlConnection connection01 = this.Connection;
-                        connection01.Open();
-                        SqlTransaction transaction01 = connection01.BeginTransaction();
+                        SqlTransaction transaction01 = null;
 
                         try
                         {
+                            connection01.Open();
+                            transaction01 = connection01.BeginTransaction();
                             using (SqlCommand command01 = new SqlCommand())
                             {
                                 command01.CommandText = strCommand;
@@ -361,7 +362,7 @@ namespace WelnoLix.UI.Payable
                         catch (Exception ex)
                         {
                             strErrorMessage = ex.Message;
-                            transaction01.Rollback();
+                            transaction01?.Rollback();
                         }
                         finally
                         {
