@@ -119,15 +119,15 @@ namespace WelnoLix.UI.Payable
 			{
 				mTaxYearId = (int)taxYearFilterComboBox.EditValue;
 				financePayableFileTableAdapter.Fill(financePayableTemplateBrowserDataSet.FinancePayableFile, mTaxYearId);
-				// A file is preselected only when the tax year has exactly one file: 0 for one
-				// file, otherwise -1, which matches no file.
+				// A file is preselected only when the tax year has exactly one file: that file's id
+				// for one file, otherwise -1, which matches no file.
 				if (financePayableFileBindingSource.Count != 1) 
 				{
 					fileFilterComboBox.EditValue = -1;
 				} 
 				else 
 				{
-					fileFilterComboBox.EditValue = 0;
+					fileFilterComboBox.EditValue = ((DataRowView)financePayableFileBindingSource[0])["Id"];
 				}
 			} 
 			else 
