@@ -314,7 +314,7 @@ namespace WelnoLix.UI.Prepayment {
 												dataReader.Close();
 												throw new DeleteNotallowedExeption(LocalText.FinanceVoucherDeleteNotAllowed);
 											}
-											if ((bool)dataReader["IsClosed"]) {
+											if ((bool)dataReader["IsClosed"] || (dataReader["FinanceLockDate"] is DateTime financeLockDate && dataReader["BookingDate"] is DateTime bookingDate && bookingDate.Date <= financeLockDate.Date)) {
 												dataReader.Close();
 												throw new DeleteNotallowedExeption(LocalText.LockedFinancePeriod);
 											}
