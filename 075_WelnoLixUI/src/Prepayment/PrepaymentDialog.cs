@@ -599,6 +599,7 @@ namespace WelnoLix.UI.Prepayment
 			catch
 			{
 				trans.Rollback();
+				throw;
 			}
 			finally
 			{
@@ -1036,14 +1037,15 @@ namespace WelnoLix.UI.Prepayment
 			remotePrintResendCheckBox.Enabled = remotePrintCheckBox.Checked;
 			if (remotePrintCheckBox.Checked)
 			{
+				mPrevPrinterName = reportPanel.PrinterName;
+				mPrevCopies = reportPanel.Copies;
 				// For a partner set to local print, the user must confirm. Answering No unticks
 				// the box, which runs this handler again for the off branch.
 				if (this.mVoucherPrintMode == (int)RemotePrintUtils.VoucherPrintMode.LocalPrint && CMessageBox.Show(this, RemotePrintClient.MsgPartnerLocalPrint, CMessageBox.CapConfirmation, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.No)
 				{
 					remotePrintCheckBox.Checked = false;
+					return;
 				}
-				mPrevPrinterName = reportPanel.PrinterName;
-				mPrevCopies = reportPanel.Copies;
 				if (reportPanel.Copies == 1)
 				{
 					reportPanel.PrinterName = string.Empty;
