@@ -133,10 +133,9 @@ namespace WelnoLix.UI.Prepayment {
             // Initialize and fill the lookup
             taxYearFilterLookUpEdit.Properties.ForceInitialize();
             taxYearTableAdapter.Fill(prepaymentFileBrowserDataSet.TaxYear);
-            // With exactly one tax-year entry the editor is set to 0. A 0 there makes
-            // TaxYearFilter return 0, so the grid is filled for year 0.
+            // With exactly one tax-year entry the editor is set to that entry's value.
             if ((taxYearFilterLookUpEdit.Properties.DataSource as IList).Count == 1) {
-                taxYearFilterLookUpEdit.EditValue = 0;
+                taxYearFilterLookUpEdit.EditValue = taxYearFilterLookUpEdit.Properties.GetDataSourceValue(taxYearFilterLookUpEdit.Properties.ValueMember, 0);
             } else {
                 taxYearFilterLookUpEdit.EditValue = mTaxYearFilter;
             }
