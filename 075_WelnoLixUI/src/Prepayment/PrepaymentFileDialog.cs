@@ -212,6 +212,7 @@ namespace WelnoLix.UI.Prepayment
     private void voucherNumberingCheck_CheckedChanged(object sender, EventArgs e)
     {
       voucherPanel.Enabled = voucherNumberingCheck.Checked;
+      UpdateVoucherNumSample();
     }
 
     // Mozgatások törlése
@@ -265,13 +266,13 @@ UPDATE PrepaymentFile SET CurrentCounter = 0  WHERE Id = @PrepaymentFileId;";
                 else { Commit.Commit(); Closed = true; }
               }
             }
-            catch (Exception) { Commit.Rollback(); } finally { Connect.Close(); }
+            catch (Exception) { Commit.Rollback(); throw; } finally { Connect.Close(); }
             if (Closed) { DialogResult = DialogResult.OK; Close(); }
           }
         }
         else { CMessageBox.NoRights(null); }
       }
-      catch (Exception) { CMessageBox.NoRights(null); }
+      catch (Exception X) { CMessageBox.Show(X.Message, CMessageBox.CapInformation, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, string.Empty); }
       finally { if (WaitBox is not null) { WaitBox.Stop(); } }
     }
 
