@@ -120,7 +120,7 @@ namespace WelnoLix.UI
             }
             else
             {
-                var row = prepaymentBrowserDataSet.Prepayment.FindById(Id);
+                var row = prepaymentBrowserDataSet.Prepayment.FindById(id);
                 if (row != null)
                 {
                     prepaymentFileId = row.PrepaymentFileId;
