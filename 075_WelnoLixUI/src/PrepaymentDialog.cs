@@ -602,6 +602,7 @@ namespace WelnoLix.UI {
 
             } catch {
                 transaction.Rollback();
+                throw;
             } finally {
                 connection.Close();
             }
@@ -956,14 +957,15 @@ WHERE
             this.remotePrintDescriptionTextEdit.Enabled = this.remotePrintCheckBox.Checked;
             this.remotePrintResendCheckBox.Enabled = this.remotePrintCheckBox.Checked;
             if(this.remotePrintCheckBox.Checked) {
-                if(this.mVoucherPrintMode == 1 && CMessageBox.Show(this, RemotePrintClient.MsgPartnerLocalPrint, CMessageBox.CapConfirmation, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, null) == DialogResult.No) {
-                    this.remotePrintCheckBox.Checked = false;
-                }
                 // One printed copy is taken over by the remote copy: the printer and copies are
                 // saved, one copy is removed, and with a single copy the printer is cleared;
                 // unticking restores the saved values.
                 this.mPrevPrinterName = this.reportPanel.PrinterName;
                 this.mPrevCopies = this.reportPanel.Copies;
+                if(this.mVoucherPrintMode == 1 && CMessageBox.Show(this, RemotePrintClient.MsgPartnerLocalPrint, CMessageBox.CapConfirmation, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, null) == DialogResult.No) {
+                    this.remotePrintCheckBox.Checked = false;
+                    return;
+                }
                 if(this.reportPanel.Copies == 1) {
                     this.reportPanel.PrinterName = string.Empty;
                 }
