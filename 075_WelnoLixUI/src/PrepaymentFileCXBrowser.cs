@@ -229,11 +229,11 @@ namespace WelnoLix.UI
             taxYearFilterLookUpEdit.Properties.ForceInitialize();
             taxYearTableAdapter.Fill(prepaymentFileBrowserDataSet.TaxYear);
 
-            // With exactly one tax year in the list the filter is set to 0 instead of the stored
-            // year; TaxYearFilter then reads 0, and Insert refuses to run until a year is picked.
+            // With exactly one tax year in the list the filter is set to that sole year instead of
+            // the stored year.
             if ((taxYearFilterLookUpEdit.Properties.DataSource as System.Collections.IList).Count == 1)
             {
-                taxYearFilterLookUpEdit.EditValue = 0;
+                taxYearFilterLookUpEdit.EditValue = taxYearFilterLookUpEdit.Properties.GetDataSourceValue(taxYearFilterLookUpEdit.Properties.ValueMember, 0);
             }
             else
             {
@@ -272,10 +272,11 @@ namespace WelnoLix.UI
             browserGrid.BeginUpdate();
             try
             {
+                int id = Id;
                 Refill();
-                // mId was last set by reading Id, so focus goes back to the row that was current
-                // before the refresh.
-                SetPrimaryKey(colId, mId);
+                // id was read just before the refill, so focus goes back to the row that was
+                // current before the refresh.
+                SetPrimaryKey(colId, id);
             }
             finally
             {
