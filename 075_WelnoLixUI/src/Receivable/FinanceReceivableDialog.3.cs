@@ -720,10 +720,16 @@ namespace WelnoLix.UI.Receivable
                 cmd.Parameters.Add("@DstCurrencyId", SqlDbType.NChar, 3); cmd.Parameters["@DstCurrencyId"].Value = DstCurrencyId;
                 if (cmd.Connection.State != ConnectionState.Open)
                     cmd.Connection.Open();
-                object val = cmd.ExecuteScalar();
-                if (!(DBNull.Value.Equals(val)))
-                    result = (decimal)val;
-                cmd.Connection.Close();
+                try
+                {
+                    object val = cmd.ExecuteScalar();
+                    if (!(DBNull.Value.Equals(val)))
+                        result = (decimal)val;
+                }
+                finally
+                {
+                    cmd.Connection.Close();
+                }
             }
             return result;
         }
