@@ -312,7 +312,7 @@ namespace WelnoLix.UI.Receivable
         {
             // At most one withholding relation is kept: an existing row is repointed and renamed
             // rather than a second one being added.
-            FinanceReceivableDataSet.AvatarRelationRow avatarRelationRow = financeReceivableDataSet.AvatarRelation.FirstOrDefault(x => x.TypeId == 29); // "29" - ProjectSchedule/Withholding
+            FinanceReceivableDataSet.AvatarRelationRow avatarRelationRow = financeReceivableDataSet.AvatarRelation.FirstOrDefault(x => x.RowState != DataRowState.Deleted && x.TypeId == 28); // "28" - FinanceReceivable/Withholding
             if (avatarRelationRow != null)
             {
                 avatarRelationRow.ToAvatarId = toAvatarId;
@@ -355,13 +355,14 @@ namespace WelnoLix.UI.Receivable
                 // exception from here.
                 financeReceivableDataSet.FinanceReceivableWithholdingItem.TypeIdColumn.DefaultValue = (int)withholdingTypeIdComboBox.SelectedValue;
 
-                if (financeReceivableDataSet.AvatarRelation.Select(string.Format("TypeId = {0}", 29), null, DataViewRowState.CurrentRows).Length > 0)
+                if (financeReceivableDataSet.AvatarRelation.Select(string.Format("TypeId = {0}", 28), null, DataViewRowState.CurrentRows).Length > 0)
                 {
-                    for (int i = financeReceivableDataSet.AvatarRelation.Select(null, null, DataViewRowState.CurrentRows).Length - 1; i >= 0; i--)
+                    DataRow[] currentRelationRows = financeReceivableDataSet.AvatarRelation.Select(null, null, DataViewRowState.CurrentRows);
+                    for (int i = currentRelationRows.Length - 1; i >= 0; i--)
                     {
-                        if (financeReceivableDataSet.AvatarRelation[i].TypeId == 28)
+                        if (((FinanceReceivableDataSet.AvatarRelationRow)currentRelationRows[i]).TypeId == 28)
                         {
-                            financeReceivableDataSet.AvatarRelation[i].Delete();
+                            currentRelationRows[i].Delete();
                         }
                     }
                 }
