@@ -170,10 +170,9 @@ namespace WelnoLix.UI.Receivable
                     FinanceReceivableDataSet.ItemRateRow ratesRow = 
                         financeReceivableDataSet.ItemRate
                         .FindByCompletionDateToCurrencyIdFromCurrencyId((DateTime) entry.CompletionDate, 
-                        receivableFileRow.CurrencyId, receivableRow.CurrencyId);
-                    // The key has the file currency as ToCurrencyId and the document currency as
-                    // FromCurrencyId, but a new row is filled the other way round. The lookup
-                    // therefore differs from the key of the row that gets added.
+                        receivableRow.CurrencyId, receivableFileRow.CurrencyId);
+                    // The key has the document currency as ToCurrencyId and the file currency as
+                    // FromCurrencyId, the same way round as a new row is filled.
                     if (ratesRow == null)
                     {
                         ratesRow = financeReceivableDataSet.ItemRate.NewItemRateRow();
@@ -232,23 +231,23 @@ namespace WelnoLix.UI.Receivable
         }
 
         /// <summary>
-        /// Walks backwards because deleting can change the table's indexing. The count comes from
-        /// current rows, but indexing goes straight into the table, which can still contain rows
-        /// already deleted.
+        /// Walks backwards over a snapshot of the current rows, so rows already deleted are not
+        /// visited and deleting does not shift the rows still to be checked.
         /// </summary>
         private void RemoveOrphanItemRates()
         {
-            for (int i = financeReceivableDataSet.ItemRate.Select(null, null, DataViewRowState.CurrentRows).Length - 1; i >= 0; i--)
+            DataRow[] rateRows = financeReceivableDataSet.ItemRate.Select(null, null, DataViewRowState.CurrentRows);
+            for (int i = rateRows.Length - 1; i >= 0; i--)
             {
                 // The date is formatted into a filter string, so matching depends on how the
                 // current culture prints the date.
                 string searchExpression = string.Format("ItemCompletionDate = '{0}'",
-                    financeReceivableDataSet.ItemRate[i].CompletionDate);
+                    ((ItemRateRow)rateRows[i]).CompletionDate);
 
                 if (financeReceivableDataSet.FinanceReceivableItem.Select(searchExpression, null,
                     DataViewRowState.CurrentRows).Length == 0)
                 {
-                    financeReceivableDataSet.ItemRate[i].Delete();
+                    rateRows[i].Delete();
                 }
             }
         }
@@ -258,6 +257,7 @@ namespace WelnoLix.UI.Receivable
             if (this.ReadOnly || !ItemRateInputMode) return;
             decimal sum = decimal.Zero, rateSum = decimal.Zero,
                 taxRateSum = decimal.Zero,
+                rateBaseSum = decimal.Zero, taxRateBaseSum = decimal.Zero,
                 originalRate = 1, taxOriginalRate = 1;
             // Grid validation handlers are detached and list change notifications paused while
             // rows are rewritten. Without this each row edit would fire itemRateGrid_RowValidated
@@ -298,7 +298,8 @@ namespace WelnoLix.UI.Receivable
                     taxAmount = (!itemRow.DepositCrediting && !itemRow.IsTaxNull()) ?
                         itemRow.Tax : 0;
 
-                    sum += Math.Abs(amount) + Math.Abs(taxAmount);
+                    decimal itemSum = Math.Abs(amount) + Math.Abs(taxAmount);
+                    sum += itemSum;
 
                     if (financeReceivableDataSet.FinanceReceivable[0].CurrencyId != 
                         financeReceivableDataSet.FinanceReceivableFile[0].CurrencyId)
@@ -322,6 +323,7 @@ namespace WelnoLix.UI.Receivable
                                     Math.Round(itemRow.Tax * itemRow.ItemCurrencyRate, 2, MidpointRounding.AwayFromZero) : 0;
 
                                 rateSum += Math.Abs(amount) + Math.Abs(taxAmount);
+                                rateBaseSum += itemSum;
                             }
                         }
                     }
@@ -354,6 +356,7 @@ namespace WelnoLix.UI.Receivable
                                         Math.Round(itemRow.Tax * itemRow.ItemTaxCurrencyRate, 2, MidpointRounding.AwayFromZero) : 0;
 
                                     taxRateSum += Math.Abs(amount) + Math.Abs(taxAmount);
+                                    taxRateBaseSum += itemSum;
                                 }
                             }
                         }
@@ -372,8 +375,8 @@ namespace WelnoLix.UI.Receivable
                         // Weighted average rate: the converted absolute amounts divided by the
                         // unconverted absolute amounts. Example: items of 100 at 7.50 and 300 at
                         // 7.60 give (750 + 2280) / 400 = 7.575. Items skipped for lacking a date
-                        // or a positive rate still count in sum, which pulls the result down.
-                        originalRate = rateSum / sum;
+                        // or a positive rate count in neither sum.
+                        originalRate = rateBaseSum != decimal.Zero ? rateSum / rateBaseSum : decimal.Zero;
                     }
                     else
                     {
@@ -405,8 +408,9 @@ namespace WelnoLix.UI.Receivable
                     if (sum != decimal.Zero)
                     {
                         // Same weighting as the currency rate, using the tax currency rates: tax
-                        // rate sum divided by the plain sum of absolute amount plus tax.
-                        taxOriginalRate = taxRateSum / sum;
+                        // rate sum divided by the plain sum of absolute amount plus tax of the
+                        // items that got a tax rate.
+                        taxOriginalRate = taxRateBaseSum != decimal.Zero ? taxRateSum / taxRateBaseSum : decimal.Zero;
                     }
                     else
                     {
