@@ -327,11 +327,12 @@ namespace WelnoLix.UI.Receivable
                                 }
                             }
                         }
-                        catch
+                        catch (Exception ex)
                         {
-                            // Any database failure is swallowed here and only rolls back; result
-                            // stays false, so the dialog neither closes nor reports an error.
+                            // Any database failure rolls back; result stays false, so the dialog
+                            // stays open and the error is shown to the user.
                             tr.Rollback();
+                            CMessageBox.Show(ex.Message, CMessageBox.CapInformation, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, strReturn);
                         }
                         finally
                         {
