@@ -542,7 +542,10 @@ namespace WelnoLix.UI.Receivable
                 // Returning here still runs the finally block, so the wait box stops and the
                 // connection closes; the refill at the end is skipped.
                 if (todoCount == 0)
+                {
+                    transaction.Rollback();
                     return;
+                }
 
                 int readyCount = 0;
                 foreach (DataGridViewRow dataGridViewRow in Browser.Rows)
