@@ -124,7 +124,7 @@ namespace WelnoLix.UI.Receivable
         #region Private Methods
         /// <summary>
         /// This reloads the file lookup for the selected tax year. When exactly one file exists,
-        /// the editor value is set to 0; otherwise it is set to -1. When no tax year is selected,
+        /// the editor value is set to that file's id; otherwise it is set to -1. When no tax year is selected,
         /// the file list is emptied. mFileId always ends up as the editor value, or 0 when that is
         /// null.
         /// </summary>
@@ -143,7 +143,7 @@ namespace WelnoLix.UI.Receivable
                 }
                 else
                 {
-                    this.fileFilterComboBox.EditValue = 0;
+                    this.fileFilterComboBox.EditValue = ((System.Data.DataRowView)this.financeReceivableFileBindingSource[0])["Id"];
                 }
             }
             else
