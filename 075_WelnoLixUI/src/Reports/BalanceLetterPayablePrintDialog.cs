@@ -251,7 +251,7 @@ namespace WelnoLix.UI.Reports
             {
               // A null ClientNo gets the fixed "000000" middle part instead, so a null row never
               // leaves the loop with a null reference and every row ends in the same shape.
-              if (DBNull.Value.Equals(row.ClientNo))
+              if (row.IsClientNoNull())
                 row.ClientNo = fillMonth + "/000000/" + fillYear;
               else
                 row.ClientNo = fillMonth + "/" + row.ClientNo + "/" + fillYear;
