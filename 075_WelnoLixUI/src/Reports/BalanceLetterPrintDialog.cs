@@ -230,7 +230,7 @@ namespace WelnoLix.UI.Reports
                 // 03/123456/2024 for a date in March 2024; a null number becomes 03/000000/2024.
                 // This runs after SetData, so the rows are changed in place in the data set
                 // already handed to the report.
-                if (System.DBNull.Value.Equals(rw.ClientNo))
+                if (rw.IsClientNoNull())
                     rw.ClientNo = monthStr + "/000000/" + yearStr;
                 else
                     rw.ClientNo = monthStr + "/" + rw.ClientNo + "/" + yearStr;
