@@ -70,16 +70,20 @@ namespace WelnoLix.UI.Reports
             else
             {
                 mVatReportTableAdapter.FillByVatOut(financeTaxReportDataSet.VatReport,
-                    (int)financeTaxDeclarationCombo.SelectedValue,
+                    financeTaxDeclarationScheduleId,
                     string.Join(",", mFinanceFileAvatarIds), fromDate.Value, toDate.Value);
                 ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_vatoutdate", "1");
             }
 
             // Credit-note rows are loaded only for a declaration period; in range mode the
-            // FinanceTaxCN table keeps whatever it last held.
+            // FinanceTaxCN table is emptied.
             if (financeTaxDeclarationScheduleRadioButton.Checked)
             {
                 mFinanceTaxCNTableAdapter.Fill(financeTaxReportDataSet.FinanceTaxCN, financeTaxDeclarationScheduleId);
+            }
+            else
+            {
+                financeTaxReportDataSet.FinanceTaxCN.Clear();
             }
 
             // Checked after filling so an empty ledger is never sent to the report.
