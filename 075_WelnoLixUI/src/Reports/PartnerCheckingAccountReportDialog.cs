@@ -66,10 +66,14 @@ namespace WelnoLix.UI.Reports
             }
 
             // Settled items are loaded only on request. Otherwise the FinanceAcquittance table
-            // keeps whatever it last held.
+            // is emptied.
             if (acquittanceCheckBox.Checked)
             {
                 financeAcquittanceTableAdapter.Fill(partnerCheckingAccountDataSet.FinanceAcquittance, partnerId, (int)taxYearCombo.SelectedValue, ((DateTime)FromDateEdit.Value).Date, Jalsanex.Util.DateUtils.EndOfDay(((DateTime)ToDateEdit.Value).Date));
+            }
+            else
+            {
+                partnerCheckingAccountDataSet.FinanceAcquittance.Clear();
             }
 
             // The default data language is the primary one and the user's client language is the
