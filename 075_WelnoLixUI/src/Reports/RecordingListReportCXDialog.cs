@@ -697,6 +697,7 @@ namespace WelnoLix.UI.Reports
                 {
                     // The list is emptied before the handler is built, so the handler receives
                     // this same list instance, now empty.
+                    System.Collections.Generic.List<int> previousFileAvatarIds = new System.Collections.Generic.List<int>(FileAvatarIdListFilter);
                     FileAvatarIdListFilter.Clear();
 
                     switch ((RecordingListType.Value) number)
@@ -732,6 +733,11 @@ namespace WelnoLix.UI.Reports
                         // Setting -1 marks a browser selection, so PrepareReport keeps the ids and
                         // caption set here and does not overwrite them.
                         fileLookUpEdit.EditValue = -1;
+                    }
+                    else
+                    {
+                        FileAvatarIdListFilter.Clear();
+                        FileAvatarIdListFilter.AddRange(previousFileAvatarIds);
                     }
 
                     
