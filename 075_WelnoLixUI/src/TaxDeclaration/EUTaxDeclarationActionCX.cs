@@ -251,6 +251,8 @@ namespace WelnoLix.UI.TaxDeclaration
                 Settings.FromDate = schedule.FromDate;
                 Settings.ToDate = schedule.ToDate;
             }
+            // Before the load ends, ApplySettings builds the name itself (firm data is not read yet).
+            if (Loaded) UpdateFileName();
 
             // DoropDown magasság frissítése
             if (taxDeclarationActionDataSet.EUDeclarationSchedule.Count > 0)
@@ -461,6 +463,7 @@ namespace WelnoLix.UI.TaxDeclaration
             // test below raises one message for all of them.
             foreach (var item in taxDeclarationActionDataSet.DeclarationItem.Select(null, null, DataViewRowState.CurrentRows).Cast<EUTaxDeclarationActionDataSet.DeclarationItemRow>())
             {
+                item.ClearErrors();
                 if (item.IsVATRegNoNull())
                 {
                     item.SetColumnError(colRowsVATRegNo.FieldName, LocalText.MsgWarM60VatNumberMissing);
@@ -484,8 +487,8 @@ namespace WelnoLix.UI.TaxDeclaration
                     item.SetColumnError(colRowsEUTaxType.FieldName, LocalText.InvalidTaxType);
                 }
             }
-            // HasErrors also covers column errors set before this pass. A row that was marked
-            // earlier still blocks the export until the table is filled again.
+            // Errors of current rows are cleared at the start of this pass, so only problems
+            // found now block the export.
             if (taxDeclarationActionDataSet.DeclarationItem.HasErrors)
             {
                 throw new InvalidValueException(CMessageBox.MsgWarRowInError);
