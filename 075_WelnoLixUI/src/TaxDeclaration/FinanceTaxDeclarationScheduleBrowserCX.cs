@@ -134,6 +134,9 @@ namespace WelnoLix.UI.TaxDeclaration {
 
         protected override void OnRecInsertCommand() {
             int avatarId = 0;
+            if (!(this.taxYearCombo.EditValue is int)) {
+                return;
+            }
             // The EditValue cast assumes a tax year is selected in the combo.
             using (FinanceTaxDeclarationMaintanceFormCX frm = new FinanceTaxDeclarationMaintanceFormCX(0, (int)this.taxYearCombo.EditValue)) {
                 DialogResult dialogResult = frm.SafeShowDialog();
