@@ -120,9 +120,9 @@ public partial class FinanceTaxXUserControl : DevExpress.XtraEditors.XtraUserCon
 
     // ReSharper disable once InconsistentNaming
     private void UpdateDataSource() {
-      // Property setters may run in any order, so the refresh waits until a DataSource exists and
-      // reruns on each later change.
-      if (DataSource == null) return;
+      // Property setters may run in any order, so the refresh waits until a DataSource and an item
+      // table name exist and reruns on each later change.
+      if (DataSource == null || string.IsNullOrEmpty(ItemTableName)) return;
       // A DataSet without the named table makes the setter that triggered the refresh throw, after
       // its new value has already been stored.
       mItemDataTable =  DataSource.Tables [ItemTableName] ?? throw new ArgumentException("ItemTableName");
