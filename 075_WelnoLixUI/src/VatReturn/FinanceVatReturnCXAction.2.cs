@@ -179,6 +179,7 @@ namespace WelnoLix.UI.VatReturn
                 financeVatReturnDataSet.FinancePartnersM.Clear();
 
                 vatReturnPageMLayoutGroup.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                vatReturnPageKLayoutGroup.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
                 financeVatReturnDataSet.VatReturnPageM.Clear();
                 financeVatReturnDataSet.VatReturnPageK.Clear();
 
