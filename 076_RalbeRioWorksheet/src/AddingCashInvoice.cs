@@ -164,17 +164,23 @@ namespace RalbeRio.Worksheet
 
                 cmd.Parameters.Clear();
                 cmd.Parameters.Add(new SqlParameter("@WorksheetId", this.WorksheetId));
-                SqlDataReader reader = cmd.ExecuteReader();
-
-                if (reader.Read())
+                try
                 {
-                    brutto = (decimal)reader["Brutto"];
-                    reader.Close();
+                    using (SqlDataReader reader = cmd.ExecuteReader())
+                    {
+                        if (reader.Read())
+                        {
+                            brutto = (decimal)reader["Brutto"];
+                            reader.Close();
+                        }
+                    }
                 }
-
-                if (prevOpened)
+                finally
                 {
-                    this.Connection.Close();
+                    if (prevOpened)
+                    {
+                        this.Connection.Close();
+                    }
                 }
             }
             return brutto;
