@@ -385,7 +385,7 @@ namespace WelnoLix.UI.Bank
 					if (row.Selected)
 					{
 						selectedTransferCount ++;
-						mWaitBox.Line = string.Format("{0} {1}/{2}", WaitBox.WaitMsgProcess, payableCount, selectedTransferCount);
+						mWaitBox.Line = string.Format("{0} {1}/{2}", WaitBox.WaitMsgProcess, selectedTransferCount, payableCount);
 						BankTransfer transfer = new BankTransfer
 						{
 							AvatarId = row.AvatarId,
@@ -443,7 +443,7 @@ namespace WelnoLix.UI.Bank
                         if (row.Selected)
                         {
                             selectedTransferCount++;
-                            mWaitBox.Line = string.Format("{0} {1}/{2}", WaitBox.WaitMsgProcess, payableCount, selectedTransferCount);
+                            mWaitBox.Line = string.Format("{0} {1}/{2}", WaitBox.WaitMsgProcess, selectedTransferCount, payableCount);
 
                             paramSrcAvatarId.Value = row.AvatarId;
                             paramDueDate.Value = BankTransferFile.BankTransferDueDate(mBankTransferFile.CompletionDate, row.DueDate);
