@@ -195,6 +195,8 @@ namespace WelnoLix.UI.Payable
                 row.Delete();
             foreach (var row in financePayableBrowserDataSet.FinanceAcquittance.Select(string.Format("FinancePayableId = {0}", financePayableId)))
                 row.Delete();
+            foreach (var row in financePayableBrowserDataSet.FinanceMixedRelation.Select(string.Format("FinancePayableId = {0}", financePayableId)))
+                row.Delete();
         }
 
         /// <summary>

@@ -744,7 +744,8 @@ namespace WelnoLix.UI.Receivable
 				financeReceivableBrowserDataSet.FinanceTaxRest,
 				financeReceivableBrowserDataSet.FinanceTax,
 				financeReceivableBrowserDataSet.FinanceTaxVoucherInfo,
-				financeReceivableBrowserDataSet.FinanceAcquittance
+				financeReceivableBrowserDataSet.FinanceAcquittance,
+				financeReceivableBrowserDataSet.FinanceMixedRelation
 			};
 			// The filter matches each child table's FinanceReceivableId column, so every table
 			// listed here must have that column or Select throws. Rows are marked deleted, not
