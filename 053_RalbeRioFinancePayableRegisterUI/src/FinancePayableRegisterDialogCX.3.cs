@@ -602,8 +602,8 @@ VALUES (@SrcAvatarId, @CollectorId, @Amount, @Percent, 1, @CategoryId, 1)";
         {
             int ret = 0;
             // Other entries only (Id differs from this one), not cancelled, and matched through
-            // the voucher address of type 1. LIKE means wildcard characters in the voucher number
-            // also match.
+            // the voucher address of type 1. The voucher number's LIKE wildcard characters are
+            // escaped, so it is matched exactly.
             string sqlString = @"SELECT 
 						COUNT(*) cnt
 					FROM
@@ -623,7 +623,7 @@ VALUES (@SrcAvatarId, @CollectorId, @Amount, @Percent, 1, @CategoryId, 1)";
                 cmd.Parameters.AddWithValue("@OwnId", FinancePayableRegisterRow.Id);
                 cmd.Parameters.AddWithValue("@PartnerId", partnerId);
                 cmd.Parameters.AddWithValue("@TaxYearId", taxYearId);
-                cmd.Parameters.AddWithValue("@VoucherNum", voucherNum);
+                cmd.Parameters.AddWithValue("@VoucherNum", voucherNum.Replace("[", "[[]").Replace("%", "[%]").Replace("_", "[_]"));
                 using (new LocalOpen(Connection))
                 {
                     object res = cmd.ExecuteScalar();
