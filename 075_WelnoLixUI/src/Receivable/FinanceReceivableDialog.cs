@@ -388,7 +388,7 @@ namespace WelnoLix.UI.Receivable
             accountToolStripMenuItem.Click += accountToolStripMenuItem_Click;
 
             // CheckedChanged fires on every change of the checkbox, including one made in code.
-            // Any code that sets Checked on this checkbox will therefore toggle the column.
+            // Any code that sets Checked on this checkbox will therefore set the column to match.
             accountToolStripCheckBox.CheckedChanged += accountToolStripMenuItem_Click;
 
             // Set before the handler is attached, for the same reason as the account checkbox
@@ -422,14 +422,17 @@ namespace WelnoLix.UI.Receivable
         }
 
         /// <summary>
-        /// Flips the account column's visibility. Checked states are brought back in line with the
-        /// column only when the flip throws.
+        /// Sets the account column from the sender's own checked state and copies that state to the
+        /// other switch. Checked states are brought back in line with the column when this throws.
         /// </summary>
         private void accountToolStripMenuItem_Click(object sender, EventArgs e)
         {
             try
             {
-                accountIdColumn.Visible = !accountIdColumn.Visible;
+                bool visible = sender == accountToolStripCheckBox ? accountToolStripCheckBox.Checked : accountToolStripMenuItem.Checked;
+                accountIdColumn.Visible = visible;
+                accountToolStripMenuItem.Checked = visible;
+                accountToolStripCheckBox.Checked = visible;
             }
             catch
             {
@@ -441,14 +444,17 @@ namespace WelnoLix.UI.Receivable
         }
 
         /// <summary>
-        /// Flips the tax-type column's visibility. It is shared by the menu item and by the
-        /// checkbox's CheckedChanged.
+        /// Sets the tax-type column from the sender's own checked state and syncs the other switch.
+        /// It is shared by the menu item and by the checkbox's CheckedChanged.
         /// </summary>
         private void taxTypeToolStripMenuItem_Click(object sender, EventArgs e)
         {
             try
             {
-                taxTypeColumn.Visible = !taxTypeColumn.Visible;
+                bool visible = sender == vatTypeToolStripCheckBox ? vatTypeToolStripCheckBox.Checked : taxTypeToolStripMenuItem.Checked;
+                taxTypeColumn.Visible = visible;
+                taxTypeToolStripMenuItem.Checked = visible;
+                vatTypeToolStripCheckBox.Checked = visible;
             }
             catch
             {
@@ -460,14 +466,17 @@ namespace WelnoLix.UI.Receivable
         }
 
         /// <summary>
-        /// Flips the gross amount column's visibility. It is shared by the menu item and the
-        /// checkbox Click.
+        /// Sets the gross amount column from the sender's own checked state and syncs the other
+        /// switch. It is shared by the menu item and the checkbox Click.
         /// </summary>
         private void bruttoCalcToolStripMenuItem_Click(object sender, EventArgs e)
         {
             try
             {
-                bruttoAmountColumn.Visible = !bruttoAmountColumn.Visible;
+                bool visible = sender == bruttoCalcToolStripCheckBox ? bruttoCalcToolStripCheckBox.Checked : bruttoCalcToolStripMenuItem.Checked;
+                bruttoAmountColumn.Visible = visible;
+                bruttoCalcToolStripMenuItem.Checked = visible;
+                bruttoCalcToolStripCheckBox.Checked = visible;
             }
             catch
             {
