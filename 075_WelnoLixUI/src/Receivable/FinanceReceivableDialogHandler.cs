@@ -315,9 +315,7 @@ namespace WelnoLix.UI.Receivable
             RecResults result = RecResults.Aborted;
             if (modal)
             {
-                // This overload builds the dialog from the Id alone; file id and template mode are
-                // not passed on.
-                using (FinanceReceivableDialog dlg = new FinanceReceivableDialog(this.FinanceReceivableId))
+                using (FinanceReceivableDialog dlg = new FinanceReceivableDialog(this.FinanceReceivableFileId, this.FinanceReceivableId, this.TemplateMode))
                 {
                     if (this.FinanceReceivableId > 0)
                     {
@@ -351,7 +349,7 @@ namespace WelnoLix.UI.Receivable
 
             // In modeless mode Saved is returned as soon as the window opens, so Saved here does
             // not mean the record was stored.
-            FinanceReceivableDialog dlgTmp = new FinanceReceivableDialog(this.FinanceReceivableId);
+            FinanceReceivableDialog dlgTmp = new FinanceReceivableDialog(this.FinanceReceivableFileId, this.FinanceReceivableId, this.TemplateMode);
             if (this.FinanceReceivableId > 0)
             {
                 if (dlgTmp.TimeStamp.IsNull)
