@@ -301,9 +301,11 @@ namespace WelnoLix.UI.Notification
         private void Refill(bool refreshMulti = false)
         {
             // The grid is frozen while the master table and the optional child tables reload, so
-            // it does not redraw row by row; EndUpdate is called only after the overlay is closed.
+            // it does not redraw row by row; EndUpdate is called after the overlay is closed, also
+            // when a fill throws.
             browserGrid.BeginUpdate();
-
+            try
+            {
             using (var textPainter = new DevExpress.XtraSplashScreen.OverlayTextPainter(WaitBox.WaitMsgLoad))
             {
                 DevExpress.XtraSplashScreen.IOverlaySplashScreenHandle overlay = null;
@@ -360,9 +362,11 @@ namespace WelnoLix.UI.Notification
                     }
                 }
             }
-
-
-            browserGrid.EndUpdate();
+            }
+            finally
+            {
+                browserGrid.EndUpdate();
+            }
             this.BringToFront();
             this.Focus();
         }
