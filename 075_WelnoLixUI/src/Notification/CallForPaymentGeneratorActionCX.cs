@@ -167,6 +167,7 @@ namespace WelnoLix.UI.Notification
 		private void CreateView()
 		{
 			callForPaymentViewDataSet = new DataSet();
+			callForPaymentViewDataSet.EnforceConstraints = false;
 
 			// Partner
 			DataTable partnerTable = new DataTable("Partners");

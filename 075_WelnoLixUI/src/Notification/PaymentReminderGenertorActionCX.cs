@@ -141,6 +141,7 @@ namespace WelnoLix.UI.Notification
 		private void CreateView()
 		{
 			this.paymentReminderViewDataSet = new DataSet();
+			this.paymentReminderViewDataSet.EnforceConstraints = false;
 			DataTable dataTable = new DataTable("Partners");
 			dataTable.Columns.Add("PartnerId", typeof(int));
 			dataTable.Columns.Add("VoucherPrintMode", typeof(int));
@@ -366,7 +367,7 @@ namespace WelnoLix.UI.Notification
 							// Preview reads remote print from the dataset fields rather than the
 							// grid's mode name, so an e-mail row previews as remote print only
 							// when its remote print address is set.
-							bool isRemotePrint = RemotePrintUtils.IsRemotePrintLicensed && filteredDataSet.FinanceReceivable[0].VoucherPrintMode != 1 && !filteredDataSet.FinanceReceivable[0].IsRemotePrintEmailNull();
+							bool isRemotePrint = RemotePrintUtils.IsRemotePrintLicensed && filteredDataSet.FinanceReceivable[0].VoucherPrintMode != 1 && !filteredDataSet.FinanceReceivable[0].IsRemotePrintEmailNull() && filteredDataSet.FinanceReceivable[0].RemotePrintEmail.Length > 0;
 							PANSettingBrowserDataSet.PartnerAccountNotificationSettingRow partnerAccountNotificationSettingRow = this.mPANSettings.SettingDataSet.PartnerAccountNotificationSetting.FindById(filteredDataSet.FinanceReceivable[0].PANSettingId);
 							ReportLoader reportLoader = this.PrepareReport(filteredDataSet, isRemotePrint, partnerAccountNotificationSettingRow);
 							FileStoreUtils.View(this, reportLoader.ExportToStream(ExportFormatType.PortableDocFormat), "pdf", "Fizetés emlékeztető levél");
