@@ -301,6 +301,7 @@ namespace WelnoLix
             SqlTransaction transaction = connection.BeginTransaction();
             int emailSent = 0;
             List<int> receiveableIds = new List<int>();
+            var statuses = new Dictionary<int, CallForPaymentResultTypes.Value>();
             try
             {
                 emailTable = string.Empty;
@@ -347,14 +348,10 @@ namespace WelnoLix
                         connection, transaction);
 
                     // Every invoice in the mail gets the same result, including failures such as a
-                    // bad address.
+                    // bad address. It is written to Status after the commit.
                     foreach (int FRId in receiveableIds)
                     {
-                        var receivableRow = callForPaymentEmailDataSet.FinanceReceivable.FindByFinanceReceivableId(FRId);
-                        if (receivableRow != null)
-                        {
-                            receivableRow.Status = (int)result;
-                        }
+                        statuses[FRId] = result;
                     }
 
                     // Only SuccessfullyPassed counts toward the total shown at the end.
@@ -370,6 +367,14 @@ namespace WelnoLix
                 // A single commit after all partners. Mails saved by the merger only persist if
                 // every partner went through without an exception.
                 transaction.Commit();
+                foreach (var status in statuses)
+                {
+                    var receivableRow = callForPaymentEmailDataSet.FinanceReceivable.FindByFinanceReceivableId(status.Key);
+                    if (receivableRow != null)
+                    {
+                        receivableRow.Status = (int)status.Value;
+                    }
+                }
 
                 waitBox.Stop();
 

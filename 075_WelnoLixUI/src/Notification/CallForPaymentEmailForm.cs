@@ -268,6 +268,7 @@ namespace WelnoLix.UI.Notification {
 			var transaction = connection.BeginTransaction();
 			var sentCount = 0;
 			List<int> receivableIds = new();
+			var statuses = new Dictionary<int, CallForPaymentResultTypes.Value>();
 
 			try {
 				this.emailTable = string.Empty;
@@ -301,14 +302,10 @@ namespace WelnoLix.UI.Notification {
 					// Every e-mail is written through the same connection and transaction, so
 					// nothing is kept until the Commit below.
 					CallForPaymentResultTypes.Value result = this.SendCallForPayment(partner.PartnerId, partner.Email, connection, transaction);
+					// The outcome is kept per invoice and written to Status, which resultColumn
+					// shows, only after the commit below.
 					foreach (int receivableId in receivableIds) {
-						CallForPaymentEmailDataSet.FinanceReceivableRow dr = this.callForPaymentEmailDataSet.FinanceReceivable.FindByFinanceReceivableId(receivableId);
-						if (dr != null) {
-							// The outcome goes into Status, which resultColumn shows, so the user
-							// can see per invoice whether it was sent, skipped or had no letter
-							// parameters.
-							dr.Status = (int) result;
-						}
+						statuses[receivableId] = result;
 					}
 
 					if (result == CallForPaymentResultTypes.Value.SuccessfullyPassed) {
@@ -321,9 +318,14 @@ namespace WelnoLix.UI.Notification {
 				}
 
 				// Commit happens only after all partners are processed. Any exception rolls back
-				// every queued e-mail from this run. Status values already set on the rows stay as
-				// they are.
+				// every queued e-mail from this run and leaves the Status values untouched.
 				transaction.Commit();
+				foreach (var status in statuses) {
+					CallForPaymentEmailDataSet.FinanceReceivableRow dr = this.callForPaymentEmailDataSet.FinanceReceivable.FindByFinanceReceivableId(status.Key);
+					if (dr != null) {
+						dr.Status = (int) status.Value;
+					}
+				}
 				waitBox.Stop();
 				CMessageBox.Warning(this, sentCount + LocalText.EmailMessageSent);
 			}
