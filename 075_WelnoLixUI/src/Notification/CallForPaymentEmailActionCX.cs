@@ -269,8 +269,8 @@ namespace WelnoLix.UI.Notification
 
         /// <summary>
         /// After the partner dialog closes, the address is reloaded and copied to every row of that
-        /// partner, so edits to the contact show without a full refill. This expects
-        /// DepartmentChannel to return at least one row.
+        /// partner, so edits to the contact show without a full refill. When DepartmentChannel
+        /// returns no row, the rows keep their address.
         /// </summary>
         private void PartnerOpenBtn_Click(object sender, EventArgs e)
         {
@@ -282,7 +282,7 @@ namespace WelnoLix.UI.Notification
                 departmentChannelTableAdapter.Fill(callForPaymentEmailDataSet.DepartmentChannel, toAddressChannel, partnerId, departmentId);
                 for (int j = 0; j < callForPaymentEmailDataSet.FinanceReceivable.Rows.Count; j++)
                 {
-                    if (partnerId == callForPaymentEmailDataSet.FinanceReceivable[j].PartnerId)
+                    if (partnerId == callForPaymentEmailDataSet.FinanceReceivable[j].PartnerId && callForPaymentEmailDataSet.DepartmentChannel.Rows.Count > 0)
                     {
                         callForPaymentEmailDataSet.FinanceReceivable[j].ChannelValue = callForPaymentEmailDataSet.DepartmentChannel[0].Value;
                     }
