@@ -73,6 +73,7 @@ namespace WelnoLix.UI.OPF
 						}
 					}
 				}
+				this.transferBindingSource.ResumeBinding();
 				this.transferBindingSource.ResetBindings(false);
 				this.mixedItemGrid.EndUpdate();
 				// After a single line changes, the counter line (Side -1, no automatic event) is
