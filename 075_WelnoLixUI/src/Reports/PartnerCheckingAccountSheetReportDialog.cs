@@ -62,7 +62,7 @@ namespace WelnoLix.UI.Reports
             this.firmName = firmData.ShortName;
             // pName must be set before the load runs; otherwise the title ends with ": " and
             // nothing after it.
-            this.Name = this.Name + ": " + this.pName;
+            this.Text = this.Text + ": " + this.pName;
         }
         protected override void PrepareReport()
         {
