@@ -691,7 +691,11 @@ namespace WelnoLix.UI.Cash
 
                 // Returning here still runs the finally block, which closes a connection opened
                 // above and stops the wait box.
-                if (count == 0) return;
+                if (count == 0)
+                {
+                    transaction.Rollback();
+                    return;
+                }
                 int currentCount = 0;
 
                 foreach (DataGridViewRow dataGridViewRow in Browser.Rows)

@@ -705,8 +705,9 @@ namespace WelnoLix.UI.Mixed
                 if (selected == 0)
                 {
                     // Returning here still runs the finally block, which closes the connection and
-                    // stops the wait box. The transaction is never committed or rolled back on
-                    // this path, and the grid is not refilled.
+                    // stops the wait box. The empty transaction is rolled back first, and the grid
+                    // is not refilled.
+                    transaction.Rollback();
                     return;
                 }
                 int counter = 0;

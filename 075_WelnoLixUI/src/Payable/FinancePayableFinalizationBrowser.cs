@@ -615,7 +615,11 @@ namespace WelnoLix.UI.Payable
                 var actualRecordCount = 0;
                 
                 //no record came
-                if (recordCount == 0) return;
+                if (recordCount == 0)
+                {
+                    transaction.Rollback();
+                    return;
+                }
 
                 foreach (DataGridViewRow row in Browser.Rows)
                 {
