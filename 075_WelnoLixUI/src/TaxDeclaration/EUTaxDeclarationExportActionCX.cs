@@ -538,6 +538,7 @@ namespace WelnoLix.UI.TaxDeclaration
             foreach (EUTaxDeclarationActionDataSet.DeclarationItemRow row
                 in taxDeclarationActionDataSet.DeclarationItem.Select(null, null, DataViewRowState.CurrentRows).Cast<EUTaxDeclarationActionDataSet.DeclarationItemRow>())
             {
+                row.ClearErrors();
                 //Validate country code.
                 if (row.IsVATRegNoNull())
                 {
@@ -563,8 +564,8 @@ namespace WelnoLix.UI.TaxDeclaration
                 }
             }
 
-            // HasErrors also reports column errors set by earlier validation runs on the same
-            // rows.
+            // Errors of current rows are cleared at the start of this pass, so only problems
+            // found now stop the action.
             if (taxDeclarationActionDataSet.DeclarationItem.HasErrors)
                 throw new InvalidValueException(CMessageBox.MsgWarRowInError);
         }
