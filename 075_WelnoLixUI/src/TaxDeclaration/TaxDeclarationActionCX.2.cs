@@ -85,6 +85,8 @@ namespace WelnoLix.UI.TaxDeclaration
 				Settings.ToDate = vRow.ToDate;
 				Settings.Date = vRow.DueDate;
 			}
+			// Before the load ends, ApplySettings builds the name itself (firm data is not read yet).
+			if (Loaded) UpdateFileName();
 
 			// The drop-down shows every schedule without a scroll bar. An empty list keeps the
 			// previous row count, because zero rows would not be usable.
