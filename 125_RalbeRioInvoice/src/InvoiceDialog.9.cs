@@ -343,18 +343,17 @@ namespace RalbeRio.Invoice
 		private void RemoveOrphanItemRates()
 		{
 			invoiceItemRateBindingSource.RaiseListChangedEvents = false;
-			// Walks backwards because Delete on an added row removes it from the table, which
-			// would shift later indexes if walking forwards. The start index counts only current
-			// rows while the indexer reaches every row, so the two counts can differ once rows are
-			// deleted.
-			for (int i = invoiceDataSet.InvoiceItemRate.Select(null, null, DataViewRowState.CurrentRows).Length - 1; i >= 0; i--)
+			// Walks backwards over a snapshot of the current rows, so rows already deleted are
+			// not visited and deleting does not shift the rows still to be checked.
+			DataRow[] rateRows = invoiceDataSet.InvoiceItemRate.Select(null, null, DataViewRowState.CurrentRows);
+			for (int i = rateRows.Length - 1; i >= 0; i--)
 			{
 				// Removes a rate row when no current invoice item has the same completion date.
 				// The filter matches on the date's default string form.
-				string filter = string.Format("ItemCompletionDate = '{0}'", invoiceDataSet.InvoiceItemRate[i].CompletionDate);
+				string filter = string.Format("ItemCompletionDate = '{0}'", ((InvoiceDataSet.InvoiceItemRateRow)rateRows[i]).CompletionDate);
 				if (invoiceDataSet.InvoiceItem.Select(filter, null, DataViewRowState.CurrentRows).Length == 0)
 				{
-					invoiceDataSet.InvoiceItemRate[i].Delete();
+					rateRows[i].Delete();
 				}
 			}
 
