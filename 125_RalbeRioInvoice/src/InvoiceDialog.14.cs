@@ -181,12 +181,17 @@ namespace RalbeRio.Invoice
                 // closed unconditionally, even if it was open when the method was entered.
                 if (cmd.Connection.State != ConnectionState.Open) cmd.Connection.Open();
 
-                object scalar = cmd.ExecuteScalar();
-                // A NULL or non-decimal result leaves the rate at zero, which callers treat as "no
-                // rate".
-                if (scalar is decimal) result = (decimal)scalar;
-
-                cmd.Connection.Close();
+                try
+                {
+                    object scalar = cmd.ExecuteScalar();
+                    // A NULL or non-decimal result leaves the rate at zero, which callers treat as "no
+                    // rate".
+                    if (scalar is decimal) result = (decimal)scalar;
+                }
+                finally
+                {
+                    cmd.Connection.Close();
+                }
             }
 
             return result;

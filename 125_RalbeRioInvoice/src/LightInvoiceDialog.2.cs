@@ -789,12 +789,18 @@ namespace RalbeRio.Invoice
 				{
 					cmd.Connection.Open();
 				}
-				object responsePost = cmd.ExecuteScalar();
-				if (!DBNull.Value.Equals(responsePost))
+				try
 				{
-					OutValue = (decimal)responsePost;
+					object responsePost = cmd.ExecuteScalar();
+					if (!DBNull.Value.Equals(responsePost))
+					{
+						OutValue = (decimal)responsePost;
+					}
 				}
-				cmd.Connection.Close();
+				finally
+				{
+					cmd.Connection.Close();
+				}
 			}
 			return OutValue;
 		}

@@ -755,12 +755,18 @@ namespace RalbeRio.Invoice
                     command.Connection.Open();
                 }
 
-                Object result = command.ExecuteScalar();
-                if (!DBNull.Value.Equals(result))
+                try
                 {
-                    retVal = (decimal)result;
+                    Object result = command.ExecuteScalar();
+                    if (!DBNull.Value.Equals(result))
+                    {
+                        retVal = (decimal)result;
+                    }
                 }
-                command.Connection.Close();
+                finally
+                {
+                    command.Connection.Close();
+                }
             }
             return retVal;
         }

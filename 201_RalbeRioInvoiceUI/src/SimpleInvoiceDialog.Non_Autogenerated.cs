@@ -328,13 +328,19 @@ namespace RalbeRio.Invoice.UI
                 cmd.Parameters["@DstCurrencyId"].Value = DstCurrencyId;
                 if (cmd.Connection.State != ConnectionState.Open)
                     cmd.Connection.Open();
-                object rate = cmd.ExecuteScalar();
-
-                if (!DBNull.Value.Equals(rate))
+                try
                 {
-                    nResult = (decimal)rate;
+                    object rate = cmd.ExecuteScalar();
+
+                    if (!DBNull.Value.Equals(rate))
+                    {
+                        nResult = (decimal)rate;
+                    }
                 }
-                cmd.Connection.Close();
+                finally
+                {
+                    cmd.Connection.Close();
+                }
             }
             return nResult;
 
