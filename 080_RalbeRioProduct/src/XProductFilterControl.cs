@@ -30,7 +30,7 @@ namespace RalbeRio.Product
 			{
 				// Before load the getter returns the stored field, so values assigned by the host
 				// survive until OnLoad copies them into the editors; after load the live editors
-				// are the only source.
+				// are the only source, and the setters write them.
 				if (IsLoaded)
 				{
 					mNameFilterType = ClientProfile.DefaultFilterType;
@@ -43,8 +43,13 @@ namespace RalbeRio.Product
 			}
 			set
 			{
-				if (mNameFilterType != value)
+				if (NameFilterType != value)
+				{
 					mNameFilterType = value;
+
+					if (IsLoaded)
+						nameFilterTypeCombo.FilterType = mNameFilterType;
+				}
 			}
 		}
 
@@ -84,14 +89,17 @@ namespace RalbeRio.Product
 			}
 			set
 			{
-				if (mNameFilter != value)
+				if (NameFilter != value)
 				{
 					mNameFilter = value;
 
 					// Before load the mode is chosen in OnLoad from ProductFilter, so only a
-					// loaded control refreshes its layout here.
+					// loaded control refreshes its editor and layout here.
 					if (IsLoaded)
+					{
+						nameFilterEdit.EditValue = mNameFilter;
 						OnFilterModeChanged();
+					}
 				}
 			}
 		}
@@ -121,12 +129,16 @@ namespace RalbeRio.Product
 			}
 			set
 			{
-				if (mProductFilter != value)
+				if (ProductFilter != value)
 				{
 					mProductFilter = value;
 
 					if (IsLoaded)
+					{
+						productFilterEdit.EditValue = mProductFilter;
+						ProductFilterMode = (mProductFilter > 0);
 						OnFilterModeChanged();
+					}
 				}
 			}
 		}
@@ -184,7 +196,7 @@ namespace RalbeRio.Product
 
 			// These reads still see the stored fields because IsLoaded is set only on the last
 			// line; setting it earlier would make the getters read the empty editors instead.
-			nameFilterTypeCombo.EditValue = NameFilterType;
+			nameFilterTypeCombo.FilterType = NameFilterType;
 			nameFilterEdit.EditValue = NameFilter;
 			productFilterEdit.EditValue = ProductFilter;
 

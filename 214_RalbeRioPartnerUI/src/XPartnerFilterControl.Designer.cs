@@ -36,9 +36,13 @@ namespace RalbeRio.Partner.UI
       }
       set
       {
-        if (mNameFilterType != value)
+        if (NameFilterType != value)
         {
           mNameFilterType = value;
+          if (IsLoaded)
+          {
+            nameFilterTypeCombo.FilterType = mNameFilterType;
+          }
         }
       }
     }
@@ -77,11 +81,12 @@ namespace RalbeRio.Partner.UI
       }
       set
       {
-        if (mNameFilter != value)
+        if (NameFilter != value)
         {
           mNameFilter= value;
           if (IsLoaded)
           {
+            nameFilterEdit.EditValue = mNameFilter;
             OnFilterModeChanged();
           }
         }
@@ -112,11 +117,13 @@ namespace RalbeRio.Partner.UI
       }
       set
       {
-        if (mPartnerFilter != value)
+        if (PartnerFilter != value)
         {
           mPartnerFilter = value;
           if (IsLoaded)
           {
+            partnerFilterEdit.EditValue = mPartnerFilter;
+            PartnerFilterMode = (mPartnerFilter > 0);
             OnFilterModeChanged();
           }
         }

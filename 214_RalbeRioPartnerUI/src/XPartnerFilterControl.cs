@@ -44,8 +44,9 @@ namespace RalbeRio.Partner.UI
 
       OnFilterModeChanged();
 
-      nameFilterTypeCombo.EditValue = NameFilterType;
+      nameFilterTypeCombo.FilterType = NameFilterType;
       nameFilterEdit.EditValue = NameFilter;
+      partnerFilterEdit.Properties.DepartmentId = DepartmentFilter;
       partnerFilterEdit.EditValue = PartnerFilter;
 
       // Set last, so the getters above still return the stored values instead of reading the
