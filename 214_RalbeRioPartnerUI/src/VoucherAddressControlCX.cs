@@ -159,6 +159,8 @@ namespace RalbeRio.Partner.UI
 
                 if (value == null) throw new ArgumentNullException("DataSource");
                 mDataSourceChanging = true;
+                try
+                {
                 // A null data source is rejected above. The flag set just above blocks editor events
                 // until the bindings below are rebuilt.
                 mDataSource = value;
@@ -259,7 +261,11 @@ namespace RalbeRio.Partner.UI
 
                 // The guard must be released before the first read, because PerformPartnerRead and
                 // the Validated handler both rely on it being clear.
-                mDataSourceChanging = false;
+                }
+                finally
+                {
+                    mDataSourceChanging = false;
+                }
 
                 PerformPartnerRead();
             }
