@@ -369,7 +369,8 @@ namespace WelnoLix.UI.Bank
 
             // The id is read from the grid cell and looked up again in the data set, because the
             // grid row may no longer have a matching transaction row.
-            int transactionId = (int)transactionGrid.CurrentRow.Cells[transactionIdColumn.Index].Value;
+            if (!(transactionGrid.CurrentRow.Cells[transactionIdColumn.Index].Value is int transactionId))
+                return;
             FinanceBankDataSet.FinanceBankTransactionRow bankTransactionRow = financeBankDataSet.FinanceBankTransaction.FindById(transactionId);
             if (bankTransactionRow == null)
                 return;
