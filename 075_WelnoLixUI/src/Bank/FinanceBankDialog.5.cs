@@ -200,8 +200,7 @@ namespace WelnoLix.UI.Bank
         /// Recomputes the net amount and tax when the amount or tax fields change. For tax-related
         /// items the amount is treated as gross, so net is the amount minus the tax. For example,
         /// 127 gross with 27 tax gives 100 net. Other item types get net equal to the amount and
-        /// zero tax. Every exception is swallowed, so a bad cell leaves the previous values in
-        /// place.
+        /// zero tax. An exception is shown to the user as a warning.
         /// </summary>
         private void itemGrid_CellValidated(object sender, DataGridViewCellEventArgs e) {
             try {
@@ -214,8 +213,8 @@ namespace WelnoLix.UI.Bank
                     if (cItemTypeId is int && (int)cItemTypeId == BankItemType.TaxRelated) {
                         if (!string.IsNullOrEmpty(itemGrid.CurrentRow.Cells[itemAmountColumn.Index].FormattedValue.ToString())) {
                             if (decimal.TryParse(itemGrid.CurrentRow.Cells[itemAmountColumn.Index].FormattedValue.ToString(), out amount)) {
-                                if (int.TryParse(itemGrid.Rows[e.RowIndex].Cells[itemTaxIdColumn.Index].Value.ToString(), out taxId) &&
-                                    int.TryParse(itemGrid.Rows[e.RowIndex].Cells[itemTaxTypeIdColumn.Index].Value.ToString(), out taxTypeId)) {
+                                if (int.TryParse(Convert.ToString(itemGrid.Rows[e.RowIndex].Cells[itemTaxIdColumn.Index].Value), out taxId) &&
+                                    int.TryParse(Convert.ToString(itemGrid.Rows[e.RowIndex].Cells[itemTaxTypeIdColumn.Index].Value), out taxTypeId)) {
                                     tax = CalcTax(amount, taxId, true);
                                 }
                                 // If the tax ids cannot be parsed, tax stays 0 and net equals the
@@ -299,7 +298,9 @@ namespace WelnoLix.UI.Bank
                     }
                 }
             }
-            catch { }
+            catch (Exception ex) {
+                CMessageBox.Warning(this, ex);
+            }
         }
 
         /// <summary>
