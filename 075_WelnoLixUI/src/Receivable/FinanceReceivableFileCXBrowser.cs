@@ -231,7 +231,7 @@ namespace WelnoLix.UI.Receivable
         case RecResults.Success:
           browserGrid.SuspendLayout();
           Refill();
-          SetPrimaryKey(colId, Id);
+          SetPrimaryKey(colId, id);
           browserGrid.ResumeLayout(false);
           break;
       }
@@ -248,7 +248,7 @@ namespace WelnoLix.UI.Receivable
         int keyId = Id;
         Refill();
 
-        SetPrimaryKey(colId, Id);
+        SetPrimaryKey(colId, keyId);
       }
       finally
       {
