@@ -116,9 +116,9 @@ namespace WelnoLix.UI.Prepayment
                 }
             }
             else {
-                // The row is looked up by the current Id and not by the id parameter. Its
-                // timestamp is passed so the dialog can detect concurrent edits.
-                PrepaymentBrowserDataSet.PrepaymentRow row = prepaymentBrowserDataSet.Prepayment.FindById(Id);
+                // The row is looked up by the id parameter. Its timestamp is passed so the dialog
+                // can detect concurrent edits.
+                PrepaymentBrowserDataSet.PrepaymentRow row = prepaymentBrowserDataSet.Prepayment.FindById(id);
 
                 if(row != null) {
                     prepaymentFileId = row.PrepaymentFileId;
