@@ -158,8 +158,9 @@ namespace WelnoLix.UI.Prepayment {
         protected override void OnRecRefreshCommand() {
             browserGrid.BeginUpdate();
             try {
+                int id = Id;
                 Refill();
-                SetPrimaryKey(colId, mId);
+                SetPrimaryKey(colId, id);
             } finally {
                 browserGrid.EndUpdate();
             }
