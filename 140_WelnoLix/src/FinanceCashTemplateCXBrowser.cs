@@ -203,10 +203,10 @@ namespace WelnoLix
                 // The cast requires the tax year combo to hold an int whenever it is not null.
                 mTaxYearId = (int)taxYearFilterComboBox.EditValue;
                 financeCashFileTableAdapter.Fill(financeCashTemplateBrowserDataSet.FinanceCashFile, mTaxYearId);
-                // A single cash file sets the file combo to 0. Several files or none set it to -1.
+                // A single cash file selects it in the file combo. Several files or none set it to -1.
                 if (financeCashFileBindingSource.Count == 1)
                 {
-                    fileFilterComboBox.EditValue = 0;
+                    fileFilterComboBox.EditValue = ((DataRowView)financeCashFileBindingSource[0])["Id"];
                 }
                 else
                 {

@@ -68,12 +68,12 @@ namespace WelnoLix.UI.Cash
             if (taxYearFilterComboBox.EditValue != null) {
                 mTaxYearId = (int)taxYearFilterComboBox.EditValue;
                 financeCashFileTableAdapter.Fill(financeCashTemplateBrowserDataSet.FinanceCashFile, mTaxYearId);
-                // Exactly one cash book for the year sets the combo to 0. Any other count sets it
+                // Exactly one cash book for the year selects that cash book. Any other count sets it
                 // to -1.
                 if (financeCashFileBindingSource.Count != 1) {
                     fileFilterComboBox.EditValue = -1;
                 } else {
-                    fileFilterComboBox.EditValue = 0;
+                    fileFilterComboBox.EditValue = ((DataRowView)financeCashFileBindingSource[0])["Id"];
                 }
             } else {
                 financeCashTemplateBrowserDataSet.FinanceCashFile.Clear();
