@@ -87,6 +87,10 @@ namespace WelnoLix
 
                 balanceDecimalEdit.EditValue = balance.ToString();
             }
+            else
+            {
+                balanceDecimalEdit.EditValue = 0m.ToString();
+            }
         }
 
         private void layerLookUpEdit_EditValueChanged(object sender, EventArgs e)
