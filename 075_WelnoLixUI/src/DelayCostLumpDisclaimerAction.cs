@@ -495,7 +495,7 @@ namespace WelnoLix.UI {
     /// </summary>
     internal void ExcelExport(string fileName) {
       XLWorkbook.DefaultStyle.Font.FontName = "Arial";
-      var workBook = new XLWorkbook();
+      using (var workBook = new XLWorkbook()) {
 
       var workSheet = workBook.Worksheets.Add(resultsGroup.Text);
 
@@ -608,6 +608,7 @@ namespace WelnoLix.UI {
       workSheet.Columns().AdjustToContents();
       workSheet.Rows().AdjustToContents();
       workBook.SaveAs(fileName);
+      }
     }
 
     internal void CreatePrintedMatters(SqlConnection connection, SqlTransaction transaction) {

@@ -235,7 +235,8 @@ public class DelayCostLumpDisclaimerPayablesAction : XActionBase
 	internal void ExcelExport(string fileName)
 	{
 		XLWorkbook.DefaultStyle.Font.FontName = "Arial";
-		var workbook = new XLWorkbook();
+		using (var workbook = new XLWorkbook())
+		{
 		var workSheet = workbook.Worksheets.Add(resultsGroup.Text);
 
 		ArrayList columnList = new ArrayList();
@@ -346,6 +347,7 @@ public class DelayCostLumpDisclaimerPayablesAction : XActionBase
 
 		//Saving the changes in the new Excel file;
 		workbook.SaveAs(fileName);
+		}
 	}
 
 	internal void CreatePrintedMatters(SqlConnection connection, SqlTransaction transaction)
