@@ -557,6 +557,7 @@ namespace WelnoLix.UI.Receivable
 			financeReceivableBrowserDataSet.Task.Clear();
 			financeReceivableBrowserDataSet.FinanceReceivableCurrencyRevaluation.Clear();
 			financeReceivableBrowserDataSet.FinanceTaxVoucherInfo.Clear();
+			financeReceivableBrowserDataSet.FinanceTaxRest.Clear();
 			financeReceivableBrowserDataSet.FinanceTax.Clear();
 			financeReceivableBrowserDataSet.FinanceItemCollector.Clear();
 			financeReceivableBrowserDataSet.FinanceReceivableSchedule.Clear();
