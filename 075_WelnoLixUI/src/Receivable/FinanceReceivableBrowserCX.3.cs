@@ -266,6 +266,7 @@ namespace WelnoLix.UI.Receivable
 				financeReceivableBrowserDataSet.FinanceTaxRest,
 				financeReceivableBrowserDataSet.FinanceTax,
 				financeReceivableBrowserDataSet.FinanceTaxVoucherInfo,
+				financeReceivableBrowserDataSet.FinanceMixedRelation,
 				financeReceivableBrowserDataSet.FinanceAcquittance
 			};
 			// The filter matches each child table's FinanceReceivableId column, so every table
