@@ -154,16 +154,16 @@ namespace WelnoLix.UI.Receivable
 
         private void UpdateAll()
         {
-            // List-changed events are held off while the data set is cleared and refilled, so
-            // bound editors do not react to the transient empty state; the finally block restores
-            // them and forces one rebind.
-            this.financeReceivableFileBindingSource.RaiseListChangedEvents = false;
             // Data set másolat létrehozása
             FinanceReceivableFileDataSet copyDataSet = (FinanceReceivableFileDataSet)this.financeReceivableFileDataSet.Copy();
 
             SqlConnection connection = this.Connection;
             connection.Open();
             SqlTransaction sqlTransaction = connection.BeginTransaction();
+            // List-changed events are held off while the data set is cleared and refilled, so
+            // bound editors do not react to the transient empty state; the finally block restores
+            // them and forces one rebind.
+            this.financeReceivableFileBindingSource.RaiseListChangedEvents = false;
             try
             {
                 FinanceReceivableFile fnReceivableFile = new FinanceReceivableFile(copyDataSet, connection, sqlTransaction);
@@ -295,10 +295,11 @@ namespace WelnoLix.UI.Receivable
 							 UPDATE FinanceReceivableFile SET CurrentCounter = 0  WHERE Id = @FinanceReceivableFileId;";
 
                         SqlConnection cn = this.Connection;
-                        cn.Open();
-                        SqlTransaction tr = cn.BeginTransaction();
+                        SqlTransaction tr = null;
                         try
                         {
+                            cn.Open();
+                            tr = cn.BeginTransaction();
                             using (SqlCommand cm = new SqlCommand())
                             {
                                 cm.CommandText = strSqlFileClear;
@@ -331,7 +332,7 @@ namespace WelnoLix.UI.Receivable
                         {
                             // Any database failure rolls back; result stays false, so the dialog
                             // stays open and the error is shown to the user.
-                            tr.Rollback();
+                            tr?.Rollback();
                             CMessageBox.Show(ex.Message, CMessageBox.CapInformation, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, strReturn);
                         }
                         finally
