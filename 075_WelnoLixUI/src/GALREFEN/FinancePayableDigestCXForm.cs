@@ -347,6 +347,7 @@ namespace WelnoLix.UI.GALREFEN
                 }
                 catch (Exception ex)
                 {
+                    downloadResult = false;
                     message = ex.Message;
                 }
                 finally
