@@ -144,16 +144,16 @@ namespace WelnoLix.UI.Mixed
 
         private void UpdateAll()
         {
-            // Change events stay off while the bound set is cleared and merged, so the editors
-            // don't redraw or push values midway. The finally block always turns them back on and
-            // refreshes the bindings.
-            financeMixedFileBindingSource.RaiseListChangedEvents = false;
             // The save works on a copy, so a failed save or a rollback leaves the bound data set
             // and its pending changes as they were, and the user can retry.
             FinanceMixedFileDataSet ds = (FinanceMixedFileDataSet)financeMixedFileDataSet.Copy();
             var conn = Connection;
             conn.Open();
             var transaction = conn.BeginTransaction();
+            // Change events stay off while the bound set is cleared and merged, so the editors
+            // don't redraw or push values midway. The finally block always turns them back on and
+            // refreshes the bindings.
+            financeMixedFileBindingSource.RaiseListChangedEvents = false;
             try
             {
                 var finance = new FinanceMixedFile(ds, conn, transaction);
