@@ -1046,13 +1046,19 @@ namespace WelnoLix.UI.Mixed
                     cmd.Connection.Open();
                 }
 
-                object obj = cmd.ExecuteScalar();
-                if (obj is decimal)
+                try
                 {
-                    decimal o = (decimal)obj;
-                    rate = o;
+                    object obj = cmd.ExecuteScalar();
+                    if (obj is decimal)
+                    {
+                        decimal o = (decimal)obj;
+                        rate = o;
+                    }
                 }
-                cmd.Connection.Close();
+                finally
+                {
+                    cmd.Connection.Close();
+                }
             }
             return rate;
         }
