@@ -112,7 +112,7 @@ namespace RalbeRio.Registrar
         }
 
         // SubjectFilterType and ReferFilterType
-        public bool ShouldSerializeNameSubjectType()
+        public bool ShouldSerializeSubjectFilterType()
         {
             return this.SubjectFilterType != ClientProfile.DefaultFilterType;
         }

@@ -86,7 +86,7 @@ namespace RalbeRio.Registrar
         public void ResetIdentifierFilter() { IdentifierFilter = 0; }
 
         //PropertyName(s) ending on "Filter" have no capture group $1
-        public bool ShouldSerializeNameSubjectType() { return SubjectFilterType != ClientProfile.DefaultFilterType; }
+        public bool ShouldSerializeSubjectFilterType() { return SubjectFilterType != ClientProfile.DefaultFilterType; }
         public void ResetSubjectFilterType() { SubjectFilterType = ClientProfile.DefaultFilterType; }
         public void ResetReferFilterType() { ReferFilterType = ClientProfile.DefaultFilterType; }
         public void ResetKeywordFilter() { KeywordFilter = 0; }

@@ -59,7 +59,7 @@ namespace RalbeRio.Registrar
         public void ResetPostbookFilter() { PostbookFilter = 0; }
 
         //PropertyName(s) ending on "Filter" have no capture group $1
-        public bool ShouldSerializeNamePartnerType() { return PartnerFilterType != ClientProfile.DefaultFilterType; }
+        public bool ShouldSerializePartnerFilterType() { return PartnerFilterType != ClientProfile.DefaultFilterType; }
         public void ResetPartnerFilterType() { PartnerFilterType = ClientProfile.DefaultFilterType; }
         /// <summary>
         /// A null date is left out when saving, so reading back gives null again.
@@ -72,9 +72,9 @@ namespace RalbeRio.Registrar
         /// ToDateFilter.
         /// </summary>
         public void ResetToDateFilters() { ToDateFilter = null; }
-        public bool ShouldSerializeNameAddressType() { return AddressFilterType != ClientProfile.DefaultFilterType; }
+        public bool ShouldSerializeAddressFilterType() { return AddressFilterType != ClientProfile.DefaultFilterType; }
         public void ResetAddressFilterType() { AddressFilterType = ClientProfile.DefaultFilterType; }
-        public bool ShouldSerializeNameNoteType() { return NoteFilterType != ClientProfile.DefaultFilterType; }
+        public bool ShouldSerializeNoteFilterType() { return NoteFilterType != ClientProfile.DefaultFilterType; }
         public void ResetNoteFilterType() { NoteFilterType = ClientProfile.DefaultFilterType; }
 
         #endregion
