@@ -145,7 +145,7 @@ namespace RalbeRio.Purchase
                
                // A null TimeStamp from the dialog means it could not load the record. The list is
                // reloaded and the cursor reset to no record.
-               if (dialog.TimeStamp == (SqlBinary)null)
+               if (dialog.TimeStamp.IsNull)
                {
                   Browser.SuspendLayout();
                   Refill();

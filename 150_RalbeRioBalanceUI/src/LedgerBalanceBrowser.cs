@@ -190,7 +190,7 @@ namespace RalbeRio.Balance.UI
 
                     // The dialog loads the record in its constructor, and its timestamp is
                     // compared before the dialog is shown.
-                    if (dialog.TimeStamp == (SqlBinary)null)
+                    if (dialog.TimeStamp.IsNull)
                     {
                         // Row is deleted from server
                         Browser.SuspendLayout();
