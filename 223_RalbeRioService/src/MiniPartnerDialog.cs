@@ -148,7 +148,8 @@ namespace RalbeRio.Service
                 miniPartnerDataSet.DepartmentContact.AddDepartmentContactRow(tmpContactRow);
             }
 
-            realCountryIdCComboBox.SelectedValue = SystemProfile.GetValueAsString("Data.Country.Default");
+            if (((MiniPartnerDataSet.DepartmentRow)miniPartnerDataSet.Department.Rows[0]).IsRealCountryIdNull())
+                realCountryIdCComboBox.SelectedValue = SystemProfile.GetValueAsString("Data.Country.Default");
 
             if (miniPartnerDataSet.SystemDefault.Count > 0)
             { 
