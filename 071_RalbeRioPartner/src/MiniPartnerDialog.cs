@@ -224,6 +224,7 @@ namespace RalbeRio.Partner
             // Adoalany tenyleges megnevezesenek jo allapotban levo stringre hozatala.
             Lorlalia.Util.CheckPartnerDialog checkPartnerDialog = new Lorlalia.Util.CheckPartnerDialog(miniPartnerDataSet.Partner.Rows[0]["Name"].ToString(), systemDefaultPartner.PartnerNameCheckingCharNumbers, systemDefaultPartner.PartnerNameCheckingFromBegin);
             checkPartnerDialog.ShowDialog();
+            checkPartnerDialog.Dispose();
             if (!checkPartnerDialog.PartnerMustSave)
             {
                 throw new InvalidValueException("Adatrögzítés megszakítva!");
