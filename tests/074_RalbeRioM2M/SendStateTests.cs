@@ -1,4 +1,6 @@
 using System.Data;
+using System.Data.SqlClient;
+using System.Threading;
 using Jalsanex.M2M;
 using RalbeRio.M2M;
 using Xunit;
@@ -98,6 +100,19 @@ namespace Tests.RalbeRioM2M
             Assert.Equal(verdict, BizonylatSender.EvaluateStep(result, statusz, code).ToString());
             // The stored status of a failed call never keeps a value from the reply.
             Assert.Equal(result == ResultValue.Success ? statusz : BizonylatMuveletStatusz.Value.Unknown, BizonylatSender.EffectiveStatusz(result, statusz));
+        }
+
+        [Fact]
+        public void SendAsync_WithEmptyContentStoresNothingAndReportsNoSaveProblem()
+        {
+            // The empty content is refused before the record is inserted, so there is no row whose
+            // progress could be saved (the connection has no server: any save attempt fails).
+            var sender = new BizonylatSender(new SqlConnection(), null, new M2MSettings());
+
+            OperationResultSendBizonylat result = sender.SendAsync("KOMA", "1.0", "doc", new byte[0], null, null, false, false, CancellationToken.None).GetAwaiter().GetResult();
+
+            Assert.Equal(ResultValue.Error, result.Result);
+            Assert.Null(result.PersistenceMessage);
         }
     }
 }

@@ -1,5 +1,9 @@
+using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
+using System.Reflection;
+using System.Runtime.Serialization;
 using Microsoft.SqlServer.TransactSql.ScriptDom;
 using Xunit;
 
@@ -31,6 +35,32 @@ namespace Tests.WelnoLixUI
 			Assert.Contains("pcc.CreditingCategoryId p.CreditCategoryId", compared);
 			Assert.Contains("ps.Id pcc.PANSettingId", compared);
 			Assert.Equal(QualifiedJoinType.Inner, joins.Single(j => (j.SecondTableReference as NamedTableReference)?.Alias.Value == "ps").QualifiedJoinType);
+		}
+
+		/// <summary>
+		/// The generators group a partner's receivables by every partner-level column, so a partner whose rows differ
+		/// in one of them gets two grid rows with the same PartnerId; the view's data set must take both.
+		/// </summary>
+		[Theory]
+		[InlineData("BalanceLetterGeneratorActionCX", "balanceLetterViewDataSet")]
+		[InlineData("CallForPaymentGeneratorActionCX", "callForPaymentViewDataSet")]
+		[InlineData("PaymentReminderGenertorActionCX", "paymentReminderViewDataSet")]
+		public void TheViewTakesTwoRowsOfOnePartner(string className, string viewField)
+		{
+			Type type = typeof(global::WelnoLix.UI.OPF.EDRBookingDialogCX).Assembly.GetType("WelnoLix.UI.Notification." + className, true);
+			object action = FormatterServices.GetUninitializedObject(type);
+			type.GetMethod("CreateView", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(action, null);
+			DataTable partners = ((DataSet)type.GetField(viewField, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(action)).Tables["Partners"];
+
+			foreach (string address in new[] { "Budapest", "Győr" })
+			{
+				DataRow partner = partners.NewRow();
+				partner["PartnerId"] = 7;
+				partner["PostAddress"] = address;
+				partners.Rows.Add(partner);
+			}
+
+			Assert.Equal(2, partners.Rows.Count);
 		}
 	}
 }
