@@ -112,18 +112,12 @@ namespace RalbeRio.Registrar
 
 		#region Reference Filter
 		/// <summary>Used by the XML Serializer to determine whether or not to serialize the Reference Filter Type.</summary>
-		public bool ShouldSerializeNameReferenceType()
+		public bool ShouldSerializeReferenceFilterType()
 		{
 			// The filter type is written only when it differs from the profile default. A missing
 			// element leaves the field initializer's ClientProfile.DefaultFilterType in place, so
 			// saved settings that matched the old default follow any later change to that default.
 			return this.ReferenceFilterType != ClientProfile.DefaultFilterType;
-		}
-
-		/// <summary>Used by the XML Serializer to determine whether or not to serialize the Reference Filter Type.</summary>
-		public bool ShouldSerializeReferenceFilterType()
-		{
-			return this.ShouldSerializeNameReferenceType();
 		}
 
 		/// <summary>Used by the XML Serializer to reset the Reference Filter Type.</summary>
@@ -147,17 +141,11 @@ namespace RalbeRio.Registrar
 		
 		#region Note Filter
 		/// <summary>Used by the XML Serializer to determine whether or not to serialize the Note Filter Type.</summary>
-		public bool ShouldSerializeNameNoteType()
+		public bool ShouldSerializeNoteFilterType()
 		{
 			// Same rule as the reference type: a value equal to ClientProfile.DefaultFilterType is
 			// left out and restored from the initializer on load.
 			return this.NoteFilterType != ClientProfile.DefaultFilterType;
-		}
-
-		/// <summary>Used by the XML Serializer to determine whether or not to serialize the Note Filter Type.</summary>
-		public bool ShouldSerializeNoteFilterType()
-		{
-			return this.ShouldSerializeNameNoteType();
 		}
 
 		/// <summary>Used by the XML Serializer to reset the Note Filter Type.</summary>
@@ -203,17 +191,11 @@ namespace RalbeRio.Registrar
 
 		#region Subject Filter
 		/// <summary>Used by the XML Serializer to determine whether or not to serialize the Subject Filter Type.</summary>
-		public bool ShouldSerializeNameSubjectType()
+		public bool ShouldSerializeSubjectFilterType()
 		{
 			// Same rule as the reference and note types: only a type that differs from the profile
 			// default is saved.
 			return this.SubjectFilterType != ClientProfile.DefaultFilterType;
-		}
-
-		/// <summary>Used by the XML Serializer to determine whether or not to serialize the Subject Filter Type.</summary>
-		public bool ShouldSerializeSubjectFilterType()
-		{
-			return this.ShouldSerializeNameSubjectType();
 		}
 
 		/// <summary>Used by the XML Serializer to reset the Subject Filter Type.</summary>
