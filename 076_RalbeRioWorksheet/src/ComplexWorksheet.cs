@@ -238,6 +238,7 @@ namespace RalbeRio.Worksheet
 				// FileId is taken from the stored worksheet, so a file id given alongside an
 				// existing id has no effect here.
 				FileId = WorksheetRow.WorksheetFileId;
+				mWorksheetFileTableAdapter.Fill(WorksheetDataSet.WorksheetFile, FileId);
 
 				mWorksheetSubjectTableAdapter.Fill(WorksheetDataSet.WorksheetSubject, Id);
 				mWorksheetEventTableAdapter.Fill(WorksheetDataSet.WorksheetEvent, Id);
@@ -579,6 +580,7 @@ namespace RalbeRio.Worksheet
 					row.AvatarId = avatarId;
 				}
 			}
+			mAvatarPropertyTableAdapter.Update(WorksheetDataSet.AvatarProperty.Select(null, null, System.Data.DataViewRowState.Deleted));
 			mAvatarPropertyTableAdapter.Update(WorksheetDataSet.AvatarProperty.Select(null, null, System.Data.DataViewRowState.ModifiedCurrent));
 			mAvatarPropertyTableAdapter.Update(WorksheetDataSet.AvatarProperty.Select(null, null, System.Data.DataViewRowState.Added));
 
