@@ -372,6 +372,8 @@ namespace RalbeRio.Worksheet
 					command.Connection.Open();
 				}
 
+				try
+				{
 				command.CommandText = @"
 SELECT
 	AvatarFileExpectedCollectorCategory.CategoryId
@@ -450,7 +452,7 @@ WHERE
 							{
 								decimal itemAmount = 0m;
 
-								foreach (WorksheetDataSet.WorksheetItemCollectorRow collectorRow in worksheetDataSet.WorksheetItemCollector.Select())
+								foreach (ComplexWorksheetDataSet.WorksheetItemCollectorRow collectorRow in worksheetDataSet.WorksheetItemCollector.Select())
 								{
 									if (collectorRow.WorksheetItemId == worksheetItemRow.Id
 										&& !collectorRow.IsCategoryIdNull()
@@ -473,9 +475,13 @@ WHERE
 					}
 				}
 
-				if (closeOnExit)
+				}
+				finally
 				{
-					command.Connection.Close();
+					if (closeOnExit)
+					{
+						command.Connection.Close();
+					}
 				}
 			}
 
@@ -495,20 +501,25 @@ WHERE
 			worksheetEventBindingSource.RaiseListChangedEvents = false;
 			voucherAddressBindingSource.RaiseListChangedEvents = false;
 
-			UpdateAll();
-
-			voucherAddressBindingSource.RaiseListChangedEvents = true;
-			voucherAddressBindingSource.ResetBindings(false);
-			worksheetEventBindingSource.RaiseListChangedEvents = true;
-			worksheetEventBindingSource.ResetBindings(false);
-			worksheetAdditionalItemBindingSource.RaiseListChangedEvents = true;
-			worksheetAdditionalItemBindingSource.ResetBindings(false);
-			worksheetSubjectBindingSource.RaiseListChangedEvents = true;
-			worksheetSubjectBindingSource.ResetBindings(false);
-			worksheetItemBindingSource.RaiseListChangedEvents = true;
-			worksheetItemBindingSource.ResetBindings(false);
-			worksheetBindingSource.RaiseListChangedEvents = true;
-			worksheetBindingSource.ResetBindings(false);
+			try
+			{
+				UpdateAll();
+			}
+			finally
+			{
+				voucherAddressBindingSource.RaiseListChangedEvents = true;
+				voucherAddressBindingSource.ResetBindings(false);
+				worksheetEventBindingSource.RaiseListChangedEvents = true;
+				worksheetEventBindingSource.ResetBindings(false);
+				worksheetAdditionalItemBindingSource.RaiseListChangedEvents = true;
+				worksheetAdditionalItemBindingSource.ResetBindings(false);
+				worksheetSubjectBindingSource.RaiseListChangedEvents = true;
+				worksheetSubjectBindingSource.ResetBindings(false);
+				worksheetItemBindingSource.RaiseListChangedEvents = true;
+				worksheetItemBindingSource.ResetBindings(false);
+				worksheetBindingSource.RaiseListChangedEvents = true;
+				worksheetBindingSource.ResetBindings(false);
+			}
 		}
 
 		/// <summary>
@@ -616,6 +627,13 @@ WHERE
 
 				if (WorksheetType == 0)
 				{
+					foreach (ComplexWorksheetDataSet.WorksheetTemplateNameRow templateNameRow in updated.WorksheetTemplateName.Rows)
+					{
+						if (templateNameRow.RowState == DataRowState.Added)
+						{
+							templateNameRow.WorksheetId = updated.Worksheet[0].Id;
+						}
+					}
 					worksheetTemplateNameTableAdapter.Update(updated.WorksheetTemplateName);
 				}
 
