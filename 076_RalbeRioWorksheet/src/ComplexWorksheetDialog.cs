@@ -444,10 +444,10 @@ namespace RalbeRio.Worksheet
       worksheetItemReturnTableAdapter.Fill(worksheetDataSet.WorksheetItemReturn, AWorksheetId);
 
       // Ha lett mappelve címlistára akkor azt behúzzuk
-      if (worksheetDataSet.Worksheet.Count > 0)
+      if (worksheetDataSet.Worksheet.Count > 0 && worksheetDataSet.Worksheet.Rows[0][worksheetDataSet.Worksheet.AvatarIdColumn] is int)
       {
-        // Assumes the loaded worksheet row has an avatar id. Unlike the AvatarId property, which
-        // falls back to 0 for a non-int value, this direct cast has no fallback. The voucher
+        // Runs only when the loaded worksheet row has an avatar id. Unlike the AvatarId property,
+        // which falls back to 0 for a non-int value, an unset avatar skips this fill. The voucher
         // address list is then filled only for that avatar.
         voucherAddressTableAdapter.Fill(worksheetDataSet.VoucherAddress, (int)worksheetDataSet.Worksheet.Rows[0][worksheetDataSet.Worksheet.AvatarIdColumn]);
       }
