@@ -36,6 +36,7 @@ namespace RalbeRio.Worksheet.Dto
         {
             WorksheetFiles.Clear();
             RecordCount = 0;
+            ErrorMessage = null;
             // Success starts true and is only cleared by the catch below, so an empty result still
             // counts as success with RecordCount 0.
             Success = true;
