@@ -349,7 +349,11 @@ namespace RalbeRio.Worksheet.Reports
 			else
 			{
 				AllowZeroCopies = false;
-				Copies = mPrevCopies;
+				if (mPrevCopies > 0)
+				{
+					Copies = mPrevCopies;
+					mPrevCopies = 0;
+				}
 			}
 		}
 		private void remotePrintCheckBox_CheckedChanged(object sender, EventArgs e)
