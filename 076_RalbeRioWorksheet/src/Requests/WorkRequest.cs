@@ -130,7 +130,7 @@ namespace RalbeRio.Worksheet.Requests
 
                 workRequestTableAdapter.Fill(this.WorkRequestDataSet.WorkRequest, this.mId);
 
-                if (this.WorkRequestSettingRow != null && !this.WorkRequestSettingRow.IsEmailChannelIdNull())
+                if (this.WorkRequestRow != null && this.WorkRequestSettingRow != null && !this.WorkRequestSettingRow.IsEmailChannelIdNull())
                 {
                     this.ContactId = Sql.GetIntId(string.Format(@"SELECT dc.ContactId FROM DepartmentContact dc INNER JOIN ContactChannel cc ON cc.ContactId = dc.ContactId 
 										   WHERE dc.PartnerId = {0} 
