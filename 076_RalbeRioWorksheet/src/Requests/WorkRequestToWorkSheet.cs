@@ -251,10 +251,12 @@ namespace RalbeRio.Worksheet.Requests
 
             // Counter is bumped in the same transaction as the save, so a rollback also releases
             // the number; e.g. counter 41 gives ordinal 42.
-            int vouchCounter = WorkSheet.WorksheetDataSet.WorksheetFile[0].CurrentCounter + 1;
-            Sql.ExecuteNonQuery("UPDATE dbo.WorksheetFile SET CurrentCounter = @counter WHERE Id = @wsfid", new Dictionary<string, object>
+            Sql.ExecuteNonQuery("UPDATE dbo.WorksheetFile SET CurrentCounter = CurrentCounter + 1 WHERE Id = @wsfid", new Dictionary<string, object>
             {
-                { "@counter", vouchCounter },
+                { "@wsfid", WorkSheet.WorksheetDataSet.WorksheetFile[0].Id }
+            }, Connection, Transaction);
+            int vouchCounter = Sql.GetIntId("SELECT CurrentCounter FROM dbo.WorksheetFile WHERE Id = @wsfid", new Dictionary<string, object>
+            {
                 { "@wsfid", WorkSheet.WorksheetDataSet.WorksheetFile[0].Id }
             }, Connection, Transaction);
             WorkSheet.WorksheetDataSet.Worksheet[0].OrdinalNumber = vouchCounter;
