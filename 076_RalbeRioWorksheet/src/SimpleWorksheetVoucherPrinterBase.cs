@@ -198,11 +198,11 @@ namespace RalbeRio.Worksheet
 				{
 					row.PartnerId = invoiceAddressRow.PartnerId;
 				}
-				// A missing department defaults to 1.
-				row.DepartmentId = invoiceAddressRow.IsDepartmentIdNull() ? 1 : invoiceAddressRow.DepartmentId;
 			}
 			if (workplaceAddressRow != null)
 			{
+				// A missing department defaults to 1.
+				row.DepartmentId = workplaceAddressRow.IsDepartmentIdNull() ? 1 : workplaceAddressRow.DepartmentId;
 				row.DepartmentName = workplaceAddressRow.IsNameNull() ? string.Empty : workplaceAddressRow.Name;
 				row.TargetZipCode = workplaceAddressRow.IsZipNull() ? string.Empty : workplaceAddressRow.Zip;
 				row.TargetCity = workplaceAddressRow.IsCityNull() ? string.Empty : workplaceAddressRow.City;
