@@ -177,7 +177,7 @@ namespace RalbeRio.Worksheet
                 throw new System.Data.NoNullAllowedException(this.templateLabel.Text);
 
             if (!(this.reportCombo.SelectedValue is int))
-                throw new System.Data.NoNullAllowedException(this.reportCombo.Text);
+                throw new System.Data.NoNullAllowedException(this.reportLabel.Text);
         }
         #endregion
 
