@@ -398,6 +398,8 @@ namespace RalbeRio.Worksheet
                 // AvatarRemotePrint[0], which Load creates.
                 if (typeId == 0 && worksheetDataSet.Partner[0].IsRemotePrintEmailNull())
                     worksheetDataSet.AvatarRemotePrint[0].SetEmailNull();
+                else if (typeId == 0)
+                    worksheetDataSet.AvatarRemotePrint[0].Email = worksheetDataSet.Partner[0].RemotePrintEmail;
             }
 
             if (newRecord) worksheetDataSet.VoucherAddress.AddVoucherAddressRow(voucherAddressRow);
@@ -548,8 +550,8 @@ namespace RalbeRio.Worksheet
             avatarRelationTableAdapter.Update(worksheetDataSet.AvatarRelation.Select(null, null, DataViewRowState.ModifiedCurrent));
             avatarRemotePrintTableAdapter.Update(worksheetDataSet.AvatarRemotePrint.Select(null, null, DataViewRowState.ModifiedCurrent));
 
-            worksheetItemReturnTableAdapter.Update(worksheetDataSet.WorksheetItemReturn.Select(null, null, DataViewRowState.Added));
             worksheetItemTableAdapter.Update(worksheetDataSet.WorksheetItem.Select(null, null, DataViewRowState.Added));
+            worksheetItemReturnTableAdapter.Update(worksheetDataSet.WorksheetItemReturn.Select(null, null, DataViewRowState.Added));
             worksheetItemCollectorTableAdapter.Update(worksheetDataSet.WorksheetItemCollector.Select(null, null, DataViewRowState.Added));
             worksheetItemPropertyTableAdapter.Update(worksheetDataSet.WorksheetItemProperty.Select(null, null, DataViewRowState.Added));
             voucherAddressTableAdapter.Update(worksheetDataSet.VoucherAddress.Select(null, null, DataViewRowState.Added));
