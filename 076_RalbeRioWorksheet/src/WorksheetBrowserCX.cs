@@ -643,8 +643,9 @@ namespace RalbeRio.Worksheet
 				}
 
 				// Moves on from the stored visible index, not from the focus. After a Refill, the
-				// next row is the one at the next position.
-				visibleIndex = mainGridView.GetNextVisibleRow( visibleIndex );
+				// next row is the one at the next position; after a delete, it is at the current one.
+				if( null == row || result != RecResults.Deleted )
+					visibleIndex = mainGridView.GetNextVisibleRow( visibleIndex );
 				rowHandle = mainGridView.GetVisibleRowHandle( visibleIndex );
 			}
 		}
