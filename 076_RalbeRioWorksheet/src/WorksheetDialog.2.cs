@@ -345,19 +345,19 @@ namespace RalbeRio.Worksheet {
 				// The connection is opened only if it was closed and then restored to that state,
 				// so a caller's open connection is left open.
 				if (cmd.Connection.State != ConnectionState.Open) { mConClosed = true; cmd.Connection.Open(); }
+				try {
 				cmd.CommandText = @"SELECT
 	AvatarFileExpectedCollectorCategory.CategoryId
 	, Category.Name AS CategoryName
 	, AvatarFileExpectedCollectorCategory.CollectorPlacementId
 FROM
-	Worksheet
-	INNER JOIN WorksheetFile ON Worksheet.WorksheetFileId = WorksheetFile.Id
+	WorksheetFile
 	INNER JOIN AvatarFileExpectedCollectorCategory ON WorksheetFile.AvatarId = AvatarFileExpectedCollectorCategory.AvatarId
 	INNER JOIN Category ON AvatarFileExpectedCollectorCategory.CategoryId = Category.Id
 WHERE
-	Worksheet.Id = @Id";
+	WorksheetFile.Id = @Id";
 				cmd.Parameters.Clear();
-				cmd.Parameters.AddWithValue("@Id", WorksheetId);
+				cmd.Parameters.AddWithValue("@Id", WorksheetFileId);
 				using (SqlDataReader reader = cmd.ExecuteReader()) {
 					while (reader.Read()) {
 						int mCategoryId = 0;
@@ -398,7 +398,7 @@ WHERE
 						}
 
 						if (mCollectorPlacementId == 2 || mCollectorPlacementId == 3) {
-							foreach (WorksheetDataSet.WorksheetItemRow mItemRow in worksheetDataSet.WorksheetItem) {
+							foreach (WorksheetDataSet.WorksheetItemRow mItemRow in worksheetDataSet.WorksheetItem.Select(null, null, DataViewRowState.CurrentRows)) {
 								decimal mItemCollectorTotalAmount = 0;
 								foreach (WorksheetDataSet.WorksheetItemCollectorRow mItemCollectorRow in worksheetDataSet.WorksheetItemCollector.Select(null, null, DataViewRowState.CurrentRows)) {
 									if (mItemCollectorRow.WorksheetItemId == mItemRow.Id) {
@@ -419,7 +419,9 @@ WHERE
 						}
 					}
 				}
-				if (mConClosed) { cmd.Connection.Close(); }
+				} finally {
+					if (mConClosed) { cmd.Connection.Close(); }
+				}
 			}
 			details = mMessage.ToString();
 			return details.Length > 0;
