@@ -326,9 +326,8 @@ namespace RalbeRio.Worksheet
             //ha ki van toltve partner akkor 
             if (!PartnerSearchEdit.DataField.IsNull)
             {
-                // The filter is given the control's Name property, not the selected partner's
-                // value.
-                browserHandler.Settings.PartnerFilter = PartnerSearchEdit.Name;
+                // The filter is given the text of the selected partner.
+                browserHandler.Settings.PartnerFilter = PartnerSearchEdit.Text;
             }
             browserHandler.Settings.WorksheetFileId = WorksheetFileId;
             if (browserHandler.ShowDialog() == DialogResult.OK)
@@ -363,8 +362,15 @@ namespace RalbeRio.Worksheet
             // The source worksheet is read over the dialog's own connection, which is opened only
             // for the duration of the load and closed again right after it.
             this.Connection.Open();
-            Worksheet loadedWorksheet = new Worksheet(sourceWorksheetId, null, Connection, null);
-            this.Connection.Close();
+            Worksheet loadedWorksheet;
+            try
+            {
+                loadedWorksheet = new Worksheet(sourceWorksheetId, null, Connection, null);
+            }
+            finally
+            {
+                this.Connection.Close();
+            }
 
             WorksheetDataSet.WorksheetRow worksheetTemp = this.worksheetDataSet.Worksheet.NewWorksheetRow();
             // An Id of -1 marks the row as new and not yet saved. The copied items and the cloned
