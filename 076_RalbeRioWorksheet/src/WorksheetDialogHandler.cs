@@ -89,8 +89,8 @@ namespace RalbeRio.Worksheet
             var res = RecResults.Cancel;
             if (modal)
             {
-                // Uses the handler's current Id, which the constructor sets to 0.
-                using (var dialog = new WorksheetDialog(Id, FileId, WorksheetType))
+                // Passes Id 0 so the dialog always creates a new worksheet.
+                using (var dialog = new WorksheetDialog(0, FileId, WorksheetType))
                 {
                     var r = dialog.SafeShowDialog(owner);
                     // Only OK copies the saved worksheet's data back. Abort maps to Error, and any
@@ -114,7 +114,7 @@ namespace RalbeRio.Worksheet
             {
                 // Modeless display returns Cancel at once and never updates the handler's
                 // properties.
-                new WorksheetDialog(Id, FileId, WorksheetType).SafeShow();
+                new WorksheetDialog(0, FileId, WorksheetType).SafeShow();
             }
 
             return res;
