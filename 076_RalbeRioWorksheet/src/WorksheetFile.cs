@@ -35,6 +35,7 @@ namespace RalbeRio.Worksheet{
       this.SetConnection();
       this.SetupBindingSources();
       this.mId = this.WorksheetFileRow.Id;
+      this.mTaxYearId = this.WorksheetFileRow.TaxYearId;
       this.IsNewRec = (this.WorksheetFileRow.Id <= 0);
     }
 
