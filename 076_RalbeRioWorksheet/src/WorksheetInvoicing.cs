@@ -302,10 +302,11 @@ namespace RalbeRio.Worksheet
                         }
                     }
 
-                    // The remote print email is looked up from the computed condition alone. It is
+                    // The remote print email is looked up from the computed condition and needs a
+                    // department on the address. It is
                     // filled even when the invoice file does not allow remote print, and only when
                     // a non-blank address is found.
-                    if (isRemotePrint)
+                    if (isRemotePrint && invoiceWriter.InvoiceAddress.DepartmentId != null)
                     {
                         string mailAddress = PartnerUtil.GetDepartmentChannelValue(invoiceWriter.InvoiceAddress.PartnerId.Value, invoiceWriter.InvoiceAddress.DepartmentId.Value, RemotePrintUtils.GetEmailChannelId((TableType)TableType.Invoice, Connection, null), Connection, null);
                         if (!String.IsNullOrWhiteSpace(mailAddress))
@@ -491,7 +492,7 @@ namespace RalbeRio.Worksheet
 
         /// <summary>
         /// Stores the invoice link on a worksheet with direct SQL. When byAvatar is true, id is
-        /// passed to FillByAvatar, and the update is issued with id as the worksheet id. This
+        /// passed to FillByAvatar, and the update is issued with the found worksheet's id. This
         /// method commits or rolls back the given transaction itself, so it must not be committed
         /// again by the caller.
         /// </summary>
@@ -511,8 +512,7 @@ namespace RalbeRio.Worksheet
             worksheetTableAdapter.Connection = currentConnection;
             worksheetTableAdapter.Transaction = currentTransaction;
 
-            // On the byAvatar path avatarId stays 0, so any relation inserted below has 0 as its
-            // source.
+            // On the byAvatar path id is the avatar id; the worksheet id is taken from the found row.
             if (byAvatar)
             {
                 worksheetTableAdapter.FillByAvatar(worksheetInvoicingDataSet.Worksheet, id);
@@ -520,6 +520,8 @@ namespace RalbeRio.Worksheet
                 {
                     return result;
                 }
+                avatarId = id;
+                id = (int)worksheetInvoicingDataSet.Worksheet.Rows[0]["Id"];
             }
             else
             {
@@ -564,16 +566,15 @@ namespace RalbeRio.Worksheet
                         cmd.ExecuteNonQuery();
                     }
                 }
+                // The commit happens before success is reported. A commit failure reaches
+                // the catch below.
+                currentTransaction.Commit();
                 result = true;
 
                 if (!noSuccessMessage)
                 {
                     CMessageBox.Success();
                 }
-
-                // The success message is shown before the commit. A commit failure still reaches
-                // the catch below.
-                currentTransaction.Commit();
             }
             catch (Exception e)
             {
@@ -686,8 +687,8 @@ namespace RalbeRio.Worksheet
                         cmd.ExecuteNonQuery();
                     }
                 }
-                result = true;
                 currentTransaction.Commit();
+                result = true;
                 CMessageBox.Success();
             }
             catch (Exception e)
