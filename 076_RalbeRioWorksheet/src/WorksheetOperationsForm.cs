@@ -95,7 +95,7 @@ namespace RalbeRio.Worksheet
                 // states back from the copy and can be saved again.
                 this.worksheetOperationsDataSet.AcceptChanges();
 
-                if (Grid.CurrentRow != null)
+                if (Grid.CurrentRow != null && Grid.CurrentRow.Cells["idColumn"].Value is int)
                 {
                     Id = (int)(Grid.CurrentRow.Cells["idColumn"].Value);
                 }
