@@ -127,7 +127,11 @@ namespace RalbeRio.Worksheet
             //self deleted record
             Id = 0;
 
-            if (worksheetPartnerProductDataSet.WorksheetPartnerProduct.Rows.Count > 0) Id = worksheetPartnerProductDataSet.WorksheetPartnerProduct[0].Id;
+            if (worksheetPartnerProductDataSet.WorksheetPartnerProduct.Rows.Count > 0)
+            {
+                Id = worksheetPartnerProductDataSet.WorksheetPartnerProduct[0].Id;
+                TimeStamp = new SqlBinary(worksheetPartnerProductDataSet.WorksheetPartnerProduct[0].timestamp);
+            }
         }
 
 		protected override void RejectChanges()
