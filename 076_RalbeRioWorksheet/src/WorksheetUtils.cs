@@ -61,12 +61,22 @@ WHERE
             // LocalOpen keeps the connection open while the source is loaded and copied.
             using (new LocalOpen(connection))
             {
-                // With a null transaction a new one is begun here, and this method neither commits
-                // nor rolls it back.
+                // With a null transaction a new one is begun here, committed after the copy and
+                // disposed, which rolls it back if the copy fails.
                 SqlTransaction ta = transaction ?? connection.BeginTransaction();
-                // Passing the same transaction to the source load and the copy keeps both on one
-                // transaction.
-                CloneWorksheet(new ComplexWorksheet(sourceWorksheetId, null, connection, ta), targetWorksheetFileId, targetWorksheet, connection, ta);
+                try
+                {
+                    // Passing the same transaction to the source load and the copy keeps both on one
+                    // transaction.
+                    CloneWorksheet(new ComplexWorksheet(sourceWorksheetId, null, connection, ta), targetWorksheetFileId, targetWorksheet, connection, ta);
+                    if (transaction == null)
+                        ta.Commit();
+                }
+                finally
+                {
+                    if (transaction == null)
+                        ta.Dispose();
+                }
             }
         }
 
@@ -254,9 +264,8 @@ WHERE
                     targetDataSet.WorksheetItemCollector.AddWorksheetItemCollectorRow(targetWorksheetItemCollectorRow);
                 }
             }
-            // Unlike the item tables, no RowState filter is applied to addresses, channels or
-            // client numbers.
-            foreach (var sourceVoucherAddressRow in sourceWorksheet.WorksheetDataSet.VoucherAddress)
+            // As with the item tables, deleted addresses, channels and client numbers are skipped.
+            foreach (var sourceVoucherAddressRow in sourceWorksheet.WorksheetDataSet.VoucherAddress.Where(r => r.RowState != System.Data.DataRowState.Deleted))
             {
                 var targetVoucherAddressRow = targetDataSet.VoucherAddress.NewVoucherAddressRow();
                 // SrcAvatarId 0 leaves the address unattached in the dataset, in the same way the
@@ -309,7 +318,7 @@ WHERE
                 targetVoucherAddressRow.ZipLess = sourceVoucherAddressRow.ZipLess;
                 targetDataSet.VoucherAddress.AddVoucherAddressRow(targetVoucherAddressRow);
 
-                foreach (var sourceVoucherAddressChannelRow in sourceWorksheet.WorksheetDataSet.VoucherAddressChannel.Where(r => r.VoucherAddressId == sourceVoucherAddressRow.Id))
+                foreach (var sourceVoucherAddressChannelRow in sourceWorksheet.WorksheetDataSet.VoucherAddressChannel.Where(r => r.RowState != System.Data.DataRowState.Deleted && r.VoucherAddressId == sourceVoucherAddressRow.Id))
                 {
                     // If possible, set value and report, if it's a new row, fill other fields
                     var targetVoucherAddressChannelRow = targetDataSet.VoucherAddressChannel.Where(r => r.VoucherAddressId == targetVoucherAddressRow.Id && r.ChannelId == sourceVoucherAddressChannelRow.ChannelId).FirstOrDefault();
@@ -329,7 +338,7 @@ WHERE
                     }
                 }
 
-                foreach (var sourceVoucherAddressClientNoRow in sourceWorksheet.WorksheetDataSet.VoucherAddressClientNo.Where(r => r.VoucherAddressId == sourceVoucherAddressRow.Id))
+                foreach (var sourceVoucherAddressClientNoRow in sourceWorksheet.WorksheetDataSet.VoucherAddressClientNo.Where(r => r.RowState != System.Data.DataRowState.Deleted && r.VoucherAddressId == sourceVoucherAddressRow.Id))
                 {
                     // If possible, set value and report, if it's a new row, fill other fields
                     var targetVoucherAddressClientNoRow = targetDataSet.VoucherAddressClientNo.Where(r => r.VoucherAddressId == targetVoucherAddressRow.Id && r.ClientNoId == sourceVoucherAddressClientNoRow.ClientNoId).FirstOrDefault();
