@@ -127,11 +127,13 @@ namespace RalbeRio.Worksheet
             }
 
             // The lock date is checked against the sent announcing date, then the stored one, then
-            // today.
+            // today; a stored announcing date is also checked on its own.
             DateTime announcingDate = dto.AnnouncingDate
                 ?? (wsRow.IsAnnouncingDateNull() ? (DateTime?)null : wsRow.AnnouncingDate)
                 ?? DateTime.Today;
             RequireEditable(worksheet, announcingDate, connection, transaction);
+            if (!wsRow.IsAnnouncingDateNull())
+                RequireEditable(worksheet, wsRow.AnnouncingDate, connection, transaction);
 
             ApplyHead(worksheet, dto, false, partial);
 
@@ -361,7 +363,7 @@ namespace RalbeRio.Worksheet
             if (row == null)
                 return true;
             int partnerId = row.IsPartnerIdNull() ? 0 : row.PartnerId;
-            int departmentId = row.IsDepartmentIdNull() ? 0 : row.DepartmentId;
+            int departmentId = DepartmentOrDefault(row.IsDepartmentIdNull() ? (int?)null : row.DepartmentId);
             // A missing or non-positive department counts as department 1 on both sides of the
             // comparison.
             return partnerId != address.PartnerId || departmentId != DepartmentOrDefault(address.DepartmentId);
