@@ -18,7 +18,9 @@ namespace RalbeRio.Worksheet {
                 // Each copied series restarts numbering from zero in the new year.
                 worksheetFileRow.CurrentCounter = 0;
                 int? invoiceFileId = null;
-                worksheetFileRow.IsInvoiceFileIdNull ();
+                if (!worksheetFileRow.IsInvoiceFileIdNull ()) {
+                    invoiceFileId = worksheetFileRow.InvoiceFileId;
+                }
                 if (invoiceFileId.HasValue) {
                     worksheetFileRow.InvoiceFileId = invoiceFileId.Value;
                 } else {
