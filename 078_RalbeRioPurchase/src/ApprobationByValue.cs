@@ -76,6 +76,8 @@ namespace RalbeRio.Purchase
 		{
 		  TaxYear mTaxYear = new TaxYear(taxYearId);
 
+		  if (mApprobationByValueDataSet.Settings.Rows.Count == 0) { return -1; }
+
 		  var mValueate = ExchangeRate.Get(transactionDate, mTaxYear.BookingExchangeType, currencyId,
 			mApprobationByValueDataSet.Settings[0].CurrencyId, Connection, Transaction);
 
@@ -108,7 +110,7 @@ namespace RalbeRio.Purchase
 		  // caller is overwritten here.
 		  mApprobationByValueDataSet.ApprobationContoUserEmail.Clear();
 
-		  if (!mApprobationByValueDataSet.Settings[0].IsChannelIdNull())
+		  if (mApprobationByValueDataSet.Settings.Count > 0 && !mApprobationByValueDataSet.Settings[0].IsChannelIdNull())
 		  {
 			// Without a channel, no addresses are loaded and every EmailAddress stays empty.
 			contoUserTableAdapter.Fill(mApprobationByValueDataSet.ContoUserEmail, mApprobationByValueDataSet.Settings[0].ChannelId);
