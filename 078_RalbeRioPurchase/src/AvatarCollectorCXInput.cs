@@ -255,28 +255,33 @@ namespace RalbeRio.Purchase
                     close = true;
                 }
 
-                sqlCommand.CommandText = "Select DefaultCategoryId, StockRelated, LedgerRelated FROM dbo.Collector WHERE Id = @CollectorId";
-                sqlCommand.Parameters.AddWithValue("@CollectorId", (int)this.collectorEdit.EditValue);
-
-                using (SqlDataReader sqlDataReader = sqlCommand.ExecuteReader())
+                try
                 {
-                    // With no matching collector the ledger flag below is still reset to false,
-                    // while the category is replaced only by a positive default.
-                    if (sqlDataReader.Read())
+                    sqlCommand.CommandText = "Select DefaultCategoryId, StockRelated, LedgerRelated FROM dbo.Collector WHERE Id = @CollectorId";
+                    sqlCommand.Parameters.AddWithValue("@CollectorId", (int)this.collectorEdit.EditValue);
+
+                    using (SqlDataReader sqlDataReader = sqlCommand.ExecuteReader())
                     {
-                        if (!sqlDataReader.IsDBNull(0))
-                            defaultCategoryId = sqlDataReader.GetInt32(0);
+                        // With no matching collector the ledger flag below is still reset to false,
+                        // while the category is replaced only by a positive default.
+                        if (sqlDataReader.Read())
+                        {
+                            if (!sqlDataReader.IsDBNull(0))
+                                defaultCategoryId = sqlDataReader.GetInt32(0);
 
-                        if (!sqlDataReader.IsDBNull(1))
-                            stockRelated = sqlDataReader.GetBoolean(1);
+                            if (!sqlDataReader.IsDBNull(1))
+                                stockRelated = sqlDataReader.GetBoolean(1);
 
-                        if (!sqlDataReader.IsDBNull(2))
-                            ledgerRelated = sqlDataReader.GetBoolean(2);
+                            if (!sqlDataReader.IsDBNull(2))
+                                ledgerRelated = sqlDataReader.GetBoolean(2);
+                        }
                     }
                 }
-
-                if (close && (this.Connection.State != ConnectionState.Closed))
-                    this.Connection.Close();
+                finally
+                {
+                    if (close && (this.Connection.State != ConnectionState.Closed))
+                        this.Connection.Close();
+                }
             }
 
             if (defaultCategoryId > 0)
