@@ -229,6 +229,9 @@ namespace RalbeRio.Purchase
                         openConnection = true;
                     }
 
+                    try
+                    {
+
                     command.CommandText = "Select DefaultCategoryId FROM dbo.Collector WHERE Id = @CollectorId";
                     command.Parameters.AddWithValue("@CollectorId", (Int32)this.collectorEdit.EditValue);
 
@@ -241,10 +244,14 @@ namespace RalbeRio.Purchase
                         }
                     }
 
-                    if (openConnection)
+                    }
+                    finally
                     {
-                        if (Connection.State != ConnectionState.Closed)
-                            Connection.Close();
+                        if (openConnection)
+                        {
+                            if (Connection.State != ConnectionState.Closed)
+                                Connection.Close();
+                        }
                     }
                 }
 
