@@ -265,19 +265,20 @@ namespace RalbeRio.Purchase.EDI
                         // any PO1 is ignored.
                         currentItem = item;
 
-                        // Running sum of line values, used as the order total only when no nonzero
-                        // CTT total was found.
+                        // Running sum of line values, used as the order total when OrderValue is
+                        // still zero.
                         totalOrderValue += item.Value;
                         break;
 
                     case "PID":
                         // PID*F****description~
-                        // The non-empty data elements are joined with spaces into the item name.
+                        // The non-empty data elements after PID01 (the description type) are
+                        // joined with spaces into the item name.
                         if (currentItem == null)
                         {
                             continue;
                         }
-                        var nameParts = parts.Skip(1).Where(s => !string.IsNullOrEmpty(s)).ToArray();
+                        var nameParts = parts.Skip(2).Where(s => !string.IsNullOrEmpty(s)).ToArray();
                         if (nameParts.Length == 0)
                         {
                             continue;
@@ -286,21 +287,15 @@ namespace RalbeRio.Purchase.EDI
                         // Whitespace-only elements are dropped here as well, so the joined text
                         // holds only the meaningful parts; a PID consisting only of spaces
                         // produces an empty name.
-                        var description = string.Join(" ", parts.Skip(1).Where(s => !string.IsNullOrWhiteSpace(s)));
+                        var description = string.Join(" ", parts.Skip(2).Where(s => !string.IsNullOrWhiteSpace(s)));
 
                         currentItem.Name = description;
 
                         break;
 
                     case "CTT":
-                        // CTT02 is taken as the order total here; a missing or unparsable value
-                        // leaves OrderValue untouched.
-                        if (parts.Length > 2 &&
-                            decimal.TryParse(parts[2], NumberStyles.Any, CultureInfo.InvariantCulture, out var total) &&
-                            poRow != null)
-                        {
-                            poRow.OrderValue = total;
-                        }
+                        // CTT01 is the line count and CTT02 a hash total of quantities; neither is
+                        // a monetary amount, so OrderValue is not taken from CTT.
                         break;
                 }
             }
@@ -314,9 +309,7 @@ namespace RalbeRio.Purchase.EDI
                     poRow.CurrencyId = currencyId;
                 }
 
-                // A CTT total read from the document wins; the summed line values are used only
-                // when OrderValue is still zero, so a CTT total of exactly zero is also replaced
-                // by the computed sum.
+                // The summed line values are used only when OrderValue is still zero.
                 if (poRow.OrderValue == decimal.Zero)
                 {
                     poRow.OrderValue = totalOrderValue;
