@@ -432,10 +432,12 @@ namespace RalbeRio.Purchase
 			if (Browser.CurrentRow!=null)
 			{
 				int avatarId = (int)Browser.CurrentRow.Cells[this.avatarIdColumn.Index].Value;
-				OfferRequestingPrintDialog form = new OfferRequestingPrintDialog();
-				form.AvatarId = avatarId;
-				form.VoucherNum = (string)Browser.CurrentRow.Cells[this.voucherNumColumn.Index].Value;
-				form.ShowDialog();
+				using (OfferRequestingPrintDialog form = new OfferRequestingPrintDialog())
+				{
+					form.AvatarId = avatarId;
+					form.VoucherNum = (string)Browser.CurrentRow.Cells[this.voucherNumColumn.Index].Value;
+					form.ShowDialog();
+				}
 			}
 		}
 		#endregion
