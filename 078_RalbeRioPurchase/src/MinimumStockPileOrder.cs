@@ -94,7 +94,7 @@ namespace RalbeRio.Purchase
             {
                 // Groups that no longer exist after the rebuild have no row and are skipped.
                 MinimumStockPileOrderDataSet.MinQuantityOrdersRow row = minimumStockPileOrderDataSet.MinQuantityOrders.FindByPartnerIdCurrencyId(data.SupplierId, data.CurrencyId);
-                if (row != null && !row.IsOrderDateNull())
+                if (row != null && data.OrderDate.HasValue)
                 {
                     row.OrderDate = data.OrderDate.Value;
                 }
