@@ -411,7 +411,7 @@ namespace RalbeRio.Purchase
             }
 
             RalbeRio.Product.UI.ProductDialogHandler productDialog = new RalbeRio.Product.UI.ProductDialogHandler();
-            RecResults result = productDialog.InvokeDialog(this, id, timestamp, true);
+            RecResults result = productDialog.InvokeDialog(this, id, timestamp, modal);
 
             switch (result)
             {
