@@ -537,7 +537,7 @@ namespace RalbeRio.Purchase {
 					collectorViewRow.Amount = autoCollectorRow.Amount;
 					collectorViewRow.Percent = autoCollectorRow.Percent;
 					collectorViewRow.IsPercent = autoCollectorRow.IsPercent;
-					if (autoCollectorRow.IsCategoryIdNull()) collectorViewRow.SetCategoryIdNull();
+					if (autoCollectorRow.IsCategoryIdNull()) { collectorViewRow.SetCategoryIdNull(); collectorViewRow.SetCategoryNameNull(); }
 					else {
 						collectorViewRow.CategoryId = autoCollectorRow.CategoryId;
 						collectorViewRow.CategoryName = autoCollectorRow.CategoryName;
