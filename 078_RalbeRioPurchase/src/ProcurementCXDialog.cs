@@ -570,10 +570,9 @@ namespace RalbeRio.Purchase
                             command.CommandText = commandText;
                             command.CommandTimeout = 500;
 
-                            // Uses the live bound row, not the copy, for the id and file id; for a
-                            // new record the id is the one held in the bound data, not any value
-                            // the save assigned.
-                            command.Parameters.AddWithValue("ProcurementId", this.mProcurementRow.Id);
+                            // The id comes from the saved copy, so a new record is excluded by the
+                            // id the save assigned; the file id comes from the live bound row.
+                            command.Parameters.AddWithValue("ProcurementId", dr0.Id);
                             command.Parameters.AddWithValue("ProcurementFileId", this.mProcurementRow.ProcurementFileId);
 
                             command.ExecuteNonQuery();
