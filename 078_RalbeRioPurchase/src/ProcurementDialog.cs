@@ -304,7 +304,7 @@ namespace RalbeRio.Purchase
 		protected override void OnPreValidate()
 		{
 			// Finalizing needs at least one item row.
-			if (finalizeCheck.Checked && procurementDialogDataSet.ProcurementItem.Rows.Count == 0)
+			if (finalizeCheck.Checked && procurementDialogDataSet.ProcurementItem.Select(null, null, System.Data.DataViewRowState.CurrentRows).Length == 0)
 			{
 				throw new Jalsanex.Base.InvalidValueException(LocalText.MustMinimumOneRow);
 			}
@@ -554,7 +554,7 @@ namespace RalbeRio.Purchase
 							updTemplateCmd.CommandText = sql;
 							updTemplateCmd.CommandTimeout = 500;
 
-							updTemplateCmd.Parameters.AddWithValue("ProcurementId", mProcurementRow.Id);
+							updTemplateCmd.Parameters.AddWithValue("ProcurementId", ((ProcurementDialogDataSet.ProcurementRow)CloneDataSet.Procurement.Rows[0]).Id);
 							updTemplateCmd.Parameters.AddWithValue("ProcurementFileId", mProcurementRow.ProcurementFileId);
 
 							updTemplateCmd.ExecuteNonQuery();
