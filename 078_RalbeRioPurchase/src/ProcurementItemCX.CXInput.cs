@@ -425,6 +425,7 @@ namespace RalbeRio.Purchase
             int position = id;
             using (ProcurementItemPropertyCXInput cx = new ProcurementItemPropertyCXInput(Id, id, linkedDataSet))
             {
+                cx.ReadOnly = ReadOnly;
                 switch (cx.SafeShowDialog(this))
                 {
                     case DialogResult.OK:
