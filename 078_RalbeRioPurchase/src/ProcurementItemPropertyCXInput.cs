@@ -316,7 +316,8 @@ namespace RalbeRio.Purchase
                 }
 
                 var propertyBrowserHandler = new RalbeRio.Link.UI.Property.PropertyBrowserHandler(PropertyType.Value.Voucher) { Id = id };
-                if (propertyBrowserHandler.ShowDialog(this) == DialogResult.OK)
+                bool propertyPicked = propertyBrowserHandler.ShowDialog(this) == DialogResult.OK;
+                if (propertyPicked)
                 {
                     id = propertyBrowserHandler.Id;
                 }
@@ -328,6 +329,10 @@ namespace RalbeRio.Purchase
                     propertyBindingSource.RaiseListChangedEvents = false;
                     propertyTableAdapter.Fill(procurementDialogDataSet.Property, 1 /*YesNo 0/1 (false/true)*/);
                     propertyCombo.EditValue = id;
+                    if (propertyPicked && id > 0)
+                    {
+                        UpdatePropertyDataType(procurementDialogDataSet.Property.FindById(id));
+                    }
                 }
                 finally
                 {
