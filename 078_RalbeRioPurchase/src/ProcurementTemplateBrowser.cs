@@ -49,6 +49,11 @@ namespace RalbeRio.Purchase
 		/// </summary>
 		private int mProcurementId = 0 ;
 
+		/// <summary>
+		/// Dialog result of the last detail dialog opened for an existing record.
+		/// </summary>
+		private DialogResult mLastDialogResult = DialogResult.None ;
+
 		private System.ComponentModel.IContainer components = null;
 		//**************************** GETTEREK ***********************
 
@@ -169,7 +174,7 @@ namespace RalbeRio.Purchase
 			//--- Sor-rögzítő plugin beillesztése -----
 			BrowserPluginRegister.Load( Browser, Connection, null) ;
 
-			ProcurementFileCombo.SelectedValue = ProcurementId;
+			if (ProcurementFileId > 0) { ProcurementFileCombo.SelectedValue = ProcurementFileId; }
 		}
 
 		//=========================================================================
@@ -377,6 +382,7 @@ namespace RalbeRio.Purchase
 				//--- Adatlap dialógus hivása -----
 				res = dialogHandler.InvokeDialog( this, id, timestamp) ;
 				result = dialogHandler.dialogResult ;
+				mLastDialogResult = result ;
 
 
 				//----------------------------------------------------
@@ -439,6 +445,7 @@ namespace RalbeRio.Purchase
 				while (result != DialogResult.Abort && gridIndex<Browser.RowCount)
 				{
 					InvokeDetailDialog((int)Browser.Rows[gridIndex].Cells[idColumn.Index].Value) ;
+					result = mLastDialogResult ;
 					gridIndex ++ ;
 				}
 			}
