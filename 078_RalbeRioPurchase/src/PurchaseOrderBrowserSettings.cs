@@ -119,7 +119,7 @@ namespace RalbeRio.Purchase
     {
       get;
       set;
-    }
+    } = -1;
     [DefaultValue(0)]
     public int PropertyIdFilter
     {
