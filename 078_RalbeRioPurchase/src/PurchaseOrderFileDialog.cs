@@ -151,7 +151,8 @@ namespace RalbeRio.Purchase
 			// Looks up a default title only when the employee column changes and the title cell is
 			// still empty, so a typed title is never overwritten.
 			if (e.ColumnIndex == 0 &&
-				signeesDataGrid.Rows[e.RowIndex].Cells[this.titleColumn.Index].Value == DBNull.Value)
+				signeesDataGrid.Rows[e.RowIndex].Cells[this.titleColumn.Index].Value == DBNull.Value &&
+				signeesDataGrid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value is int)
 			{
 				// Division 1 is used when the division combo has no integer value selected.
 				int divisionId = 1;
@@ -174,6 +175,9 @@ namespace RalbeRio.Purchase
 						bCloseConn = true;
 					}
 
+					try
+					{
+
 					cmd.CommandText = 
 						@"Select 
 								Title 
@@ -190,9 +194,12 @@ namespace RalbeRio.Purchase
 					Object o = cmd.ExecuteScalar();
 					if (o != null && o != DBNull.Value)
 						title = o.ToString();
-
+					}
+					finally
+					{
 					if (bCloseConn && Connection.State != ConnectionState.Closed)
 						Connection.Close();
+					}
 				}
 
 				// When no title is found, the cell stays empty.
