@@ -435,7 +435,7 @@ namespace RalbeRio.Purchase
       // colUnitPrice
       // 
       this.colUnitPrice.Caption = "Egységár";
-      this.colUnitPrice.ColumnEdit = this.colQuantityEdit;
+      this.colUnitPrice.ColumnEdit = this.colValueEdit;
       this.colUnitPrice.FieldName = "UnitPrice";
       this.colUnitPrice.Name = "colUnitPrice";
       this.colUnitPrice.OptionsColumn.FixedWidth = true;
