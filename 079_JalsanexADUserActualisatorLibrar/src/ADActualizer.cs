@@ -147,7 +147,8 @@ namespace Jalsanex.ADUserActualisator.Library
                             // The searcher returns only principals matching the group query
                             // filter. The StructuralObjectClass check keeps the cast below to
                             // group objects.
-                            foreach (Principal ziggy in prince.FindAll())
+                            using (PrincipalSearchResult<Principal> resultGroups = prince.FindAll())
+                            foreach (Principal ziggy in resultGroups)
                             {
                                 if (ziggy.StructuralObjectClass == "group")
                                 {
