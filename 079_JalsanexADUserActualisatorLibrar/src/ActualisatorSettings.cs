@@ -268,7 +268,7 @@ namespace Jalsanex.ADUserActualisator.Library
                     SettingsDataSet.ConnectionsRow connRow = (SettingsDataSet.ConnectionsRow)mSettingDataSet.Connections.Rows[0];
 
                     // Get auth mode
-                    if (!connRow.IsCatalogNull()) ret = (ConnectionManager.AuthenticationMode)connRow.AuthenticationMode;
+                    if (!connRow.IsAuthenticationModeNull()) ret = (ConnectionManager.AuthenticationMode)connRow.AuthenticationMode;
                 }
 
                 return ret;
@@ -384,10 +384,12 @@ namespace Jalsanex.ADUserActualisator.Library
             }
             catch (Exception ex)
             {
-                using (StreamWriter writer = new StreamWriter(LogPath + @"\Cobra.ADUserActualisator_" + DateTime.Today.ToString("yyyy-MM-dd") + ".Log"))
+                using (StreamWriter writer = new StreamWriter(LogPath + @"\Cobra.ADUserActualisator_" + DateTime.Today.ToString("yyyy-MM-dd") + ".Log", true))
                 {
                     writer.Write(ex.Message);
                 }
+
+                throw;
             }
         }
 
