@@ -144,8 +144,8 @@ namespace Jalsanex.ADUserActualisator.Library
       BindingSourceHelper.EndEditBinding(userBindingSource);
 
       byte[] password = Encoding.ASCII.GetBytes(PasswordEdit.Value.ToString());
-      PasswordEdit.Value = Convert.ToBase64String(password);
-      settingsDataSet.User.Rows[0]["Password"] = PasswordEdit.Value;
+      string encodedPassword = Convert.ToBase64String(password);
+      settingsDataSet.User.Rows[0]["Password"] = encodedPassword;
       ActualisatorSettings.DataSet.Connections.Clear();
       settingsDataSet.Connections.Rows[0]["AuthenticationMode"] = Authentication;
       
