@@ -60,6 +60,7 @@ namespace Jalsanex.ADUserActualisator.Library
 				// in this fallback write propagates to the caller.
 				mLogPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), Application.CompanyName);
 				mLogPath = Path.Combine(mLogPath, Application.ProductName);
+				Directory.CreateDirectory(mLogPath);
 
 				using (StreamWriter sw = new StreamWriter(mLogPath + "\\Cobra.ADUserActualisator_" + DateTime.Today.ToString("yyyy-MM-dd") + ".Log", append: true, Encoding.GetEncoding("Windows-1250")))
 				{
