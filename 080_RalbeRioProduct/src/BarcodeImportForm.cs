@@ -130,7 +130,6 @@ namespace RalbeRio.Product
                                     partNoRow.BeginEdit();
                                     partNoRow.Value = value;
                                     partNoRow.EndEdit();
-                                    partNoRow.AcceptChanges();
                                 }
                             }
                             else
@@ -144,7 +143,7 @@ namespace RalbeRio.Product
                                     row2.PartNoId = partNoId;
                                     // Stores at most 50 characters, which matches the 50-character
                                     // parameter used in GetProductId.
-                                    row2.Value = import.LeftPart(row.Cells[barcodeColumn.Index].Value.ToString(), 50);
+                                    row2.Value = import.LeftPart(value, 50);
                                     productImportDataSet.ProductPartNo.Rows.Add(row2);
                                 }
                             }
@@ -444,8 +443,8 @@ namespace RalbeRio.Product
 
 
         /// <summary>
-        /// Returns the ProductId of the first ProductPartNo whose Value matches the identifier
-        /// through LIKE. It returns 0 for an empty identifier, when nothing matches, or when the
+        /// Returns the ProductId of the first ProductPartNo whose Value equals the identifier.
+        /// It returns 0 for an empty identifier, when nothing matches, or when the
         /// match is NULL. The connection is closed afterwards only if this method opened it.
         /// </summary>
         private int GetProductId(string AIdentifier)
@@ -464,11 +463,11 @@ namespace RalbeRio.Product
                 isNeedToClose = true;
             }
 
-            // The identifier is passed as a parameter, not joined into the SQL text. LIKE still
-            // reads any % or _ inside it as wildcards.
-            string SELECT = "SELECT ProductId FROM ProductPartNo WHERE Value LIKE @PartnoValue";
+            // The identifier is passed as a parameter, not joined into the SQL text, and is
+            // compared exactly.
+            string SELECT = "SELECT ProductId FROM ProductPartNo WHERE Value = @PartnoValue";
 
-            SqlTransaction transaction = Connection.BeginTransaction();
+            using (SqlTransaction transaction = Connection.BeginTransaction())
             using (SqlCommand sqlCommand = new SqlCommand())
             {
                 sqlCommand.CommandText = SELECT;
@@ -484,11 +483,18 @@ namespace RalbeRio.Product
                     sqlCommand.Connection.Open();
                 }
 
-                object o = sqlCommand.ExecuteScalar();
-
-                if (isNeedToClose)
+                object o;
+                try
                 {
-                    sqlCommand.Connection.Close();
+                    o = sqlCommand.ExecuteScalar();
+                    transaction.Commit();
+                }
+                finally
+                {
+                    if (isNeedToClose)
+                    {
+                        sqlCommand.Connection.Close();
+                    }
                 }
 
                 if (!DBNull.Value.Equals(o) && o != null)
