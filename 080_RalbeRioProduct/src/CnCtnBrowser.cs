@@ -179,7 +179,7 @@ namespace RalbeRio.Product
 
 				// The timestamp check and the delete run in one transaction, so the row deleted is
 				// the row that was checked.
-				System.Data.SqlClient.SqlTransaction transaction = Connection.BeginTransaction();
+				System.Data.SqlClient.SqlTransaction transaction = Connection.BeginTransaction(System.Data.IsolationLevel.RepeatableRead);
 				try
 				{
 					using (System.Data.SqlClient.SqlCommand deleteCommand = new System.Data.SqlClient.SqlCommand())
@@ -296,7 +296,10 @@ namespace RalbeRio.Product
 					int id = (int)Browser.Rows[i].Cells[idColumn.Index].Value;
 			    	cNCTNBindingSource.Position = cNCTNBindingSource.Find(idColumn.DataPropertyName, id);
 					result = InvokeDetailDialog(id);
-					++i;
+					if (result != RecResults.Deleted)
+					{
+						++i;
+					}
 				}
 			}
 		}
