@@ -86,8 +86,8 @@ namespace RalbeRio.Product
             // The edited row is itself in ContractPrice and matches its own test, so a count above
             // one means another live row for the same partner and currency overlaps it. A row
             // starting on or before the new start overlaps if it ends on or after it; a later row
-            // overlaps if it starts before the new end.
-            if(this.productDataSet.ContractPrice.DefaultIfEmpty().Where( t => t.RowState != DataRowState.Deleted && t.RowState != DataRowState.Detached && t.PartnerId == mContractPriceRow.PartnerId && t.CurrencyId == mContractPriceRow.CurrencyId && ((t.ValidFrom <= mContractPriceRow.ValidFrom && t.ValidUntil >= mContractPriceRow.ValidFrom) || (t.ValidFrom > mContractPriceRow.ValidFrom && mContractPriceRow.ValidUntil > t.ValidFrom)) ).Count() > 1)
+            // overlaps if it starts on or before the new end.
+            if(this.productDataSet.ContractPrice.DefaultIfEmpty().Where( t => t.RowState != DataRowState.Deleted && t.RowState != DataRowState.Detached && t.PartnerId == mContractPriceRow.PartnerId && t.CurrencyId == mContractPriceRow.CurrencyId && ((t.ValidFrom <= mContractPriceRow.ValidFrom && t.ValidUntil >= mContractPriceRow.ValidFrom) || (t.ValidFrom > mContractPriceRow.ValidFrom && mContractPriceRow.ValidUntil >= t.ValidFrom)) ).Count() > 1)
                 throw new InvalidValueException(LocalText.ContractPriceIntervalError);
 
             // The caller reads these after validation to locate the saved row, because the user
