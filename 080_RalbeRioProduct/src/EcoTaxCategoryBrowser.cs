@@ -301,11 +301,15 @@ namespace RalbeRio.Product {
 			RecResults vResult = RecResults.Success;
 
 			int vIndex = Browser.CurrentRow.Index;
+			int[] vIds = new int[Browser.RowCount - vIndex];
+			for (int i = 0; i < vIds.Length; i++)
+				vIds[i] = (int) Browser.Rows[vIndex + i].Cells[this.idColumn.Index].Value;
+			vIndex = 0;
 
 			// Opens each row from the current one to the end, moving the selection along. Only a
 			// missing-rights result stops early. Cancel goes on to the next row.
-			while ((vResult != RecResults.NoRights) && (vIndex < Browser.RowCount)) {
-				int vId = (int) Browser.Rows[vIndex].Cells[this.idColumn.Index].Value;
+			while ((vResult != RecResults.NoRights) && (vIndex < vIds.Length)) {
+				int vId = vIds[vIndex];
 				this.ecoTaxCategoryBindingSource.Position = 
 					this.ecoTaxCategoryBindingSource.Find(this.idColumn.DataPropertyName, vId);
 				vResult = InvokeDetailDialog(vId);
