@@ -235,6 +235,7 @@ namespace RalbeRio.Product.ForbiddenAction
                     // No record data changed
                     browserGrid.SuspendLayout();
                     Refill();
+                    ProductId = aProductId;
                     SetPrimaryKey(colProductId, mProductId);
                     browserGrid.ResumeLayout(false);
                     break;
