@@ -291,7 +291,7 @@ namespace RalbeRio.Product
 				}
 
 				if (priceFilterCombo.SelectedValue == null)
-					priceColumn.Name = originalPriceColumnName;
+					priceColumn.HeaderText = originalPriceColumnName;
 				else
 					priceColumn.HeaderText = priceFilterCombo.Text;
 			}
