@@ -382,6 +382,8 @@ namespace RalbeRio.Product
                 productPropertyTableAdapter.Transaction = tra;
                 productPriceTableAdapter.Connection = conn;
                 productPriceTableAdapter.Transaction = tra;
+                productPartNoTableAdapter.Connection = conn;
+                productPartNoTableAdapter.Transaction = tra;
 
                 // Built before any Update, while the Product rows still carry their pending
                 // changes; once an adapter has written a row, that row counts as unchanged.
@@ -393,6 +395,7 @@ namespace RalbeRio.Product
                 productCNCTNTableAdapter.Update(mDataSet.ProductCNCTN.Select(null, null, DataViewRowState.Deleted));
                 productPropertyTableAdapter.Update(mDataSet.ProductProperty.Select(null, null, DataViewRowState.Deleted));
                 productPriceTableAdapter.Update(mDataSet.ProductPrice.Select(null, null, DataViewRowState.Deleted));
+                productPartNoTableAdapter.Update(mDataSet.ProductPartNo.Select(null, null, DataViewRowState.Deleted));
                 // The whole Product table goes in one call, so its inserts, updates and deletes
                 // all happen at this point in the sequence.
                 productTableAdapter.Update(mDataSet.Product);
@@ -414,11 +417,13 @@ namespace RalbeRio.Product
                 productCNCTNTableAdapter.Update(mDataSet.ProductCNCTN.Select(null, null, DataViewRowState.ModifiedCurrent));
                 productPropertyTableAdapter.Update(mDataSet.ProductProperty.Select(null, null, DataViewRowState.ModifiedCurrent));
                 productPriceTableAdapter.Update(mDataSet.ProductPrice.Select(null, null, DataViewRowState.ModifiedCurrent));
+                productPartNoTableAdapter.Update(mDataSet.ProductPartNo.Select(null, null, DataViewRowState.ModifiedCurrent));
                 productNameTableAdapter.Update(mDataSet.ProductName.Select(null, null, DataViewRowState.Added));
                 productTaxTableAdapter.Update(mDataSet.ProductTax.Select(null, null, DataViewRowState.Added));
                 productCNCTNTableAdapter.Update(mDataSet.ProductCNCTN.Select(null, null, DataViewRowState.Added));
                 productPropertyTableAdapter.Update(mDataSet.ProductProperty.Select(null, null, DataViewRowState.Added));
                 productPriceTableAdapter.Update(mDataSet.ProductPrice.Select(null, null, DataViewRowState.Added));
+                productPartNoTableAdapter.Update(mDataSet.ProductPartNo.Select(null, null, DataViewRowState.Added));
 
                 // Store attachments
                 attachments.SaveAttachments(avatarId, conn, tra);
