@@ -349,6 +349,9 @@ namespace RalbeRio.Product
                 productPriceTableAdapter.Connection = oConnection;
                 productPriceTableAdapter.Transaction = oTransaction;
 
+                productPartNoTableAdapter.Connection = oConnection;
+                productPartNoTableAdapter.Transaction = oTransaction;
+
                 // ChangeLog for Product
                 string changedValues = ChangeLog.MakeRecordChangeLog(productDataSetCopy.Product);
 
@@ -359,6 +362,7 @@ namespace RalbeRio.Product
                 productCNCTNTableAdapter.Update(productDataSetCopy.ProductCNCTN.Select(null, null, DataViewRowState.Deleted));
                 productPropertyTableAdapter.Update(productDataSetCopy.ProductProperty.Select(null, null, DataViewRowState.Deleted));
                 productPriceTableAdapter.Update(productDataSetCopy.ProductPrice.Select(null, null, DataViewRowState.Deleted));
+                productPartNoTableAdapter.Update(productDataSetCopy.ProductPartNo.Select(null, null, DataViewRowState.Deleted));
                 
                 // Update Product
                 productTableAdapter.Update(productDataSetCopy.Product);
@@ -383,6 +387,7 @@ namespace RalbeRio.Product
                 productCNCTNTableAdapter.Update(productDataSetCopy.ProductCNCTN.Select(null, null, DataViewRowState.ModifiedCurrent));
                 productPropertyTableAdapter.Update(productDataSetCopy.ProductProperty.Select(null, null, DataViewRowState.ModifiedCurrent));
                 productPriceTableAdapter.Update(productDataSetCopy.ProductPrice.Select(null, null, DataViewRowState.ModifiedCurrent));
+                productPartNoTableAdapter.Update(productDataSetCopy.ProductPartNo.Select(null, null, DataViewRowState.ModifiedCurrent));
 
                 // Update new records
 
@@ -391,6 +396,7 @@ namespace RalbeRio.Product
                 productCNCTNTableAdapter.Update(productDataSetCopy.ProductCNCTN.Select(null, null, DataViewRowState.Added));
                 productPropertyTableAdapter.Update(productDataSetCopy.ProductProperty.Select(null, null, DataViewRowState.Added));
                 productPriceTableAdapter.Update(productDataSetCopy.ProductPrice.Select(null, null, DataViewRowState.Added));
+                productPartNoTableAdapter.Update(productDataSetCopy.ProductPartNo.Select(null, null, DataViewRowState.Added));
                 
                 // Attachments are stored under the avatar id read from the copy after the product
                 // row was written. They share the transaction, so they commit or roll back with
