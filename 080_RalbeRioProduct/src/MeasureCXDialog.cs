@@ -145,7 +145,7 @@ namespace RalbeRio.Product
                 throw new NoNullAllowedException(nameLayoutItem.Text);
 
             // A unit needs at least one sign to be saved.
-            if(measureDataSet.MeasureSign.Count < 1)
+            if(measureDataSet.MeasureSign.Select(null, null, DataViewRowState.CurrentRows).Length < 1)
                 throw new InvalidValueException(LocalText.MeasureDialog_ErrNoSign);
 
             base.OnValidate();
@@ -369,6 +369,8 @@ namespace RalbeRio.Product
                     measureBindingSource.ResetBindings(false);
                     measureSignViewBindingSource.RaiseListChangedEvents = true;
                     measureSignViewBindingSource.ResetBindings(false);
+                    measureSignBindingSource.RaiseListChangedEvents = true;
+                    measureSignBindingSource.ResetBindings(false);
                 }
             }
 
