@@ -285,6 +285,11 @@ namespace RalbeRio.Product
                     // do not become modified.
                     foreach (PartNoDataSet.PartNoRow partNoRow in this.partNoDataSet.PartNo)
                     {
+                        if (partNoRow.RowState == DataRowState.Deleted)
+                        {
+                            continue;
+                        }
+
                         newValue = partNoRow.Id == id;
 
                         if (partNoRow.IsDefault != newValue)
@@ -309,9 +314,9 @@ namespace RalbeRio.Product
         {
             base.OnValidate();
 
-            if (this.partNoDataSet.PartNo.Count == 1)
+            if (this.partNoDataSet.PartNo.Select(null, null, DataViewRowState.CurrentRows).Length == 1)
             {
-                ((PartNoDataSet.PartNoRow)this.partNoDataSet.PartNo.Rows[0]).IsDefault = true;
+                ((PartNoDataSet.PartNoRow)this.partNoDataSet.PartNo.Select(null, null, DataViewRowState.CurrentRows)[0]).IsDefault = true;
             }
             else
             {
