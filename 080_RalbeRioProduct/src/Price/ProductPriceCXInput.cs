@@ -75,7 +75,7 @@ namespace RalbeRio.Product.Price
 						   t.CurrencyId == mProductPriceRow.CurrencyId &&
 						    ((t.ValidFrom <= mProductPriceRow.ValidFrom && t.IsValidUntilNull())
 						  || (t.ValidFrom <= mProductPriceRow.ValidFrom && t.ValidUntil >= mProductPriceRow.ValidFrom)
-						  || (t.ValidFrom > mProductPriceRow.ValidFrom && validUntil > t.ValidFrom))
+						  || (t.ValidFrom > mProductPriceRow.ValidFrom && validUntil >= t.ValidFrom))
 					   select t).Count();
 
 			if (cnt > 1)
