@@ -464,7 +464,7 @@ namespace RalbeRio.Product.Price
             {
                 // Header text is taken from the grid columns. The part-number header depends on
                 // the chosen part-number type, as set in UpdateSettings.
-                if (mSettings.FileHeader)
+                if (fileHeaderCheck.Checked)
                     sw.WriteLine(
                         @"{0}{1}{2}{3}{4}{5}{6}{7}{8}{9}{10}",
                         productNameColumn.HeaderText, mSettings.TokenSeparator,
