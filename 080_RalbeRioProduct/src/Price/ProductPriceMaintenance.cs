@@ -199,9 +199,9 @@ IF @Price > 0
                         break;
                     case ProductPriceMaintenanceRoundingMode.Value.CustomUp:
                         this.GetCustomRoundingHelperValues(roundingFormat, value, out divider, out tenFactor);
-                        // Subtracting one before the ceiling makes 1234 give 12*100+90 = 1290. An
-                        // exact 1200 gives 11*100+90 = 1190.
-                        returnValue = Math.Ceiling(value / divider - 1.0m) * divider + tenFactor;
+                        // Subtracting the ending before the ceiling makes 1234 give 12*100+90 = 1290. An
+                        // exact 1200 also gives 12*100+90 = 1290.
+                        returnValue = Math.Ceiling((value - tenFactor) / divider) * divider + tenFactor;
                         break;
                 }
             }
