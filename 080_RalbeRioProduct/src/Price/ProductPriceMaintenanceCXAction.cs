@@ -478,10 +478,16 @@ namespace RalbeRio.Product.Price
                 }
 
                 // Ár képzési paraméterek
-                Settings.PriceMultiplier = priceMultiplierDecimalEdit.EditValue as decimal? ?? 1M;
-                // The price kind is read as Int32 here, while CalculatePrices and OnPerformAction
-                // test for ProductPriceKind.Value.
-                Settings.PriceKind = (ProductPriceKind.Value) (priceKindLookUpEdit.EditValue as Int32? ?? 0);
+                decimal parsedMultiplier;
+                Settings.PriceMultiplier = priceMultiplierDecimalEdit.EditValue as decimal?
+                    ?? (Decimal.TryParse(priceMultiplierDecimalEdit.EditValue as string, out parsedMultiplier)
+                        ? parsedMultiplier
+                        : 1M);
+                // The price kind is read as ProductPriceKind.Value here, as in CalculatePrices and
+                // OnPerformAction.
+                Settings.PriceKind = priceKindLookUpEdit.EditValue is ProductPriceKind.Value
+                    ? (ProductPriceKind.Value) priceKindLookUpEdit.EditValue
+                    : 0;
 
                 // Feldolgozási paraméterek
                 Settings.DestinationPriceTypeId = destinationPriceTypeLookUpEdit.EditValue as int? ?? 0;
