@@ -81,12 +81,11 @@ namespace RalbeRio.Product.Price
             get
             {
                 // A new BindingSource each call, so controls do not share currency position.
-                // Sorting by Name is a text sort, so "100" comes before "50" and the localized
-                // NoRound and Integer texts land wherever their letters fall.
+                // Items keep the order of Names, so NoRound and Integer come first and the
+                // numeric steps follow in ascending order.
                 return new BindingSource
                 {
-                    DataSource = Names,
-                    Sort = "Name"
+                    DataSource = Names
                 };
             }
         }
