@@ -40,12 +40,11 @@ namespace RalbeRio.Product.Price
         {
             get
             {
-                // Sorting by Name orders the entries by their localized text, so the order can
-                // differ between languages.
+                // The plain list can't be sorted by the binding source, so the entries keep the
+                // order of Names.
                 return new BindingSource
                 {
-                    DataSource = Names,
-                    Sort = "Name"
+                    DataSource = Names
                 };
             }
         }
