@@ -188,6 +188,16 @@ namespace RalbeRio.Product
 
             avatarCategoryTableAdapter.Connection = Connection;
             avatarCategoryTableAdapter.Transaction = Transaction;
+            productTableAdapter.Connection = Connection;
+            productTableAdapter.Transaction = Transaction;
+            productPriceTableAdapter.Connection = Connection;
+            productPriceTableAdapter.Transaction = Transaction;
+            specialPriceTableAdapter.Connection = Connection;
+            specialPriceTableAdapter.Transaction = Transaction;
+            contractPriceTableAdapter.Connection = Connection;
+            contractPriceTableAdapter.Transaction = Transaction;
+            productIntrastatCNTableAdapter.Connection = Connection;
+            productIntrastatCNTableAdapter.Transaction = Transaction;
 
             // SystemDefault is filled first because the new-record branch reads CostPriceRate from
             // it.
