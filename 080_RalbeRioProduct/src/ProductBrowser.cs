@@ -511,7 +511,7 @@ namespace RalbeRio.Product
 
       if (priceFilterCombo.SelectedValue == null)
       {
-        priceColumn.Name = mOriginalPriceColumnName;
+        priceColumn.HeaderText = mOriginalPriceColumnName;
       }
       else
       {
