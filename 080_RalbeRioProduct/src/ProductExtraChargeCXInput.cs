@@ -77,7 +77,7 @@ namespace RalbeRio.Product
                         || (t.ValidFrom <= mProductExtraChargeRow.ValidFrom
                             && t.ValidUntil >= mProductExtraChargeRow.ValidFrom)
                         || (t.ValidFrom > mProductExtraChargeRow.ValidFrom
-                            && tmpValidUntil > t.ValidFrom))
+                            && tmpValidUntil >= t.ValidFrom))
                     ).Count();
             if (tmpRowCount > 1)
                 throw new InvalidValueException(LocalText.ProductExctraChargeIntervalError);
