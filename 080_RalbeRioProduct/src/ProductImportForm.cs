@@ -229,6 +229,7 @@ namespace RalbeRio.Product
 					// The mapping grids are filled from fixed file columns: 5 for customs codes, 6
 					// for units, 7 for tax, and 9 for both the booking and the revenues group.
 					grid.DataSource = import.importTableBindingSource;
+					firstAfterPriceColumnNr = grid.Columns.Count - 10;
 					for (int i = 0; i < grid.Columns.Count; i++)
 					{
 						grid.Columns[i].HeaderText =
@@ -546,7 +547,7 @@ namespace RalbeRio.Product
 			}
 			string LQuery =
 				"SELECT ProductId " +
-				"FROM ProductPartNo WHERE Value LIKE @PartnoValue";
+				"FROM ProductPartNo WHERE Value = @PartnoValue";
 			using (SqlCommand LCommand = new SqlCommand())
 			{
 				LCommand.CommandText = LQuery;
@@ -839,7 +840,7 @@ namespace RalbeRio.Product
 						// This holds only while mPriceColumn keeps the header order set in
 						// loadButton_Click.
 						int cInd = firstPriceColumnNr -1;
-						foreach (string s in mPriceColumn)
+						foreach (string s in mPriceColumn ?? new string[0])
 						{
 							cInd++;
 							decimal dercimalprice = 0;
