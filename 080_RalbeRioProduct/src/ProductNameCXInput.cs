@@ -70,10 +70,14 @@ namespace RalbeRio.Product
                 {
                     // Hides inactive languages and those already named for this product, so a new
                     // entry cannot duplicate a language. The filter is built only for 1 to 199
-                    // used languages; with none, or 200 or more, no filter is applied and inactive
-                    // languages stay listed too. Two used ids "en" and "de" give "(IsActive = 1)
+                    // used languages; with none, only inactive languages are hidden, and with 200
+                    // or more no filter is applied. Two used ids "en" and "de" give "(IsActive = 1)
                     // AND (Id NOT IN ('en','de'))".
                     languageBindingSource.Filter = string.Format("(IsActive = 1) AND (Id NOT IN ({0}))", string.Join(",", comboValues.Select(x => string.Format("'{0}'", x)).ToList()));
+                }
+                else if (cnt == 0)
+                {
+                    languageBindingSource.Filter = "IsActive = 1";
                 }
             }
         }
