@@ -108,6 +108,7 @@ namespace RalbeRio.Product {
 				Browser.SuspendLayout();
 				Refill();
 				SetPrimaryKey();
+				Browser.ResumeLayout(false);
 				// results is still Error here, so only the dialog result decides.
 				if (results == RecResults.Initial &&
 					ProductPriceDialog.SafeShowDialog(this) == DialogResult.OK) {
