@@ -214,9 +214,18 @@ namespace RalbeRio.Product
             };
             wb.Start(LocalText.LongTimeOperation, false);
             SqlConnection con = Connection;
-            con.Open();
-
-            SqlTransaction tran = con.BeginTransaction();
+            SqlTransaction tran;
+            try
+            {
+                con.Open();
+                tran = con.BeginTransaction();
+            }
+            catch
+            {
+                wb.Stop();
+                con.Close();
+                throw;
+            }
 
             try
             {
