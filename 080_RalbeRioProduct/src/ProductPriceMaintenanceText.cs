@@ -223,10 +223,9 @@ namespace RalbeRio.Product
                 bool isHeader = true;
                 int idSeed = 0;
 
-                // Splitting on Environment.NewLine ("\r\n" on Windows) leaves a file with bare
-                // "\n" line ends as one single line, so only its first row's columns would be
-                // read.
-                string[] sorok = Regex.Split(Rsor_fajl, Environment.NewLine);
+                // Lines are split on both "\r\n" and bare "\n" line ends, so either kind of file
+                // is read row by row.
+                string[] sorok = Regex.Split(Rsor_fajl, "\r\n|\n");
 
                 foreach (string tsor in sorok)
                 {
@@ -862,7 +861,7 @@ namespace RalbeRio.Product
             this.idColumn.DataPropertyName = "Id";
             this.idColumn.HeaderText = "Termék";
             this.idColumn.Name = "idColumn";
-            this.idColumn.ReadOnly = true;
+            this.idColumn.ReadOnly = false;
             this.idColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             // 
             // calcPriceColumn
