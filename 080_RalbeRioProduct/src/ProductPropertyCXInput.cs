@@ -162,16 +162,18 @@ namespace RalbeRio.Product
                     }
 
                     // This needs a table named "ListItemDataTable" in that XML. If the XML is
-                    // missing or unreadable, the table is null and the Columns access below
-                    // throws.
+                    // missing or unreadable, the table is null and the list stays empty.
                     this.mListItemDataTable = this.mListItemDataSet.Tables["ListItemDataTable"];
 
                     this.valueListItemEdit.Properties.DataSource = this.mListItemDataTable;
                     // The first column is both the stored value and the displayed text, so the
                     // saved value is the item's text itself.
-                    this.valueListItemEdit.Properties.ValueMember =
-                        this.valueListItemEdit.Properties.DisplayMember =
-                            this.mListItemDataTable.Columns[0].ColumnName;
+                    if (this.mListItemDataTable != null)
+                    {
+                        this.valueListItemEdit.Properties.ValueMember =
+                            this.valueListItemEdit.Properties.DisplayMember =
+                                this.mListItemDataTable.Columns[0].ColumnName;
+                    }
 
                     // ForceInitialize applies the new data source before EditValue is set, so the
                     // stored value can be matched against the list.
@@ -332,6 +334,7 @@ namespace RalbeRio.Product
 
                 // The browser opens positioned on the current selection. If it is cancelled, that
                 // selection is kept.
+                int previousValue = value1;
                 PropertyHandler propertyHandler = new PropertyHandler(Link.PropertyType.Value.Product) {Id = value1};
                 if (propertyHandler.ShowDialog(this) == DialogResult.OK)
                 {
@@ -349,6 +352,10 @@ namespace RalbeRio.Product
                     // itself stays on the binding source.
                     this.propertyTableAdapter.Fill(this.productDataSet.Property, 1);
                     this.propertyCombo.EditValue = value1;
+                    if (value1 != previousValue)
+                    {
+                        this.UpdatePropertyDataType(this.productDataSet.Property.FindById(value1));
+                    }
                 }
                 finally
                 {
