@@ -454,6 +454,7 @@ namespace RalbeRio.Product
             this.MinimizeBox = false;
             this.Name = "ProductSystemDefaultDialogCX";
             this.Text = "Terméktörzs rendszer-beállítások";
+            this.Shown += new System.EventHandler(this.ProductSystemDefaultDialogCX_Shown);
             ((System.ComponentModel.ISupportInitialize)(this.FunctionPanel)).EndInit();
             this.FunctionPanel.ResumeLayout(false);
             this.DataPanel.ResumeLayout(false);
