@@ -303,6 +303,7 @@ namespace RalbeRio.Product
 									IF NOT EXISTS (SELECT Id FROM ProductRevenuesAccount WHERE 
 									ProductRevenuesGroupId = @ProductRevenuesGroupId AND (@StockId IS NULL OR StockId = @StockId) AND TaxYearId = @ToTaxYearId)
 									BEGIN
+										SELECT @NewDomesticAccountId = NULL, @NewEUAccountId = NULL, @NewOtherAccountId = NULL, @NewDRSAccountId = NULL;
 										SELECT @NewDomesticAccountId = Id FROM Account WHERE AncestorAccountId = @OldDomesticAccountId and TaxYearId = @ToTaxYearId;
 										SELECT @NewEUAccountId = Id FROM Account WHERE AncestorAccountId = @OldEUAccountId and TaxYearId = @ToTaxYearId;
 										SELECT @NewOtherAccountId = Id FROM Account WHERE AncestorAccountId = @OldOtherAccountId and TaxYearId = @ToTaxYearId;
@@ -377,6 +378,7 @@ BEGIN
 IF NOT EXISTS (SELECT Id FROM StockMoveBookingAccount WHERE 
 StockMoveBookingTypeId = @StockMoveBookingTypeId AND ProductBookingGroupId = @ProductBookingGroupId AND (@StockId IS NULL OR StockId = @StockId) AND TaxYearId = @ToTaxYearId)
 BEGIN
+SELECT @NewDefaultSecondaryAccountId = NULL, @NewDebitAccountId = NULL, @NewCreditAccountId = NULL;
 SELECT @NewDefaultSecondaryAccountId = Id FROM Account WHERE AncestorAccountId = @OldDefaultSecondaryAccountId and TaxYearId = @ToTaxYearId;
 SELECT @NewDebitAccountId = Id FROM Account WHERE AncestorAccountId = @OldDebitAccountId and TaxYearId = @ToTaxYearId;
 SELECT @NewCreditAccountId = Id FROM Account WHERE AncestorAccountId = @OldCreditAccountId and TaxYearId = @ToTaxYearId;
