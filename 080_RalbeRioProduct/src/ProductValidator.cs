@@ -86,7 +86,7 @@ namespace RalbeRio.Product
       // Language ids are compared case-insensitively, so "DE" and "de" count as the same data
       // language. Without a matching name row the save is refused and the message names the
       // required language.
-      var productName = mProductDataSet.ProductName.FirstOrDefault(x => x.LanguageId.ToLower() == mDataLanguage.ToLower());
+      var productName = mProductDataSet.ProductName.FirstOrDefault(x => x.RowState != DataRowState.Deleted && x.LanguageId.ToLower() == mDataLanguage.ToLower());
       if (productName == null)
       {
         throw new InvalidValueException(LocalText.ProductNameInDataLanguageIsMandatory + ": " + mDataLanguage);
