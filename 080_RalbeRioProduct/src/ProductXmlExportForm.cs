@@ -75,7 +75,7 @@ namespace RalbeRio.Product
 				// ClientNoId.
 				if (value == 0)
 				{
-					partNoCombo.SelectedIndex = 0;
+					partNoCombo.SelectedIndex = partNoCombo.Items.Count > 0 ? 0 : -1;
 				}
 				else
 				{
@@ -116,7 +116,7 @@ namespace RalbeRio.Product
 			{ 
 				if (value == 0)
 				{
-					propertyCombo.SelectedIndex = 0;
+					propertyCombo.SelectedIndex = propertyCombo.Items.Count > 0 ? 0 : -1;
 				}
 				else
 				{
@@ -158,7 +158,7 @@ namespace RalbeRio.Product
 				// Can not be null.
 				if (value == 0)
 				{
-					clientNoCombo.SelectedIndex = 0;
+					clientNoCombo.SelectedIndex = clientNoCombo.Items.Count > 0 ? 0 : -1;
 				}
 				else
 				{
