@@ -24,6 +24,7 @@ namespace RalbeRio.Product
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ProductXmlExportForm));
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
@@ -34,11 +35,11 @@ namespace RalbeRio.Product
             this.measureSignColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.stockManagementColumn = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.idColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.productBindingSource = new System.Windows.Forms.BindingSource();
+            this.productBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.productXmlExportFormDataSet = new RalbeRio.Product.ProductXmlExportFormDataSet();
             this.browserToolStrip = new Jalsanex.Custom.BrowserToolStrip();
             this.partNoCombo = new Jalsanex.Custom.CComboBox();
-            this.partNoBindingSource = new System.Windows.Forms.BindingSource();
+            this.partNoBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.nameFilterLabel = new Jalsanex.Custom.CLabel();
             this.nameFilterEdit = new Jalsanex.Custom.TextEdit();
             this.partNoFilterEdit = new Jalsanex.Custom.TextEdit();
@@ -47,15 +48,15 @@ namespace RalbeRio.Product
             this.partNoFilterTypeCombo = new Jalsanex.Custom.FComboBox();
             this.propertyLabel = new Jalsanex.Custom.CLabel();
             this.propertyCombo = new Jalsanex.Custom.CComboBox();
-            this.propertyBindingSource = new System.Windows.Forms.BindingSource();
+            this.propertyBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.propertyFilterTypeCombo = new Jalsanex.Custom.FComboBox();
             this.propertyFilterEdit = new Jalsanex.Custom.TextEdit();
             this.CategoryLabel = new System.Windows.Forms.Label();
             this.categoryCombo = new Jalsanex.Custom.CComboBox();
-            this.categoryBindingSource = new System.Windows.Forms.BindingSource();
+            this.categoryBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.splitContainer1 = new System.Windows.Forms.SplitContainer();
             this.clientNoCombo = new Jalsanex.Custom.CComboBox();
-            this.clientNoBindingSource = new System.Windows.Forms.BindingSource();
+            this.clientNoBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.ClientNoLabel = new Jalsanex.Custom.CLabel();
             this.browseButton = new System.Windows.Forms.Button();
             this.FilePathLabel = new Jalsanex.Custom.CLabel();
@@ -65,7 +66,7 @@ namespace RalbeRio.Product
             this.categoryTableAdapter = new RalbeRio.Product.ProductXmlExportFormDataSetTableAdapters.CategoryTableAdapter();
             this.productTableAdapter = new RalbeRio.Product.ProductXmlExportFormDataSetTableAdapters.ProductTableAdapter();
             this.productTransferDataSet = new RalbeRio.Product.IXROTIX.ProductTransferDataSet();
-            this.settingsBindingSource = new System.Windows.Forms.BindingSource();
+            this.settingsBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.productXmlExportFormSaveDataSet = new RalbeRio.Product.ProductXmlExportFormSaveDataSet();
             this.clientNoTableAdapter = new RalbeRio.Product.ProductXmlExportFormDataSetTableAdapters.ClientNoTableAdapter();
             this.FunctionPanel.SuspendLayout();
