@@ -441,9 +441,9 @@ namespace RalbeRio.Product
 				// there. Cancel in any dialog also stops the walk.
 				if (rowHandle == int.MinValue) break;
 				DataRow dataRow = mainGridView.GetDataRow(rowHandle);
-				if (dataRow is ProductBrowserDataSet.ProductRow)
+				if (dataRow is SalesProductBrowserDataSet.ProductBrowserViewRow)
 				{
-					int id = (dataRow as ProductBrowserDataSet.ProductRow).Id;
+					int id = (dataRow as SalesProductBrowserDataSet.ProductBrowserViewRow).Id;
 					// Focus moves to this row first because the dialog's Refill uses the focused
 					// row; otherwise the wrong product would stay current.
 					mainGridView.FocusedRowHandle = rowHandle; //kiválasztjuk az OnRecOpenCommandban hívott Refill() miatt
