@@ -428,7 +428,8 @@ namespace RalbeRio.Product
 		private void Refill(int gotoId)
 		{
 			browserGrid.BeginUpdate();
-
+			try
+			{
 			//Grid settings
 			UpdateSettings();
 
@@ -458,7 +459,11 @@ namespace RalbeRio.Product
 			// that replaces it with the id of the focused row.
 			Id = gotoId;
 			SetPrimaryKey();
-			browserGrid.EndUpdate();
+			}
+			finally
+			{
+				browserGrid.EndUpdate();
+			}
 			this.BringToFront();
 			this.Focus();
 		}
