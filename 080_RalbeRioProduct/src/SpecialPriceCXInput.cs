@@ -108,7 +108,7 @@ namespace RalbeRio.Product
                                     &&
                                           ((t.ValidFrom <= mSpecialPriceRow.ValidFrom && t.IsValidUntilNull())
                                             || (t.ValidFrom <= mSpecialPriceRow.ValidFrom && t.ValidUntil >= mSpecialPriceRow.ValidFrom)
-                                            || (t.ValidFrom > mSpecialPriceRow.ValidFrom && validUntil > t.ValidFrom))
+                                            || (t.ValidFrom > mSpecialPriceRow.ValidFrom && validUntil >= t.ValidFrom))
                                     select t).Count();
             if(sameDayRowCount > 1)
             {
