@@ -64,6 +64,8 @@ namespace RalbeRio.Product
 			System.Data.SqlClient.SqlConnection connection = this.statisticalGroupTableAdapter.Connection;
 			connection.Open();
 			System.Data.SqlClient.SqlTransaction transaction = connection.BeginTransaction();
+			// Row states are kept aside so a rollback can restore the rows that Update accepted.
+			System.Data.DataTable backup = this.statisticalGroupDataSet.StatisticalGroup.Copy();
 			try
 			{
 				this.statisticalGroupTableAdapter.Connection = connection;
@@ -80,6 +82,8 @@ namespace RalbeRio.Product
 			catch (Exception ex)
 			{
 				transaction.Rollback();
+				this.statisticalGroupDataSet.StatisticalGroup.Clear();
+				this.statisticalGroupDataSet.StatisticalGroup.Merge(backup);
 				throw ex;
 			}
 			finally
