@@ -51,10 +51,9 @@ namespace RalbeRio.EIS
 
         private void refreshToolStripButton_Click(object sender, EventArgs e)
         {
-            // Validate commits pending editor values before they are read. The early returns below
-            // leave the pivot layout suspended.
+            // Validate commits pending editor values before they are read. The pivot layout is
+            // suspended only after the checks below pass.
             Validate();//the currentcell changed event won't be fire automatically
-            this.pivotGridControl.SuspendLayout();
 
             // A from-date, a to-date and a tax year are all required. With these checks, the later
             // null branches and the fallback taxYearId of 0 are never reached.
@@ -165,6 +164,7 @@ namespace RalbeRio.EIS
             
             // Parameter order matters: bank files come before cash files here, although they are
             // collected in the other order above.
+            this.pivotGridControl.SuspendLayout();
             cashFlowTableAdapter.Fill(cashFlowViewerDataSet.CashFlow, taxYearId, fromDate, toDate, strReceivableFiles, strPayableFiles, strBankFiles, strCashFiles, preIntervalCheckBox.Checked, financeLiabilityCheckBox.Checked);
             this.pivotGridControl.ResumeLayout(false);
         }
@@ -313,8 +313,9 @@ namespace RalbeRio.EIS
                 XmlNode node = doc.CreateNode(XmlNodeType.Element, "Settings", string.Empty);
                 doc.AppendChild(node);
 
-                // This throws if no tax year is selected.
-                AddChildNode("TaxYear", taxYearCombo.SelectedValue.ToString(), node);
+                // The tax year is written only when one is selected.
+                if (taxYearCombo.SelectedValue != null)
+                    AddChildNode("TaxYear", taxYearCombo.SelectedValue.ToString(), node);
                 // Dates are written with ToString in the current culture, and ApplyFormSetting
                 // parses them with DateTime.TryParse in the current culture. Settings saved under
                 // one culture may fail to load under another.
