@@ -368,11 +368,11 @@ namespace RalbeRio.EIS {
                 CompleteBookingAmount(source, currencyColumn);
             bool anyMissing = false;
             // Summary rows are grouped by the source's currency column and deleted rows are
-            // skipped. The cast to string fails on a row whose currency is DBNull, which
-            // CompleteBookingAmount skips but this loop does not.
-            foreach (IGrouping<string, DataRow> group in source.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).GroupBy(r => (string)r[currencyColumn])) {
+            // skipped. Rows whose currency is DBNull, which CompleteBookingAmount skips, are
+            // grouped together under an empty currency.
+            foreach (IGrouping<string, DataRow> group in source.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).GroupBy(r => r[currencyColumn] as string)) {
                 DataRow row = summary.NewRow();
-                row[CurrencyIdColumnName] = group.Key;
+                row[CurrencyIdColumnName] = (object)group.Key ?? DBNull.Value;
                 // Without a sign function amounts are summed as stored. With one, each amount is
                 // multiplied first. For example, ledger rows 100 on side 1 and 30 on side -1 give
                 // 70.
