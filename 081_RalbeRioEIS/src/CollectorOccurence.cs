@@ -230,21 +230,20 @@ namespace RalbeRio.EIS
             financeMixedDateRangeTypeCComboBox.ValueMember = FinanceMixedDates.ValueMember;
             financeMixedDateRangeTypeCComboBox.DisplayMember = FinanceMixedDates.DisplayMember;
 
-            // Each grid column gets its own BindingSource over the shared Names list, so moving
+            // Each grid column gets its own BindingSource over a shared names source, so moving
             // the position in one column's list does not move the others.
             financeMixedSideColumn.DataSource = new BindingSource { DataSource = AccountSide.Instance.Names };
             financeMixedSideColumn.ValueMember = EnumDataSource.IdIntMember;
             financeMixedSideColumn.DisplayMember = EnumDataSource.NameMember;
 
-            financeMixedKindColumn.DataSource = new BindingSource { DataSource = AccountSide.Instance.Names };
-            financeMixedKindColumn.ValueMember = EnumDataSource.IdIntMember;
-            financeMixedKindColumn.DisplayMember = EnumDataSource.NameMember;
+            financeMixedKindColumn.DataSource = new BindingSource { DataSource = FinanceMixedKind.NamesBindingSource };
+            financeMixedKindColumn.ValueMember = FinanceMixedKind.ValueMember;
+            financeMixedKindColumn.DisplayMember = FinanceMixedKind.DisplayMember;
 
-            financeMixedGeneratedColumn.DataSource = new BindingSource { DataSource = AccountSide.Instance.Names };
-            // This column takes its value member from MixedGenerated but its rows from AccountSide
-            // names. Changing either source must keep that member present in the bound items.
+            financeMixedGeneratedColumn.DataSource = new BindingSource { DataSource = MixedGenerated.NamesBindingSource };
+            // This column takes its rows, value member and display member from MixedGenerated.
             financeMixedGeneratedColumn.ValueMember = MixedGenerated.ValueMember;
-            financeMixedGeneratedColumn.DisplayMember = EnumDataSource.NameMember;
+            financeMixedGeneratedColumn.DisplayMember = MixedGenerated.DisplayMember;
 
             completionDateRangeTypeCComboBox.DataSource = CompletionDates.NamesBindingSource;
             completionDateRangeTypeCComboBox.ValueMember = CompletionDates.ValueMember;
