@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Globalization;
 using System.Data.SqlClient;
 using System.IO;
 using System.Xml.Serialization;
@@ -50,9 +51,9 @@ namespace RalbeRio.Asset.InventoryNrGenBelraZo
       }
 
       ulong tmp = 0;
-      // The length check has already passed, so any text that parses as an unsigned number is
+      // The length check has already passed, so any text made only of digits is
       // accepted.
-      if (ulong.TryParse(prefix, out tmp))
+      if (ulong.TryParse(prefix, NumberStyles.None, CultureInfo.InvariantCulture, out tmp))
       {
         return true;
       }
