@@ -270,6 +270,7 @@ namespace RalbeRio.Ecr.UI
       SqlConnection connection = Connection;
       connection.Open();
       SqlTransaction trans = connection.BeginTransaction();
+      bool committed = false;
 
       try
       {
@@ -278,21 +279,25 @@ namespace RalbeRio.Ecr.UI
         Ecr ecr = new Ecr(source, connection, trans);
         ecr.Save();
         trans.Commit();
+        committed = true;
         // This runs only after a successful commit. The copy's rows become Unchanged, so merging
         // them back leaves HasChanges false.
         source.AcceptChanges();
 
         // Clear-and-merge replaces the edited rows with the saved copy, including any values Save
-        // set on it. A plain merge would keep stale rows next to the new ones.
+        // set on it. A plain merge would keep stale rows next to the new ones. The saved copy is
+        // first merged into an empty clone, so a failing merge leaves the bound dataset untouched.
+        EcrDataSet merged = (EcrDataSet)ecrDataSet.Clone();
+        merged.Merge(source);
         ecrDataSet.Clear();
-        ecrDataSet.Merge(source);
+        ecrDataSet.Merge(merged);
         ecrBindingSource.ResetBindings(false);
       }
       catch
       {
-        // Roll back, then rethrow so the caller sees the failure. The bound dataset was never
-        // touched, so nothing needs undoing in the UI.
-        trans.Rollback();
+        // Roll back if not yet committed, then rethrow so the caller sees the failure. The bound
+        // dataset was never touched, so nothing needs undoing in the UI.
+        if (!committed) trans.Rollback();
         throw;
       }
       finally
