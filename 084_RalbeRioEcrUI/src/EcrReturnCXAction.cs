@@ -568,9 +568,9 @@ WHERE
         decimal stockRate = ExchangeRate.Get(stockMove.StockMoveRow.MoveDate, taxYear.BookingExchangeType,
           moveRow.StockCurrencyId, taxYear.CurrencyId, connection, transaction);
 
-        // Line prices are already in the move currency, so Rate is 1. BookingRate carries the
+        // Rate converts the move currency to the line's stock currency. BookingRate carries the
         // conversion to the tax-year currency.
-        stockMoveRow.Rate = 1;
+        stockMoveRow.Rate = rate;
         stockMoveRow.BookingRate = stockRate;
 
         stockMove.MoveDataTable.AddMoveRow(stockMoveRow);
