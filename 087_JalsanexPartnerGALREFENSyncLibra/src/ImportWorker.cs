@@ -98,10 +98,9 @@ namespace Jalsanex.Partner.GALREFENSync.Library
                 this.TokenSource = new CancellationTokenSource();
 
                 var token = this.TokenSource.Token;
-                // Progress<T> raises its event through the SynchronizationContext captured here,
-                // or on the thread pool when there is none.
-                var progress = new Progress<PartnerGALREFENUpdater.UpdatePartnersProgress>();
-                progress.ProgressChanged += new EventHandler<PartnerGALREFENUpdater.UpdatePartnersProgress>(this.Progress_ProgressChanged);
+                // Reports are handled on the reporting thread, before Report returns, so all of
+                // them are in place when the summary is written.
+                var progress = new SynchronousProgress(report => this.Progress_ProgressChanged(this, report));
 
                 var result = updater.UpdatePartners(token, progress);
 
@@ -198,6 +197,21 @@ namespace Jalsanex.Partner.GALREFENSync.Library
                         break;
                 }
             }           
+        }
+
+        private sealed class SynchronousProgress : Progress<PartnerGALREFENUpdater.UpdatePartnersProgress>
+        {
+            private readonly Action<PartnerGALREFENUpdater.UpdatePartnersProgress> handler;
+
+            public SynchronousProgress(Action<PartnerGALREFENUpdater.UpdatePartnersProgress> handler)
+            {
+                this.handler = handler;
+            }
+
+            protected override void OnReport(PartnerGALREFENUpdater.UpdatePartnersProgress value)
+            {
+                this.handler(value);
+            }
         }
     }
 }
