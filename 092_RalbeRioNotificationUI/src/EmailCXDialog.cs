@@ -76,8 +76,11 @@ namespace RalbeRio.Notification.UI
 
 		private void openSrcAvatarObjectBtn_Click(object sender, EventArgs e)
 		{
-			// Relies on the button being enabled only when row 0 exists with a positive
-			// SrcAvatarId, as set in SafeLoad.
+			// Does nothing when no row was loaded; otherwise relies on the button being enabled
+			// only when row 0 has a positive SrcAvatarId, as set in SafeLoad.
+			if (emailDataSet.Email.Rows.Count == 0)
+				return;
+
 			Data.UI.Avatar.ShowAvatarObject(this, emailDataSet.Email[0].SrcAvatarId, true);
 		}
 
