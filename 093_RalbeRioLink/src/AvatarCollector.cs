@@ -109,14 +109,12 @@ namespace RalbeRio.Link {
                     this.avatarCollectorTableAdapter.Connection = conn;
                     this.avatarCollectorTableAdapter.Transaction = tx;
 
-                    // A record not yet stored gets its real id here, stamped on every current row;
+                    // A record not yet stored has its real id stamped on every current row here;
                     // deleted rows are skipped.
                     if (this.AvatarId < 1) {
-                        this.AvatarId = avatarId;
-
                         foreach (AvatarCollectorDataSet.AvatarCollectorRow r in ds.AvatarCollector.Select(null, null, DataViewRowState.CurrentRows)) {
-                            if (r.SrcAvatarId != this.AvatarId) {
-                                r.SrcAvatarId = this.AvatarId;
+                            if (r.SrcAvatarId != avatarId) {
+                                r.SrcAvatarId = avatarId;
                             }
                         }
                     }
@@ -149,6 +147,7 @@ namespace RalbeRio.Link {
 
                     this.AvatarCollectorDataSet.Clear();
                     this.AvatarCollectorDataSet.Merge(ds);
+                    this.AvatarId = avatarId;
                 } catch {
                     if (this.OwnConnection) {
                         tx.Rollback();
