@@ -248,12 +248,13 @@ namespace RalbeRio.Link {
                 waitBox.Start(WaitBox.WaitCapProcess, false);
 
                 this.Activate();
-				if (Connection.State == ConnectionState.Closed) {
-					Connection.Open();
-                    initiallyClosed = true;
-                }
-				SqlTransaction transaction = Connection.BeginTransaction();
+				SqlTransaction transaction = null;
                 try {
+					if (Connection.State == ConnectionState.Closed) {
+						Connection.Open();
+						initiallyClosed = true;
+					}
+					transaction = Connection.BeginTransaction();
                     using (SqlCommand cmd = new SqlCommand()) {
                         SqlBinary dbTimeStamp = SqlBinary.Null;
 						cmd.Connection = Connection;
@@ -311,7 +312,9 @@ namespace RalbeRio.Link {
 					}
 				}
 				catch (Exception ex) {
-					transaction.Rollback();
+					if (transaction != null) {
+						transaction.Rollback();
+					}
 					result = RecResults.Cancelled;
 					throw ex;
 				}
