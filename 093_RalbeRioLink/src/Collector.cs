@@ -100,15 +100,15 @@ namespace RalbeRio.Link {
     }
 
     /// <summary>
-    /// Binding sources are set up before the data set is created here, so they point at the
-    /// previous data set, or at none on first construction.
+    /// Binding sources are set up after the data set is created here, so they point at the
+    /// newly loaded data set.
     /// </summary>
     private void Load() {
       SetConnection();
-      SetupBindingSource();
       // load data
       collectorDataSet = new CollectorDataSet();
       collectorDataSet.Clear();
+      SetupBindingSource();
       // Ids below 1 mean a new collector: a single placeholder row with Id -1 and both flags off
       // is added and nothing is read.
       if (mId < 1) { // new
@@ -205,15 +205,18 @@ namespace RalbeRio.Link {
           workConnection.Open();
           openedHere = true;
         }
-        _cmd.Parameters.AddWithValue("@CollectorId", collectorId);
-        object objResult = _cmd.ExecuteScalar();
-        if (objResult is int) {
-          result = (int)objResult;
+        try {
+          _cmd.Parameters.AddWithValue("@CollectorId", collectorId);
+          object objResult = _cmd.ExecuteScalar();
+          if (objResult is int) {
+            result = (int)objResult;
+          }
         }
-        // When ExecuteScalar throws, this close is skipped and a connection opened here stays
-        // open.
-        if (openedHere && workConnection!= null && workConnection.State != ConnectionState.Closed) {
-          workConnection.Close();
+        finally {
+          // A connection opened here is closed even when ExecuteScalar throws.
+          if (openedHere && workConnection!= null && workConnection.State != ConnectionState.Closed) {
+            workConnection.Close();
+          }
         }
       }
       return result;
