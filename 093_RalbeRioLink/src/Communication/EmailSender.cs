@@ -120,14 +120,13 @@ namespace RalbeRio.Link.Communication
 			// e-mail row itself may be deleted by the next update.
 			mEmailAttachmentTableAdapter.Update(MailSenderDataSet.EmailAttachment.Select(null, null, DataViewRowState.Deleted));
 
+			ChangeLog.StoreTableChangeLog(MailSenderDataSet.Email, (int)ChangeLogTableType.Email, ContoUser.Id, Connection, Transaction);
 			mEmailTableAdapter.Update(MailSenderDataSet.Email);
 
 			// Changed and new attachments are written only after the e-mail row, so a newly
 			// inserted message row exists before attachments that point to it.
 			mEmailAttachmentTableAdapter.Update(MailSenderDataSet.EmailAttachment.Select(null, null, DataViewRowState.ModifiedCurrent));
 			mEmailAttachmentTableAdapter.Update(MailSenderDataSet.EmailAttachment.Select(null, null, DataViewRowState.Added));
-
-			ChangeLog.StoreTableChangeLog(MailSenderDataSet.Email, (int)ChangeLogTableType.Email, ContoUser.Id, Connection, Transaction);
 
 			// Accepting changes only after the change log is stored keeps the row states the log
 			// reads; a second Save then writes nothing again.
