@@ -217,9 +217,9 @@ namespace RalbeRio.Link
 
         private void UpdateAll()
         {
-            // The copy keeps every row as it was before any command ran. After commit it is
-            // accepted and merged back, so the table ends with no pending changes and HasChanges
-            // returns false.
+            // The copy keeps every row as it was before any command ran. After commit the table's
+            // own changes are accepted, so the table ends with no pending changes and HasChanges
+            // returns false; after a rollback the copy is merged back, so the edits stay pending.
             FileStoreDataSet originalDataSet = (FileStoreDataSet)fileStoreDataSet.Copy();
 
             SqlConnection connection = Connection;
@@ -300,15 +300,15 @@ namespace RalbeRio.Link
 
                     transaction.Commit();
                     
-                    originalDataSet.AcceptChanges();
-                    fileStoreDataSet.Clear();
-                    fileStoreDataSet.Merge(originalDataSet);
+                    fileStoreDataSet.AcceptChanges();
                     fileStoreBindingSource.ResetBindings(false);
                 }
             }
             catch (Exception ex)
             {                
                 transaction.Rollback();
+                fileStoreDataSet.Clear();
+                fileStoreDataSet.Merge(originalDataSet);
                 throw ex;
             }
             finally
