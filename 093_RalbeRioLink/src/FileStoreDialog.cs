@@ -179,6 +179,9 @@ namespace RalbeRio.Link
 
 			var myTransaction = myConnection.BeginTransaction();
 
+			// The adapter update accepts the row changes, so a copy keeps them for a rollback.
+			DataTable pendingFileStore = fileStoreDialogDataSet.FileStore.Copy();
+
 			try
 			{
 				using (SqlCommand cm = new SqlCommand() )
@@ -257,6 +260,8 @@ namespace RalbeRio.Link
 			catch (Exception ex)
 			{
 				myTransaction.Rollback();
+				fileStoreDialogDataSet.FileStore.Clear();
+				fileStoreDialogDataSet.FileStore.Merge(pendingFileStore);
 				throw ex;
 			}
 			finally
