@@ -108,11 +108,10 @@ namespace RalbeRio.Link
                                 // catalog taken from the first GetArchiveDb row.
                                 csBuilder.InitialCatalog = archiveData.GetArchiveDb.Rows[0][archiveData.GetArchiveDb.ArchiveDbColumn].ToString();
                                 csBuilder.Password = "PASSWORD_PLACEHOLDER";
-                                SqlConnection blobCnn = new SqlConnection(csBuilder.ConnectionString);
-                                blobCnn.Open();
-
+                                using (SqlConnection blobCnn = new SqlConnection(csBuilder.ConnectionString))
                                 using (SqlCommand blobCommand = new SqlCommand())
                                 {
+                                    blobCnn.Open();
                                     blobCommand.Connection = blobCnn;
                                     blobCommand.CommandText = @"SELECT FileContent FROM FileContent WHERE (GUID = @GUID)";
                                     // The GUID from the first lookup row is cast directly, so it
