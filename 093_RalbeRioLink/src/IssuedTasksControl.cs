@@ -134,6 +134,10 @@ namespace RalbeRio.Link
                             this.Browser.ResumeLayout(false);
                         }
                     }
+                    else
+                    {
+                        this.Refill();
+                    }
 
                     // Moves the grid cursor to the row whose Id matches the dialog's task.
                     this.issuedTasksBindingSource.Position = this.issuedTasksBindingSource.Find(this.idColumn.DataPropertyName, newForm.Id);
