@@ -223,6 +223,8 @@ INSERT INTO dbo.Attachment (FromAvatarId, ToFileStoreId, IsGenerated, isDefault)
                     waitBox.Line = @"Képfájl feldolgozása";
                     waitBox.Start("Hosszantartó művelet", false);
 
+                    if (img != null)
+                        img.Dispose();
                     img = Image.FromFile(openFileDialog.FileName);
                     pictureBox.Image = img;
 
@@ -258,7 +260,10 @@ INSERT INTO dbo.Attachment (FromAvatarId, ToFileStoreId, IsGenerated, isDefault)
             // The preview is redrawn onto a new bitmap the size of the box. img keeps the loaded
             // original, so every zoom step samples from full resolution rather than from the last
             // preview.
+            Image oldPreview = pictureBox.Image;
             pictureBox.Image = new Bitmap(pictureBox.Width, pictureBox.Height);
+            if (oldPreview != img)
+                oldPreview.Dispose();
             Graphics graph = Graphics.FromImage(pictureBox.Image);
 
             // Each axis is scaled separately, and currentPoint carries the clamped scroll offset
@@ -334,6 +339,10 @@ INSERT INTO dbo.Attachment (FromAvatarId, ToFileStoreId, IsGenerated, isDefault)
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (disposing && img != null)
+            {
+                img.Dispose();
             }
             base.Dispose(disposing);
         }
