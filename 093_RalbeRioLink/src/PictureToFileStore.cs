@@ -98,9 +98,8 @@ namespace RalbeRio.Link
                     command.Parameters.Clear();
 
                     converter = new ImageConverter();
-                    // The bytes come from pictureBox.Image, so after a zoom the stored picture is
-                    // the rendered preview bitmap, not the loaded image.
-                    fstream = (byte[])converter.ConvertTo(pictureBox.Image, typeof(byte[]));
+                    // The bytes come from img, so the loaded image is stored whatever the preview shows.
+                    fstream = (byte[])converter.ConvertTo(img, typeof(byte[]));
 
                     // Both inserts run in a single batch inside the transaction; SCOPE_IDENTITY
                     // hands the new FileStore id to the Attachment row, so a failure in either
@@ -200,19 +199,21 @@ INSERT INTO dbo.Attachment (FromAvatarId, ToFileStoreId, IsGenerated, isDefault)
         /// </summary>
         void FromFileBtn_Click(object sender, System.EventArgs e)
         {
-            pictureBox.Visible = true;
-            HelpLabel.Visible = false;
-            pictureBox.Image = null;
-
             openFileDialog.Filter = "Image files (*.jpg, *.jpeg, *.jpe, *.jfif, *.png) | *.jpg; *.jpeg; *.jpe; *.jfif; *.png";
 
             if (openFileDialog.ShowDialog() == DialogResult.OK)
             {
+                pictureBox.Visible = true;
+                HelpLabel.Visible = false;
+                pictureBox.Image = null;
+
                 try
                 {
                     waitBox.Line = "Képfájl feldolgozása";
                     waitBox.Start("Hosszantartó művelet", false);
-                    img = Image.FromFile(openFileDialog.FileName);
+                    if (img != null) img.Dispose();
+                    img = null;
+                    img = Image.FromStream(new MemoryStream(File.ReadAllBytes(openFileDialog.FileName)));
                     pictureBox.Image = img;
                     waitBox.Stop();
                 }
@@ -238,7 +239,9 @@ INSERT INTO dbo.Attachment (FromAvatarId, ToFileStoreId, IsGenerated, isDefault)
 
             // The preview is replaced by a new bitmap the size of the box, so img stays the
             // untouched source for every later rescale.
+            Image oldPreview = pictureBox.Image;
             pictureBox.Image = new Bitmap(pictureBox.Width, pictureBox.Height);
+            if (oldPreview != img) oldPreview.Dispose();
             Graphics gfxSrc = Graphics.FromImage(pictureBox.Image);
 
             int x = this.currentPoint.X;
@@ -318,6 +321,10 @@ INSERT INTO dbo.Attachment (FromAvatarId, ToFileStoreId, IsGenerated, isDefault)
             if (disposing && components != null)
             {
                 components.Dispose();
+            }
+            if (disposing && img != null)
+            {
+                img.Dispose();
             }
             base.Dispose(disposing);
         }
