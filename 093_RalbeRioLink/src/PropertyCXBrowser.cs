@@ -203,17 +203,18 @@ namespace RalbeRio.Link {
 				var _waitBox = new WaitBox {Line = WaitBox.WaitMsgDelete};
 				_waitBox.Start(WaitBox.WaitCapProcess, false);
 				Activate();
-				// The connection is opened only if it was closed here, and the finally block
-				// closes it only in that case. A connection the caller already opened is left
-				// open.
-				if (Connection.State == ConnectionState.Closed) {
-					Connection.Open();
-					connected = true;
-				}
-				// The timestamp check, the delete and the change-log entry share one transaction,
-				// so the delete and its log entry commit or roll back together.
-				var trans = Connection.BeginTransaction();
+				SqlTransaction trans = null;
 				try {
+					// The connection is opened only if it was closed here, and the finally block
+					// closes it only in that case. A connection the caller already opened is left
+					// open.
+					if (Connection.State == ConnectionState.Closed) {
+						Connection.Open();
+						connected = true;
+					}
+					// The timestamp check, the delete and the change-log entry share one transaction,
+					// so the delete and its log entry commit or roll back together.
+					trans = Connection.BeginTransaction();
 					using (var sqlCommand = new SqlCommand()) {
 						var timestamp = SqlBinary.Null;
 						sqlCommand.Connection = Connection;
@@ -257,7 +258,9 @@ namespace RalbeRio.Link {
 						trans.Commit();
 					}
 				} catch (Exception ex) {
-					trans.Rollback();
+					if (trans != null) {
+						trans.Rollback();
+					}
 					recResult = RecResults.Initial;
 					throw ex;
 				} finally {
