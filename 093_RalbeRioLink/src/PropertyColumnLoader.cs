@@ -427,13 +427,6 @@ namespace RalbeRio.Link
             DataColumn column,
             ICollection<string> occupiedColumns)
         {
-            // A column counts as occupied only when at least one pivot cell for it is non-null;
-            // the list stays free of duplicates so callers get each column name once.
-            if (!DBNull.Value.Equals(pivotRow[column.ColumnName]) && !occupiedColumns.Contains(targetColumn))
-            {
-                occupiedColumns.Add(targetColumn);
-            }
-
             // Any column type other than string, bool, decimal or DateTime, such as the key
             // column, is never written.
             Type valueType = target.Columns[targetColumn].DataType;
@@ -441,6 +434,7 @@ namespace RalbeRio.Link
             {
                 // String columns take the raw pivot value, including DBNull.
                 targetRow[targetColumn] = pivotRow[column.ColumnName];
+                MarkOccupied(pivotRow, column, targetColumn, occupiedColumns);
                 return;
             }
             if (valueType == typeof(bool))
@@ -450,6 +444,7 @@ namespace RalbeRio.Link
                 // DBNull.
                 bool.TryParse(pivotRow[column.ColumnName].ToString(), out boolValue);
                 targetRow[targetColumn] = boolValue;
+                MarkOccupied(pivotRow, column, targetColumn, occupiedColumns);
                 return;
             }
             if (valueType == typeof(decimal))
@@ -461,6 +456,7 @@ namespace RalbeRio.Link
                     pivotRow[column.ColumnName].ToString().Replace(" ", ""),
                     out decimalValue);
                 targetRow[targetColumn] = decimalValue;
+                MarkOccupied(pivotRow, column, targetColumn, occupiedColumns);
                 return;
             }
             if (valueType == typeof(DateTime))
@@ -469,11 +465,26 @@ namespace RalbeRio.Link
                 // Unlike the other types, a failed date parse leaves the target cell untouched
                 // instead of writing a default.
                 if (DateTime.TryParse(
-                    pivotRow[column.ColumnName].ToString().Replace(" ", ""),
+                    pivotRow[column.ColumnName].ToString(),
                     out dateValue))
                 {
                     targetRow[targetColumn] = dateValue;
+                    MarkOccupied(pivotRow, column, targetColumn, occupiedColumns);
                 }
+            }
+        }
+
+        private static void MarkOccupied(
+            DataRow pivotRow,
+            DataColumn column,
+            string targetColumn,
+            ICollection<string> occupiedColumns)
+        {
+            // A column counts as occupied only when at least one pivot cell for it is non-null
+            // and was written; the list stays free of duplicates so callers get each column name once.
+            if (!DBNull.Value.Equals(pivotRow[column.ColumnName]) && !occupiedColumns.Contains(targetColumn))
+            {
+                occupiedColumns.Add(targetColumn);
             }
         }
 
