@@ -91,7 +91,7 @@ namespace RalbeRio.Link
                         SetPrimaryKey(prKey, oldValue);
                         // When the comparison reports a difference, the preset value is written
                         // into the key column's auto-filter cell.
-                        if (oldValue != Id)
+                        if (!Equals(oldValue, Id))
                         {
                             mainGridView.SetRowCellValue(GridControl.AutoFilterRowHandle, prKey, oldValue);
                         }
