@@ -247,8 +247,11 @@ namespace RalbeRio.Link
 
         private void stepNextBtn_Click(object sender, EventArgs e)
         {
-            // No upper bound here; RenderingComplete caps only the number shown in stepEdit.
-            reportViewer.CurrentPage++;
+            // Stops at the last page: the row count of Pictures, as in RenderingComplete.
+            if (reportViewer.CurrentPage < scanPreviewDataSet.Pictures.Count)
+            {
+                reportViewer.CurrentPage++;
+            }
         }
 
         private void stepEdit_KeyDown(object sender, KeyEventArgs e)
@@ -259,7 +262,11 @@ namespace RalbeRio.Link
 
                 if (int.TryParse(stepEdit.Text, out value))
                 {
-                    // Values below 1 become page 1; larger values are not capped here.
+                    // Values past the last page become the last page; values below 1 become page 1.
+                    if (value > scanPreviewDataSet.Pictures.Count)
+                    {
+                        value = scanPreviewDataSet.Pictures.Count;
+                    }
                     if (value < 1)
                     {
                         value = 1;
