@@ -92,10 +92,10 @@ namespace Jalsanex.Worker
 			TimeSpan delta = signalTime.Subtract(this.StartTime);
 			int daysDelta = delta.Days;
 
-			// A signal on the same day as Start always passes; after that it passes only once at
-			// least DaysInterval whole days have elapsed, e.g. started 08:00, interval 3: days 1
-			// and 2 are refused, day 3 fires.
-			return daysDelta == 0 ? true : daysDelta >= this.DaysInterval;
+			// A signal on the same day as Start always passes; after that it passes only when the
+			// elapsed whole days are a multiple of DaysInterval, e.g. started 08:00, interval 3: days 1
+			// and 2 are refused, day 3 fires, days 4 and 5 are refused, day 6 fires.
+			return daysDelta == 0 ? true : daysDelta % this.DaysInterval == 0;
 		}
 
 		/// <summary>
