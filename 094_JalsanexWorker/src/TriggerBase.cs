@@ -89,6 +89,7 @@ namespace Jalsanex.Worker
 
 		private readonly System.Timers.Timer mTimer = new System.Timers.Timer();
 		private readonly object SyncObject = new object();
+		private volatile bool mRunning = false;
 
 		#endregion
 
@@ -292,6 +293,7 @@ namespace Jalsanex.Worker
 		{
 			// Disabling the timer stops new ticks, but a handler already inside Invoke still runs
 			// to completion.
+			mRunning = false;
 			mTimer.Enabled = false;
 			AfterStop();
 		}
@@ -306,6 +308,7 @@ namespace Jalsanex.Worker
 
 			mTimer.Interval = (double)(TimerInterval * 60 * 1000);  // alle TimerInterval Minuten
 
+			mRunning = true;
 			mTimer.Enabled = true;
 		}
 
@@ -325,10 +328,22 @@ namespace Jalsanex.Worker
 			mTimer.Enabled = false;
 
 			// The timer has already been disabled at this point, so whether or not CanFire passes,
-			// no further ticks arrive until Start is called again.
-			if (CanFire(e.SignalTime))
+			// no further ticks arrive until Start is called again, unless a handler fails: then no
+			// run starts that would call Start, so the timer is enabled again if not stopped.
+			try
 			{
-				mOnFire?.Invoke(this, e.SignalTime);
+				if (CanFire(e.SignalTime))
+				{
+					mOnFire?.Invoke(this, e.SignalTime);
+				}
+			}
+			catch
+			{
+				if (mRunning)
+				{
+					mTimer.Enabled = true;
+				}
+				throw;
 			}
 		}
 
