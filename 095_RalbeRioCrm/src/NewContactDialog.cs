@@ -72,6 +72,8 @@ namespace RalbeRio.Crm
             conn.Open();
             SqlTransaction trans = conn.BeginTransaction();
 
+            DataSet pendingChanges = newContactDialogDataSet.Copy();
+
             try
             {
                 this.contactChannelTableAdapter.Connection = conn;
@@ -128,6 +130,9 @@ namespace RalbeRio.Crm
             catch (Exception exc)
             {
                 trans.Rollback();
+
+                newContactDialogDataSet.Clear();
+                newContactDialogDataSet.Merge(pendingChanges);
 
                 throw exc;
             }
