@@ -125,7 +125,9 @@ namespace Jalsanex.GALREFEN.Manager.Service {
                     if ( Console.KeyAvailable ) {
                         char key = Console.ReadKey( true ).KeyChar;
                         if ( key == 'Q' || key == 'q' ) {
-                            Manager.Stop( false );
+                            if ( Manager != null ) {
+                                Manager.Stop( false );
+                            }
                             Console.WriteLine( " canceled." );
                         }
                     }
