@@ -186,7 +186,7 @@ namespace Jalsanex.Eldavo
                 mProductionDemandTableAdapter.Fill(ProductionDemandDataSet.ProductionDemand, mId);
 
                 // When no core row exists for the id, the plugin tables are left empty. Save then
-                // skips copying and Store fails on the null plugin row.
+                // skips copying and Store fails on the null core row.
                 if (ProductionDemandRow != null)
                 {
                     mVoucherFileId = ProductionDemandRow.ProductionDemandVoucherFileId;
@@ -287,7 +287,8 @@ namespace Jalsanex.Eldavo
             mProductionDemandVoucherFileTableAdapter.Update(ProductionDemandDataSet.ProductionDemandVoucherFile);
             mProductionDemandTableAdapter.Update(ProductionDemandDataSet.ProductionDemand);
             ChangeLog.StoreRecordChangeLog(logInfo, ProductionDemandRow.AvatarId, ContoUser.Id, Connection, Transaction);
-            EldavoProductionDemandRow.ProductionDemandId = ProductionDemandRow.Id;
+            if (EldavoProductionDemandRow != null)
+                EldavoProductionDemandRow.ProductionDemandId = ProductionDemandRow.Id;
             mEldavoProductionDemandTableAdapter.Update(ProductionDemandDataSet.EldavoProductionDemand);
             mEldavoProductionDemandProductTableAdapter.Update(ProductionDemandDataSet.EldavoProductionDemandProduct);
 
