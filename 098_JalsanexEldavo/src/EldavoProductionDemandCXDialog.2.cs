@@ -432,7 +432,7 @@ namespace Jalsanex.Eldavo
                     // A missing source quantity counts as zero, so every split quantity then comes
                     // out as zero.
                     decimal stockPile = mEldavoProductionDemandRow.IsSourceQuantityNull() ? 0M : mEldavoProductionDemandRow.SourceQuantity;
-                    decimal totalMass = copyProductionDemandDataSet.EldavoProductionDemandProduct.Sum(x => x.BrtMass);
+                    decimal totalMass = copyProductionDemandDataSet.EldavoProductionDemandProduct.Where(x => x.RowState != DataRowState.Deleted).Sum(x => x.BrtMass);
                     int ordinalNumber = 0;
                     // Rows are taken in their current ordinal order and renumbered from zero,
                     // which closes any gaps left by deleted rows.
