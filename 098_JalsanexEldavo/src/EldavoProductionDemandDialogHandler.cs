@@ -228,7 +228,7 @@ namespace Jalsanex.Eldavo
             RecResults rr = RecResults.Success;
             if (modal)
             {
-                using (EldavoProductionDemandCXDialog dlg = new EldavoProductionDemandCXDialog(Id))
+                using (EldavoProductionDemandCXDialog dlg = new EldavoProductionDemandCXDialog(Id) { ReadOnly = ReadOnly })
                 {
                     DialogResult dlgRslt = dlg.SafeShowDialog(owner);
                     if (dlgRslt == DialogResult.OK)
