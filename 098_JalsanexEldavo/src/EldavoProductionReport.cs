@@ -358,7 +358,7 @@ namespace Jalsanex.Eldavo
                 {
                     ProductionReportRow.ProductId = EldavoProductionReportRow.SourceProductId;
                 }
-                if (!EldavoProductionReportRow.IsSourceQuantityNull())
+                if (!EldavoProductionReportRow.IsSourceQuantityNull() && ProductionReportRow.CancellationState != (int)ProductionReportCancellationStates.Value.IsCancellation)
                 {
                     ProductionReportRow.Quantity = EldavoProductionReportRow.SourceQuantity;
                 }
@@ -390,8 +390,11 @@ namespace Jalsanex.Eldavo
             ChangeLog.StoreRecordChangeLog(recLog, ProductionReportRow.AvatarId, ContoUser.Id, Connection, Transaction);
 
             // The residual identifier always mirrors the source identifier on every store.
-            EldavoProductionReportRow.ResidualIdentifier = EldavoProductionReportRow.SourceIdentifier;
-            EldavoProductionReportRow.ProductionReportId = ProductionReportRow.Id;
+            if (EldavoProductionReportRow != null)
+            {
+                EldavoProductionReportRow.ResidualIdentifier = EldavoProductionReportRow.SourceIdentifier;
+                EldavoProductionReportRow.ProductionReportId = ProductionReportRow.Id;
+            }
             
             mEldavoProductionReportTableAdapter.Update(EldavoProductionReportDataSet.EldavoProductionReport);
             mEldavoProductionReportProductTableAdapter.Update(EldavoProductionReportDataSet.EldavoProductionReportProduct);
