@@ -252,8 +252,8 @@ namespace Jalsanex.Eldavo
                             workPluginTransaction: pluginTransaction).ToString());
 
                         // The main transaction commits first. If the plugin commit then throws,
-                        // the catch still calls Rollback on both, and the main transaction has
-                        // already committed.
+                        // the catch rolls back only the transactions still open, and the main
+                        // transaction stays committed.
                         transaction.Commit();
 
                         pluginTransaction.Commit();
@@ -272,9 +272,11 @@ namespace Jalsanex.Eldavo
                     }
                     catch
                     {
-                        transaction.Rollback();
+                        if (transaction.Connection != null)
+                            transaction.Rollback();
 
-                        pluginTransaction.Rollback();
+                        if (pluginTransaction.Connection != null)
+                            pluginTransaction.Rollback();
 
                         throw;
                     }
