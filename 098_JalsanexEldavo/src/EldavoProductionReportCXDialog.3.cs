@@ -54,26 +54,27 @@ namespace Jalsanex.Eldavo {
 				return;
 			
 			mUpdateComputedValueInProgress = true;
-			
-			// Binding is suspended so the many field writes in UpdateComputedValues don't each
-			// refresh the controls; the child source is resumed before the parent.
-			eldavoProductionReportBindingSource.RaiseListChangedEvents = false;
-			eldavoProductionReportBindingSource.SuspendBinding();
-			
-			eldavoProductionReportProductBindingSource.RaiseListChangedEvents = false;
-			eldavoProductionReportProductBindingSource.SuspendBinding();
-			
-			this.UpdateComputedValues(this.eldavoProductionReportDataSet);
-			
-			eldavoProductionReportProductBindingSource.RaiseListChangedEvents = true;
-			eldavoProductionReportProductBindingSource.ResumeBinding();
-			eldavoProductionReportProductBindingSource.ResetBindings(false);
-			
-			eldavoProductionReportBindingSource.RaiseListChangedEvents = true;
-			eldavoProductionReportBindingSource.ResumeBinding();
-			eldavoProductionReportBindingSource.ResetBindings(false);
-			
-			mUpdateComputedValueInProgress = false;
+			try {
+				// Binding is suspended so the many field writes in UpdateComputedValues don't each
+				// refresh the controls; the child source is resumed before the parent.
+				eldavoProductionReportBindingSource.RaiseListChangedEvents = false;
+				eldavoProductionReportBindingSource.SuspendBinding();
+				
+				eldavoProductionReportProductBindingSource.RaiseListChangedEvents = false;
+				eldavoProductionReportProductBindingSource.SuspendBinding();
+				
+				this.UpdateComputedValues(this.eldavoProductionReportDataSet);
+			} finally {
+				eldavoProductionReportProductBindingSource.RaiseListChangedEvents = true;
+				eldavoProductionReportProductBindingSource.ResumeBinding();
+				eldavoProductionReportProductBindingSource.ResetBindings(false);
+				
+				eldavoProductionReportBindingSource.RaiseListChangedEvents = true;
+				eldavoProductionReportBindingSource.ResumeBinding();
+				eldavoProductionReportBindingSource.ResetBindings(false);
+				
+				mUpdateComputedValueInProgress = false;
+			}
 		}
 		
 		private void UpdateComputedValues(EldavoProductionReportDataSet workDataSet) {
@@ -130,7 +131,7 @@ namespace Jalsanex.Eldavo {
 			// are rebuilt on every recalculation and shift when a row is removed.
 			int counter = 1;
 			foreach (EldavoProductionReportDataSet.EldavoProductionReportProductRow productionReportProduct in workDataSet.EldavoProductionReportProduct.Select(null, "OrdinalNumber", DataViewRowState.CurrentRows)) {
-				productionReportProduct.Identifier = EldavoUtils.MakeProductIdentifier(mProductionReportRow.IsIdentifierNull() ? string.Empty : mProductionReportRow.Identifier, mProductionUnitVoucherFileRow.VoucherSign, counter++, productionReportProduct.BrtMass);
+				productionReportProduct.Identifier = EldavoUtils.MakeProductIdentifier(mProductionReportRow.IsIdentifierNull() ? string.Empty : mProductionReportRow.Identifier, mProductionUnitVoucherFileRow.VoucherSign, counter++, productionReportProduct.IsBrtMassNull() ? decimal.Zero : productionReportProduct.BrtMass);
 			}
 		}
 		
