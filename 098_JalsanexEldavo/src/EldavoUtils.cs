@@ -159,13 +159,13 @@ WHERE
                     cmd.CommandTimeout = commandTimeout;
 
                     // HAVING keeps only receipts whose issued quantity is still below the received
-                    // quantity. Note the available sums subtract MoveOutQuantity, not
-                    // MoveOutIdentifier.
+                    // quantity. The available sums subtract the MoveOutIdentifier quantities
+                    // issued from this receipt.
                     cmd.CommandText = @"SELECT
 	Move.Id AS MoveId
 	, Move.UnitPrice
-	, SUM(Move.Quantity - ISNULL(MoveOutQuantity.Quantity, 0)) AS AvailableQuantity
-	, SUM(Move.SecondaryQuantity - ISNULL(MoveOutQuantity.SecondaryQuantity, 0)) AS AvailableSecondaryQuantity
+	, MAX(Move.Quantity) - SUM(ISNULL(MoveOutIdentifier.Quantity, 0)) AS AvailableQuantity
+	, MAX(Move.SecondaryQuantity) - SUM(ISNULL(MoveOutQuantity.SecondaryQuantity * MoveOutIdentifier.Quantity / NULLIF(MoveOutQuantity.Quantity, 0), 0)) AS AvailableSecondaryQuantity
 FROM 
     dbo.[Move]
     INNER JOIN StockMove ON [Move].StockMoveId = StockMove.Id
@@ -186,7 +186,7 @@ GROUP BY
 	, Move.UnitPrice
 	, StockMove.MoveDate
 HAVING
-	SUM(Move.Quantity) > SUM(ISNULL(MoveOutIdentifier.Quantity, 0))
+	MAX(Move.Quantity) > SUM(ISNULL(MoveOutIdentifier.Quantity, 0))
 ORDER BY
 	StockMove.MoveDate ASC";
                     cmd.Parameters.Clear();
@@ -194,7 +194,7 @@ ORDER BY
                     cmd.Parameters.AddWithValue("@ProductId", productId);
                     cmd.Parameters.AddWithValue("@Identifier", identifier);
 
-                    SqlDataReader dataReader = cmd.ExecuteReader();
+                    using (SqlDataReader dataReader = cmd.ExecuteReader())
                     // Only the first, oldest row is read. A non-decimal column value, such as
                     // DBNull, leaves that output at 0.
                     if (dataReader.Read())
