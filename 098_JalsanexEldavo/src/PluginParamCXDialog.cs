@@ -193,7 +193,7 @@ namespace Jalsanex.Eldavo
                 throw new NoNullAllowedException(this.calculatedMassLayoutItem.Text);
             // The stock is checked on the editor's current value rather than on the row, and its
             // label's ":*" marker is removed from the message.
-            if (this.lockStockEdit.EditValue == null)
+            if (this.lockStockEdit.EditValue == null || this.lockStockEdit.EditValue == DBNull.Value)
                 throw new NoNullAllowedException(this.lockStockLayoutControlItem.Text.Replace(":*", ""));
         }
 
