@@ -150,6 +150,9 @@ namespace Jalsanex.Eldavo
             // Tanév szűrője
             taxYearFilterCombo.EditValue = Settings.TaxYearFilter;
 
+            // Bizonylatfájl szűrője
+            productionDemandVoucherFileFilterCombo.EditValue = Settings.ProductionDemandVoucherFileFilter;
+
             // Hatalyosság szűrője
             fromDateEdit.EditValue = Settings.FromDate;
             toDateEdit.EditValue = Settings.ToDate;
