@@ -387,7 +387,7 @@ namespace Jalsanex.Eldavo
 			// Without a tax year nothing is queried and the previous grid contents remain.
 			if (Settings.TaxYearFilter < 1)
 			{
-				ContoMessageBox.NoFile(this);
+				ContoMessageBox.NoTaxYear(this);
 				return;
 			}
 
@@ -866,10 +866,25 @@ namespace Jalsanex.Eldavo
 			// The plugin parameters are reloaded inside the main transaction before the plugin
 			// connection is created, so the plugin connection is built from settings read in the
 			// same transaction.
-			PluginParamManager.Load(sqlConnection, sqlTransaction);
-			SqlConnection pluginConnection = PluginParamManager.CreatePluginSqlConnection();
-			pluginConnection.Open();
-			SqlTransaction pluginTransaction = pluginConnection.BeginTransaction();
+			SqlConnection pluginConnection = null;
+			SqlTransaction pluginTransaction = null;
+			try
+			{
+				PluginParamManager.Load(sqlConnection, sqlTransaction);
+				pluginConnection = PluginParamManager.CreatePluginSqlConnection();
+				pluginConnection.Open();
+				pluginTransaction = pluginConnection.BeginTransaction();
+			}
+			catch
+			{
+				sqlTransaction.Rollback();
+				sqlConnection.Close();
+				if (pluginConnection != null)
+				{
+					pluginConnection.Close();
+				}
+				throw;
+			}
 
 			try
 			{
@@ -935,11 +950,17 @@ namespace Jalsanex.Eldavo
 			}
 			catch (Exception ex)
 			{
-				// Any failure rolls back both transactions and reports Error. The exception text
+				// Any failure rolls back each transaction that is still open and reports Error. The exception text
 				// is added to the collected warnings, so the user sees it in the finalization
 				// result rather than in a separate message box.
-				sqlTransaction.Rollback();
-				pluginTransaction.Rollback();
+				if (sqlTransaction.Connection != null)
+				{
+					sqlTransaction.Rollback();
+				}
+				if (pluginTransaction.Connection != null)
+				{
+					pluginTransaction.Rollback();
+				}
 				recResults = RecResults.Aborted;
 				messageSB.AppendLine(ex.Message);
 			}
