@@ -193,6 +193,7 @@ ORDER BY
                                     "SendNextFinanceCash begin FianaceCashFile.Id: {0}", financeCashFileId));
 
                 SupplierInvoice financeCash = null;
+                var financeCashItems = new List<SupplierInvoice>();
                 int avatarId = 0;
                 int financeCashId = 0;
 
@@ -200,11 +201,11 @@ ORDER BY
                 {
                     command.Connection = mRalbeRioManager.Connection;
                     command.Transaction = mRalbeRioManager.Transaction;
-                    // Picks one item row of TypeId 2 from a finalized cash voucher (TypeId 1 or 2)
+                    // Picks every item row of TypeId 2 from one finalized cash voucher (TypeId 1 or 2)
                     // dated on or after the start date and not yet marked. The partner join is
                     // outer, so PartnerAccountingId may be null. All three dates are taken from
                     // the voucher date.
-                    command.CommandText = @"SELECT TOP 1
+                    command.CommandText = @"SELECT TOP 1 WITH TIES
 	FinanceCash.AvatarId
 	, FinanceCash.Id AS OuterId
 	, CASE FinanceCash.CancellationState WHEN 0 THEN 1 ELSE 0 END AS Active
@@ -231,17 +232,29 @@ WHERE
 	ANd (FinanceCash.VoucherDate >= @StartBookingDate)
 	AND (AvatarDateProperty.AvatarId IS NULL)
 ORDER BY
-	FinanceCash.OrdinalNumber";
+	FinanceCash.OrdinalNumber, FinanceCash.Id";
 
                     command.Parameters.AddWithValue("@FinanceCashFileId", financeCashFileId);
                     command.Parameters.AddWithValue("@StartBookingDate", mStartBookingDate);
                     command.Parameters.AddWithValue("@FinanceCashAgroSolviroDatePropertyId", mRalbeRioManager.Alias.FinanceCashAgroSolviroDatePropertyId);
                     using (SqlDataReader reader = command.ExecuteReader())
                     {
-                        // Only the first row is read. If a voucher has several matching items,
-                        // only one of them is sent before the avatar is marked. After that the
-                        // voucher is excluded by the date-property check.
-                        financeCash = BuildInvoice(reader, firmAccountingId, out financeCashId, out avatarId);
+                        // All matching items of the voucher are read, so they are sent together
+                        // before the avatar is marked. After that the voucher is excluded by the
+                        // date-property check.
+                        SupplierInvoice item;
+                        int itemId;
+                        int itemAvatarId;
+                        while ((item = BuildInvoice(reader, firmAccountingId, out itemId, out itemAvatarId)) != null)
+                        {
+                            if (financeCash == null)
+                            {
+                                financeCash = item;
+                                financeCashId = itemId;
+                                avatarId = itemAvatarId;
+                            }
+                            financeCashItems.Add(item);
+                        }
                     }
                 }
 
@@ -250,7 +263,7 @@ ORDER BY
                     mRalbeRioManager.Transaction = mRalbeRioManager.Connection.BeginTransaction();
 
                     var invoices = new List<SupplierInvoice>();
-                    invoices.Add(financeCash);
+                    invoices.AddRange(financeCashItems);
 
                     // The post comes before the mark, as in SendNextFinancePayable. A failed post
                     // leaves the voucher eligible for the next call.
@@ -431,8 +444,8 @@ ORDER BY
                         {
                             Logger.Error(this.GetType(), mRalbeRioManager.Alias.Name).Write("No suitable Tax found with SalesWithDeliveryNote.VatRate: \"" + deliveryNoteRow.VatRate + "\" SalesWithDeliveryNote.TransactionIds: \"" + transactionIds + "\", SalesWithDeliveryNote.DeliveryNoteNumber: \"" + deliveryNoteRow.DeliveryNoteNumber + "\"");
 
-                            // This return exits inside the try without committing or rolling back.
-                            // The transaction is left set on the manager.
+                            // The transaction is rolled back before this return exits the try.
+                            RollbackTransaction();
                             return;
                         }
 
