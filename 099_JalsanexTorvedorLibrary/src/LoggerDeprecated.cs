@@ -103,8 +103,8 @@ namespace Jalsanex.Torvedor.Library
 				// Debug messages never reach the file.
 				if (level != Level.Debug)
 				{
-					// Fatal has no case of its own and is written to the file as Information,
-					// though it is still flushed.
+					// Fatal is written to the file as Error, the highest entry type used here,
+					// and is flushed like it.
 					LogEntryType logEntryType = LogEntryType.Information;
 					switch (level)
 					{
@@ -115,6 +115,7 @@ namespace Jalsanex.Torvedor.Library
 							logEntryType = LogEntryType.Warning;
 							break;
 						case Level.Error:
+						case Level.Fatal:
 							logEntryType = LogEntryType.Error;
 							break;
 					}
