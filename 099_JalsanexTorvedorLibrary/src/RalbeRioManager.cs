@@ -670,18 +670,17 @@ SELECT @CNCTNId AS Id";
 	, Completion.timestamp
 	, Completion.AvatarId
 	, CompletionItemProperty.Value
-	, AvatarRelation.ToAvatarId IS NULL AS [IsInvoiced]
+	, CAST(CASE WHEN AvatarRelation.ToAvatarId IS NOT NULL THEN 1 ELSE 0 END AS BIT) AS [IsInvoiced]
 FROM 
 	Completion
 	INNER JOIN CompletionItem ON CompletionItem.CompletionId = Completion.Id
 	INNER JOIN CompletionItemProperty ON CompletionItemProperty.CompletionItemId = CompletionItem.Id
 	LEFT JOIN AvatarRelation ON AvatarRelation.ToAvatarId = Completion.AvatarId
+		AND (AvatarRelation.TypeId = 19) -- Számlázás Teljesítés importból
 WHERE
 	(CompletionItemProperty.Value = @TransactionId)
 	AND (Completion.TypeId = 1)
-	AND (CancellationState = 0)
-	AND (AvatarRelation.TypeId = 19) -- Számlázás Teljesítés importból
-	AND (AvatarRelation.ToAvatarId IS NOT NULL)";
+	AND (CancellationState = 0)";
 				cmd.Parameters.AddWithValue("@TransactionId", transactionId);
 				using (SqlDataReader reader = cmd.ExecuteReader())
 				{
@@ -691,8 +690,8 @@ WHERE
 						completionId = reader.GetInt32(reader.GetOrdinal("Id"));
 						origTimeStamp = reader.GetSqlBinary(reader.GetOrdinal("timestamp"));
 						targetAvatarId = reader.GetInt32(reader.GetOrdinal("AvatarId"));
-						// Reads IsInvoiced as a boolean; the WHERE clause already keeps only rows
-						// whose ToAvatarId is not NULL.
+						// Reads IsInvoiced as a boolean; it is true when a matching relation row
+						// was joined.
 						isInvoiced = reader.GetBoolean(reader.GetOrdinal("IsInvoiced"));
 					}
 				}
