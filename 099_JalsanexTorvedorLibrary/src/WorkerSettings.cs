@@ -29,6 +29,14 @@ namespace Jalsanex.Torvedor.Library {
 			// Starts with an empty list so a settings file with no Alias entries still gives a
 			// non-null collection.
 			Aliases = new List<DbAlias>();
+			// Values equal to their declared default are not written during XML serialization,
+			// so they have to be set here to survive a save and reload.
+			TimerInterval = 5;
+			Url = "https://test-api.agrovir.hu/bookkeeping";
+			UserName = "apiuser";
+			Language = "hu_HU";
+			TechnicalErrorLimit = 10;
+			TechnicalErrorInterval = 60;
 		}
 		#endregion
 
