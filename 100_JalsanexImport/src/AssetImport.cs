@@ -185,6 +185,7 @@ namespace Jalsanex.Import
                         movementRowInvesting.AccountId = (int)assetImportDataSet.LedgerModeItem.Rows[0][assetImportDataSet.LedgerModeItem.InvestAccountIdColumn];
                         movementRowInvesting.AccountId = accounts.InvestAccountId;
                         this.assetImportDataSet.AssetMovement.AddAssetMovementRow(movementRowInvesting);
+                        assetMovementTableAdapter.Update(this.assetImportDataSet.AssetMovement);
                     }
                 //NOTE: activating
                     if (!dr.IsActivatingDateNull()) {
