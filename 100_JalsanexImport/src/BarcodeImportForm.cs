@@ -90,7 +90,7 @@ namespace Jalsanex.Import
 
                             if (existProductId > 0 && existProductId != actProductId)
                             {
-                                grid.Rows[i].ErrorText = "Ezt a vonalkódot már egy másik Termék használja: ProductId: " + actProductId; 
+                                grid.Rows[i].ErrorText = "Ezt a vonalkódot már egy másik Termék használja: ProductId: " + existProductId; 
                             }
                             else
                             {
@@ -102,7 +102,6 @@ namespace Jalsanex.Import
                                         partNoRow.BeginEdit();
                                         partNoRow.Value = barcodeNumber;
                                         partNoRow.EndEdit();
-                                        partNoRow.AcceptChanges(); 
                                     }
                                 }
                                 else
@@ -112,7 +111,7 @@ namespace Jalsanex.Import
                                         ProductImportDataSet.ProductPartNoRow newPartNoRow = productImportDataSet.ProductPartNo.NewProductPartNoRow();
                                         newPartNoRow.ProductId = actProductId;
                                         newPartNoRow.PartNoId = partNoId;
-                                        newPartNoRow.Value = import.LeftPart(row.Cells[barcodeColumn.Index].Value.ToString(), 50);
+                                        newPartNoRow.Value = import.LeftPart(barcodeNumber, 50);
                                         productImportDataSet.ProductPartNo.Rows.Add(newPartNoRow);
                                     }
                                 }
@@ -368,8 +367,7 @@ namespace Jalsanex.Import
             // ExecuteScalar returns the ProductId of the first matching row only. The result is 0
             // for null or empty input or when nothing matches.
             string cmdStr = "SELECT ProductId FROM ProductPartNo WHERE Value = @PartnoValue";
-            SqlTransaction sqlTran = this.Connection.BeginTransaction();
-
+            using (SqlTransaction sqlTran = this.Connection.BeginTransaction())
             using (SqlCommand cmd = new SqlCommand())
             {
                 cmd.CommandText = cmdStr;
@@ -387,6 +385,7 @@ namespace Jalsanex.Import
                 }
 
                 object i = cmd.ExecuteScalar();
+                sqlTran.Commit();
 
                 if (IsConnectionOpen)
                     cmd.Connection.Close();
