@@ -137,7 +137,7 @@ namespace Jalsanex.Import
 
             // barcode
             string barcode = null;
-            if (barcodeEdit.EditValue is string)
+            if (barcodeEdit.EditValue is string && !string.IsNullOrEmpty((string)barcodeEdit.EditValue))
             {
                 barcode = (string)barcodeEdit.EditValue;
             }
