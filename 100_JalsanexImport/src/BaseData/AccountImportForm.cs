@@ -76,6 +76,7 @@ namespace Jalsanex.Import.BaseData
             try
             {
                 this.import.LoadFileToImportDataSet(this.pathEdit.Value.ToString(), "\t", hasHeaderCheckBox.Checked);
+                this.accountImportDataSet.ImportTable.Clear();
                 foreach (ImportDataSet.ImportTableRow row in this.import.importDataSet.ImportTable)
                 {
                     AccountImportDataSet.ImportTableRow newRow = this.accountImportDataSet.ImportTable.NewImportTableRow();
@@ -186,7 +187,10 @@ namespace Jalsanex.Import.BaseData
                 // be selected.
                 o = handler.Id;
                 if (o != null)
+                {
                     this.taxYearIdComboBox.SelectedValue = o;
+                    SetAccountId();
+                }
             }
         }
         
