@@ -93,6 +93,7 @@ namespace Jalsanex.Import.BaseData
 			try
 			{
 				import.LoadFileToImportDataSet(pathEdit.Value.ToString(), "\t", hasHeaderCheckBox.Checked);
+				accountPairingDataSet.ImportTable.Clear();
 				// Column 0 holds the account code and column 1 the related code. A row with fewer
 				// than two fields throws, and the whole load ends in the warning below.
 				foreach (RalbeRio.Util.ImportDataSet.ImportTableRow importTableRow in import.importDataSet.ImportTable)
@@ -189,6 +190,7 @@ namespace Jalsanex.Import.BaseData
 				value = taxYearHandler.Id;
 				if (value != null)
 					taxYearIdComboBox.SelectedValue = value;
+				SetAccountId();
 			}
 		}
 
@@ -309,18 +311,18 @@ namespace Jalsanex.Import.BaseData
 			WaitBox waitBox = null;
 			waitBox = new WaitBox();
 			waitBox.Line = LocalText.AccountPairingDialog_Updating;
-			waitBox.Start(this.Text, false);
-
 			string updateCmd = "UPDATE dbo.Account SET ParallelAccountId = @RelatedAccountId WHERE Id = @AccountId";
 			SqlConnection updateCn = Connection;
 			// Open throws if the connection is already open, so this relies on the shared
 			// connection being closed here. GetAccountId leaves it closed when it was closed
 			// before.
 			updateCn.Open();
-			SqlTransaction updateTr = updateCn.BeginTransaction();
+			SqlTransaction updateTr = null;
 
 			try
 			{
+				waitBox.Start(this.Text, false);
+				updateTr = updateCn.BeginTransaction();
 				// Only rows where both accounts were found are updated. The others are skipped
 				// without notice.
 				foreach (AccountPairingFormDataSet.ImportTableRow importTableRow in this.accountPairingDataSet.ImportTable.Rows)
@@ -344,7 +346,7 @@ namespace Jalsanex.Import.BaseData
 			{
 				// Any failed update rolls back every pairing, so the accounts are either all
 				// linked or none are.
-				updateTr.Rollback();
+				if (updateTr != null) updateTr.Rollback();
 				throw error;
 			}
 			finally
