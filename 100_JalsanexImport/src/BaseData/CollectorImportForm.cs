@@ -116,10 +116,12 @@ namespace Jalsanex.Import.BaseData
                 }
             }
             
+            bool loaded = false;
             try
             {
                 import.LoadFileToImportDataSet(pathEdit.Value.ToString(), "\t", hasHeaderCheckBox.Checked);
                 import.IsFileLoaded = true;
+                loaded = true;
 
                 this.importButton.Enabled = true;
             }
@@ -140,8 +142,8 @@ namespace Jalsanex.Import.BaseData
                 categoriesGrid.Rows.Add(new object[] { s, 0 });
             }
 
-            this.importButton.Enabled = true;
-            import.IsFileLoaded = true;
+            this.importButton.Enabled = loaded;
+            import.IsFileLoaded = loaded;
         }
 
         private void importButton_Click(object sender, System.EventArgs e)
@@ -226,7 +228,7 @@ namespace Jalsanex.Import.BaseData
                 {
                     if (r.IsNewRow) continue;
 
-                    if (string.IsNullOrEmpty(r.Cells[1].Value.ToString()))
+                    if (string.IsNullOrEmpty(r.Cells[1].Value.ToString()) || r.Cells[1].Value.Equals(0))
                     {
                         categoriesGrid.Focus();
                         throw new InvalidValueException(LocalText.CollectorImport_ErrCategories);
