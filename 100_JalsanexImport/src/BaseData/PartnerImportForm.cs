@@ -94,10 +94,10 @@ namespace Jalsanex.Import.BaseData
     private void saveXml()
     {
       this.partnerBasicDataBindingSource.EndEdit();
-      this.countryBindingSource.EndEdit();
-      this.priceTypeBindingSource.EndEdit();
-      this.bankBindingSource.EndEdit();
-      this.paymentMethodBindingSource.EndEdit();
+      this.partnerImportFormCountryBindingSource.EndEdit();
+      this.partnerImportFormPriceTypeBindingSource.EndEdit();
+      this.partnerImportFormBankBindingSource.EndEdit();
+      this.partnerImportFormPaymentBindingSource.EndEdit();
       ContoPluginParam.WriteXml(this.partnerImportFormDataSet, guid, base.Connection, null);
     }
 
@@ -240,7 +240,7 @@ namespace Jalsanex.Import.BaseData
         // bank mapping below sees the resolved names.
         foreach (DataGridViewRow row in this.grid.Rows)
         {
-          if (this.getBankName(row.Cells[this.bankSzlaColumn.Index].Value.ToString()) != null)
+          if (!row.IsNewRow && this.getBankName(row.Cells[this.bankSzlaColumn.Index].Value.ToString()) != null)
           {
             row.Cells[this.bankNevColumn.Index].Value = this.getBankName(row.Cells[this.bankSzlaColumn.Index].Value.ToString());
           }
@@ -305,7 +305,7 @@ namespace Jalsanex.Import.BaseData
     /// </summary>
     private void bankIdColumn_ColumnDataChangeCommitted(int ColumnIndex, int RowIndex)
     {
-      foreach (string ccwName in this.import.GetStringDataForGrid(this.bankDataGrid, this.bankNevColumn.Index, 0))
+      foreach (string ccwName in this.import.GetStringDataForGrid(this.bankDataGrid, this.bankNevColumn.Index - 1, 0))
       {
         this.partnerImportFormDataSet.Bank.Rows.Add(ccwName, DBNull.Value, false);
       }
@@ -313,7 +313,7 @@ namespace Jalsanex.Import.BaseData
 
     private void bankNevColumn_ColumnDataChangeCommitted(int ColumnIndex, int RowIndex)
     {
-      foreach (string ccwName in this.import.GetStringDataForGrid(this.bankDataGrid, this.bankNevColumn.Index, 0))
+      foreach (string ccwName in this.import.GetStringDataForGrid(this.bankDataGrid, this.bankNevColumn.Index - 1, 0))
       {
         this.partnerImportFormDataSet.Bank.Rows.Add(ccwName, DBNull.Value, false);
       }
@@ -321,7 +321,7 @@ namespace Jalsanex.Import.BaseData
 
     private void orszagColumn_ColumnDataChangeCommitted(int ColumnIndex, int RowIndex)
     {
-      foreach (string ccwName in this.import.GetStringDataForGrid(this.countryDataGrid, this.orszagColumn.Index, 0))
+      foreach (string ccwName in this.import.GetStringDataForGrid(this.countryDataGrid, this.orszagColumn.Index - 1, 0))
       {
         this.partnerImportFormDataSet.Country.Rows.Add(ccwName, DBNull.Value, false);
       }
@@ -329,7 +329,7 @@ namespace Jalsanex.Import.BaseData
 
     private void fizModNevColumn_ColumnDataChangeCommitted(int ColumnIndex, int RowIndex)
     {
-      foreach (string ccwName in this.import.GetStringDataForGrid(this.paymentMethodDataGrid, this.fizetesModNevColumn.Index, 0))
+      foreach (string ccwName in this.import.GetStringDataForGrid(this.paymentMethodDataGrid, this.fizetesModNevColumn.Index - 1, 0))
       {
         this.partnerImportFormDataSet.PaymentMethod.Rows.Add(ccwName, DBNull.Value);
       }
@@ -337,7 +337,7 @@ namespace Jalsanex.Import.BaseData
 
     private void arformaNevColumn_ColumnDataChangeCommitted(int ColumnIndex, int RowIndex)
     {
-      foreach (string ccwName in this.import.GetStringDataForGrid(this.priceTypeDataGrid, this.arformaNevColumn.Index, 0))
+      foreach (string ccwName in this.import.GetStringDataForGrid(this.priceTypeDataGrid, this.arformaNevColumn.Index - 1, 0))
       {
         this.partnerImportFormDataSet.PriceType.Rows.Add(ccwName, DBNull.Value);
       }
@@ -1574,6 +1574,7 @@ namespace Jalsanex.Import.BaseData
                 // gets the title from the file.
                 ContactDataSet.ContactRow ContactIdRow = contact.contactDataSet.Contact.FindById(cid);
                 ContactIdRow.LanguageId = languageId;
+                contact.Save();
                 ComplexPartnerDataSet.SeatDepartmentContactRow CdcRow = partner.complexPartnerDataSet.SeatDepartmentContact.FindByPartnerIdDepartmentIdContactId(partnerId, 1, ContactIdRow.Id);
                 if (CdcRow == null)
                 {
@@ -1582,6 +1583,7 @@ namespace Jalsanex.Import.BaseData
                   CdcRow.DepartmentId = 1;
                   CdcRow.ContactId = ContactIdRow.Id;
                   CdcRow.Title = row.Cells[this.beosztasColumn.Index].Value.ToString();
+                  partner.complexPartnerDataSet.SeatDepartmentContact.Rows.Add(CdcRow);
                 }
                 else
                 {
