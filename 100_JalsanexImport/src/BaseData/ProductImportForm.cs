@@ -25,7 +25,7 @@ namespace Jalsanex.Import.BaseData
 {
     public class ProductImportForm : XBaseForm
     {
-        private string[] mPriceColumn;
+        private string[] mPriceColumn = new string[0];
         private int pricecolumnCount;
         private int firstAfterPriceColumnNr;
         private Object PartNo, PartNo2;
@@ -209,6 +209,8 @@ namespace Jalsanex.Import.BaseData
             {
                 import.LoadFileToImportDataSet(pathEdit.Value.ToString(), "\t", true, true, true, 0, new string[] { "Oszlop1" });
                 grid.DataSource = import.importTableBindingSource;
+
+                firstAfterPriceColumnNr = grid.Columns.Count - 10;
 
                 for (int i = 0; i < grid.Columns.Count; i++)
                 {
