@@ -90,7 +90,10 @@ namespace Jalsanex.Import.BaseData
           PluginParam.ReadXml(productMinsetImportParamDataSet, (string)productMinsetImportDataSet.PluginParam.Rows[0]["Value"]);
         }
         catch
-        { }
+        {
+          if (productMinsetImportParamDataSet.MinsetParam.Rows.Count == 0)
+            productMinsetImportParamDataSet.MinsetParam.Rows.Add(productMinsetImportParamDataSet.MinsetParam.NewMinsetParamRow());
+        }
       }
       else
       {
@@ -311,6 +314,8 @@ namespace Jalsanex.Import.BaseData
       string S;
       // The file is read as code page 1250.
       SR = new System.IO.StreamReader(FileName, System.Text.Encoding.GetEncoding(1250));
+      try
+      {
       S = SR.ReadLine();
       // The first line fixes the column count. On an empty file ReadLine returns null and Split
       // throws.
@@ -378,7 +383,11 @@ namespace Jalsanex.Import.BaseData
           }
         }
       }
-      SR.Close();
+      }
+      finally
+      {
+        SR.Close();
+      }
     }
 
     private void SaveSettingsBtn_Click(object sender, EventArgs e)
