@@ -135,7 +135,7 @@ namespace Jalsanex.Import.Finance
                     // makes an empty name an error only while the checkbox is checked, and this
                     // method returns early when it is not. A null cell value would throw before
                     // the check.
-                    if (!String.IsNullOrEmpty(Browser.Rows[i].Cells[anameColumn.Index].Value.ToString()))
+                    if (!Browser.Rows[i].IsNewRow && !String.IsNullOrEmpty(Browser.Rows[i].Cells[anameColumn.Index].Value.ToString()))
                     {
                         BalanceImportMissingAccountsDataSet.AccountRow accountrow = balanceImportMissingAccountsDataSet.Account.NewAccountRow();
                         accountrow.Code = Browser.Rows[i].Cells[acodeColumn.Index].Value.ToString();
@@ -176,6 +176,7 @@ namespace Jalsanex.Import.Finance
             catch (Exception e)
             {
                 transaction.Rollback();
+                balanceImportMissingAccountsDataSet.Clear();
                 throw e;
             }
             finally
