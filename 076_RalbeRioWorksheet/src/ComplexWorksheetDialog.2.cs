@@ -380,18 +380,15 @@ SELECT
 	, Category.Name AS CategoryName
 	, AvatarFileExpectedCollectorCategory.CollectorPlacementId
 FROM
-	Worksheet
-	INNER JOIN WorksheetFile ON Worksheet.WorksheetFileId = WorksheetFile.Id
+	WorksheetFile
 	INNER JOIN AvatarFileExpectedCollectorCategory ON WorksheetFile.AvatarId = AvatarFileExpectedCollectorCategory.AvatarId
 	INNER JOIN Category ON AvatarFileExpectedCollectorCategory.CategoryId = Category.Id
 WHERE
-	Worksheet.Id = @Id
+	WorksheetFile.Id = @Id
 ;";
 
 				command.Parameters.Clear();
-				// A new record has no stored worksheet yet, so the join finds no row and no
-				// category is reported.
-				command.Parameters.AddWithValue("@Id", WorksheetId);
+				command.Parameters.AddWithValue("@Id", WorksheetFileId);
 				using (SqlDataReader myReader = command.ExecuteReader())
 				{
 					while (myReader.Read())

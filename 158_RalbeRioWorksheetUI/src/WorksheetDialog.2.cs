@@ -534,16 +534,13 @@ namespace RalbeRio.Worksheet.UI
 	, Category.Name AS CategoryName
 	, AvatarFileExpectedCollectorCategory.CollectorPlacementId
 FROM
-	Worksheet
-	INNER JOIN WorksheetFile ON Worksheet.WorksheetFileId = WorksheetFile.Id
+	WorksheetFile
 	INNER JOIN AvatarFileExpectedCollectorCategory ON WorksheetFile.AvatarId = AvatarFileExpectedCollectorCategory.AvatarId
 	INNER JOIN Category ON AvatarFileExpectedCollectorCategory.CategoryId = Category.Id
 WHERE
-	Worksheet.Id = @Id";
+	WorksheetFile.Id = @Id";
                 cmd.Parameters.Clear();
-                // A new worksheet has no saved row, so the join finds no rows and no category is
-                // checked.
-                cmd.Parameters.AddWithValue("@Id", WorksheetId);
+                cmd.Parameters.AddWithValue("@Id", WorksheetFileId);
                 using (SqlDataReader reader = cmd.ExecuteReader())
                 {
                     while (reader.Read())
