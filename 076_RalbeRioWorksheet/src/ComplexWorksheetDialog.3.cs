@@ -274,9 +274,8 @@ namespace RalbeRio.Worksheet
             ComplexWorksheetBrowserHandler dlg = new ComplexWorksheetBrowserHandler();
             if (!PartnerSearchEdit.DataField.IsNull)
             {
-                // The browser is filtered by the Name of the PartnerSearchEdit control, not by the
-                // value it holds.
-                dlg.PartnerFilter = PartnerSearchEdit.Name;
+                // The browser is filtered by the text of the selected partner.
+                dlg.PartnerFilter = PartnerSearchEdit.Text;
             }
             if (dlg.ShowDialog() == DialogResult.OK)
             {

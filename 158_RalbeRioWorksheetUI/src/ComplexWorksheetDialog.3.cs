@@ -290,10 +290,10 @@ namespace RalbeRio.Worksheet.UI
 		private void WorksheetToolStripMenuItem_Click(object sender, EventArgs e)
 		{			
 			ComplexWorksheetBrowserHandler worksheetBrowser = new ComplexWorksheetBrowserHandler();
-			// The order browser is pre-filtered with PartnerSearchEdit.Name only when a billing
+			// The order browser is pre-filtered with the chosen partner's text only when a billing
 			// partner is chosen.
 			if (!PartnerSearchEdit.DataField.IsNull)
-				worksheetBrowser.PartnerFilter = PartnerSearchEdit.Name;
+				worksheetBrowser.PartnerFilter = PartnerSearchEdit.Text;
 			// Copying starts only on OK; CloneWorksheet first clears the order being edited.
 			if (worksheetBrowser.ShowDialog() == DialogResult.OK)
 			{

@@ -747,7 +747,7 @@ namespace RalbeRio.Worksheet.UI
             WorksheetBrowserHandler wsbh = new WorksheetBrowserHandler(true);
             if (PartnerSearchEdit.DataField.IsNull == false)
             {
-                wsbh.Settings.PartnerFilter = PartnerSearchEdit.Name;
+                wsbh.Settings.PartnerFilter = PartnerSearchEdit.Text;
             }
             wsbh.Settings.WorksheetFileId = WorksheetFileId;
 
