@@ -67,9 +67,16 @@ namespace RalbeRio.Worksheet.UI
             // the load and closed straight after; the later AvatarProperty load runs with the
             // connection in whatever state Connection is in at that point.
             Connection.Open();
-            Worksheet ws = new Worksheet(sourceWorksheetId, null, Connection,
-                                         (SqlTransaction) null);
-            Connection.Close();
+            Worksheet ws;
+            try
+            {
+                ws = new Worksheet(sourceWorksheetId, null, Connection,
+                                   (SqlTransaction) null);
+            }
+            finally
+            {
+                Connection.Close();
+            }
 
             WorksheetDataSet.WorksheetRow wsRow = worksheetDataSet.Worksheet[0];
             // A copy is announced today, not on the source date, and that date is also the price
