@@ -286,12 +286,11 @@ SELECT
 	, Category.Name AS CategoryName
 	, AvatarFileExpectedCollectorCategory.CollectorPlacementId
 FROM
-	Worksheet
-	INNER JOIN WorksheetFile ON Worksheet.WorksheetFileId = WorksheetFile.Id
+	WorksheetFile
 	INNER JOIN AvatarFileExpectedCollectorCategory ON WorksheetFile.AvatarId = AvatarFileExpectedCollectorCategory.AvatarId
 	INNER JOIN Category ON AvatarFileExpectedCollectorCategory.CategoryId = Category.Id
 WHERE
-	Worksheet.Id = @Id
+	WorksheetFile.Id = @Id
 ;";
 
 			#endregion
@@ -314,9 +313,7 @@ WHERE
 				command.CommandText = query;
 
 				command.Parameters.Clear();
-				// The query uses the stored worksheet Id, so a worksheet not saved yet returns no
-				// categories and the check reports nothing.
-				command.Parameters.AddWithValue("@Id", this.WorksheetId);
+				command.Parameters.AddWithValue("@Id", this.WorksheetFileId);
 
 				using (SqlDataReader reader = command.ExecuteReader())
 				{
@@ -414,20 +411,25 @@ WHERE
 			this.worksheetEventBindingSource.RaiseListChangedEvents = false;	
 			this.voucherAddressBindingSource.RaiseListChangedEvents = false;
 
-			UpdateAll();
-
-			this.voucherAddressBindingSource.RaiseListChangedEvents = true;
-			this.voucherAddressBindingSource.ResetBindings(false);
-			this.worksheetEventBindingSource.RaiseListChangedEvents = true;
-			this.worksheetEventBindingSource.ResetBindings(false);
-			this.worksheetAdditionalItemBindingSource.RaiseListChangedEvents = true;
-			this.worksheetAdditionalItemBindingSource.ResetBindings(false);
-			this.worksheetSubjectBindingSource.RaiseListChangedEvents = true;
-			this.worksheetSubjectBindingSource.ResetBindings(false);
-			this.worksheetItemBindingSource.RaiseListChangedEvents = true;
-			this.worksheetItemBindingSource.ResetBindings(false);
-			this.worksheetBindingSource.RaiseListChangedEvents = true;	
-			this.worksheetBindingSource.ResetBindings(false);
+			try
+			{
+				UpdateAll();
+			}
+			finally
+			{
+				this.voucherAddressBindingSource.RaiseListChangedEvents = true;
+				this.voucherAddressBindingSource.ResetBindings(false);
+				this.worksheetEventBindingSource.RaiseListChangedEvents = true;
+				this.worksheetEventBindingSource.ResetBindings(false);
+				this.worksheetAdditionalItemBindingSource.RaiseListChangedEvents = true;
+				this.worksheetAdditionalItemBindingSource.ResetBindings(false);
+				this.worksheetSubjectBindingSource.RaiseListChangedEvents = true;
+				this.worksheetSubjectBindingSource.ResetBindings(false);
+				this.worksheetItemBindingSource.RaiseListChangedEvents = true;
+				this.worksheetItemBindingSource.ResetBindings(false);
+				this.worksheetBindingSource.RaiseListChangedEvents = true;	
+				this.worksheetBindingSource.ResetBindings(false);
+			}
 		}
 
 		private void UpdateAll()
@@ -532,6 +534,13 @@ WHERE
 
 				if (WorksheetType == 0)
 				{
+					foreach (ComplexWorksheetDataSet.WorksheetTemplateNameRow templateNameRow in myDataSet.WorksheetTemplateName.Rows)
+					{
+						if (templateNameRow.RowState == System.Data.DataRowState.Added)
+						{
+							templateNameRow.WorksheetId = myDataSet.Worksheet[0].Id;
+						}
+					}
 					worksheetTemplateNameTableAdapter.Update(myDataSet.WorksheetTemplateName);
 				}
 
