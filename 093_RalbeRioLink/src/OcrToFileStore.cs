@@ -80,9 +80,9 @@ namespace RalbeRio.Link
                         command.Parameters.Clear();
 
                         converter = new ImageConverter();
-                        // The image is re-encoded from what the preview currently shows, so the
-                        // stored bytes follow the preview control.
-                        fstream = (byte[])converter.ConvertTo(pictureBox.Image, typeof(byte[]));
+                        // The image is re-encoded from img, so the loaded image is stored whatever
+                        // the preview shows.
+                        fstream = (byte[])converter.ConvertTo(img, typeof(byte[]));
 
                         // SCOPE_IDENTITY links the Attachment row to the FileStore row inserted by
                         // this same batch and scope.
@@ -208,16 +208,16 @@ INSERT INTO dbo.Attachment (FromAvatarId, ToFileStoreId, IsGenerated, isDefault)
 
         private void FromFileBtn_Click(object sender, EventArgs e)
         {
-            pictureBox.Visible = true;
-            HelpLabel.Visible = false;
-            pictureBox.Image = null;
-
             // Only JPEG and PNG extensions are offered. The image insert still records the
             // extension as JPG.
             openFileDialog.Filter = "Image files (*.jpg, *.jpeg, *.jpe, *.jfif, *.png) | *.jpg; *.jpeg; *.jpe; *.jfif; *.png";
 
             if (openFileDialog.ShowDialog() == DialogResult.OK)
             {
+                pictureBox.Visible = true;
+                HelpLabel.Visible = false;
+                pictureBox.Image = null;
+
                 try
                 {
                     waitBox.Line = @"Képfájl feldolgozása";
