@@ -93,10 +93,10 @@ namespace RalbeRio.Notification
       mEmailTableAdapter.Transaction = Transaction;
       mEmailAttachmentTableAdapter.Transaction = Transaction;
       mEmailAttachmentTableAdapter.Update(MailSenderDataSet.EmailAttachment.Select(null, null, DataViewRowState.Deleted));
+      ChangeLog.StoreTableChangeLog(MailSenderDataSet.Email, 272, ContoUser.Id, Connection, Transaction);
       mEmailTableAdapter.Update(MailSenderDataSet.Email);
       mEmailAttachmentTableAdapter.Update(MailSenderDataSet.EmailAttachment.Select(null, null, DataViewRowState.ModifiedCurrent));
       mEmailAttachmentTableAdapter.Update(MailSenderDataSet.EmailAttachment.Select(null, null, DataViewRowState.Added));
-      ChangeLog.StoreTableChangeLog(MailSenderDataSet.Email, 272, ContoUser.Id, Connection, Transaction);
       // Runs after the change log so the log still sees the pending changes.
       MailSenderDataSet.AcceptChanges();
     }
