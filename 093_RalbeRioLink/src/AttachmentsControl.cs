@@ -413,6 +413,7 @@ namespace RalbeRio.Link
             {
                 this.SaveAttachments(mFromAvatarId, mConnection, transaction);
                 transaction.Commit();
+                this.CommitSave();
             }
             catch (Exception x)
             {
