@@ -340,6 +340,7 @@ namespace RalbeRio.Link
 			{
 				SaveAttachments(mFromAvatarId, mConnection, transaction);
 				transaction.Commit();
+				CommitSave();
 			}
 			catch (Exception exception)
 			{
@@ -676,7 +677,7 @@ namespace RalbeRio.Link
 			}
 
 			// is a default genereted attachment?
-			foreach (AttachmentsDataSet.AttachmentRow iterAttachmentRow in attachmentsDataSet.Attachment)
+			foreach (AttachmentsDataSet.AttachmentRow iterAttachmentRow in attachmentsDataSet.Attachment.Select())
 			{
 				if (iterAttachmentRow.IsGenerated && iterAttachmentRow.IsDefault)
 				{
@@ -692,7 +693,7 @@ namespace RalbeRio.Link
 			{
 				int fileStoreId = (focusedRow as AttachmentsDataSet.AttachmentRow).ToFileStoreId;
 				bool value = false;
-				foreach (AttachmentsDataSet.AttachmentRow iterAttachmentRow in attachmentsDataSet.Attachment)
+				foreach (AttachmentsDataSet.AttachmentRow iterAttachmentRow in attachmentsDataSet.Attachment.Select())
 				{
 					value = iterAttachmentRow.ToFileStoreId == fileStoreId;
 					if (iterAttachmentRow.IsDefault != value)
