@@ -228,8 +228,8 @@ namespace Jalsanex.Eldavo
         }
 
         /// <summary>
-        /// Shared by both lookups; Id must already be set. ReadOnly is passed only to the non-modal
-        /// form.
+        /// Shared by both lookups; Id must already be set. ReadOnly is passed to the modal and the
+        /// non-modal form.
         /// </summary>
         private RecResults InvokeDialog(IWin32Window owner, bool modal)
         {
@@ -238,7 +238,7 @@ namespace Jalsanex.Eldavo
             if (modal)
             {
                 // Open production report in modal dialog.
-                using (EldavoProductionReportCXDialog dlg = new EldavoProductionReportCXDialog(this.Id))
+                using (EldavoProductionReportCXDialog dlg = new EldavoProductionReportCXDialog(this.Id) { ReadOnly = this.ReadOnly })
                 {
                     DialogResult result = dlg.SafeShowDialog(owner);
 
