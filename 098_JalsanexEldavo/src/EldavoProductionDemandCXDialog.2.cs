@@ -163,8 +163,10 @@ namespace Jalsanex.Eldavo
                     }
                     catch
                     {
-                        workTransaction.Rollback();
-                        workPluginTransaction.Rollback();
+                        if (workTransaction.Connection != null)
+                            workTransaction.Rollback();
+                        if (workPluginTransaction.Connection != null)
+                            workPluginTransaction.Rollback();
                         throw;
                     }
                     finally

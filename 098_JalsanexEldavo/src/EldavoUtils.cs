@@ -396,8 +396,10 @@ WHERE
                 }
                 catch (Exception ex)
                 {
-                    transaction.Rollback();
-                    transactionPlugin.Rollback();
+                    if (transaction.Connection != null)
+                        transaction.Rollback();
+                    if (transactionPlugin.Connection != null)
+                        transactionPlugin.Rollback();
 
                     result = RecResults.Aborted;
                     stb.AppendLine(ex.Message);
@@ -533,8 +535,10 @@ WHERE
                 }
                 catch (Exception ex)
                 {
-                    transaction.Rollback();
-                    transactionPlugin.Rollback();
+                    if (transaction.Connection != null)
+                        transaction.Rollback();
+                    if (transactionPlugin.Connection != null)
+                        transactionPlugin.Rollback();
 
                     result = RecResults.Aborted;
                     stb.AppendLine(ex.Message);
