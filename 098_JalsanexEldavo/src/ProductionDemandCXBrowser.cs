@@ -457,7 +457,7 @@ namespace Jalsanex.Eldavo
 
             if (Settings.TaxYearFilter < 1)
             {
-                ContoMessageBox.NoFile(this);
+                ContoMessageBox.NoTaxYear(this);
                 return;
             }
 
