@@ -148,6 +148,7 @@ namespace Jalsanex.Eldavo
 		private void ApplySettings()
 		{
 			taxYearFilterCombo.EditValue = Settings.TaxYearFilter;
+			productionDemandVoucherFileFilterCombo.EditValue = Settings.ProductionDemandVoucherFileFilter;
 			fromDateEdit.EditValue = Settings.FromDate;
 			toDateEdit.EditValue = Settings.ToDate;
 
