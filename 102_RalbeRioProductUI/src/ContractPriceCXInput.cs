@@ -99,8 +99,8 @@ namespace RalbeRio.Product.UI {
             // The edited row is itself in ContractPrice and always matches its own period, so a
             // count above 1 means at least one other row overlaps. A row starting on or before the
             // new start overlaps if it ends on or after that start; a later-starting row overlaps
-            // only if the new row ends after it starts. Example: existing 01-01..03-31 and new
-            // 03-31.. overlap; a new row ending exactly on a later row's start does not.
+            // if the new row ends on or after its start. Example: existing 01-01..03-31 and new
+            // 03-31.. overlap, as does a new row ending exactly on a later row's start.
             if ((from t in productDataSet.ContractPrice.DefaultIfEmpty()
                 where
                     t.RowState != DataRowState.Deleted &&
@@ -109,7 +109,7 @@ namespace RalbeRio.Product.UI {
                     t.CurrencyId == mContractPriceRow.CurrencyId &&
                     ((t.ValidFrom <= mContractPriceRow.ValidFrom && t.ValidUntil >= mContractPriceRow.ValidFrom)
                     ||
-                    (t.ValidFrom > mContractPriceRow.ValidFrom && mContractPriceRow.ValidUntil > t.ValidFrom))
+                    (t.ValidFrom > mContractPriceRow.ValidFrom && mContractPriceRow.ValidUntil >= t.ValidFrom))
                 select t).Count() > 1) {
                 throw new InvalidValueException(LocalText.ContractPriceIntervalError);
             }
