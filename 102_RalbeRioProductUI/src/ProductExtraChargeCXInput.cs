@@ -89,7 +89,7 @@ namespace RalbeRio.Product.UI
 								t.RowState != DataRowState.Detached
 							&& (t.ValidFrom <= mProductExtraChargeRow.ValidFrom && t.IsValidUntilNull()
 								|| t.ValidFrom <= mProductExtraChargeRow.ValidFrom && t.ValidUntil >= mProductExtraChargeRow.ValidFrom
-								|| t.ValidFrom > mProductExtraChargeRow.ValidFrom && until > t.ValidFrom)
+								|| t.ValidFrom > mProductExtraChargeRow.ValidFrom && until >= t.ValidFrom)
 
 						select t).Count();
 
