@@ -123,7 +123,7 @@ namespace RalbeRio.Product.UI
             }
 
             // At least one sign is required before the record can be saved.
-            if (this.measureDataSet.MeasureSign.Count < 1)
+            if (this.measureDataSet.MeasureSign.Select(null, null, System.Data.DataViewRowState.CurrentRows).Length < 1)
             {
                 throw new InvalidValueException(LocalText.MeasureDialog_ErrNoSign);
             }
@@ -382,6 +382,8 @@ namespace RalbeRio.Product.UI
 
                     this.measureSignViewBindingSource.RaiseListChangedEvents = true;
                     this.measureSignViewBindingSource.ResetBindings(false);
+                    this.measureSignBindingSource.RaiseListChangedEvents = true;
+                    this.measureSignBindingSource.ResetBindings(false);
                 }
             }
 
