@@ -232,6 +232,11 @@ namespace RalbeRio.Product.UI
           bool oldValue = false;
           foreach (PartNoDataSet.PartNoRow oItem in partNoDataSet.PartNo)
           {
+            if (oItem.RowState == DataRowState.Deleted)
+            {
+              continue;
+            }
+
             // The focused row becomes the default and all others are cleared, so exactly one
             // default remains.
             oldValue = (oItem.Id == id);
@@ -256,9 +261,9 @@ namespace RalbeRio.Product.UI
 
       // A single row is made the default automatically. With several rows, current rows must hold
       // exactly one default, otherwise saving stops; an empty table also fails here.
-      if (partNoDataSet.PartNo.Count == 1)
+      if (partNoDataSet.PartNo.Select(null, null, DataViewRowState.CurrentRows).Length == 1)
       {
-        (partNoDataSet.PartNo.Rows[0] as PartNoDataSet.PartNoRow).IsDefault = true;
+        (partNoDataSet.PartNo.Select(null, null, DataViewRowState.CurrentRows)[0] as PartNoDataSet.PartNoRow).IsDefault = true;
       }
       else
       {

@@ -252,6 +252,11 @@ namespace QuaraTor.Firm
 
                     foreach (PartNoDataSet.PartNoRow partNoRow in this.partNoDataSet.PartNo)
                     {
+                        if (partNoRow.RowState == DataRowState.Deleted)
+                        {
+                            continue;
+                        }
+
                         isDefault = partNoRow.Id == currentPartNoId;
 
                         // Only rows whose flag differs are written, so unchanged rows do not
@@ -277,9 +282,9 @@ namespace QuaraTor.Firm
             
             // A single row becomes the default without asking; with several rows exactly one must
             // be default, and an empty table also fails this check.
-            if (this.partNoDataSet.PartNo.Count == 1)
+            if (this.partNoDataSet.PartNo.Select(null, null, DataViewRowState.CurrentRows).Length == 1)
             {
-                ((PartNoDataSet.PartNoRow)this.partNoDataSet.PartNo.Rows[0]).IsDefault = true;
+                ((PartNoDataSet.PartNoRow)this.partNoDataSet.PartNo.Select(null, null, DataViewRowState.CurrentRows)[0]).IsDefault = true;
             }
             else
             {
