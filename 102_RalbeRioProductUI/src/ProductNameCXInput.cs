@@ -103,14 +103,19 @@ namespace RalbeRio.Product.UI
 
                 int count = languageNamesReadedList.Count();
 
-                // With no names yet, or 200 or more, the language list stays unfiltered, so
-                // inactive languages and ones already used are offered too.
+                // With no names yet only inactive languages are hidden; with 200 or more the
+                // language list stays unfiltered, so inactive languages and ones already used are
+                // offered too.
                 if (count > 0 && count < 200)
                 {
                     // Ids are quoted as strings; for ids en and de the filter reads "(IsActive =
                     // 1) AND (Id NOT IN ('en','de'))".
                     languageBindingSource.Filter = string.Format("(IsActive = 1) AND (Id NOT IN ({0}))",
                         string.Join(",", languageNamesReadedList.Select(x => string.Format("'{0}'", x)).ToList()));
+                }
+                else if (count == 0)
+                {
+                    languageBindingSource.Filter = "IsActive = 1";
                 }
             }
         }
