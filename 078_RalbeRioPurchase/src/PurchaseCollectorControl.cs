@@ -195,7 +195,10 @@ namespace RalbeRio.Purchase
                     this.mQuantity = value;
                     // This goes through the Amount setter so unbound rows are recalculated, e.g. 3
                     // × 5 gives 15.
-                    Amount = mQuantity * mUnitPrice;
+                    if (!mBindedAmount)
+                    {
+                        Amount = mQuantity * mUnitPrice;
+                    }
                 }
             }
         }
