@@ -350,10 +350,14 @@ namespace RalbeRio.Purchase
             referencePartNoColumn.ColumnDataChangeCommitted -= new TextColumn.ColumnDataChangeCommittedHandler(referencePartNoColumn_ColumnDataChangeCommitted);
             productNameColumn.ColumnDataChangeCommitted -= new TextColumn.ColumnDataChangeCommittedHandler(productNameColumn_ColumnDataChangeCommitted);
 
-            // Only the row being edited is looked up. Returning here leaves both handlers
-            // detached.
+            // Only the row being edited is looked up. Both handlers are attached again before
+            // returning.
             if (ItemGrid.CurrentRow == null || ItemGrid.CurrentRow.Index != rowIndex)
+            {
+                productNameColumn.ColumnDataChangeCommitted += new TextColumn.ColumnDataChangeCommittedHandler(productNameColumn_ColumnDataChangeCommitted);
+                referencePartNoColumn.ColumnDataChangeCommitted += new TextColumn.ColumnDataChangeCommittedHandler(referencePartNoColumn_ColumnDataChangeCommitted);
                 return;
+            }
 
             PurchaseProductBrowserHandler browser = new PurchaseProductBrowserHandler();
             browser.PartNoFilter = sender.Text;
@@ -390,9 +394,13 @@ namespace RalbeRio.Purchase
             referencePartNoColumn.ColumnDataChangeCommitted -= new TextColumn.ColumnDataChangeCommittedHandler(referencePartNoColumn_ColumnDataChangeCommitted);
             productNameColumn.ColumnDataChangeCommitted -= new TextColumn.ColumnDataChangeCommittedHandler(productNameColumn_ColumnDataChangeCommitted);
 
-            // Returning here leaves both handlers detached.
+            // Both handlers are attached again before returning.
             if (ItemGrid.CurrentRow == null || ItemGrid.CurrentRow.Index != rowIndex)
+            {
+                productNameColumn.ColumnDataChangeCommitted += new TextColumn.ColumnDataChangeCommittedHandler(productNameColumn_ColumnDataChangeCommitted);
+                referencePartNoColumn.ColumnDataChangeCommitted += new TextColumn.ColumnDataChangeCommittedHandler(referencePartNoColumn_ColumnDataChangeCommitted);
                 return;
+            }
 
             PurchaseProductBrowserHandler browser = new PurchaseProductBrowserHandler();
 
