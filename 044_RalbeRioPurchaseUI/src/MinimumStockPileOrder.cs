@@ -59,7 +59,7 @@ namespace RalbeRio.Purchase.UI {
             enableSave = false;
             foreach (ModifiedOrderData mod in mModifiedOrderData) {
                 MinimumStockPileOrderDataSet.MinQuantityOrdersRow rw = minimumStockPileOrderDataSet.MinQuantityOrders.FindByPartnerIdCurrencyId(mod.SupplierId, mod.CurrencyId);
-                if(rw != null && !rw.IsOrderDateNull()) {
+                if(rw != null && mod.OrderDate.HasValue) {
                     rw.OrderDate = (DateTime)mod.OrderDate;
                 }
             }
