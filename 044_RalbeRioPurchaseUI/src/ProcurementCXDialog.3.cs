@@ -160,6 +160,7 @@ namespace RalbeRio.Purchase.UI {
 					itemCollectorViewRow.IsPercent = autoCollectorRow.IsPercent;
 					if (autoCollectorRow.IsCategoryIdNull()) {
 						itemCollectorViewRow.SetCategoryIdNull();
+						itemCollectorViewRow.SetCategoryNameNull();
 					}
 					else {
 						itemCollectorViewRow.CategoryId = autoCollectorRow.CategoryId;
