@@ -368,7 +368,7 @@ namespace RalbeRio.Purchase.UI
 		{
 			#region ValidÀtÀs  XtraData-ban nem haszn ljuk a kˆtelezì mezìket
 			// Finalizing needs at least one item row; a template always needs a non-empty name.
-			if (finalizeCheck.Checked && this.procurementDialogDataSet.ProcurementItem.Rows.Count == 0)
+			if (finalizeCheck.Checked && this.procurementDialogDataSet.ProcurementItem.Select(null, null, DataViewRowState.CurrentRows).Length == 0)
 			{
 				throw new InvalidValueException(LocalText.MustMinimumOneRow);
 			}
