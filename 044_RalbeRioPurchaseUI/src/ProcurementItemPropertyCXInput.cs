@@ -265,7 +265,8 @@ namespace RalbeRio.Purchase.UI
             {
                 var tempId = propertyCombo.EditValue is int ? (int)propertyCombo.EditValue : 0;
                 var browserHandler = new PropertyBrowserHandler(Link.PropertyType.Value.Voucher) { Id = tempId };
-                if (browserHandler.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
+                var propertyPicked = browserHandler.ShowDialog(this) == System.Windows.Forms.DialogResult.OK;
+                if (propertyPicked)
                 {
                     // If the browser is cancelled, the previously selected id is kept and set
                     // again after the refill.
@@ -280,6 +281,10 @@ namespace RalbeRio.Purchase.UI
                     propertyBindingSource.RaiseListChangedEvents = false;
                     propertyTableAdapter.Fill(procurementDialogDataSet.Property, 1);
                     propertyCombo.EditValue = tempId;
+                    if (propertyPicked && tempId > 0)
+                    {
+                        UpdatePropertyDataType(procurementDialogDataSet.Property.FindById(tempId));
+                    }
                 }
                 finally
                 {
