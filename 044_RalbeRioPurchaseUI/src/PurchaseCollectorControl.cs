@@ -184,7 +184,10 @@ namespace RalbeRio.Purchase.UI
 					this.mQuantity = value;
 					// Goes through the Amount setter, so the rows are recalculated only when the
 					// product actually changes.
-					this.Amount = this.mQuantity * this.mUnitPrice;
+					if (!this.mBindedAmount)
+					{
+						this.Amount = this.mQuantity * this.mUnitPrice;
+					}
 				}
 			}
 		}
