@@ -168,6 +168,8 @@ namespace RalbeRio.Purchase.UI
           asOpen = true;
         }
 
+        try
+        {
         sqlCommand.CommandText = "Select DefaultCategoryId FROM dbo.Collector WHERE Id = @CollectorId";
         sqlCommand.Parameters.AddWithValue("@CollectorId", (int)collectorEdit.EditValue);
         using (SqlDataReader reader = sqlCommand.ExecuteReader())
@@ -178,8 +180,12 @@ namespace RalbeRio.Purchase.UI
               DefaultCategoryId = reader.GetInt32(0);
           }
         }
+        }
+        finally
+        {
         if (asOpen && Connection.State != ConnectionState.Closed)
           Connection.Close();
+        }
       }
       // A NULL default, a zero default or a missing collector leaves the chosen category
       // unchanged.
