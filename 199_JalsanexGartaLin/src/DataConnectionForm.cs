@@ -83,8 +83,7 @@ namespace Jalsanex.GartaLin
             BindingSourceHelper.EndEditBinding(this.connectionsBindingSource);
             BindingSourceHelper.EndEditBinding(this.userBindingSource);
             byte[] passwordData = Encoding.ASCII.GetBytes(this.PasswordEdit.Value.ToString());
-            this.PasswordEdit.Value = Convert.ToBase64String(passwordData);
-            this.settingsDataSet.User.Rows[0]["Password"] = this.PasswordEdit.Value;
+            this.settingsDataSet.User.Rows[0]["Password"] = Convert.ToBase64String(passwordData);
 
             ImportSettings.DataSet.Connections.Clear();
             this.settingsDataSet.Connections.CopyToDataTable(ImportSettings.DataSet.Connections, LoadOption.OverwriteChanges);
