@@ -153,7 +153,7 @@ namespace Jalsanex.Priterix.Export.Library
         if (mSettingDataSet.Connections.Rows.Count > 0)
         {
           SettingsDataSet.ConnectionsRow row = (SettingsDataSet.ConnectionsRow)mSettingDataSet.Connections.Rows[0];
-          if (!row.IsCatalogNull())
+          if (!row.IsAuthenticationModeNull())
             val = (ConnectionManager.AuthenticationMode)row.AuthenticationMode;
         }
         return val;
