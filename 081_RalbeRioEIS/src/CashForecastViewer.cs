@@ -954,7 +954,6 @@ order by DateGroup
     private void refreshToolStripButton_Click(object sender, EventArgs e)
     {
       this.Validate();
-      this.pivotGridControl.SuspendLayout();
       if (this.fromDateEdit.Value is DateTime && this.toDateEdit.Value is DateTime && this.taxYearCombo.SelectedValue is int)
       {
         DateTime? fromDate;
@@ -1206,6 +1205,7 @@ order by DateGroup
         this.queryCmd.CommandTimeout = 1000;
         System.Data.SqlClient.SqlDataAdapter idapter = new System.Data.SqlClient.SqlDataAdapter();
         idapter.SelectCommand = queryCmd;
+        this.pivotGridControl.SuspendLayout();
         // The table is cleared before the fill so rows from the previous run don't stay next to
         // the new ones.
         this.cashForecastViewerDataSet.CashForecast.Clear();
@@ -1405,8 +1405,11 @@ order by DateGroup
         this.orderGrid.EndEdit();
         System.Xml.XmlNode node = doc.CreateNode(System.Xml.XmlNodeType.Element, "Settings", string.Empty);
         doc.AppendChild(node);
-        // Throws if no tax year is selected, because SelectedValue is then null.
-        AddChildNode("TaxYear", this.taxYearCombo.SelectedValue.ToString(), node);
+        // The tax year is written only when one is selected.
+        if (this.taxYearCombo.SelectedValue != null)
+        {
+          AddChildNode("TaxYear", this.taxYearCombo.SelectedValue.ToString(), node);
+        }
         if (this.fromDateEdit.Value != null)
         {
           // Dates are written with the current culture's ToString and read back with
