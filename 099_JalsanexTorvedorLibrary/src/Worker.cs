@@ -555,6 +555,11 @@ namespace Jalsanex.Torvedor.Library
             : base()
         {
             Aliases = new List<DbAlias>();
+            // Values equal to their declared default are not written during XML serialization,
+            // so they have to be set here to survive a save and reload.
+            TimerInterval = 5;
+            TechnicalErrorLimit = 10;
+            TechnicalErrorInterval = 60;
         }
 
         [DefaultValue(null)]
@@ -1033,6 +1038,9 @@ namespace Jalsanex.Torvedor.Library
         public AgroSolviroConfig()
             : base()
         {
+            Url = "https://test-api.agrovir.hu/bookkeeping";
+            UserName = "example_user";
+            Language = "hu_HU";
         }
 
         [DefaultValue("https://test-api.agrovir.hu/bookkeeping")]
