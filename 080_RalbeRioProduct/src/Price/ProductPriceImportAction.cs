@@ -489,7 +489,7 @@ namespace RalbeRio.Product.Price
 						VALUES (@ProductId, @PriceTypeId, @CurrencyId, @ValidFrom, @ValidUntil, @Price);
 						INSERT INTO RecordChangeLog (SrcAvatarId, ContoUserId, TypeId, Note)
 						SELECT AvatarId, @ContoUserId, 2, 'INSERTED: ProductPrice ->' + CAST(@ProductId as nvarchar) + ',' + CAST(@PriceTypeId as nvarchar) 
-						+ ',' + @CurrencyId + ',' + CAST(@ValidFrom as nvarchar) + ',' + CASE WHEN @ValidUntil IS NOT NULL THEN CAST(@ValidUntil as nvarchar) ELSE ',null,' END + CAST(@Price as nvarchar) 
+						+ ',' + @CurrencyId + ',' + CAST(@ValidFrom as nvarchar) + ',' + CASE WHEN @ValidUntil IS NOT NULL THEN CAST(@ValidUntil as nvarchar) + ',' ELSE ',null,' END + CAST(@Price as nvarchar) 
 						FROM Product WHERE Id = @ProductId;";
 					ins.Parameters.Clear();
 					ins.Parameters.Add(new System.Data.SqlClient.SqlParameter("@ProductId", SqlDbType.Int));

@@ -448,7 +448,7 @@ namespace RalbeRio.Product.UI.Price {
 						VALUES (@ProductId, @PriceTypeId, @CurrencyId, @ValidFrom, @ValidUntil, @Price);
 						INSERT INTO RecordChangeLog (SrcAvatarId, ContoUserId, TypeId, Note)
 						SELECT AvatarId, @ContoUserId, 2, 'INSERTED: ProductPrice ->' + CAST(@ProductId as nvarchar) + ',' + CAST(@PriceTypeId as nvarchar) 
-						+ ',' + @CurrencyId + ',' + CAST(@ValidFrom as nvarchar) + ',' + CASE WHEN @ValidUntil IS NOT NULL THEN CAST(@ValidUntil as nvarchar) ELSE ',null,' END + CAST(@Price as nvarchar) 
+						+ ',' + @CurrencyId + ',' + CAST(@ValidFrom as nvarchar) + ',' + CASE WHEN @ValidUntil IS NOT NULL THEN CAST(@ValidUntil as nvarchar) + ',' ELSE ',null,' END + CAST(@Price as nvarchar) 
 						FROM Product WHERE Id = @ProductId;";
 					insNewPrice.Parameters.Clear();
 					insNewPrice.Parameters.Add(new SqlParameter("@ProductId", SqlDbType.Int));
