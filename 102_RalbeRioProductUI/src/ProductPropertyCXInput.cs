@@ -385,6 +385,7 @@ namespace RalbeRio.Product.UI
                     propertyId = propertyIdValue;
                 }
 
+                int previousPropertyId = propertyId;
                 var propertyBrowserHandler = new PropertyBrowserHandler(PropertyType.Value.Product)
                 {
                     Id = propertyId
@@ -407,6 +408,10 @@ namespace RalbeRio.Product.UI
                     // Reselects the browser's choice after OK, or the previous property otherwise,
                     // once the list has been refilled.
                     propertyCombo.EditValue = propertyId;
+                    if (propertyId != previousPropertyId)
+                    {
+                        UpdatePropertyDataType(productDataSet.Property.FindById(propertyId));
+                    }
                 }
                 finally
                 {
