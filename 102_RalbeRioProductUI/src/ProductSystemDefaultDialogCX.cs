@@ -432,6 +432,7 @@ namespace RalbeRio.Product.UI {
 			this.IconOptions.ShowIcon = false;
 			this.MinimizeBox = false;
 			this.Name = "ProductSystemDefaultDialogCX";
+			this.Shown += new System.EventHandler(this.ProductSystemDefaultDialogCX_Shown);
 			this.baseToolTip.SetTitle(this, resources.GetString("$this.Title"));
 			this.baseToolTip.SetToolTip(this, resources.GetString("$this.ToolTip"));
 			this.baseToolTip.SetToolTipIconType(this, ((DevExpress.Utils.ToolTipIconType)(resources.GetObject("$this.ToolTipIconType"))));
