@@ -69,11 +69,11 @@ namespace Jalsanex.Export.BaseData
 			}
 			set
 			{
-				// 0 selects the first list item rather than clearing the selection. The combo
-				// needs at least one row for this.
+				// 0 selects the first list item rather than clearing the selection, or none when
+				// the list is empty.
 				if (value == 0)
 				{
-					partNoCombo.SelectedIndex = 0;
+					partNoCombo.SelectedIndex = partNoCombo.Items.Count > 0 ? 0 : -1;
 				}
 				else
 				{
@@ -112,7 +112,7 @@ namespace Jalsanex.Export.BaseData
 			{
 				if (value == 0)
 				{
-					propertyCombo.SelectedIndex = 0;
+					propertyCombo.SelectedIndex = propertyCombo.Items.Count > 0 ? 0 : -1;
 				}
 				else
 				{
@@ -151,7 +151,7 @@ namespace Jalsanex.Export.BaseData
 			{
 				if (value == 0)
 				{
-					clientNoCombo.SelectedIndex = 0;
+					clientNoCombo.SelectedIndex = clientNoCombo.Items.Count > 0 ? 0 : -1;
 				}
 				else
 				{
@@ -661,6 +661,7 @@ namespace Jalsanex.Export.BaseData
 
 		private void InitializeComponent()
 		{
+			this.components = new System.ComponentModel.Container();
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ProductXmlExportForm));
 			System.Windows.Forms.DataGridViewCellStyle alternatingRowStyle = new System.Windows.Forms.DataGridViewCellStyle();
 			System.Windows.Forms.DataGridViewCellStyle columnHeaderStyle = new System.Windows.Forms.DataGridViewCellStyle();
@@ -671,11 +672,11 @@ namespace Jalsanex.Export.BaseData
 			this.measureSignColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.stockManagementColumn = new System.Windows.Forms.DataGridViewCheckBoxColumn();
 			this.idColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.productBindingSource = new System.Windows.Forms.BindingSource();
+			this.productBindingSource = new System.Windows.Forms.BindingSource(this.components);
 			this.productXmlExportFormDataSet = new ProductXmlExportFormDataSet();
 			this.browserToolStrip = new Jalsanex.Custom.BrowserToolStrip();
 			this.partNoCombo = new Jalsanex.Custom.CComboBox();
-			this.partNoBindingSource = new System.Windows.Forms.BindingSource();
+			this.partNoBindingSource = new System.Windows.Forms.BindingSource(this.components);
 			this.nameFilterLabel = new Jalsanex.Custom.CLabel();
 			this.nameFilterEdit = new Jalsanex.Custom.TextEdit();
 			this.partNoFilterEdit = new Jalsanex.Custom.TextEdit();
@@ -684,15 +685,15 @@ namespace Jalsanex.Export.BaseData
 			this.partNoFilterTypeCombo = new Jalsanex.Custom.FComboBox();
 			this.propertyLabel = new Jalsanex.Custom.CLabel();
 			this.propertyCombo = new Jalsanex.Custom.CComboBox();
-			this.propertyBindingSource = new System.Windows.Forms.BindingSource();
+			this.propertyBindingSource = new System.Windows.Forms.BindingSource(this.components);
 			this.propertyFilterTypeCombo = new Jalsanex.Custom.FComboBox();
 			this.propertyFilterEdit = new Jalsanex.Custom.TextEdit();
 			this.CategoryLabel = new System.Windows.Forms.Label();
 			this.categoryCombo = new Jalsanex.Custom.CComboBox();
-			this.categoryBindingSource = new System.Windows.Forms.BindingSource();
+			this.categoryBindingSource = new System.Windows.Forms.BindingSource(this.components);
 			this.splitContainer1 = new System.Windows.Forms.SplitContainer();
 			this.clientNoCombo = new Jalsanex.Custom.CComboBox();
-			this.clientNoBindingSource = new System.Windows.Forms.BindingSource();
+			this.clientNoBindingSource = new System.Windows.Forms.BindingSource(this.components);
 			this.ClientNoLabel = new Jalsanex.Custom.CLabel();
 			this.browseButton = new System.Windows.Forms.Button();
 			this.FilePathLabel = new Jalsanex.Custom.CLabel();
@@ -702,7 +703,7 @@ namespace Jalsanex.Export.BaseData
 			this.categoryTableAdapter = new ProductXmlExportFormDataSetTableAdapters.CategoryTableAdapter();
 			this.productTableAdapter = new ProductXmlExportFormDataSetTableAdapters.ProductTableAdapter();
 			this.productTransferDataSet = new RalbeRio.Product.IXROTIX.ProductTransferDataSet();
-			this.settingsBindingSource = new System.Windows.Forms.BindingSource();
+			this.settingsBindingSource = new System.Windows.Forms.BindingSource(this.components);
 			this.productXmlExportFormSaveDataSet = new ProductXmlExportFormSaveDataSet();
 			this.clientNoTableAdapter = new ProductXmlExportFormDataSetTableAdapters.ClientNoTableAdapter();
 			this.FunctionPanel.SuspendLayout();
