@@ -457,7 +457,8 @@ namespace RalbeRio.Product.UI
         private void Refill(int gotoId)
         {
             this.browserGrid.BeginUpdate();
-
+            try
+            {
             UpdateSettings();
 
             // Type 0 has no PartNo row to name the column, so a generic caption is used; otherwise
@@ -496,9 +497,11 @@ namespace RalbeRio.Product.UI
 
             SetPrimaryKey();
 
-            // EndUpdate is not in a finally block, so an exception in a fill leaves the grid in
-            // update mode.
-            this.browserGrid.EndUpdate();
+            }
+            finally
+            {
+                this.browserGrid.EndUpdate();
+            }
             this.BringToFront();
             this.Focus();
         }
