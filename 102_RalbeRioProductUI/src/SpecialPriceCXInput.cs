@@ -78,7 +78,7 @@ namespace RalbeRio.Product.UI
 			// period from 15 Jan match via the second clause, giving 2 and an error.
 			if (productDataSet.SpecialPrice
 				.DefaultIfEmpty()
-				.Where(t => t.RowState != DataRowState.Deleted && t.RowState != DataRowState.Detached && (t.ValidFrom <= mSpecialPriceRow.ValidFrom && t.IsValidUntilNull() || t.ValidFrom <= mSpecialPriceRow.ValidFrom && t.ValidUntil >= mSpecialPriceRow.ValidFrom || t.ValidFrom > mSpecialPriceRow.ValidFrom && validUntil > t.ValidFrom))
+				.Where(t => t.RowState != DataRowState.Deleted && t.RowState != DataRowState.Detached && (t.ValidFrom <= mSpecialPriceRow.ValidFrom && t.IsValidUntilNull() || t.ValidFrom <= mSpecialPriceRow.ValidFrom && t.ValidUntil >= mSpecialPriceRow.ValidFrom || t.ValidFrom > mSpecialPriceRow.ValidFrom && validUntil >= t.ValidFrom))
 				.Count() > 1)
 			{
 				throw new InvalidValueException(LocalText.SpecialPriceIntervalError);

@@ -119,7 +119,7 @@ namespace RalbeRio.Product.UI.Price
                 && t.PriceTypeId == mProductPriceRow.PriceTypeId && t.CurrencyId == mProductPriceRow.CurrencyId
                 && (t.ValidFrom <= mProductPriceRow.ValidFrom && t.IsValidUntilNull() || 
                     t.ValidFrom <= mProductPriceRow.ValidFrom && t.ValidUntil >= mProductPriceRow.ValidFrom ||
-                    t.ValidFrom > mProductPriceRow.ValidFrom && validUntil > t.ValidFrom)).Count() > 1)
+                    t.ValidFrom > mProductPriceRow.ValidFrom && validUntil >= t.ValidFrom)).Count() > 1)
                 throw new InvalidValueException(LocalText.ProductPriceIntervalError);
         }
 
