@@ -558,7 +558,7 @@ namespace RalbeRio.Product.UI.Price
             // The second argument, false, truncates an existing file instead of appending to it.
             using (StreamWriter exportWriter = new StreamWriter(fileName, false, Encoding.GetEncoding(1250)))
             {
-                if (mSettings.FileHeader)
+                if (fileHeaderCheck.Checked)
                 {
                     exportWriter.WriteLine(String.Format("{0}{1}{2}{3}{4}{5}{6}{7}{8}{9}{10}", productNameColumn.HeaderText, mSettings.TokenSeparator, partNoColumn.HeaderText, mSettings.TokenSeparator, productPriceCurrencyColumn.HeaderText, mSettings.TokenSeparator, netPriceColumn.HeaderText, mSettings.TokenSeparator, taxRateColumn.HeaderText, mSettings.TokenSeparator, brtPriceColumn.HeaderText));
                 }
