@@ -560,9 +560,11 @@ namespace RalbeRio.Product.UI.Price
 					productPriceMaintenanceDataSet.PriceRounding.WriteXml(textWriter);
 					Settings.PriceRoundingDataTable = textWriter.ToString();
 				}
-				// An empty or non-decimal multiplier is saved as 1, which keeps prices unchanged.
-				Settings.PriceMultiplier = priceMultiplierDecimalEdit.EditValue is decimal ? (decimal) priceMultiplierDecimalEdit.EditValue : 1m;
-				Settings.PriceKind = priceKindLookUpEdit.EditValue is int ? (ProductPriceKind.Value) priceKindLookUpEdit.EditValue : 0;
+				// An empty or unparsable multiplier is saved as 1, which keeps prices unchanged; a
+				// typed one arrives as a string.
+				decimal multiplier;
+				Settings.PriceMultiplier = priceMultiplierDecimalEdit.EditValue is decimal ? (decimal) priceMultiplierDecimalEdit.EditValue : decimal.TryParse(priceMultiplierDecimalEdit.EditValue as string, out multiplier) ? multiplier : 1m;
+				Settings.PriceKind = priceKindLookUpEdit.EditValue is ProductPriceKind.Value ? (ProductPriceKind.Value) priceKindLookUpEdit.EditValue : 0;
 				Settings.DestinationPriceTypeId = destinationPriceTypeLookUpEdit.EditValue is int ? (int) destinationPriceTypeLookUpEdit.EditValue : 0;
 				Settings.DestinationCurrency = destinationCurrencyLookUpEdit.EditValue as string;
 				// Without a date, today's date is stored as the destination valid date.
