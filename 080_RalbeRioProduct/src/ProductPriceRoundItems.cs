@@ -91,7 +91,6 @@ namespace RalbeRio.Product
             {
                 BindingSource bSource = new BindingSource();
                 bSource.DataSource = Names;
-                bSource.Sort = "Name";
                 return bSource;
             }
         }

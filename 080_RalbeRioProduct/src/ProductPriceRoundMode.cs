@@ -48,7 +48,6 @@ namespace RalbeRio.Product
             {
                 BindingSource bSource = new BindingSource();
                 bSource.DataSource = Names;
-                bSource.Sort = "Name";
                 return bSource;
             }
         }
