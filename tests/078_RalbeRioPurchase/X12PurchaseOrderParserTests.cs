@@ -53,6 +53,24 @@ namespace Tests.RalbeRioPurchase
 		}
 
 		[Fact]
+		public void Fill_NamesTheLineByThePidDescription_WithoutTheTypeCode()
+		{
+			PurchaseOrder order = NewOrder();
+			X12PurchaseOrderParser.FillPurchaseOrderDataSetFromX12("BEG*00*NE*PO-1**20240115~PO1*1*10*EA*2.5~PID*F****Widget blue~", order);
+
+			Assert.Equal("Widget blue", order.PurchaseOrderDataSet.PurchaseOrderItem.Single().Name);
+		}
+
+		[Fact]
+		public void Fill_TakesTheOrderTotalFromTheLines_NotFromTheCttQuantityHashTotal()
+		{
+			PurchaseOrder order = NewOrder();
+			X12PurchaseOrderParser.FillPurchaseOrderDataSetFromX12("BEG*00*NE*PO-2**20240115~PO1*1*10*EA*2.5~PO1*2*3*BX*4~CTT*2*13~", order);
+
+			Assert.Equal(37m, order.PurchaseOrderRow.OrderValue);
+		}
+
+		[Fact]
 		public void Fill_WithoutOrder_Throws_AndEmptyInputLeavesTheOrderUnchanged()
 		{
 			Assert.Throws<ArgumentNullException>(() => X12PurchaseOrderParser.FillPurchaseOrderDataSetFromX12("BEG*00*NE*1**20240101~", null));

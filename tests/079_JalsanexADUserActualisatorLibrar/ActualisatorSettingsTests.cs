@@ -80,6 +80,16 @@ namespace Tests.ADUserActualisator
 		}
 
 		[Fact]
+		public void AuthenticationMode_WithoutAStoredMode_IsWindows()
+		{
+			string file = WriteSettings(1);
+			File.WriteAllText(file, File.ReadAllText(file).Replace("<AuthenticationMode>1</AuthenticationMode>", string.Empty));
+			ActualisatorSettings.Load(file);
+
+			Assert.Equal(ConnectionManager.AuthenticationMode.Windows, ActualisatorSettings.AuthenticationMode);
+		}
+
+		[Fact]
 		public void Save_WritesWhatLoadReadsBack()
 		{
 			string file = WriteSettings(1);
@@ -94,6 +104,17 @@ namespace Tests.ADUserActualisator
 			Assert.Equal("Support", ActualisatorSettings.GroupFilter);
 			Assert.Equal(0, ActualisatorSettings.GroupFilterType);
 			Assert.Equal("corp.local", ActualisatorSettings.DomainName);
+		}
+
+		[Fact]
+		public void Save_WhenTheFileCannotBeWritten_Throws()
+		{
+			string file = WriteSettings(1);
+			ActualisatorSettings.Load(file);
+			File.Delete(file);
+			Directory.CreateDirectory(file);
+
+			Assert.ThrowsAny<Exception>(() => ActualisatorSettings.Save());
 		}
 
 		[Fact]

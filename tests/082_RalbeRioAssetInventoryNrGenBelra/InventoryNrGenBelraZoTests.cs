@@ -36,6 +36,7 @@ namespace Tests.RalbeRioAssetInventoryNrGenBelra
 		[InlineData("59", false)]
 		[InlineData("59900000012", false)]
 		[InlineData("59A", false)]
+		[InlineData(" 599", false)]
 		[InlineData(null, false)]
 		public void APrefixIsThreeToTenDigits(string prefix, bool valid)
 		{

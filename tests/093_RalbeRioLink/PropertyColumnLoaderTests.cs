@@ -68,6 +68,46 @@ namespace Tests.RalbeRioLink
 		}
 
 		[Fact]
+		public void ADateValueWithATimePartIsWritten()
+		{
+			var target = new DataTable("Browser");
+			target.Columns.Add("Id", typeof(int));
+			target.Rows.Add(1);
+			DataTable properties = Properties(new object[] { 13, "Due", 3 });
+			PropertyColumnLoader.EnsureColumns(target, properties, PropertyColumnNaming.PropertyName);
+			var pivot = new DataTable("Pivot");
+			pivot.Columns.Add("Id", typeof(int));
+			pivot.Columns.Add("pvtProperty13", typeof(string));
+			pivot.Rows.Add(1, "2024-03-05 14:30");
+
+			var occupied = PropertyColumnLoader.ApplyValues(target, properties.Rows.Cast<DataRow>(),
+				pivot, row => target.Rows[0], PropertyColumnNaming.PropertyName);
+
+			Assert.Equal(new DateTime(2024, 3, 5, 14, 30, 0), target.Rows[0]["Due"]);
+			Assert.Equal(new[] { "Due" }, occupied);
+		}
+
+		[Fact]
+		public void OnlyColumnsThatWereWrittenAreReportedWhenColumnErrorsAreSwallowed()
+		{
+			var target = new DataTable("Browser");
+			target.Columns.Add("Id", typeof(int));
+			target.Columns.Add("pvtProperty12", typeof(decimal));
+			target.Rows.Add(1);
+			var pivot = new DataTable("Pivot");
+			pivot.Columns.Add("Id", typeof(int));
+			pivot.Columns.Add("pvtProperty12", typeof(string));
+			pivot.Columns.Add("pvtProperty99", typeof(string));
+			pivot.Rows.Add(1, "2.5", "x");
+
+			// The key column is never written and pvtProperty99 has no column in the browser.
+			var occupied = PropertyColumnLoader.ApplyValues(target, Properties(new object[] { 12, "Weight", 2 }).Rows.Cast<DataRow>(),
+				pivot, row => target.Rows[0], PropertyColumnNaming.Default, true);
+
+			Assert.Equal(new[] { "pvtProperty12" }, occupied);
+		}
+
+		[Fact]
 		public void MissingArgumentsAreRefused()
 		{
 			Assert.Throws<ArgumentNullException>(() => PropertyColumnLoader.EnsureColumns(new DataTable(), null, PropertyColumnNaming.Default));

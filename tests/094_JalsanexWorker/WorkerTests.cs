@@ -43,6 +43,19 @@ namespace Tests.Worker
 		}
 
 		[Fact]
+		public void RunningScheduleFiresOnlyEveryDayInterval()
+		{
+			var trigger = new ProbeTrigger(new DailyTriggerSettings { StartHour = 6, StartMinute = 30, DaysInterval = 3 });
+			trigger.Start();
+			trigger.Stop();
+
+			DateTime start = trigger.StartTime;
+			Assert.False(trigger.Can(start.AddDays(4)));
+			Assert.False(trigger.Can(start.AddDays(5)));
+			Assert.True(trigger.Can(start.AddDays(6)));
+		}
+
+		[Fact]
 		public void InvalidSettingsAreRejectedTimeBeforeInterval()
 		{
 			var settings = new DailyTriggerSettings { StartHour = 24, StartMinute = 0, DaysInterval = 0 };

@@ -102,6 +102,16 @@ namespace Tests.TorvedorLibrary
 			Assert.True(running);
 		}
 
+		[Fact]
+		public void ValuesLeftOutOfTheSettingsFileKeepTheirDefaults()
+		{
+			WorkerConfig config = ShippedSettings();
+
+			Assert.Equal(10, config.TechnicalErrorLimit);
+			Assert.Equal(60, config.TechnicalErrorInterval);
+			Assert.Equal("hu_HU", config.AgroSolviro.Language);
+		}
+
 		[Theory]
 		[InlineData(-2)]
 		[InlineData(35792)]
