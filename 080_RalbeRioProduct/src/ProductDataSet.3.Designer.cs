@@ -16595,6 +16595,8 @@ namespace RalbeRio.Product {
             
             private global::System.Data.DataColumn columnShortName;
             
+            private global::System.Data.DataColumn columnIsExtraChargeRate;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TaxDataTable() {
                 this.TableName = "Tax";
@@ -16694,6 +16696,7 @@ namespace RalbeRio.Product {
             internal void InitVars() {
                 this.columnId = base.Columns["Id"];
                 this.columnShortName = base.Columns["ShortName"];
+                this.columnIsExtraChargeRate = base.Columns["IsExtraChargeRate"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -16702,6 +16705,8 @@ namespace RalbeRio.Product {
                 base.Columns.Add(this.columnId);
                 this.columnShortName = new global::System.Data.DataColumn("ShortName", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnShortName);
+                this.columnIsExtraChargeRate = new global::System.Data.DataColumn("IsExtraChargeRate", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsExtraChargeRate);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnId}, true));
                 this.columnId.AllowDBNull = false;
@@ -22958,6 +22963,7 @@ namespace RalbeRio.Product.ProductDataSetTableAdapters {
             tableMapping.DataSetTable = "Tax";
             tableMapping.ColumnMappings.Add("Id", "Id");
             tableMapping.ColumnMappings.Add("ShortName", "ShortName");
+            tableMapping.ColumnMappings.Add("IsExtraChargeRate", "IsExtraChargeRate");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -22971,7 +22977,7 @@ namespace RalbeRio.Product.ProductDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Id, ShortName FROM dbo.Tax ORDER BY ShortName";
+            this._commandCollection[0].CommandText = "SELECT Id, ShortName, IsExtraChargeRate FROM dbo.Tax ORDER BY ShortName";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
