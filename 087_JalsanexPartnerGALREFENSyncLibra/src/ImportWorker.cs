@@ -199,7 +199,7 @@ namespace Jalsanex.Partner.GALREFENSync.Library
             }           
         }
 
-        private sealed class SynchronousProgress : Progress<PartnerGALREFENUpdater.UpdatePartnersProgress>
+        private sealed class SynchronousProgress : IProgress<PartnerGALREFENUpdater.UpdatePartnersProgress>
         {
             private readonly Action<PartnerGALREFENUpdater.UpdatePartnersProgress> handler;
 
@@ -208,7 +208,7 @@ namespace Jalsanex.Partner.GALREFENSync.Library
                 this.handler = handler;
             }
 
-            protected override void OnReport(PartnerGALREFENUpdater.UpdatePartnersProgress value)
+            public void Report(PartnerGALREFENUpdater.UpdatePartnersProgress value)
             {
                 this.handler(value);
             }
