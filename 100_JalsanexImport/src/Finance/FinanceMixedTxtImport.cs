@@ -249,7 +249,8 @@ namespace Jalsanex.Import.Finance
             catch (Exception ex)
             {
                 // Any exception stops reading and is only shown in a message box. The constructor
-                // does not rethrow, and Rows keeps the rows added before the failure.
+                // does not rethrow, and Rows is emptied so no partial result is returned.
+                Rows.Clear();
                 CMessageBox.Error("Hiba történt a feldolgozás során", ex);
             }
         }
