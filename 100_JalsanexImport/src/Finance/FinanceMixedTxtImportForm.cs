@@ -85,9 +85,9 @@ namespace Jalsanex.Import.Finance
 				waitBox.Line = "Importfájl beolvasás";
 				waitBox.Start("Főkönyvi vegyes napló import", false);
 
-				// The fiscal year and target file must be chosen and the path must exist before
-				// anything is read.
-				if (taxYearIdComboBox.SelectedValue is int && fileIdComboBox.SelectedValue is int && File.Exists(fileTextEdit.Value.ToString()))
+				// The fiscal year, target file, client list and gather list must be chosen and the
+				// path must exist before anything is read.
+				if (taxYearIdComboBox.SelectedValue is int && fileIdComboBox.SelectedValue is int && clientNoComboBox.SelectedValue is int && gatherNoComboBox.SelectedValue is int && File.Exists(fileTextEdit.Value.ToString()))
 				{
 					// Kikapcsoljuk a fájl meghatározásához tartozó paneleket:
 					mainSplit.Panel1.Enabled = false;
