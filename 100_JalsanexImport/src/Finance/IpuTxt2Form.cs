@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Data.SqlClient;
+using System.Globalization;
 using System.IO;
 using System.Threading;
 using Jalsanex.Base;
@@ -228,10 +229,10 @@ namespace Jalsanex.Import.Finance
             this.partnerClientNoTableAdapter.Fill(this.iputxtFormDataSet.PartnerClientNo, clientNoId);
             this.collectorGatherNoTableAdapter.Fill(this.iputxtFormDataSet.CollectorGatherNo, gatherNoId);
 
-            // The preview and the type pairings are cleared on every read. The rate pairings are
-            // not cleared here and keep earlier rows.
+            // The preview and both pairing tables are cleared on every read.
             this.iputxtFormDataSet.VoucherPreview.Clear();
             this.iputxtFormDataSet.TaxTypePairing.Clear();
+            this.iputxtFormDataSet.TaxPairing.Clear();
             if (this.mImportFile == null || this.mImportFile.Rows.Count == 0)
             {
                 return;
@@ -309,7 +310,7 @@ namespace Jalsanex.Import.Finance
                     // gather list the collector table was filled for id 0.
                     if (!String.IsNullOrEmpty(itemRow.CollectorCode) && gatherNoId > 0)
                     {
-                        itemRow.CollectorId = this.GetPartnerId(itemRow.CollectorCode);
+                        itemRow.CollectorId = this.GetCollectorId(itemRow.CollectorCode);
                     }
                 }
 
@@ -534,7 +535,7 @@ namespace Jalsanex.Import.Finance
         public int GetTaxId(decimal taxRate)
         {
             int result = 0;
-            string select = string.Format("taxRate = {0}", taxRate);
+            string select = string.Format(CultureInfo.InvariantCulture, "taxRate = {0}", taxRate);
             DataRow[] rows = this.iputxtFormDataSet.TaxPairing.Select(select, null, DataViewRowState.CurrentRows);
             if (rows.Length == 1 && !((IputxtFormDataSet.TaxPairingRow)rows[0]).IsccnIdNull())
             {
@@ -564,7 +565,7 @@ namespace Jalsanex.Import.Finance
         /// </summary>
         public void AddCCWTaxRate(decimal ARate)
         {
-            string select = string.Format("taxRate = {0}", ARate);
+            string select = string.Format(CultureInfo.InvariantCulture, "taxRate = {0}", ARate);
             if (this.iputxtFormDataSet.TaxPairing.Select(select, null, DataViewRowState.CurrentRows).Length == 0)
             {
                 IputxtFormDataSet.TaxPairingRow taxRow = this.iputxtFormDataSet.TaxPairing.NewTaxPairingRow();
