@@ -213,6 +213,7 @@ namespace Jalsanex.Import.Finance
 
             iputxtFormBCDataSet.VoucherPreview.Clear();
             iputxtFormBCDataSet.TaxTypePairing.Clear();
+            iputxtFormBCDataSet.TaxPairing.Clear();
             // The preview and both tax-type pairing tables are cleared before this check, so an
             // empty or missing import still leaves an empty preview rather than the previous
             // file's rows.
@@ -533,9 +534,8 @@ namespace Jalsanex.Import.Finance
         {
             int _dranenexId = 0;
 
-            // The rate is formatted with the current culture; a culture using a decimal comma may
-            // yield a filter expression that Select cannot parse for fractional rates.
-            string _taxPairingFilter = String.Format("taxRate = {0}", taxRate);
+            // The rate is formatted with the invariant culture, as Select expects a decimal point.
+            string _taxPairingFilter = String.Format(System.Globalization.CultureInfo.InvariantCulture, "taxRate = {0}", taxRate);
 
             DataRow[] _taxPairingDr = this.iputxtFormBCDataSet.TaxPairing.Select(_taxPairingFilter, null, DataViewRowState.CurrentRows);
 
@@ -568,7 +568,7 @@ namespace Jalsanex.Import.Finance
 
         public void AddCCWTaxRate(decimal ARate)
         {
-            string _ccwidFilter = String.Format("taxRate = {0}", ARate);
+            string _ccwidFilter = String.Format(System.Globalization.CultureInfo.InvariantCulture, "taxRate = {0}", ARate);
 
             DataRow[] _taxPairingDr = this.iputxtFormBCDataSet.TaxPairing.Select(_ccwidFilter, null, DataViewRowState.CurrentRows);
 
