@@ -230,9 +230,9 @@ namespace Jalsanex.Import.Finance
                     token = GetToken(tokenList, 11);
                     if (!String.IsNullOrEmpty(token))
                     {
-                        // Only an exact "+" gives side 1. Any other non-empty value gives -1, and
-                        // an empty column leaves Side at 0.
-                        if (token.Equals("+"))
+                        // Only "+", ignoring surrounding whitespace, gives side 1. Any other non-empty
+                        // value gives -1, and an empty column leaves Side at 0.
+                        if (token.Trim().Equals("+"))
                         {
                             row.Side = 1;
                         }
@@ -426,8 +426,10 @@ namespace Jalsanex.Import.Finance
             catch (Exception ex)
             {
                 // Any failure while reading ends the import at that point. Rows and OrdinalList
-                // keep whatever was added before the failing line, and the constructor still
+                // are emptied so no partial result is returned, and the constructor still
                 // returns normally.
+                Rows.Clear();
+                OrdinalList.Clear();
                 CMessageBox.Error("Hiba történt a feldolgozás során", ex);
             }
         }
