@@ -156,6 +156,10 @@ namespace Jalsanex.Import.Finance
                             this.iputxtFormDataSet.TaxType.FirstOrDefault(n => n.DisplayName == "Beszerzés")?.Name;
                     }
                     ShowVoucherPreview();
+                    taxTypeGroupBox.Enabled = true;
+                    taxGroupBox.Enabled = true;
+                    itemGroupBox.Enabled = true;
+                    openingCheckBox.Enabled = false;
                 }
                 else
                 {
@@ -166,10 +170,6 @@ namespace Jalsanex.Import.Finance
             {
                 this.voucherGrid.ResumeLayout(false);
                 this.ResumeLayout(false);
-                taxTypeGroupBox.Enabled = true;
-                taxGroupBox.Enabled = true;
-                itemGroupBox.Enabled = true;
-                openingCheckBox.Enabled = false;
                 waitBox.Stop();
             }
         }
@@ -195,6 +195,7 @@ namespace Jalsanex.Import.Finance
 
             iputxtFormDataSet.VoucherPreview.Clear();
             iputxtFormDataSet.TaxTypePairing.Clear();
+            iputxtFormDataSet.TaxPairing.Clear();
             // The pairing and preview tables are already cleared, so an empty or unread file
             // leaves an empty preview. OnValidate then rejects it.
             if (mImportFile == null || mImportFile.Rows.Count == 0) { return; }
@@ -426,9 +427,9 @@ namespace Jalsanex.Import.Finance
         public int GetTaxId(decimal taxRate)
         {
             int retVal = 0;
-            // The rate is formatted with the current culture. The same formatting is used when the
+            // The rate is formatted with the invariant culture. The same formatting is used when the
             // pairing row is added, so lookups stay consistent within one run.
-            string filter = string.Format("taxRate = {0}", taxRate);
+            string filter = string.Format(System.Globalization.CultureInfo.InvariantCulture, "taxRate = {0}", taxRate);
             System.Data.DataRow[] dr = iputxtFormDataSet.TaxPairing.Select(filter, null, System.Data.DataViewRowState.CurrentRows);
             if (dr.Length == 1 && !((IputxtFormDataSet.TaxPairingRow)dr[0]).IsccnIdNull())
             {
@@ -457,7 +458,7 @@ namespace Jalsanex.Import.Finance
         /// </summary>
         public void AddCCWTaxRate(decimal ARate)
         {
-            string filter = string.Format("taxRate = {0}", ARate);
+            string filter = string.Format(System.Globalization.CultureInfo.InvariantCulture, "taxRate = {0}", ARate);
             if (iputxtFormDataSet.TaxPairing.Select(filter, null, System.Data.DataViewRowState.CurrentRows).Length == 0)
             {
                 var row = iputxtFormDataSet.TaxPairing.NewTaxPairingRow();
