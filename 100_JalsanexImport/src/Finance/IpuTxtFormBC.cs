@@ -3,6 +3,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using System.Data.SqlClient;
+using System.Globalization;
 using System.IO;
 using RalbeRio.Firm;
 using RalbeRio.Login;
@@ -238,10 +239,10 @@ namespace Jalsanex.Import.Finance
             accountTableAdapter.Fill(iputxtFormBCDataSet.Account, TaxYearId);
             partnerClientNoTableAdapter.Fill(iputxtFormBCDataSet.PartnerClientNo, ClientNo);
             collectorGatherNoTableAdapter.Fill(iputxtFormBCDataSet.CollectorGatherNo, GatherNo);
-            // Previous previews and tax type pairings are cleared so a re-read starts fresh; rate
-            // pairings are not cleared and carry over.
+            // Previous previews and both pairing tables are cleared so a re-read starts fresh.
             iputxtFormBCDataSet.VoucherPreview.Clear();
             iputxtFormBCDataSet.TaxTypePairing.Clear();
+            iputxtFormBCDataSet.TaxPairing.Clear();
 
             if (mImportFile != null
                 && mImportFile.Rows.Count > 0)
@@ -568,9 +569,9 @@ namespace Jalsanex.Import.Finance
         public int GetTaxId(decimal taxRate)
         {
             int result = 0;
-            // The rate is formatted with the current culture; the same formatting is used when the
+            // The rate is formatted with the invariant culture; the same formatting is used when the
             // pairing row is added, so lookups stay consistent within one run.
-            string filter = string.Format("taxRate = {0}", taxRate);
+            string filter = string.Format(CultureInfo.InvariantCulture, "taxRate = {0}", taxRate);
             DataRow[] rows = iputxtFormBCDataSet.TaxPairing.Select(filter, "", DataViewRowState.CurrentRows);
 
             if (rows.Length == 1
@@ -606,7 +607,7 @@ namespace Jalsanex.Import.Finance
         public void AddCCWTaxRate(decimal ARate)
         {                                    
             
-            string filter = string.Format("taxRate = {0}", ARate);
+            string filter = string.Format(CultureInfo.InvariantCulture, "taxRate = {0}", ARate);
             DataRow[] rows = iputxtFormBCDataSet.TaxPairing.Select(filter, "", DataViewRowState.CurrentRows);
 
             // Each distinct tax rate appears once in the rate pairing grid, including a zero rate,
