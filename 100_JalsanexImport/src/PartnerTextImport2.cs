@@ -138,9 +138,9 @@ namespace Jalsanex.Import
             Grid.Rows.Clear();
             Grid.Columns.Clear();
 
-            // Column count comes from the very first line even if it is empty, while data rows
-            // below skip empty lines.
-            string[] fnevek = rows[0].Split(delimiter.ToCharArray());
+            // Column count comes from the first non-empty line, as data rows below skip empty
+            // lines.
+            string[] fnevek = (Array.Find(rows, r => !String.IsNullOrEmpty(r)) ?? rows[0]).Split(delimiter.ToCharArray());
             for (int i = 0; i < fnevek.Length; i++)
             {
                 DataGridViewColumn column = new DataGridViewTextBoxColumn();
@@ -173,9 +173,8 @@ namespace Jalsanex.Import
 
                     int n = Grid.Rows.Add();
 
-                    // A line with more fields than the first line makes Cells[i] run past the
-                    // column count.
-                    for (int i = 0; i < Strings.Length; i++)
+                    // Fields beyond the first line's column count are left out.
+                    for (int i = 0; i < Strings.Length && i < Grid.Columns.Count; i++)
                     {
                        Grid.Rows[n].Cells[i].Value = Strings[i];
                     }
@@ -195,6 +194,7 @@ namespace Jalsanex.Import
                     
             int success = 0;
             int failed = 0;
+            int stopIndex = Grid.RowCount;
             
             SqlConnection workConnection = this.Connection;
             
@@ -529,13 +529,15 @@ namespace Jalsanex.Import
                     // aborts is not committed; breaking leaves its transaction open while finally
                     // closes the connection.
                     if (waitBox.Aborted)
+                    {
+                        stopIndex = row.Index;
                         break;
+                    }
 
-                    success++;
-                    // success is counted before Commit, so a failing commit is counted both as
-                    // success and as failure.
                     workTransaction.Commit();
-                    waitBox.Stop();
+                    // success is counted after Commit, so a failing commit is counted only as
+                    // failure.
+                    success++;
                 }
                 catch (Exception except)
                 {
@@ -543,7 +545,6 @@ namespace Jalsanex.Import
                     // for overwrite.
                     workTransaction.Rollback();
                     failed++;
-                    waitBox.Stop();
                     this.Grid.Rows[row.Index].ErrorText = except.Message;
                 }
                 finally
@@ -551,16 +552,16 @@ namespace Jalsanex.Import
                     // The connection is closed after each row and reopened at the top of the loop,
                     // so every row runs on a fresh connection and transaction.
                     workConnection.Close();
-                    waitBox.Stop();
                 }
             }
+            waitBox.Stop();
 
             // Walks backwards because removing a row shifts the indexes of the rows after it; only
             // rows that were imported without error are removed, failed and skipped rows stay with
             // their error text.
             for (int i = Grid.RowCount - 1; i > -1; i--)
             {
-                if (Grid.Rows[i].ErrorText == string.Empty && !Grid.Rows[i].IsNewRow)
+                if (i < stopIndex && Grid.Rows[i].ErrorText == string.Empty && !Grid.Rows[i].IsNewRow)
                 {
                     Grid.Rows.Remove(Grid.Rows[i]);
                 }
@@ -614,9 +615,8 @@ namespace Jalsanex.Import
                 contact.ContactRow.Name = ContactName;
                 if (languageCombo.SelectedValue != null)
                 {
-                    // Uses the mapped language column index as the language id text, not the row's
-                    // cell value.
-                    contact.ContactRow.LanguageId = languageCombo.SelectedValue.ToString();
+                    // Uses the language id taken from the row's mapped language column.
+                    contact.ContactRow.LanguageId = ((PartnerImportDataSet.DepartmentRow)partnerImportDataSet.Department.Rows[0]).LanguageId;
                 }
                 else
                 {
@@ -638,10 +638,9 @@ namespace Jalsanex.Import
                 return false;
             }
 
-            // Reads the whole file only to test for content; Regex.Split always returns at least
-            // one element, so the length check never fails on its own.
-            string[] firstLine = Regex.Split(new StreamReader(TextFilePathEditEdit.Text, System.Text.Encoding.GetEncoding(1250)).ReadToEnd(), Environment.NewLine);
-            if (firstLine.Length == 0)
+            // Reads the whole file only to test for content; a file of empty lines holds no data.
+            string[] firstLine = Regex.Split(File.ReadAllText(TextFilePathEditEdit.Text, System.Text.Encoding.GetEncoding(1250)), Environment.NewLine);
+            if (Array.TrueForAll(firstLine, String.IsNullOrEmpty))
             {
                 CMessageBox.Warning(this, "Nincs értékes adat!");
                 return false;
@@ -729,10 +728,9 @@ namespace Jalsanex.Import
                         if (!categoryColumnGrid.Rows[lrs].IsNewRow)
                         {
                             bool ImportColumnValueFind = false;
-                            int lrc = categoryBindingGrid.Rows.Add();
                             string ImportColumValue = row.Cells[(int)categoryColumnGrid.Rows[lrs].Cells[categoryColumnColumn.Index].Value].Value.ToString();
                             
-                            for (int j = categoryBindingGrid.RowCount - 1, i = 0;
+                            for (int j = categoryBindingGrid.RowCount, i = 0;
                                  i < j;
                                  i++)
                             {
@@ -747,6 +745,7 @@ namespace Jalsanex.Import
 
                             if (!ImportColumnValueFind)
                             {
+                                int lrc = categoryBindingGrid.Rows.Add();
                                 categoryBindingGrid.Rows[lrc].Cells[categoryValueColumn.Index].Value = ImportColumValue;
                             }
                         }
