@@ -179,9 +179,10 @@ namespace Jalsanex.Import
             Grid.Rows.Clear();
             Grid.Columns.Clear();
 
-            // An empty file gives an empty array, and rows[0] then throws. The caller reports this
-            // as a warning.
-            string[] headerCells = rows[0].Split(delimiter.ToCharArray());
+            // The column count comes from the first non-empty line, as the rows below skip empty
+            // lines. An empty file gives an empty array, and rows[0] then throws. The caller
+            // reports this as a warning.
+            string[] headerCells = (Array.Find(rows, r => !string.IsNullOrEmpty(r)) ?? rows[0]).Split(delimiter.ToCharArray());
             for (int i = 0; i < headerCells.Length; i++)
             {
                 DataGridViewColumn dgvColumn = new DataGridViewTextBoxColumn();
@@ -213,7 +214,7 @@ namespace Jalsanex.Import
                         if (IsHeaderCheckBox.Checked) continue;
                     }
                     int i = Grid.Rows.Add();
-                    for (int j = 0; j < cells.Length; j++)
+                    for (int j = 0; j < cells.Length && j < Grid.Columns.Count; j++)
                     {
                         Grid.Rows[i].Cells[j].Value = cells[j];
                     }
@@ -255,6 +256,7 @@ namespace Jalsanex.Import
 
             int okCount = 0;
             int errorCount = 0;
+            int stopIndex = Grid.Rows.Count;
 
             SqlConnection WorkConnection = Connection;
             WaitBox w = new WaitBox();
@@ -416,10 +418,10 @@ namespace Jalsanex.Import
                         {
                             int stockNo = (int)isStockCombo.SelectedValue;
 
-                            // Stock management is true only when the cell text equals the label
-                            // text exactly (case-sensitive). Any other value, including an empty
+                            // Stock management is true only when the cell text equals the entered
+                            // yes value exactly (case-sensitive). Any other value, including an empty
                             // cell, gives false.
-                            if (dgvRow.Cells[stockNo].Value.ToString() == yesLabel.Text)
+                            if (dgvRow.Cells[stockNo].Value.ToString() == yesTextEdit.Text)
                             {
                                 productRow.StockManagement = true;
                             }
@@ -572,22 +574,21 @@ namespace Jalsanex.Import
                         // connection, and this row is neither counted nor committed.
                         if (w.Aborted)
                         {
+                            stopIndex = dgvRow.Index;
                             break;
                         }
 
-                        okCount++;
                         // Commit and count happen per row, so earlier products remain saved when a
-                        // later row fails.
+                        // later row fails. A failing commit is counted only as an error.
                         WorkTransaction.Commit();
-                        // The wait box is stopped after each row, not once at the end of the loop.
-                        w.Stop();
+                        okCount++;
+                        // The wait box is stopped once at the end of the loop, not after each row.
                     
                 	}
                		 catch (Exception ex)
                 	{
                     	WorkTransaction.Rollback();
                     	errorCount++;
-                        w.Stop();
                         // The error is kept on the grid row. The cleanup below uses it to leave
                         // only failed rows visible.
                         Grid.Rows[dgvRow.Index].ErrorText = ex.Message;
@@ -601,12 +602,15 @@ namespace Jalsanex.Import
 
             }
 
+            w.Stop();
+
             // Walks backwards so that removing a row does not shift the indexes still to be
-            // visited. Rows that succeeded or were skipped have no error text and are removed.
+            // visited. Rows that succeeded or were skipped have no error text and are removed;
+            // rows from an aborted one on were not imported and stay.
             for (int i = Grid.Rows.Count - 1; i >= 0; i--)
             {
                 DataGridViewRow dgvRow = Grid.Rows[i];
-                if ((dgvRow.ErrorText == string.Empty) && (!dgvRow.IsNewRow))
+                if (i < stopIndex && (dgvRow.ErrorText == string.Empty) && (!dgvRow.IsNewRow))
                 {
                     Grid.Rows.Remove(dgvRow);
                 }
@@ -632,14 +636,15 @@ namespace Jalsanex.Import
             StreamReader sr = new StreamReader(TextFilePathEditEdit.Text, System.Text.Encoding.GetEncoding(1250));
             string line;
             int j = 0;
-            // Every line, including empty ones, splits into at least one word. So j counts lines,
-            // not data rows, and is zero only if Regex.Split returned nothing.
+            // Every line, including empty ones, splits into at least one word. So only non-empty
+            // lines are counted, and j is zero when the file holds no data.
             string[] rows = Regex.Split(sr.ReadToEnd(), Environment.NewLine);
+            sr.Close();
             foreach (string row in rows)
             {
                 line = row;
                 string[] words = line.Split(delimiter.ToCharArray());
-                if (words.Length > 0)
+                if (words.Length > 0 && line != string.Empty)
                 {
                     j++;
                 }
@@ -1105,9 +1110,11 @@ namespace Jalsanex.Import
                         }
                         
 
-                        // The tax type is set without a null check. The preset may have been saved
-                        // without one, and a resulting exception is shown as a warning.
-                        taxTypeCombo.SelectedValue = r.TaxId;
+                        // The tax type is set only when the preset was saved with one.
+                        if (!r.IsTaxIdNull())
+                        {
+                            taxTypeCombo.SelectedValue = r.TaxId;
+                        }
                         break;
                     }
                 }
