@@ -16,7 +16,7 @@ namespace Jalsanex.Import
             {
                 guid = System.Guid.NewGuid();
 
-                if (this.Browser.CurrentRow != null)
+                if (this.Browser.CurrentRow != null && !this.Browser.CurrentRow.IsNewRow)
                 {
                     mGuid = new System.Guid(this.Browser.CurrentRow.Cells[this.idColumn.Index].Value.ToString());
                 }
