@@ -168,14 +168,17 @@ namespace Jalsanex.Import
                 }
 
                 // The grid's placeholder row for new entries has no bound item to remove.
-                if (this.Browser.CurrentRow != null && !this.Browser.CurrentRow.IsNewRow)
+                if (lResult == Jalsanex.Base.RecResults.Success && this.Browser.CurrentRow != null && !this.Browser.CurrentRow.IsNewRow)
                 {
                     this.templateBindingSource.RemoveCurrent();
                 }
 
                 // After the row leaves the binding source, the whole Template set is written back
                 // as XML under templateGuid.
-                RalbeRio.Util.ContoPluginParam.WriteXml(this.xmlImportTranslateBrowserDataSet, templateGuid, this.Connection);
+                if (lResult == Jalsanex.Base.RecResults.Success)
+                {
+                    RalbeRio.Util.ContoPluginParam.WriteXml(this.xmlImportTranslateBrowserDataSet, templateGuid, this.Connection);
+                }
 
                 this.Browser.SuspendLayout();
 
