@@ -51,8 +51,7 @@ namespace Jalsanex.Import.szamlazz_hu
         public string Devizanem { get; set; }
         public string ArfolyamBank { get; set; }
         /// <summary>
-        /// This and the other decimal fields hold 0 when the cell could not be read as a number,
-        /// except KifizetettOsszeg and TetelArrésAfaalap.
+        /// This and the other decimal fields hold 0 when the cell could not be read as a number.
         /// </summary>
         public decimal Arfolyam { get; set; }
         public string VevoNeve { get; set; }
@@ -210,11 +209,17 @@ namespace Jalsanex.Import.szamlazz_hu
                             if (!sor.Cell(38).TryGetValue(out tlbe))
                                 tlbe = 0;
 
+                            decimal kfo;
+                            if (!sor.Cell(24).TryGetValue(out kfo))
+                                kfo = 0;
+
+                            decimal taa;
+                            if (!sor.Cell(44).TryGetValue(out taa))
+                                taa = 0;
 
 
-                            // Cells 24 and 44 go through GetValue<decimal> with no fallback, so
-                            // text there that will not convert throws and fails the whole file,
-                            // unlike the numeric cells read above.
+
+                            // Cells 24 and 44 fall back to 0 like the other numeric cells read above.
                             XlsDataStructure li = new XlsDataStructure
                             {
                                 Szamlaszam = sor.Cell(1).GetValue<string>(),
@@ -240,7 +245,7 @@ namespace Jalsanex.Import.szamlazz_hu
                                 NettoOsszesen = ne,
                                 AfaOsszesen = ae,
                                 BruttoOsszesen = be,
-                                KifizetettOsszeg = sor.Cell(24).GetValue<decimal>(),
+                                KifizetettOsszeg = kfo,
                                 KifizetesDatuma = sor.Cell(25).GetValue<string>(),
                                 FokonyvVevo = sor.Cell(26).GetValue<string>(),
                                 FokonyvVevoAzonosito = sor.Cell(27).GetValue<string>(),
@@ -260,7 +265,7 @@ namespace Jalsanex.Import.szamlazz_hu
                                 TetelGazdasagiEsemeny = sor.Cell(41).GetValue<string>(),
                                 TetelAfaGazdasagiEsemeny = sor.Cell(42).GetValue<string>(),
                                 TetelMegjegyzes = sor.Cell(43).GetValue<string>(),
-                                TetelArrésAfaalap = sor.Cell(44).GetValue<decimal>(),
+                                TetelArrésAfaalap = taa,
                                 FolyamatosTeljesites = sor.Cell(45).GetValue<string>(),
                                 ElszamolasiIdoszakKezdete = sor.Cell(46).GetValue<string>(),
                                 ElszamolasiIdoszakVege = sor.Cell(47).GetValue<string>(),
