@@ -563,6 +563,8 @@ namespace RalbeRio.Firm
 			{
 				bool connOpened = false;
 
+				try
+				{
                 mWaitBox.Line = WaitBox.WaitMsgDelete;
 				mWaitBox.Start(WaitBox.WaitCapProcess, false);
 
@@ -658,17 +660,18 @@ namespace RalbeRio.Firm
 						
 						throw ex;
 					}
-					finally
-					{
-						// The connection is closed only if this method opened it, so a connection
-						// that was already open stays open.
-						if (connOpened)
-                        {
-                            Connection.Close();
-                        }
+				}
+				}
+				finally
+				{
+					// The connection is closed only if this method opened it, so a connection
+					// that was already open stays open.
+					if (connOpened)
+                    {
+                        Connection.Close();
+                    }
 
-						mWaitBox.Stop();
-					}
+					mWaitBox.Stop();
 				}
 			}
 			catch (SqlException sqlex) 
@@ -731,8 +734,9 @@ namespace RalbeRio.Firm
 
 			DragDropEffects res = DragDropEffects.None;
 			// A move is allowed only onto another existing node that is not already the dragged
-			// node's parent, since dropping on the current parent changes nothing.
-			if ((dragNode != null) && (dropNode != null) && (dragNode != dropNode) && (dragNode.ParentNode != dropNode))
+			// node's parent, since dropping on the current parent changes nothing, nor one of its
+			// own descendants, which would make the hierarchy a cycle.
+			if ((dragNode != null) && (dropNode != null) && (dragNode != dropNode) && (dragNode.ParentNode != dropNode) && !dropNode.HasAsParent(dragNode))
 			{
 				res = DragDropEffects.Move;
 			}
@@ -795,9 +799,11 @@ namespace RalbeRio.Firm
 					connOpened = true;
 				}
 
+				using (SqlTransaction tran = connection.BeginTransaction())
 				using (SqlCommand cmd = new SqlCommand())
 				{
 					cmd.Connection = connection;
+					cmd.Transaction = tran;
 
 					cmd.CommandTimeout = 100;
 
@@ -828,8 +834,19 @@ namespace RalbeRio.Firm
 					cmd.Parameters.AddWithValue("@Id", (int)id);
 
 					cmd.ExecuteNonQuery();
+					tran.Commit();
 				}
 			}
+			catch (SqlException sqlex)
+			{
+                CMessageBox.Warning(this, sqlex);
+                return;
+            }
+			catch (Exception ex)
+			{
+                CMessageBox.Error(this, CMessageBox.MsgErrSave, ex.Message);
+                return;
+            }
 			finally
 			{
 				if (connOpened)
