@@ -275,7 +275,7 @@ namespace RalbeRio.Firm
             }
 
             // DataTable row Count includes rows marked Deleted but not yet accepted.
-            if (accountDataSet.AccountName.Count < 1)
+            if (accountDataSet.AccountName.Select(null, null, DataViewRowState.CurrentRows).Length < 1)
             {
                 throw new InvalidValueException(CMessageBox.WarningNoName);
             }
