@@ -271,9 +271,12 @@ namespace RalbeRio.Firm
                 // side effects.
                 tx.Rollback();
             }
-            catch
+            catch (Exception ex)
             {
                 // finally blokkal always
+                CMessageBox.Failed(this, ex.Message);
+                foreach (DataGridViewRow row in Browser.Rows)
+                    if (!row.IsNewRow && row.ErrorText == string.Empty) row.ErrorText = ex.Message;
             }
             finally
             {
@@ -351,13 +354,13 @@ namespace RalbeRio.Firm
         /// </summary>
         private void RemoveBtn_Click(object sender, EventArgs e)
         {
-            if (Browser.CurrentRow != null)
+            if (Browser.CurrentRow != null && !Browser.CurrentRow.IsNewRow)
             {
                 Browser.Rows.Remove(Browser.CurrentRow);
             }
 
-            // Unlike Refill, the new row is not subtracted here.
-            RowNumber.Text = Browser.RowCount.ToString();
+            // As in Refill, the new row is subtracted here.
+            RowNumber.Text = (Browser.RowCount - 1).ToString();
         }
 
         /// <summary>
