@@ -690,6 +690,8 @@ namespace RalbeRio.Firm
             SqlConnection AConnection = accountTableAdapter.Connection;
             AConnection.Open();
             SqlTransaction LTrans = AConnection.BeginTransaction();
+            // A copy with the pending row states, restored if the save does not commit.
+            DataSet backup = accountDataSet.Copy();
             
             try
             {
@@ -716,6 +718,8 @@ namespace RalbeRio.Firm
             catch (Exception ex)
             {
                 LTrans.Rollback();
+                accountDataSet.Clear();
+                accountDataSet.Merge(backup);
                 throw ex;
             }
             finally
