@@ -103,6 +103,7 @@ namespace RalbeRio.Firm
             try
             {
                 import.LoadFileToImportDataSet(((TextEdit)pathEdit).Value.ToString(), "\t", hasHeaderCheckBox.Checked);
+                accountImportDataSet.ImportTable.Clear();
 
                 foreach (RalbeRio.Util.ImportDataSet.ImportTableRow importRow in import.importDataSet.ImportTable)
                 {
@@ -215,6 +216,7 @@ namespace RalbeRio.Firm
                 {
                     taxYearIdComboBox.SelectedValue = OKigType;
                 }
+                SetAccountId();
             }
         }
 
