@@ -559,7 +559,7 @@ namespace RalbeRio.Firm
 							command.CommandTimeout = 100;
 							command.Parameters.Clear();
 							command.Parameters.AddWithValue("@Code", ChildAccountCode);
-							command.Parameters.AddWithValue("@TaxYearId", (int)TaxYearCombo.SelectedValue);
+							command.Parameters.AddWithValue("@TaxYearId", TaxYearId);
 							command.Parameters.AddWithValue("@Placeholder", false);
 							command.Parameters.AddWithValue("@ParentAccountId", accountRow.Id);
 							command.Parameters.AddWithValue("@Hidden", false);
@@ -575,10 +575,11 @@ namespace RalbeRio.Firm
 							// The new Id is looked up by code and layer inside the same
 							// transaction, so the uncommitted insert is visible. If no row is
 							// found, id stays 0.
-							command.CommandText = @"SELECT Id FROM Account WHERE Code = @Code AND LayerId = 1";
+							command.CommandText = @"SELECT Id FROM Account WHERE Code = @Code AND LayerId = 1 AND TaxYearId = @TaxYearId";
 							command.CommandTimeout = 100;
 							command.Parameters.Clear();
 							command.Parameters.AddWithValue("@Code", ChildAccountCode);
+							command.Parameters.AddWithValue("@TaxYearId", TaxYearId);
 							SqlDataReader dataReader = command.ExecuteReader();
 							int id = 0;
 							if(dataReader.HasRows)
@@ -732,6 +733,7 @@ namespace RalbeRio.Firm
 					}
 					catch (Exception ex)
 					{
+						ResumeTreeview();
 						tran.Rollback();
 						// delerr 3 falls into the default branch below, so only the outer catch
 						// shows a message for failures.
