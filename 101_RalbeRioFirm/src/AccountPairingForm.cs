@@ -102,6 +102,7 @@ namespace RalbeRio.Firm
             try
             {
                 import.LoadFileToImportDataSet(pathEdit.Value.ToString(), "\t", hasHeaderCheckBox.Checked);
+                accountPairingDataSet.ImportTable.Clear();
 
                 //sorrend kell hogy hasonlitson az ImportDataSet strukturajara
                 foreach (ImportDataSet.ImportTableRow a in import.importDataSet.ImportTable)
@@ -302,10 +303,17 @@ namespace RalbeRio.Firm
                     bImWorkConnection = true;
                     vCommand.Connection.Open();
                 }
-                object o = vCommand.ExecuteScalar();
-                if (bImWorkConnection)
+                object o;
+                try
                 {
-                    vCommand.Connection.Close();
+                    o = vCommand.ExecuteScalar();
+                }
+                finally
+                {
+                    if (bImWorkConnection)
+                    {
+                        vCommand.Connection.Close();
+                    }
                 }
                 // Both no matching row (null) and a database NULL give a null result.
                 if (!DBNull.Value.Equals(o) && o != null)
@@ -369,12 +377,13 @@ namespace RalbeRio.Firm
 
             string commandText = "UPDATE dbo.Account SET ParallelAccountId = @RelatedAccountId WHERE Id = @AccountId";
             SqlConnection workConnection = this.Connection;
-            // The connection must be closed here, because opening an already open connection
-            // throws. The finally block closes it again.
-            workConnection.Open();
-            SqlTransaction workTransaction = workConnection.BeginTransaction();
+            SqlTransaction workTransaction = null;
             try
             {
+                // The connection must be closed here, because opening an already open connection
+                // throws. The finally block closes it again.
+                workConnection.Open();
+                workTransaction = workConnection.BeginTransaction();
                 foreach (AccountPairingFormDataSet.ImportTableRow row in accountPairingDataSet.ImportTable.Rows)
                 {
                     // A pair is written only when both codes were found. Other rows are skipped
@@ -400,7 +409,10 @@ namespace RalbeRio.Firm
             {
                 // After the rollback the exception is rethrown, so importButton_Click shows it and
                 // the dialog stays open.
-                workTransaction.Rollback();
+                if (workTransaction != null)
+                {
+                    workTransaction.Rollback();
+                }
                 throw x;
             }
             finally
