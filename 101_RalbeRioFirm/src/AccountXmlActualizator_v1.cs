@@ -707,6 +707,10 @@ namespace RalbeRio.Firm
                         }
                     }
                 }
+                if (!this.HasError)
+                {
+                    trans.Commit();
+                }
             }
             catch (Exception e)
             {
@@ -716,6 +720,10 @@ namespace RalbeRio.Firm
                 Log.UnhadledExceptionOccured(voucherId, e);
                 Log.MakeRecordResultLog(voucherId, false);
                 this.HasError = true;
+            }
+            finally
+            {
+                trans.Dispose();
             }
         }
         #endregion
