@@ -364,14 +364,15 @@ namespace RalbeRio.Firm
 				wb.Line = WaitBox.WaitMsgDelete;
 				wb.Start(WaitBox.WaitCapProcess, false);
 				//
-				if (Connection.State == System.Data.ConnectionState.Closed)
-				{
-					Connection.Open();
-					oldOpen = true;
-				}
-				System.Data.SqlClient.SqlTransaction tr = Connection.BeginTransaction();
+				System.Data.SqlClient.SqlTransaction tr = null;
 				try
 				{
+					if (Connection.State == System.Data.ConnectionState.Closed)
+					{
+						Connection.Open();
+						oldOpen = true;
+					}
+					tr = Connection.BeginTransaction();
 					using (System.Data.SqlClient.SqlCommand comm = new System.Data.SqlClient.SqlCommand())
 					{
 						//
@@ -446,7 +447,7 @@ namespace RalbeRio.Firm
 				}
 				catch (System.Exception ex)
 				{
-					tr.Rollback();
+					if (tr != null) tr.Rollback();
 					recResult = RecResults.Initial;
 					throw ex;
 				}
