@@ -84,6 +84,8 @@ namespace RalbeRio.Firm
             SqlConnection conn = Connection;
             conn.Open();
             SqlTransaction transaction = conn.BeginTransaction();
+            // Update accepts each saved row, so a copy keeps the row states for a failed save.
+            DataTable backup = autoAccountFormDataSet.AutoAccount.Copy();
             try
             {
                 autoAccountTableAdapter.Connection = conn;
@@ -107,6 +109,8 @@ namespace RalbeRio.Firm
             catch (Exception ex)
             {
                 transaction.Rollback();
+                autoAccountFormDataSet.AutoAccount.Clear();
+                autoAccountFormDataSet.AutoAccount.Merge(backup);
                 throw ex;
             }
             finally
