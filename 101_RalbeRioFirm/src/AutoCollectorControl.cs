@@ -326,11 +326,14 @@ namespace RalbeRio.Firm {
                             mConnection.Open();
                             wasClosed = true;
                         }
-                        command.CommandText = "SELECT DefaultCategoryId FROM dbo.Collector WHERE Id = @CollectorId";
-                        command.Parameters.AddWithValue("@CollectorId", collectorId);
-                        value = command.ExecuteScalar();
-                        if (value is Int32) categoryId = (int)value;
-                        if (wasClosed) mConnection.Close();
+                        try {
+                            command.CommandText = "SELECT DefaultCategoryId FROM dbo.Collector WHERE Id = @CollectorId";
+                            command.Parameters.AddWithValue("@CollectorId", collectorId);
+                            value = command.ExecuteScalar();
+                            if (value is Int32) categoryId = (int)value;
+                        } finally {
+                            if (wasClosed) mConnection.Close();
+                        }
                     }
                     // A collector without a positive default category leaves the chosen category
                     // unchanged.
