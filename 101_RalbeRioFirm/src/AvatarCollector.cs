@@ -157,14 +157,14 @@ namespace RalbeRio.Firm
                 {
                     avatarCollectorTableAdapter.Connection = innerConnection;
                     avatarCollectorTableAdapter.Transaction = innerTransaction;
-                    // An object still without an id (below 1) takes the id passed in, and every
-                    // row is stamped with it. Rows of an already-bound object keep their id.
+                    // For an object still without an id (below 1), every row is stamped with the id
+                    // passed in, which the object takes once the save succeeds. Rows of an
+                    // already-bound object keep their id.
                     if (AvatarId < 1)
                     {
-                        AvatarId = avatarId;
                         foreach (AvatarCollectorDataSet.AvatarCollectorRow row in clone.AvatarCollector.Rows)
                         {
-                            row.SrcAvatarId = AvatarId;
+                            row.SrcAvatarId = avatarId;
                         }
                     }
                     // Deletes go first, then modified rows, then added rows, each sent as its own
@@ -183,6 +183,9 @@ namespace RalbeRio.Firm
                     clone.AcceptChanges();
                     this.AvatarCollectorDataSet.Clear();
                     this.AvatarCollectorDataSet.Merge(clone);
+                    AvatarId = avatarId;
+                    this.AvatarCollectorDataSet.AvatarCollector.SrcAvatarIdColumn.DefaultValue
+                        = AvatarId;
                 }
                 catch
                 {
