@@ -127,7 +127,9 @@ namespace RalbeRio.Link.UI.Collector
 
         private void SetAmountValue(DataGridViewRow row)
         {
-            Decimal percent = (Decimal)row.Cells[percentColumn.Index].Value;
+            Object pv = row.Cells[percentColumn.Index].Value;
+            if (DBNull.Value.Equals(pv)) return;
+            Decimal percent = (Decimal)pv;
             if (mTotalAmount == 0)
             {
                 if (percent != 0)
