@@ -95,6 +95,11 @@ namespace RalbeRio.Link.UI.Property
 
         public void LoadAvatarProperty(int FromAvatarId, int ATableTypeId, int APropertyTypeId, bool alwaysPopulateDefaultGUIElements, SqlConnection AConnection)
         {
+            foreach (var oldItem in AvatarPropertyItems)
+            {
+                dataPanel.Controls.Remove(oldItem);
+                oldItem.Dispose();
+            }
             AvatarPropertyItems.Clear();
 
             mWorkFromAvatarId = mFromAvatarId = FromAvatarId;
@@ -102,8 +107,7 @@ namespace RalbeRio.Link.UI.Property
             mTableTypeId = ATableTypeId;
 
             // An ID of zero or less means a new record.
-            if (!(this.mFromAvatarId > 0))
-                IsNewRec = true;
+            IsNewRec = !(this.mFromAvatarId > 0);
 
             // Injetar a conexão do caller
             mConnection = AConnection;
@@ -309,8 +313,10 @@ namespace RalbeRio.Link.UI.Property
                         propertyRow.EndEdit();
                     }
 
-                    dataPanel.Controls.Remove(AvatarPropertyItems[i]);
-                    AvatarPropertyItems.Remove(AvatarPropertyItems[i]);
+                    var removedItem = AvatarPropertyItems[i];
+                    dataPanel.Controls.Remove(removedItem);
+                    AvatarPropertyItems.Remove(removedItem);
+                    removedItem.Dispose();
 
                     // Realocate actual controls.
                     int TopIndex = 0;
@@ -669,6 +675,7 @@ namespace RalbeRio.Link.UI.Property
 
             // Assigin new ID.
             mFromAvatarId = mWorkFromAvatarId;
+            IsNewRec = !(this.mFromAvatarId > 0);
         }
     }
 }
