@@ -335,6 +335,7 @@ namespace RalbeRio.Firm
 								(reader.FieldCount > 0))
 							{
 								this.mId = (int)reader["Id"];
+								this.mShortName = (string)reader["ShortName"];
 								object lValue = reader["FullName"];
 								if (lValue is string)
 								{
