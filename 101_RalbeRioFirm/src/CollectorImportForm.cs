@@ -120,8 +120,11 @@ namespace RalbeRio.Firm
             catch (Exception exc)
             {
                 CMessageBox.Warning(exc.Message);
+                importButton.Enabled = false;
+                import.IsFileLoaded = false;
+                return;
             }
-            // Runs even when loading failed, so the grid shows whatever the import object holds.
+            // Runs only after a successful load, so the grid shows what the import object holds.
             grid.DataSource = import.importTableBindingSource;
             // Column 2 is the name column and takes the spare width.
             grid.Columns[2].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
@@ -225,7 +228,7 @@ namespace RalbeRio.Firm
                     if (row.IsNewRow) { continue; }
 
                     // Every code row must have a category chosen before the import can start.
-                    if (string.IsNullOrEmpty(row.Cells[1].Value.ToString()))
+                    if (string.IsNullOrEmpty(row.Cells[1].Value.ToString()) || row.Cells[1].Value.Equals(0))
                     {
                         categoriesGrid.Focus();
                         throw new InvalidValueException(LocalText.CollectorImport_ErrCategories);
@@ -345,6 +348,11 @@ namespace RalbeRio.Firm
                             }
                         }
                     }
+                    catch
+                    {
+                        row_counter--;
+                        throw;
+                    }
                     finally
                     {
                         row_counter++;
@@ -354,8 +362,8 @@ namespace RalbeRio.Firm
             catch (Exception exc)
             {
                 // Reached only when a step outside the per-row transaction throws. row_counter
-                // then still points at the failing row, because it is bumped only in the inner
-                // finally. The loop stops, so later rows are not imported.
+                // then still points at the failing row, because the per-row catch offsets the
+                // bump in its finally. The loop stops, so later rows are not imported.
                 grid.Rows[row_counter].ErrorText = exc.Message;
             }
 			finally
