@@ -303,7 +303,7 @@ namespace RalbeRio.Firm
 		{
 			SqlBinary timestamp = SqlBinary.Null;
 			CurrencyExchangeBrowserDataSet.CurrencyExchangeRow dataRow = null;
-			if (dataRow != null)
+			if (currencyExchangeKey != null && currencyExchangeKey.Valid != null)
 			{
 				dataRow = currencyExchangeBrowserDataSet.CurrencyExchange.FindByValidExchangeTypeSrcCurrencyIdDstCurrencyId(
 					currencyExchangeKey.Valid.Value, currencyExchangeKey.ExchangeType, currencyExchangeKey.SrcCurrencyId, currencyExchangeKey.DstCurrencyId);
@@ -426,7 +426,7 @@ namespace RalbeRio.Firm
 		/// </summary>
 		protected override void OnRecDeleteCommand()
 		{
-			if (CurrencyExchangeKey == null)
+			if (CurrencyExchangeKey.Valid == null)
 				return;
 
 			// The modify right is checked before the user is asked to confirm.
