@@ -142,8 +142,8 @@ namespace RalbeRio.Firm
                 // Only after the commit is the copy accepted and merged back, so the grid shows
                 // the saved state with no pending changes.
                 updateSet.AcceptChanges();
-                defaultInterestsDataSet.Clear();
-                defaultInterestsDataSet.Merge(updateSet);
+                defaultInterestsDataSet.DefaultInterest.Clear();
+                defaultInterestsDataSet.Merge(updateSet.DefaultInterest);
                 defaultInterestBindingSource.ResetBindings(false);
             }
             catch (Exception ex)
