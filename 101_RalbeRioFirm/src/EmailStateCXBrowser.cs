@@ -64,8 +64,14 @@ namespace RalbeRio.Firm
             // szűrés feltételek
             fromDateDateEdit.EditValue = Settings.FromDateFilter;
             toDateDateEdit.EditValue = Settings.ToDateFilter;
-            templateTypeIdLookUpEdit.EditValue = Settings.TemplateTypeIdFilter;
-            stateIdLookUpEdit.EditValue = Settings.StateIdFilter;
+            // A stored 0 is a cleared editor (see UpdateSettings), so it is shown as no filter.
+            templateTypeIdLookUpEdit.EditValue = Settings.TemplateTypeIdFilter == 0 ? (object)null : Settings.TemplateTypeIdFilter;
+            stateIdLookUpEdit.EditValue = Settings.StateIdFilter == 0 ? (object)null : Settings.StateIdFilter;
+            // szűrő paraméterek frissítése a megjelenített értékekből
+            fromDateEdit_Validated(this, EventArgs.Empty);
+            toDateDateEdit_Validated(this, EventArgs.Empty);
+            templateTypeIdLookUpEdit_Validated(this, EventArgs.Empty);
+            stateIdLookUpEdit_Validated(this, EventArgs.Empty);
         }
 
         private void UpdateSettings()
@@ -77,8 +83,8 @@ namespace RalbeRio.Firm
                 // szűrés feltételek
                 Settings.FromDateFilter = (DateTime?)fromDateDateEdit.EditValue;
                 Settings.ToDateFilter = (DateTime?)toDateDateEdit.EditValue;
-                // A cleared editor is stored as 0, and ApplySettings puts that 0 back into the
-                // editor.
+                // A cleared editor is stored as 0, and ApplySettings shows that 0 as a cleared
+                // editor again.
                 Settings.TemplateTypeIdFilter = templateTypeIdLookUpEdit.EditValue == null ? 0 : (int)templateTypeIdLookUpEdit.EditValue;
                 Settings.StateIdFilter = stateIdLookUpEdit.EditValue == null ? 0 : (int)stateIdLookUpEdit.EditValue;
             }
@@ -369,6 +375,8 @@ namespace RalbeRio.Firm
             {
                 Boolean openConnection = false;
                 WaitBox waitBox = null;
+                try
+                {
                 // The wait box is shown only when more than one e-mail is reset.
                 if (ids.Count > 1)
                 {
@@ -386,8 +394,6 @@ namespace RalbeRio.Firm
                 }
                 // tárolt eljárás tranzakciójának létrehozása
                 SqlTransaction trans = Connection.BeginTransaction();
-                try
-                {
                     try
                     {
                         // All ids are updated in one transaction, so either every listed e-mail is
