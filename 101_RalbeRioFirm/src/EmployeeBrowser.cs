@@ -350,6 +350,7 @@ namespace RalbeRio.Firm
 			// The loop walks down from the current row and moves the binding position so the grid
 			// follows each opened record.
 			while ((tmpResult != RecResults.NoRights)
+				&& (tmpResult != RecResults.Cancelled)
 				&& (tmpRow < Browser.RowCount))
 			{
 				int tmpId = (int)Browser.Rows[tmpRow].Cells[idColumn.Index].Value;
