@@ -237,7 +237,7 @@ namespace RalbeRio.Firm
 
                 // Channel rows are keyed by channel and employee together, so each channel appears
                 // at most once per employee. If no row matches, nothing is deleted.
-                EmployeeDataSet.EmployeeChannelRow delrow = this.employeeDataSet.EmployeeChannel.FindByChannelIdEmployeeId(channelId, this.Id);
+                EmployeeDataSet.EmployeeChannelRow delrow = this.employeeDataSet.EmployeeChannel.FindByChannelIdEmployeeId(channelId, (focusedRow as EmployeeDataSet.EmployeeChannelRow).EmployeeId);
                 if (delrow != null) delrow.Delete();
             }
         }
