@@ -164,8 +164,9 @@ namespace RalbeRio.Firm
 				throw new NoNullAllowedException(shortNameLayoutItem.Text);
 			}
 
-			// A zero rate counts as missing, because rateEdit shows zero as an empty field.
-			if (taxRow.Rate == 0m)
+			// A zero rate counts as missing, because rateEdit shows zero as an empty field, unless
+			// IsBAFRate is set and zero is the forced value.
+			if (taxRow.Rate == 0m && !taxRow.IsBAFRate)
 			{
 				throw new NoNullAllowedException(rateLayoutItem.Text);
 			}
@@ -450,7 +451,7 @@ namespace RalbeRio.Firm
 
 			ds = null;
 
-			int rowHandle = this.extraChargeRateTypeMainView.LocateByValue(this.colTaxYearId.FieldName, taxYearIdTemp);
+			int rowHandle = this.extraChargeRateTypeMainView.LocateByValue(taxDataSet.ExtraChargeRateType.TaxYearIdColumn.ColumnName, taxYearIdTemp);
 
 			// int.MinValue is the grid's invalid row handle, returned when no row matches.
 			if (rowHandle != int.MinValue)
