@@ -117,6 +117,8 @@ namespace RalbeRio.Firm.IXROTIX
                                     // lookup. Each CollectorName row overwrites _CollectorId and
                                     // the two flags, so only the last name row in the data set
                                     // decides whether the record is new or existing.
+                                    this.isNewRec = true;
+                                    this.hasGlobalId = true;
                                     if (ds.CollectorName.Count > 0) // Szűrés névvel
                                     {
                                         // The loop runs over every CollectorName row of the whole
@@ -993,10 +995,13 @@ namespace RalbeRio.Firm.IXROTIX
                                                 if (_Collector.collectorDataSet.CollectorGatherNo.Where(x => x.GatherNoId == (int)_GatNId).Count() > 0)
                                                 {
                                                     NameRow = _Collector.collectorDataSet.CollectorGatherNo.Where(x => x.GatherNoId == (int)_GatNId).First();
-                                                    // On the match path Value is assigned without a null
-                                                    // check. A null Value in the XML therefore goes
-                                                    // through the typed setter.
-                                                    NameRow.Value = nRow.Value;
+                                                    // On the match path Value is replaced only when the
+                                                    // XML supplies one. A missing Value keeps the stored
+                                                    // value.
+                                                    if (!nRow.IsValueNull())
+                                                    {
+                                                        NameRow.Value = nRow.Value;
+                                                    }
                                                 }
                                                 else
                                                 {
@@ -1081,7 +1086,10 @@ namespace RalbeRio.Firm.IXROTIX
                                                             if (_Collector.collectorDataSet.CollectorGatherNo.Where(x => x.GatherNoId == (int)defGatherNoId).Count() > 0)
                                                             {
                                                                 gRow = _Collector.collectorDataSet.CollectorGatherNo.Where(x => x.GatherNoId == (int)defGatherNoId).First();
-                                                                gRow.Value = nRow.Value;
+                                                                if (!nRow.IsValueNull())
+                                                                {
+                                                                    gRow.Value = nRow.Value;
+                                                                }
                                                             }
                                                             else
                                                             {
