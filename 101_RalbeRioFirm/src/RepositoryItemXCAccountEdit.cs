@@ -80,10 +80,14 @@ namespace RalbeRio.Firm
             try
             {
                 base.Assign(item);
-                // Only the base settings are copied. The lookup settings kept in mDataField (tax
-                // year, layer, placeholder, secondary) are not taken from the source.
+                // The base settings are copied, then the lookup settings kept in mDataField (tax
+                // year, layer, placeholder, secondary) are taken from the source.
                 if (!(item is RepositoryItemXCAccountEdit source))
                     return;
+                TaxYearId = source.TaxYearId;
+                LayerId = source.LayerId;
+                AllowPlaceholder = source.AllowPlaceholder;
+                SecondaryAccount = source.SecondaryAccount;
             }
             finally
             {
