@@ -104,8 +104,9 @@ namespace RalbeRio.Firm
                 if (!(item is RepositoryItemXCCollectorEdit source))
                     return;
 
-                // CategoryId is copied from the source. ReferenceDate is not copied here.
+                // CategoryId and ReferenceDate are copied from the source.
                 this.CategoryId = source.CategoryId;
+                this.ReferenceDate = source.ReferenceDate;
             }
             finally
             {
