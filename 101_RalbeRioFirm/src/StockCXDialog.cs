@@ -363,9 +363,16 @@ namespace RalbeRio.Firm {
       wait.Start(LocalText.StockReprocess_Title, false);
       Boolean success = false;
       System.Data.SqlClient.SqlConnection connection = Connection;
-      connection.Open();
-      // Both recalculation procedures and the log entry commit or roll back together.
-      System.Data.SqlClient.SqlTransaction transaction = connection.BeginTransaction();
+      System.Data.SqlClient.SqlTransaction transaction;
+      try {
+        connection.Open();
+        // Both recalculation procedures and the log entry commit or roll back together.
+        transaction = connection.BeginTransaction();
+      } catch {
+        connection.Close();
+        wait.Stop();
+        throw;
+      }
       try {
         using (System.Data.SqlClient.SqlCommand command = new System.Data.SqlClient.SqlCommand()) {
           command.Connection = connection;
