@@ -198,8 +198,8 @@ namespace RalbeRio.Firm
 
                 // The change log is stored before Update, because Update accepts the row changes
                 // and the row then no longer holds its original and current versions.
-                Data.ChangeLog.StoreTableChangeLog(this.systemDefaultDataSet.SystemDefault, (int)Data.TableType.SystemDefault,Login.ContoUser.Id, connection, transaction);
-                this.systemDefaultTableAdapter.Update(this.systemDefaultDataSet.SystemDefault);
+                Data.ChangeLog.StoreTableChangeLog(dataSetFoUpdate.SystemDefault, (int)Data.TableType.SystemDefault,Login.ContoUser.Id, connection, transaction);
+                this.systemDefaultTableAdapter.Update(dataSetFoUpdate.SystemDefault);
                 
                 transaction.Commit();
                 // The copy is accepted only after Commit, so it is merged back as the new
