@@ -170,7 +170,7 @@ namespace RalbeRio.Firm
 
         /// <summary>
         /// The interval value and unit can be edited only while the responsible notice is on. The
-        /// value edit starts read-only and is enabled only here.
+        /// value edit starts read-only and the unit combo disabled; both are enabled only here.
         /// </summary>
         private void defaultTaskResponsibleEmailNoticeCheckBox_CheckedChanged(object sender, EventArgs e)
         {
@@ -614,6 +614,7 @@ namespace RalbeRio.Firm
             // 
             this.defaultTaskResponsibeEmailNoticeUnitCombo.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.systemDefaultBindingSource, "DefaultTaskResponsibleEmailNoticeUnit", true));
             this.defaultTaskResponsibeEmailNoticeUnitCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.defaultTaskResponsibeEmailNoticeUnitCombo.Enabled = false;
             resources.ApplyResources(this.defaultTaskResponsibeEmailNoticeUnitCombo, "defaultTaskResponsibeEmailNoticeUnitCombo");
             this.defaultTaskResponsibeEmailNoticeUnitCombo.FormattingEnabled = true;
             this.defaultTaskResponsibeEmailNoticeUnitCombo.Name = "defaultTaskResponsibeEmailNoticeUnitCombo";
