@@ -306,6 +306,7 @@ namespace RalbeRio.Firm
             {
                 case OperationMode.Issued:
                     this.userFilterEdit.EditValue = CL.ContoUser.Id;
+                    this.Settings.ContoUserId = CL.ContoUser.Id;
                     this.userFilterEdit.Enabled = false;
                     this.xBrowserBarManager.ShowInsert = true;
                     break;
@@ -811,13 +812,16 @@ namespace RalbeRio.Firm
                     this.Settings.StateFilterType = type;
                 }
                 // Worked values: 0 takes StateFlag from the lookup, or -1 when nothing is chosen;
-                // 2 and 3 force StateFlag to 1; 1 leaves StateFlag as it was.
+                // 2 and 3 force StateFlag to 1; 1 sets StateFlag to -1.
                 switch (this.Settings.StateFilterType)
                 {
                     case 0: // Állapot szerint
                         TaskControlSettings settings = this.Settings;
                         type1 = (this.taskStateFilterLookUpEdit.EditValue is Int32 ? (Int32)this.taskStateFilterLookUpEdit.EditValue : -1);
                         settings.StateFlag = type1;
+                        break;
+                    case 1: // Összes
+                        this.Settings.StateFlag = -1;
                         break;
                     case 2: // Lejárt
                     case 3: // Nyitott
