@@ -54,6 +54,7 @@ namespace RalbeRio.Firm
 		public TaxDialog(int ATaxId): base()
 		{
 			InitializeComponent();
+			isBAFRateCheckBox_CheckedChanged(isBAFRateCheckBox, EventArgs.Empty);
 			mTaxId = ATaxId;
 			tableAdapterManager.Connection = Connection;
 			taxTableAdapter.Connection = Connection;
