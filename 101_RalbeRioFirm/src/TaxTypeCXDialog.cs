@@ -221,7 +221,7 @@ namespace RalbeRio.Firm
                 if (amountColumn == '\0' && taxColumn == '\0') {
                     taxExportRow.RowError = LocalText.MsgErrTaxExportBothColumnsEmpty;
                 }
-                if (amountColumn == taxColumn) {
+                else if (amountColumn == taxColumn) {
                     taxExportRow.RowError = LocalText.MsgErrTaxExportColumnsAreEqual;
                 }
             }
