@@ -896,6 +896,8 @@ namespace RalbeRio.Firm
 			System.Data.SqlClient.SqlConnection conn = taxTypeTableAdapter.Connection;
 			conn.Open();
 			System.Data.SqlClient.SqlTransaction Transaction = conn.BeginTransaction();
+			// Keeps the pending row states, so that a rolled back save can be retried as a whole.
+			System.Data.DataSet backup = taxTypeDataSet.Copy();
 
 			try
 			{
@@ -947,6 +949,8 @@ namespace RalbeRio.Firm
 			catch (Exception E)
 			{
 				Transaction.Rollback();
+				taxTypeDataSet.Clear();
+				taxTypeDataSet.Merge(backup);
 				throw E;
 			}
 			finally
