@@ -82,12 +82,17 @@ namespace RalbeRio.Product.UI.Booking
                 RalbeRio.Data.ChangeLog.StoreTableChangeLog(productRevenuesAccountDataSet.ProductRevenuesAccount,
                     (int)TableType.ProductRevenuesAccount, ContoUser.Id, conn, tx);
                 // Aktualisierung durchführen
-                productRevenuesAccountTableAdapter.Update(productRevenuesAccountDataSet.ProductRevenuesAccount.Select(null, null, DataViewRowState.Deleted));
+                // Saved from a copy, so the shown rows keep their states until the commit succeeds.
+                DataTable changes = productRevenuesAccountDataSet.ProductRevenuesAccount.Copy();
+                productRevenuesAccountTableAdapter.Update(changes.Select(null, null, DataViewRowState.Deleted));
                 // Rows are sent deleted first, then modified, then added, all in one transaction;
                 // any failure rolls back all three.
-                productRevenuesAccountTableAdapter.Update(productRevenuesAccountDataSet.ProductRevenuesAccount.Select(null, null, DataViewRowState.ModifiedCurrent));
-                productRevenuesAccountTableAdapter.Update(productRevenuesAccountDataSet.ProductRevenuesAccount.Select(null, null, DataViewRowState.Added));
+                productRevenuesAccountTableAdapter.Update(changes.Select(null, null, DataViewRowState.ModifiedCurrent));
+                productRevenuesAccountTableAdapter.Update(changes.Select(null, null, DataViewRowState.Added));
                 tx.Commit();
+
+                productRevenuesAccountDataSet.ProductRevenuesAccount.Clear();
+                productRevenuesAccountDataSet.ProductRevenuesAccount.Merge(changes);
 
                 // This runs only after a successful commit, so a failed save leaves row states
                 // pending and the user can retry.
