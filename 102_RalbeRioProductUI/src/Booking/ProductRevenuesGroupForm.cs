@@ -51,14 +51,13 @@ namespace RalbeRio.Product.UI.Booking
         {
             // Validate pushes an open cell edit into the data set before it is saved.
             this.Validate();
-            UpdateAll();
+            object id = null;
             if (Grid.CurrentRow != null)
-            {
-                object id = Grid.CurrentRow.Cells[this.idColumn.Index].Value;
-                // A new row without a stored id gives no int, so Id keeps its previous value.
-                if (id is int)
-                    Id = (int)id;
-            }
+                id = Grid.CurrentRow.Cells[this.idColumn.Index].Value;
+            UpdateAll();
+            // A new row without a stored id gives no int, so Id keeps its previous value.
+            if (id is int)
+                Id = (int)id;
         }
 
         private void UpdateAll()
