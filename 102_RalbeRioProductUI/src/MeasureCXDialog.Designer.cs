@@ -344,7 +344,7 @@ namespace RalbeRio.Product.UI
             // 
             // settingsMenuManager 
             // 
-            this.settingsMenuManager.DockControls.Add(this.itemsBrowserToolBarDockControl);
+            this.measureSignToolBarManager.DockControls.Add(this.itemsBrowserToolBarDockControl);
 
             // 
             // barDockControlTop 
@@ -518,7 +518,7 @@ namespace RalbeRio.Product.UI
             // 
             resources.ApplyResources(this.itemsBrowserToolBarDockControl, "itemsBrowserToolBarDockControl");
             this.itemsBrowserToolBarDockControl.CausesValidation = false;
-            this.itemsBrowserToolBarDockControl.Manager = this.settingsMenuManager;
+            this.itemsBrowserToolBarDockControl.Manager = this.measureSignToolBarManager;
             this.itemsBrowserToolBarDockControl.Name = "itemsBrowserToolBarDockControl";
 
             // 
