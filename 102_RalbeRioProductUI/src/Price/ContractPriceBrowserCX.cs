@@ -187,9 +187,8 @@ namespace RalbeRio.Product.UI.Price
             // list. A missing partner or product filter is sent as 0.
             contractPriceTableAdapter.Fill(contractPriceBrowserDataSet.ContractPrice, partnerId, productId, null, validFrom);
             // With no partner filter, group by partner name; once one partner is chosen,
-            // GroupIndex 1 with no column at index 0 leaves the list ungrouped, since every row
-            // shares that partner.
-            colPartnerName.GroupIndex = (partnerId == 0) ? 0 : 1;
+            // GroupIndex -1 leaves the list ungrouped, since every row shares that partner.
+            colPartnerName.GroupIndex = (partnerId == 0) ? 0 : -1;
         }
 
         #endregion General methods
