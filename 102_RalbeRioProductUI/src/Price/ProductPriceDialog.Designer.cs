@@ -408,6 +408,10 @@ namespace RalbeRio.Product.UI.Price
                 finalPrice = modifiedPrice * dChangeData(simpleTextEdit.Text.Replace(",", "."));
                 break;
               case "/":
+                if (dChangeData(simpleTextEdit.Text.Replace(",", ".")) == decimal.Zero)
+                {
+                  continue;
+                }
                 finalPrice = modifiedPrice / dChangeData(simpleTextEdit.Text.Replace(",", "."));
                 break;
             }
@@ -488,7 +492,8 @@ namespace RalbeRio.Product.UI.Price
                   if (oldPriceRow.ValidFrom == (DateTime)openDateEdit.Value)
                   {
                     CMessageBox.Warning(String.Format(LocalText.ProductPriceDateWarning, (DateTime)openDateEdit.Value, oldPriceRow.ProductId));
-                    break;
+                    transaction.Rollback();
+                    return;
                   }
                   oldPriceRow.BeginEdit();
                   oldPriceRow.ValidUntil = validUntilDate;
@@ -515,10 +520,11 @@ namespace RalbeRio.Product.UI.Price
                   if (oldPriceRow.ValidFrom == (DateTime)openDateEdit.Value)
                   {
                     CMessageBox.Warning("Erre a napra (" + ((DateTime)openDateEdit.Value).ToString() + ") már lett felvéve ár. TermékId:" + oldPriceRow.ProductId.ToString());
-                    break;
+                    transaction.Rollback();
+                    return;
                   }
                   oldPriceRow.BeginEdit();
-                  oldPriceRow.ValidUntil = ((DateTime)openDateEdit.Value).AddDays(-1);
+                  oldPriceRow.ValidUntil = validUntilDate;
                   oldPriceRow.EndEdit();
                 }
                 ProductDataSet.ProductPriceRow newPriceRow = productPrice.productDataSet.ProductPrice.NewProductPriceRow();
@@ -537,16 +543,20 @@ namespace RalbeRio.Product.UI.Price
               {
                 productPrice.Save(LocalText.ProductPriceWriteTypeFalse);
               }
-              ++i;
             }
           }
+          ++i;
         }
         transaction.Commit();
       }
       catch (Exception ex)
       {
         transaction.Rollback();
-        grid.Rows[i].ErrorText = ex.Message;
+        if (i < grid.Rows.Count)
+        {
+          grid.Rows[i].ErrorText = ex.Message;
+        }
+        CMessageBox.Warning(ex.Message);
       }
       finally
       {
@@ -661,7 +671,7 @@ namespace RalbeRio.Product.UI.Price
 
     private void grid_CellValidated(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
     {
-      if (e.ColumnIndex == 4)
+      if (e.ColumnIndex == 4 && grid.Rows[e.RowIndex].Cells["newPriceColumn"].Value != null)
       {
         this.setGridEvalColumn(grid, e.RowIndex, dChangeData(grid.Rows[e.RowIndex].Cells["newPriceColumn"].Value.ToString()), decimal.Zero);
         grid.Rows[e.RowIndex].Cells["writeTypeColumn"].Value = true;
@@ -734,11 +744,12 @@ namespace RalbeRio.Product.UI.Price
 
     private void filterDeleteButton_Click(object sender, EventArgs e)
     {
-      this.nextButton.Enabled = true;
-      this.refreshButton.Enabled = true;
-      this.newFilterLineTextLabel.Enabled = true;
       Jalsanex.Custom.CButton cButton = (Jalsanex.Custom.CButton)sender;
       deleteFilterPanel((int)cButton.Tag);
+      bool allTypesSelected = filterTypeComboBoxList.TrueForAll(comboBox => comboBox.SelectedValue is Int32);
+      this.nextButton.Enabled = allTypesSelected;
+      this.refreshButton.Enabled = allTypesSelected;
+      this.newFilterLineTextLabel.Enabled = allTypesSelected;
     }
 
     #endregion dynamicFilters
@@ -762,10 +773,10 @@ namespace RalbeRio.Product.UI.Price
     {
       foreach (System.Data.DataRow row in productPriceSaveDataSet.Tables["Parameters"].Rows)
       {
-        if (System.Text.RegularExpressions.Regex.IsMatch(expressionString, row["Name"].ToString(), System.Text.RegularExpressions.RegexOptions.IgnoreCase))
+        if (System.Text.RegularExpressions.Regex.IsMatch(expressionString, System.Text.RegularExpressions.Regex.Escape(row["Name"].ToString()), System.Text.RegularExpressions.RegexOptions.IgnoreCase))
         {
           String modifiedPrice = getPriceTypeIdToPrice((int)row["PriceTypeId"], productId, currencyId, validDate).ToString();
-          expressionString = expressionString.Replace(row["Name"].ToString(), modifiedPrice);
+          expressionString = System.Text.RegularExpressions.Regex.Replace(expressionString, System.Text.RegularExpressions.Regex.Escape(row["Name"].ToString()), modifiedPrice, System.Text.RegularExpressions.RegexOptions.IgnoreCase);
         }
       }
 
