@@ -70,9 +70,8 @@ namespace RalbeRio.Product.UI {
             set {
                 if (value != mDataField.ShowPartNo) {
                     SetShowPartNo(this.RowIndex, value);
-                    // Only clearing the flag forces a redraw here; setting it updates the field
-                    // and the live editor without one.
-                    if (!value) OnCommonChange();
+                    // Either way the field and the live editor are updated and the cell is redrawn.
+                    OnCommonChange();
                 }
             }
         }
