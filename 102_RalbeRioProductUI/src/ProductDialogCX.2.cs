@@ -339,8 +339,10 @@ namespace RalbeRio.Product.UI
 
 			if (mLegacyLayout)
 			{
-				var stream = Assembly.GetExecutingAssembly().GetManifestResourceStream("RalbeRio.Product.UI.Product.ProductDialogCX.LegacyLayout.xml");
-				mainLayoutControl.RestoreLayoutFromStream(stream);
+				using (var stream = Assembly.GetExecutingAssembly().GetManifestResourceStream("RalbeRio.Product.UI.Product.ProductDialogCX.LegacyLayout.xml"))
+				{
+					mainLayoutControl.RestoreLayoutFromStream(stream);
+				}
 				Size = new System.Drawing.Size(1200, 900);
 			}
 			else
