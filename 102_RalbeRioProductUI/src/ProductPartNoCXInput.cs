@@ -64,6 +64,7 @@ namespace RalbeRio.Product.UI
                 // Defaults must be set before AddNew so the new row picks them up. They stay on
                 // the shared parent table after this dialog closes.
                 productDataSet.ProductPartNo.ProductIdColumn.DefaultValue = ProductId;
+                productDataSet.ProductPartNo.PartNoIdColumn.DefaultValue = DBNull.Value;
                 // If only one type is left it is preselected. Otherwise the type flagged IsDefault
                 // is preselected, if there is one.
                 if (partNoBindingSource.Count == 1)
