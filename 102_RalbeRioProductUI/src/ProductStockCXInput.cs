@@ -153,9 +153,9 @@ namespace RalbeRio.Product.UI {
 
 			DevExpress.XtraLayout.LayoutControlItem item = (DevExpress.XtraLayout.LayoutControlItem)hitInfo.Item;
 
-			// Only a click on the item area itself (the caption) opens a manager, not a click on
-			// the editor.
-			if(hitInfo.HitType != DevExpress.XtraLayout.HitInfo.LayoutItemHitTest.Item) return;
+			// Only a click on the item area itself or its caption text opens a manager, not a
+			// click on the editor.
+			if(hitInfo.HitType != DevExpress.XtraLayout.HitInfo.LayoutItemHitTest.Item && hitInfo.HitType != DevExpress.XtraLayout.HitInfo.LayoutItemHitTest.TextArea) return;
 
 			// Clicking the stock caption opens the stock browser. Both lists are reloaded only if
 			// the browser returns OK.
