@@ -117,7 +117,7 @@ namespace RalbeRio.Product.UI
 										 (t.PartnerId == this.mProductSupplyRow.PartnerId) && (
 											 ((t.ValidFrom <= this.mProductSupplyRow.ValidFrom) && (t.IsValidUntilNull())) ||
 											 ((t.ValidFrom <= this.mProductSupplyRow.ValidFrom) && (t.ValidUntil >= this.mProductSupplyRow.ValidFrom)) ||
-											 ((t.ValidFrom > this.mProductSupplyRow.ValidFrom) && (validUntil > t.ValidFrom)))
+											 ((t.ValidFrom > this.mProductSupplyRow.ValidFrom) && (validUntil >= t.ValidFrom)))
 								   select t).Count() > 1;
 
 			if (existsInterval)
