@@ -85,8 +85,9 @@ namespace RalbeRio.Product.UI {
 
             fConn.Open();
 
-            var fTrn = fConn.BeginTransaction();
+            System.Data.SqlClient.SqlTransaction fTrn = null;
             try {
+                fTrn = fConn.BeginTransaction();
                 this.statisticalGroupTableAdapter.Connection = fConn;
                 this.statisticalGroupTableAdapter.Transaction = fTrn;
 
@@ -110,7 +111,8 @@ namespace RalbeRio.Product.UI {
                 this.statisticalGroupBindingSource.ResetBindings(false);
             }
             catch {
-                fTrn.Rollback();
+                // Null when BeginTransaction itself failed; finally still closes the connection.
+                fTrn?.Rollback();
                 // The rollback is done here and the exception is rethrown so the caller can report
                 // the failure.
                 throw;
