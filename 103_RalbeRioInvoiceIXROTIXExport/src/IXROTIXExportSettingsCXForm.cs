@@ -67,7 +67,7 @@ namespace RalbeRio.Invoice.IXROTIXExport
 
 		protected override void OnPreValidate()
 		{
-			string text = ((BaseEdit)pathEdit).EditValue.ToString();
+			string text = Convert.ToString(((BaseEdit)pathEdit).EditValue);
 			if (string.IsNullOrWhiteSpace(text))
 			{
 				throw new InvalidValueException(LocalText.NoPath);
