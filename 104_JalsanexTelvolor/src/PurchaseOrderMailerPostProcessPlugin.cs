@@ -77,7 +77,8 @@ namespace Jalsanex.Telvolor
                                       string[] emailAddressList =properyValue.Replace(",", ";").Split(';');
                                       foreach (var emailAddress in emailAddressList)
                                       {
-                                         emailFrm.mEmailAddressList.Add(emailAddress.Trim()); 
+                                         if (emailAddress.Trim() != string.Empty)
+                                            emailFrm.mEmailAddressList.Add(emailAddress.Trim()); 
                                       }                                    
                                     }
                                 }
@@ -108,6 +109,7 @@ namespace Jalsanex.Telvolor
                         emailFrm.AvatarId = purchaseOrder.PurchaseOrderRow.AvatarId;
                         emailFrm.PurchaseOrderId = purchaseOrder.PurchaseOrderRow.Id;
                         emailFrm.SafeShowDialog();
+                        emailFrm.Dispose();
                     }
 
                 }
