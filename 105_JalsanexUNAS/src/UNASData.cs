@@ -101,11 +101,19 @@ namespace Jalsanex.UNAS
             string retXml = null;
 
             // Each call gets a fresh client. Close runs only after a successful call; otherwise
-            // Dispose closes it on leaving the using block.
+            // Abort releases it before leaving the using block.
             using (var client = new UNASWebServiceReference.UnasShopPortTypeClient(this.mBinding, this.mEndpointAddress))
             {
-                retXml = client.getOrder(auth, param);
-                client.Close();
+                try
+                {
+                    retXml = client.getOrder(auth, param);
+                    client.Close();
+                }
+                catch
+                {
+                    client.Abort();
+                    throw;
+                }
             }
             return retXml;
         }
@@ -140,8 +148,16 @@ namespace Jalsanex.UNAS
 
             using (var client = new UNASWebServiceReference.UnasShopPortTypeClient(this.mBinding, this.mEndpointAddress))
             {
-                retXml = client.getProduct(auth, param);
-                client.Close();
+                try
+                {
+                    retXml = client.getProduct(auth, param);
+                    client.Close();
+                }
+                catch
+                {
+                    client.Abort();
+                    throw;
+                }
             }
             return retXml;
         }
