@@ -665,7 +665,7 @@ ORDER BY Name";
             if (row is SettingsDataSet.PaymentRow)
                 InvokePaymentInput(
                     (row as SettingsDataSet.PaymentRow).ShoprenterPaymentId,
-                    (row as SettingsDataSet.PaymentRow).DRANENEXPaymentId,
+                    (row as SettingsDataSet.PaymentRow).IsDRANENEXPaymentIdNull() ? 0 : (row as SettingsDataSet.PaymentRow).DRANENEXPaymentId,
                     (row as SettingsDataSet.PaymentRow).Name);
         }
 
@@ -763,7 +763,7 @@ ORDER BY Name";
                     row.ShoprenterShipmentMode,
                     row.InnerId,
                     row.DRANENEXShipmentMode,
-                    row.ProductId,
+                    row.IsProductIdNull() ? 0 : row.ProductId,
                     row.Name,
                     row.IsMethodExtensionNull() ? null : row.MethodExtension);
         }
