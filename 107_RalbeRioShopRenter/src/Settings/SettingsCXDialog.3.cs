@@ -242,9 +242,9 @@ namespace RalbeRio.ShopRenter.Settings
                 {
                     foreach (var shipmentMode in result)
                     {
-                        // No null check is made on the description list here, unlike in the
-                        // payment import.
-                        var shipmentModeDescription = shipmentMode.shippingModeDescriptions.FirstOrDefault(x => x.language.href.Contains(Cobra.ShopRenter.API.Settings.HU_Base64_Id));
+                        // A missing description list is treated like one with no Hungarian
+                        // description.
+                        var shipmentModeDescription = shipmentMode.shippingModeDescriptions != null ? shipmentMode.shippingModeDescriptions.FirstOrDefault(x => x.language.href.Contains(Cobra.ShopRenter.API.Settings.HU_Base64_Id)) : null;
                         
 
                         SettingsDataSet.ShipmentModeRow shipmentModeRow = this.settingsDataSet.ShipmentMode.FindByShoprenterShipmentMode(shipmentMode.id);
