@@ -110,7 +110,7 @@ namespace RalbeRio.ShopRenter
 
             invoice.InvoiceDataSet.InvoiceAddressClientNo.AddInvoiceAddressClientNoRow(invoice.InvoiceRow.Id, 1, mSettingsDataSet.DRANENEXConfig[0].CustomerClientNoId, mOrderRow.Email);
 
-            if (!mOrderRow.IsTaxNumberNull())
+            if (!mOrderRow.IsTaxNumberNull() && !String.IsNullOrEmpty(mOrderRow.TaxNumber))
                 invoice.InvoiceDataSet.InvoiceAddressClientNo.AddInvoiceAddressClientNoRow(invoice.InvoiceRow.Id, 1, invoice.InvoiceDataSet.SystemDefault[0].VATNrClientNoId, mOrderRow.TaxNumber);
 
             invoice.InvoiceRow.CurrencyId = mOrderRow.Currency;
@@ -280,7 +280,7 @@ namespace RalbeRio.ShopRenter
 
         /// <summary>
         /// Adds a one-quantity line that has no product behind it. Unit price, base total and total
-        /// all carry the rounded gross value. The tax rate comes from the order's shipping tax
+        /// all carry the gross value, rounded for forint. The tax rate comes from the order's shipping tax
         /// rate, even when the line is a coupon or payment fee.
         /// </summary>
         private void AddGrossInvoiceItem(RalbeRio.Invoice.Invoice invoice, String description, Decimal value, int? taxId)
@@ -290,9 +290,9 @@ namespace RalbeRio.ShopRenter
             item.DescriptionDefault = description;
             item.GrossUnitPrice = true;
             item.Quantity = 1;
-            // The gross value is always rounded to whole units here, whatever the invoice
-            // currency. Net, tax and totals are then derived from that rounded value.
-            item.BaseUnitPrice = Math.Round(value, MidpointRounding.AwayFromZero);
+            // The gross value is rounded to whole units for forint invoices only. Net, tax and
+            // totals are then derived from that value.
+            item.BaseUnitPrice = invoice.InvoiceRow.CurrencyId == "HUF" ? Math.Round(value, MidpointRounding.AwayFromZero) : value;
             item.BaseTotal = item.UnitPrice = item.Total = item.BaseUnitPrice;
             if (taxId != null)
                 item.TaxId = taxId.Value;
@@ -344,8 +344,8 @@ namespace RalbeRio.ShopRenter
 
         /// <summary>
         /// Finds a partner by the e-mail under the customer client number type. An empty tax number
-        /// matches only partners with no VAT number, while a given one must match theirs. Matching
-        /// uses LIKE, so wildcard characters in the inputs also act as patterns. When several rows
+        /// matches only partners with no VAT number, while a given one must match theirs. The tax
+        /// number is matched with LIKE, so wildcard characters in it also act as patterns. When several rows
         /// match, ExecuteScalar gives the first one. Without a match partnerId stays 0.
         /// departmentId is always 1.
         /// </summary>
@@ -361,7 +361,7 @@ FROM
 	INNER JOIN PartnerClientNo email ON email.PartnerId = Partner.Id AND email.ClientNoId = @CustomerClientNoId 
 	LEFT JOIN PartnerClientNo vatnr ON vatnr.PartnerId = Partner.Id AND vatnr.ClientNoId = (SELECT VATNrClientNoId FROM SystemDefault WHERE Id = 1)
 WHERE
-	(email.Value LIKE @Email)
+	(email.Value = @Email)
 	AND 
 	(((@TaxNumber IS NULL OR @TaxNumber = '') AND vatnr.Value IS NULL)  OR vatnr.Value LIKE @TaxNumber)";
 
