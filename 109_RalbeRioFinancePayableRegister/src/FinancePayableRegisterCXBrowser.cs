@@ -530,15 +530,16 @@ namespace RalbeRio.FinancePayableRegister
         WaitBox waitBox = new WaitBox();
         waitBox.Line = WaitBox.WaitMsgDelete;
         waitBox.Start(WaitBox.WaitCapProcess, false);
-        // The connection is closed afterwards only if it was opened here.
-        if (Connection.State == System.Data.ConnectionState.Closed)
-        {
-          Connection.Open();
-          closeConnection = true;
-        }
-        SqlTransaction transaction = Connection.BeginTransaction();
+        SqlTransaction transaction = null;
         try
         {
+          // The connection is closed afterwards only if it was opened here.
+          if (Connection.State == System.Data.ConnectionState.Closed)
+          {
+            Connection.Open();
+            closeConnection = true;
+          }
+          transaction = Connection.BeginTransaction();
           using (SqlCommand command = new SqlCommand())
           {
             SqlBinary ts1 = SqlBinary.Null;
@@ -589,7 +590,7 @@ namespace RalbeRio.FinancePayableRegister
         {
           // Rolls back and rethrows. The outer handlers show SqlException as a warning and
           // anything else as a save error.
-          transaction.Rollback();
+          if (transaction != null) transaction.Rollback();
           results = RecResults.Initial;
           throw ex;
         }
