@@ -39,9 +39,8 @@ namespace RalbeRio.FinancePayableRegister
 				lCommand.Parameters.AddWithValue("@OwnId", FinancePayableRegisterRow.Id);
 				lCommand.Parameters.AddWithValue("@PartnerId", partnerId);
 				lCommand.Parameters.AddWithValue("@TaxYearId", taxYearId);
-				// The value is compared with LIKE, so '%' or '_' typed into the voucher number act
-				// as wildcards and can match other numbers.
-				lCommand.Parameters.AddWithValue("@VoucherNum", voucherNum);
+				// The value's LIKE wildcard characters are escaped, so it is matched exactly.
+				lCommand.Parameters.AddWithValue("@VoucherNum", voucherNum.Replace("[", "[[]").Replace("%", "[%]").Replace("_", "[_]"));
 
 				// The connection is closed again only if this method opened it, so a connection
 				// the caller left open stays open.
