@@ -322,18 +322,20 @@ public class FinancePayableRegisterFileCXBrowser : Jalsanex.Base.CXBrowserBase
             waitBox.Line = WaitBox.WaitMsgDelete;
             waitBox.Start(WaitBox.WaitCapProcess, false);
 
-            // Stepping in to elemental lock.
-            if (Connection.State == ConnectionState.Closed)
-            {
-                Connection.Open();
-                connectionStateChanged = true;
-            }
-
-            // Stepping in to transacted SQL.
-            SqlTransaction transaction = Connection.BeginTransaction();
+            SqlTransaction transaction = null;
 
             try
             {
+                // Stepping in to elemental lock.
+                if (Connection.State == ConnectionState.Closed)
+                {
+                    Connection.Open();
+                    connectionStateChanged = true;
+                }
+
+                // Stepping in to transacted SQL.
+                transaction = Connection.BeginTransaction();
+
                 // Creating the SQL command using the connection.
                 using (SqlCommand command = new SqlCommand())
                 {
@@ -401,7 +403,8 @@ public class FinancePayableRegisterFileCXBrowser : Jalsanex.Base.CXBrowserBase
             catch (Exception ex)
             {
                 // If any error, the transaction is rollbacked
-                transaction.Rollback();
+                if (transaction != null)
+                    transaction.Rollback();
                 result = RecResults.Initial;
                 // Rethrowing here still runs the finally block, so the connection is closed and
                 // the wait box stopped before the outer catches show the message.
