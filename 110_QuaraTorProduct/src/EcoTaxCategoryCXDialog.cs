@@ -84,7 +84,7 @@ namespace QuaraTor.Product
             if (String.IsNullOrEmpty(this.ecoTaxCategoryDataSet.EcoTaxCategory.Rows[0][this.ecoTaxCategoryDataSet.EcoTaxCategory.NameColumn].ToString()))
                 throw new NoNullAllowedException(this.nameLabel.Text);
             // A category cannot be saved without at least one rate.
-            if (this.ecoTaxCategoryDataSet.EcoTaxCategoryValue.Count < 1)
+            if (this.ecoTaxCategoryDataSet.EcoTaxCategoryValue.Select(null, null, System.Data.DataViewRowState.CurrentRows).Length < 1)
                 throw new Jalsanex.Base.InvalidValueException(LocalText.EcoTaxCategoryDialog_ErrNoValue);
             base.OnValidate();
         }
@@ -102,6 +102,8 @@ namespace QuaraTor.Product
             }
             finally
             {
+                this.ecoTaxCategoryBindingSource.RaiseListChangedEvents = true;
+                this.ecoTaxCategoryBindingSource.ResetBindings(false);
                 this.fEcoTaxCategoryValueEcoTaxCategoryBindingSource.RaiseListChangedEvents = true;
                 this.fEcoTaxCategoryValueEcoTaxCategoryBindingSource.ResetBindings(false);
                 this.ResumeLayout();
