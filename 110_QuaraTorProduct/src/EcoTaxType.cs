@@ -60,7 +60,7 @@ namespace QuaraTor.Product
 			}
 		}
 
-		public static string Name(DataRights.Value value)
+		public static string Name(Value value)
 		{
 			// Stays empty when no item has this integer id.
 			string name = String.Empty;
