@@ -126,9 +126,9 @@ namespace QuaraTor.Product
                 throw
                     new NoNullAllowedException(nameLabel.Text);
             }
-            // Rows marked deleted still count here, so this only catches a dialog that never had a
-            // sign.
-            if (measureDataSet.MeasureSign.Count < 1)
+            // Only current rows count here, so rows marked deleted are left out and a measure
+            // whose signs were all deleted is caught too.
+            if (measureDataSet.MeasureSign.Select(null, null, DataViewRowState.CurrentRows).Length < 1)
             {
                 throw
                     new InvalidValueException(LocalText.MeasureDialog_ErrNoSign);
