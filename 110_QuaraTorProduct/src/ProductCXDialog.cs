@@ -574,6 +574,7 @@ namespace QuaraTor.Product
       BindingSourceHelper.EndEditBinding(this.fProductPriceProductBindingSource);
       BindingSourceHelper.EndEditBinding(this.fSpecialPriceProductBindingSource);
       BindingSourceHelper.EndEditBinding(this.fEcoTaxComponentProductBindingSource);
+      BindingSourceHelper.EndEditBinding(this.avatarCategoryBindingSource);
       return productDataSet.HasChanges();
     }
   }
