@@ -33,10 +33,13 @@ namespace QuaraTor.Product
             }
 
             var form = new PropertyCXBrowser { Id = this.Id };
+            form.FormClosed += ( sender, e ) =>
+            {
+                this.Id = form.Id;
+                this.AvatarId = form.AvatarId;
+                this.PropertyName = form.PropertyName;
+            };
             form.SafeShow( owner );
-            this.Id = form.Id;
-            this.AvatarId = form.AvatarId;
-            this.PropertyName = form.PropertyName;
         }
 
         public DialogResult ShowDialog( IWin32Window owner = null )
