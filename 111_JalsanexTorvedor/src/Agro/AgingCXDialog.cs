@@ -107,7 +107,7 @@ namespace Jalsanex.Torvedor.Agro
             mAging.SourceStockVoucherFileId = 0;
             mAging.DestinationStockVoucherFileId = 0;
 
-            if (!mTaxYear.IsLoaded)
+            if (!mTaxYear.IsLoaded || !(moveDateEdit.EditValue is DateTime))
                 throw new NoNullAllowedException(ContoMessageBox.WarningNoTaxYear);
             mAging.TaxYearId = mTaxYear.Id;
             if (mAging.SourceStockId < 1)
@@ -171,6 +171,7 @@ namespace Jalsanex.Torvedor.Agro
 
                 try
                 {
+                    mPluginWarnings.Clear();
                     mWaitBox.Line = WaitBox.WaitMsgSave;
                     mWaitBox.Start(WaitBox.WaitCapProcess, false);
                     string pluginWarnings = UpdateAll();
