@@ -276,6 +276,7 @@ namespace Jalsanex.Torvedor.Agro
                 // CopyFrom refills the existing instance rather than swapping it, because
                 // agroSettingsBindingSource stays bound to mAgroSettings.
                 mAgroSettings.CopyFrom(aNewClone);
+                mOrigAgroSettings = mAgroSettings.Clone() as AgroSettings;
                 agroSettingsBindingSource.ResetBindings(false);
             }
             catch
