@@ -77,7 +77,7 @@ namespace Jalsanex.Torvedor.Agro
             assetFileTableAdapter.Fill(assetToStockCXActionDataSet.AssetFile, ContoUser.Id);
             if (assetToStockCXActionDataSet.Stock.Count == 1)
             {
-                mStockFilter = assetToStockCXActionDataSet.Stock[0].Id;
+                stockLookUpEdit.EditValue = mStockFilter = assetToStockCXActionDataSet.Stock[0].Id;
             }
         }
 
@@ -181,11 +181,14 @@ namespace Jalsanex.Torvedor.Agro
 
         protected override void OnValidate()
         {
-            // All five inputs must be present and of the exact type OnPerformAction casts to; a
+            // All five inputs must be present and of the exact type OnPerformAction casts to, the
+            // voucher file must be among the loaded rows and an asset row must be focused; a
             // cleared editor holds null and fails the type test.
             if (!(
                     moveEdit.EditValue is DateTime
                     && stockVoucherFileLookUpEdit.EditValue is int
+                    && assetToStockCXActionDataSet.StockVoucherFile.Any(x => x.Id == (int)stockVoucherFileLookUpEdit.EditValue)
+                    && SelectedAssetRow != null
                     && productEdit.EditValue is int
                     && secondaryQuantityEdit.EditValue is decimal
                     && quantityEdit.EditValue is decimal
