@@ -124,7 +124,7 @@ namespace Jalsanex.Torvedor.Agro
 
             // The tax year is loaded by the date editor's change handler, so a date with no
             // matching tax year stops the save here.
-            if (!mTaxYear.IsLoaded)
+            if (!mTaxYear.IsLoaded || !(moveDateEdit.EditValue is DateTime))
                 throw new NoNullAllowedException(ContoMessageBox.WarningNoTaxYear);
 
             mSale.TaxYearId = mTaxYear.Id;
@@ -191,6 +191,7 @@ namespace Jalsanex.Torvedor.Agro
                     mWaitBox.Line = WaitBox.WaitMsgSave;
                     mWaitBox.Start(WaitBox.WaitCapProcess);
 
+                    mPluginWarnings.Clear();
                     string editInfo = UpdateAll();
                     
                     // An empty result adds nothing, so the warning box appears only when something
@@ -210,8 +211,8 @@ namespace Jalsanex.Torvedor.Agro
                 ResumeLayout(false);
             }
 
-            // Runs only after a successful save; warnings are appended across saves and this
-            // builder is never cleared.
+            // Runs only after a successful save; the builder holds only the warnings of this
+            // save.
             if (mPluginWarnings.Length > 0)
                 CMessageBox.Warning(this, mPluginWarnings.ToString());
         }
