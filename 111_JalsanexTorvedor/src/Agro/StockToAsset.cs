@@ -42,7 +42,7 @@ namespace Jalsanex.Torvedor.Agro
 		#region private fields
 
 		/// <summary>
-		/// These initial values must match the [DefaultValue(0)] attributes, or a fresh instance
+		/// These initial values must match the [DefaultValue] attributes, or a fresh instance
 		/// would be serialized as changed.
 		/// </summary>
 		private int m_taxYearId = 0;
@@ -98,7 +98,7 @@ namespace Jalsanex.Torvedor.Agro
 		/// <summary>
 		/// Quantity
 		/// </summary>
-		[DefaultValue(0)]
+		[DefaultValue(typeof(decimal), "0")]
 		public decimal Quantity
 		{
 			get { return this.m_quantity; }
@@ -108,7 +108,7 @@ namespace Jalsanex.Torvedor.Agro
 		/// <summary>
 		/// SecondaryQuantity
 		/// </summary>
-		[DefaultValue(0)]
+		[DefaultValue(typeof(decimal), "0")]
 		public decimal SecondaryQuantity
 		{
 			get { return this.m_secondaryQuantity; }
