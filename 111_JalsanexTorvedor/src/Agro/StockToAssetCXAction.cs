@@ -111,7 +111,7 @@ namespace Jalsanex.Torvedor.Agro
             #region Filters
             if(this.stockToAssetCXActionDataSet.Stock.Count == 1)
             {
-                mStockFilter = this.stockToAssetCXActionDataSet.Stock[0].Id;
+                this.stockFilterLookUpEdit.EditValue = mStockFilter = this.stockToAssetCXActionDataSet.Stock[0].Id;
             }
             #endregion
         }
@@ -125,6 +125,7 @@ namespace Jalsanex.Torvedor.Agro
 
         private void Refill()
         {
+            mStockVoucherFileFilter = this.stockVoucherFileFilterLookUpEdit.EditValue is int ? (int)this.stockVoucherFileFilterLookUpEdit.EditValue : 0;
             stockMoveTableAdapter.Fill(stockToAssetCXActionDataSet.StockMove, mStockVoucherFileFilter, 35);
         }
         #endregion
