@@ -199,6 +199,7 @@ namespace Jalsanex.Torvedor.Agro
                     mWaitBox.Line = WaitBox.WaitMsgSave;
                     mWaitBox.Start(WaitBox.WaitCapProcess, false);
 
+                    mPluginWarnings.Clear();
                     string warnings = UpdateAll();
                     if (!string.IsNullOrEmpty(warnings))
                     {
@@ -306,6 +307,7 @@ namespace Jalsanex.Torvedor.Agro
             }
             else
             {
+                mTaxYear = new TaxYear();
                 secondaryAccountLayoutItem.Enabled = false;
                 taxYearNameSpaceItem.Text = ContoMessageBox.WarningNoTaxYear;
             }
