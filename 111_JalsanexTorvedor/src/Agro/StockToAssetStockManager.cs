@@ -148,6 +148,7 @@ namespace Jalsanex.Torvedor.Agro
 
 			if (mFinalizeIt)
 			{
+				Transaction.Save("StockToAssetFinalize");
 				try
 				{
 					// A finalize error is not rethrown. Its message, prefixed with the reference
@@ -156,7 +157,7 @@ namespace Jalsanex.Torvedor.Agro
 				}
 				catch(Exception ex)
 				{
-					Transaction.Rollback();
+					Transaction.Rollback("StockToAssetFinalize");
 					base.Warnings.AppendLine(string.Format("{0}: {1}", stockMoveRow.IsReferenceNull() ? stockMoveRow.Name : stockMoveRow.Reference , ex.Message));
 				}
 			}
