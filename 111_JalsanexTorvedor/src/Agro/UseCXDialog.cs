@@ -84,7 +84,7 @@ namespace Jalsanex.Torvedor.Agro
       mUse.StockVoucherFileId = 0;
 
       // üzemi év kiterjedésének és nyitottságának ellenőrzése.
-      if (!mTaxYear.IsLoaded)
+      if (!mTaxYear.IsLoaded || !(moveDateEdit.EditValue is DateTime))
       {
         throw new NoNullAllowedException(ContoMessageBox.WarningNoTaxYear);
       }
@@ -162,6 +162,7 @@ namespace Jalsanex.Torvedor.Agro
 
           mWaitBox.Line = WaitBox.WaitMsgSave;
           mWaitBox.Start(WaitBox.WaitCapProcess);
+          mPluginWarnings.Clear();
           var warning = this.UpdateAll();
           if (!string.IsNullOrEmpty(warning))
           {
