@@ -102,7 +102,7 @@ namespace Jalsanex.Torvedor.Agro
             mWeightGain.TaxYearId = 0;
             mWeightGain.StockVoucherFileId = 0;
 
-            if (!mTaxYear.IsLoaded)
+            if (!mTaxYear.IsLoaded || !(moveDateEdit.EditValue is DateTime))
             {
                 throw new NoNullAllowedException(ContoMessageBox.WarningNoTaxYear);
             }
@@ -176,6 +176,7 @@ namespace Jalsanex.Torvedor.Agro
                     mWaitBox.Line = Jalsanex.Base.WaitBox.WaitMsgSave;
                     mWaitBox.Start(Jalsanex.Base.WaitBox.WaitCapProcess, false);
 
+                    mPluginWarnings.Clear();
                     string lWarnings = UpdateAll();
 
                     if (!String.IsNullOrEmpty(lWarnings))
