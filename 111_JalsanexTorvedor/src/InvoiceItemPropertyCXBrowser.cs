@@ -357,9 +357,10 @@ namespace Jalsanex.Torvedor
 			}
 			
 			// Fájl
+			invoiceFileFilterComboBox.EditValue = null;
 			taxYearFilterComboBox.EditValue = Settings.TaxYearFilter;
-			// When no file is stored, the file combo keeps its current value instead of being
-			// cleared.
+			// When no file is stored, the file combo keeps only the value the tax year selection
+			// gave it.
 			if (Settings.InvoiceFileFilter.HasValue)
 			{
 				invoiceFileFilterComboBox.EditValue = Settings.InvoiceFileFilter;
@@ -510,6 +511,8 @@ namespace Jalsanex.Torvedor
 		private void Refill(int gotoId)
 		{
 			browserGrid.BeginUpdate();
+			try
+			{
 
 			UpdateFilters();
 			// gridoszlop beallítása
@@ -563,8 +566,11 @@ namespace Jalsanex.Torvedor
 			// row.
 			Id = gotoId;
 			SetPrimaryKey();
-
-			browserGrid.EndUpdate();
+			}
+			finally
+			{
+				browserGrid.EndUpdate();
+			}
 				
 			BringToFront();
 			Focus();
