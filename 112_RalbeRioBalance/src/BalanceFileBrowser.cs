@@ -318,6 +318,7 @@ namespace RalbeRio.Balance
                             {
                                 if (CMessageBox.Show(this, LocalText.TableHasLines, string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, string.Empty) == DialogResult.No)
                                 {
+                                    tr.Rollback();
                                     return;
                                 }
                             }
