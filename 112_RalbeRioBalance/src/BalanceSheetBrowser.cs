@@ -149,6 +149,11 @@ namespace RalbeRio.Balance
             // The selection is cleared so that no file from the previous fiscal year stays
             // selected.
             ledgerBalanceCombo.SelectedIndex = -1;
+
+            if ( id > 0 )
+            {
+                GetTaxyearDate( id );
+            }
         }
         #endregion
 
