@@ -212,13 +212,21 @@ namespace RalbeRio.Balance
                     gridView.Columns.Add(newGridColumn);
                     mGeneratedGridColumns.Add(newGridColumn);
                 }
-
-                browserGrid.EndUpdate();
-                gridView.EndUpdate();
             }
             catch (Exception ex)
             {
                 CMessageBox.Warning(this, ex);
+            }
+            finally
+            {
+                if (!balanceSheetBindingSource.RaiseListChangedEvents)
+                {
+                    balanceSheetBindingSource.RaiseListChangedEvents = true;
+                    balanceSheetBindingSource.ResetBindings(true);
+                }
+
+                browserGrid.EndUpdate();
+                gridView.EndUpdate();
             }
         }
         #endregion
@@ -236,7 +244,7 @@ namespace RalbeRio.Balance
             for (var i = 5; i < dataSet.BalanceSheet.Columns.Count; i++)
             {
                 var done = true;
-                // Repeats passes over the rows until a pass meets no empty linked group in this
+                // Repeats passes over the rows until a pass fills no further group in this
                 // column.
                 while (done)
                 {
@@ -248,7 +256,6 @@ namespace RalbeRio.Balance
                     {
                         if (row.TypeId != 2 || !row.IsNull(i) || row.LinkCount == 0) continue;
 
-                        done = true;
                         sum = null;
 
                         var calculable = false;
@@ -261,6 +268,7 @@ namespace RalbeRio.Balance
                             if (itemRow.Id != row.Id) continue;
 
                             var targetRow = dataSet.BalanceSheet.FirstOrDefault(r => r.Id == itemRow.ChildLedgerBalanceItemId);
+                            if (targetRow == null) continue;
                             // Here "calculable" set to true means this group is blocked for this
                             // pass, and it stays empty.
                             if (targetRow.IsNull(i) && targetRow.TypeId == 2 && targetRow.LinkCount > 0) // Ha csoport és üres, akkor nem számolható
@@ -269,12 +277,18 @@ namespace RalbeRio.Balance
                                 break; 
                             }
 
+                            if (targetRow.IsNull(i)) continue;
+
                             // Kiszámoljuk be a csoportelembe az összeget
                             sum = (sum ?? 0) + ((decimal)targetRow[i] * itemRow.Side);
                         }
 
                         // If no linked item matched, sum stays null and the cell stays empty.
-                        if (!calculable && sum != null) row[i] = sum.Value;
+                        if (!calculable && sum != null)
+                        {
+                            row[i] = sum.Value;
+                            done = true;
+                        }
                     }
                 }
             }
