@@ -30,9 +30,9 @@ namespace RalbeRio.Balance
 
         private void CheckBalanceAccounts_Load(object sender, EventArgs e)
         {
-            // Only a negative value falls back to the current tax year; the constructor's default
-            // of 0 is kept and passed on as is.
-            if (TaxYearId < 0)
+            // A value of 0 or less, including the constructor's default, falls back to the current
+            // tax year.
+            if (TaxYearId <= 0)
             {
                 TaxYearId = Globals.CurrentTaxYearId;
             }
