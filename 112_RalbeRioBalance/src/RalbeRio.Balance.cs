@@ -241,6 +241,7 @@ namespace RalbeRio.Balance
 				 }   
 				 InitializeDataSet();
 				 ledgerBalanceBuilderDataSet = ABalanceBuilderDataSet;
+				 this.ledgerBalanceBindingSource.DataSource = this.ledgerBalanceBuilderDataSet;
 				 // The dataset must hold at least one LedgerBalance row; LedgerBalanceRow is null
 				 // on an empty table and this line would throw. The first row supplies the id and
 				 // the tax year.
@@ -377,10 +378,10 @@ namespace RalbeRio.Balance
 				// Deleted child rows go first, before the header is saved, so a removed balance
 				// has no item rows still pointing at it. Select with a row-state filter returns
 				// only the matching rows, and Update sends just those.
-				ledgerBalanceItemTableAdapter.Update(ledgerBalanceBuilderDataSet.LedgerBalanceItem.Select(null, null, DataViewRowState.Deleted));
 				ledgerBalanceItemAccountTableAdapter.Update(ledgerBalanceBuilderDataSet.LedgerBalanceItemAccount.Select(null, null, DataViewRowState.Deleted));
 				ledgerBalanceItemLinkTableAdapter.Update(ledgerBalanceBuilderDataSet.LedgerBalanceItemLink.Select(null, null, DataViewRowState.Deleted));
 				ledgerBalanceItemValuesTableAdapter.Update(ledgerBalanceBuilderDataSet.LedgerBalanceItemValue.Select(null, null, DataViewRowState.Deleted));
+				ledgerBalanceItemTableAdapter.Update(ledgerBalanceBuilderDataSet.LedgerBalanceItem.Select(null, null, DataViewRowState.Deleted));
 
 				// The header is saved between the child deletes and the child updates and inserts,
 				// so its deletions happen after its children are gone and its insert happens
