@@ -153,7 +153,7 @@ namespace RalbeRio.Project
 				command.Parameters.Clear();
 				// This is a prefix match: "Ab" selects the first name starting with "Ab" in Name
 				// order.
-				command.Parameters.AddWithValue("@ProjectName", name + "%");
+				command.Parameters.AddWithValue("@ProjectName", name.Replace("[", "[[]") + "%");
 
 				try
 				{
