@@ -408,6 +408,7 @@ namespace RalbeRio.Project
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
             // The change log is looked up by the row's AvatarId, not the project Id.
+            if (Browser.CurrentRow == null) return;
             ChangeLog.ShowRecordChangeLog((int)Browser.CurrentRow.Cells[avatarIdColumn.Index].Value, this);
         }
 
