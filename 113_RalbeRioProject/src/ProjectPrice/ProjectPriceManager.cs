@@ -319,7 +319,7 @@ namespace RalbeRio.Project.ProjectPrice
 								ISNULL(pp.IsActive, CAST(0 AS BIT)) AS IsActive,
 								CASE WHEN i.ProjectId = pp.ProjectId THEN CAST(1 AS BIT) ELSE CAST(0 AS BIT) END AS ProjectPriceIsValid,
 								--CASE WHEN IsNull(i.FinalizedAt, GetDate()) BETWEEN pp.ValidFrom AND pp.ValidUntil THEN CAST(1 AS BIT) ELSE CAST(0 AS BIT) END AS DateIsValid,
-                                CASE WHEN ISNULL(i.CompletionDate,  GetDate()) BETWEEN pp.ValidFrom AND pp.ValidUntil THEN CAST(1 AS BIT) ELSE CAST(0 AS BIT) END AS DateIsValid,
+                                CASE WHEN COALESCE(i.CompletionDate, i.FinalizedAt, GetDate()) BETWEEN pp.ValidFrom AND pp.ValidUntil THEN CAST(1 AS BIT) ELSE CAST(0 AS BIT) END AS DateIsValid,
 								CASE WHEN pp.IsPartnerScopeLimited = 0 OR (SELECT COUNT(*) FROM ProjectPricePartner WHERE ProjectPriceId = i.ProjectPriceId AND PartnerId = ia.PartnerId) = 1 THEN CAST(1 AS BIT) ELSE CAST(0 AS BIT) END AS PartnerIsValid
 							FROM 
 								dbo.Invoice i
