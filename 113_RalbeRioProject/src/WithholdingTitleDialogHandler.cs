@@ -98,6 +98,7 @@ namespace RalbeRio.Project
                 if (result == DialogResult.OK)
                 {
                     Id = dialog.Id;
+                    GetWithholdingTitleDataById();
                     ret = RecResults.InsUpd;
                 }
                 else if (result == DialogResult.Abort)
