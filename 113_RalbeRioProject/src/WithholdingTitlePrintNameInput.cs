@@ -48,7 +48,7 @@ namespace RalbeRio.Project
             // Required for Windows Form Designer support
             InitializeComponent();
             SetConnection();
-            mLanguageId = languageId;
+            mLanguageId = languageId ?? string.Empty;
             mId = workDataSet.WithholdingTitle[0].Id;
             mIsNewRec = String.IsNullOrEmpty(mLanguageId);
             if (mIsNewRec)
