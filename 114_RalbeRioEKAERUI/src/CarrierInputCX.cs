@@ -136,6 +136,7 @@ namespace RalbeRio.EKAER.UI
             // Setting 0 and validating at once takes the same path as a user edit, so
             // partnerEdit_Validated clears the partner data and enables the name fields again.
             partnerEdit.EditValue = 0;
+            partnerEdit.IsModified = true;
             partnerEdit.DoValidate();
         }
         #endregion // Event Handlers
