@@ -119,7 +119,7 @@ namespace RalbeRio.EKAER.UI
       ekaerTradeCardBindingSource.ResetCurrentItem();
 
       // With an empty trade card table, no bindings are added and the editors stay unbound. A site
-      // choice then calls the fill with a null row.
+      // choice then skips the fill.
       if (mEKAERTradeCardRow != null)
       {
         // Finalized cards (TypeId 1) are always read-only here, whatever readOnly the caller passed.
@@ -194,7 +194,7 @@ namespace RalbeRio.EKAER.UI
       var divisionInfoRow = this.divisionLookupDataSet.DivisionInfo.FindById(divisionId);
 
       // An Id missing from the loaded DivisionInfo table leaves the card unchanged.
-      if(divisionInfoRow != null)
+      if(divisionInfoRow != null && mEKAERTradeCardRow != null)
       {
         FillTradeCardByDivisionInfo(tradeCardDataSet.EKAERTradeCard, mEKAERTradeCardRow, divisionLookupDataSet.DivisionInfo, divisionInfoRow);
       }
