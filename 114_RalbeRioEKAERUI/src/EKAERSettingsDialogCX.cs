@@ -246,11 +246,12 @@ namespace RalbeRio.EKAER.UI
 			if (rows.Length > 0)
 			{
 				// Every current user row is tested in order. The first failure stops the loop, so
-				// later rows keep their earlier validity. An exception counts as a failure, with
-				// whatever message was last set.
+				// later rows keep their earlier validity. An exception counts as a failure of the
+				// row being tested, with the exception's message.
 				bool testResult = false;
 				using (WaitOverlay waitOverlay = new WaitOverlay(this, WaitBox.WaitMsgVerify, false))
 				{
+					EKAERSettingsDataSet.EKAERContoUserSettingsRow currentRow = null;
 					try
 					{
 						EKAERVersion.Value appliedVersion = EKAERVersion.ApplyVersion(ekaerVersion, mTestMode);
@@ -261,6 +262,7 @@ namespace RalbeRio.EKAER.UI
 							string loginName = row.IsLoginNameNull() ? null : row.LoginName;
 							string passwordHash = row.IsPasswordHashNull() ? null : row.PasswordHash;
 							string signingKey = row.IsSigningKeyNull() ? null : row.SigningKey;
+							currentRow = row;
 							waitOverlay.Text = loginName + Environment.NewLine + EKAERSettings.MsgInfWaitForNAV;
 							testResult = mEKAERManager.AuthenticationTest(mTestMode, appliedVersion, loginName, passwordHash, signingKey, mVATNumber, out errorMessage);
 							validity = testResult ? DataValidity.Value.Valid : DataValidity.Value.Invalid;
@@ -272,9 +274,15 @@ namespace RalbeRio.EKAER.UI
 							}
 						}
 					}
-					catch
+					catch (Exception ex)
 					{
 						testResult = false;
+						errorMessage = ex.Message;
+						if (currentRow != null)
+						{
+							currentRow.Validity = (int)DataValidity.Value.Invalid;
+							errorMessage = (currentRow.IsLoginNameNull() ? null : currentRow.LoginName) + Environment.NewLine + errorMessage;
+						}
 					}
 				}
 				if (!testResult)
