@@ -89,6 +89,7 @@ namespace RalbeRio.EKAER.UI
             // Zero means no partner. Validating straight away runs partnerEdit_Validated, which
             // clears the lookup and opens the manual fields again.
             partnerEdit.EditValue = 0;
+            partnerEdit.IsModified = true;
             partnerEdit.DoValidate();
         }
 
