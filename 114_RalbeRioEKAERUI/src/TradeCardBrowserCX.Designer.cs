@@ -322,7 +322,7 @@ namespace RalbeRio.EKAER.UI
             this.ekaerSettingsBtn,
             this.printerNameLabel,
             this.printBtn});
-            this.headRibbon.MaxItemId = 16;
+            this.headRibbon.MaxItemId = 19;
             this.headRibbon.Size = new System.Drawing.Size(1192, 50);
             // 
             // tradeCardBrowserDataSet
@@ -514,7 +514,7 @@ namespace RalbeRio.EKAER.UI
             // reportArrivalBtn
             // 
             this.reportArrivalBtn.Caption = "Érkezés jelentése";
-            this.reportArrivalBtn.Id = 0;
+            this.reportArrivalBtn.Id = 18;
             this.reportArrivalBtn.ImageOptions.ImageUri.Uri = "snap/finishmerge";
             this.reportArrivalBtn.Name = "reportArrivalBtn";
             this.reportArrivalBtn.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ReportArrivalBtn_ItemClick);
@@ -552,7 +552,7 @@ namespace RalbeRio.EKAER.UI
             // ekaerSettingsBtn
             // 
             this.ekaerSettingsBtn.Caption = "EKÁER beállítások";
-            this.ekaerSettingsBtn.Id = 16;
+            this.ekaerSettingsBtn.Id = 17;
             this.ekaerSettingsBtn.ImageOptions.ImageUri.Uri = "diagramicons/propertiespanel";
             this.ekaerSettingsBtn.Name = "ekaerSettingsBtn";
             this.ekaerSettingsBtn.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ekaerSettingsBtn_ItemClick);
