@@ -1169,6 +1169,9 @@ namespace RalbeRio.EKAER.UI
 			RalbeRio.Report.PrinterBox reportPrinterDialog = new RalbeRio.Report.PrinterBox(mPrinterName, mCopies, true, mIsNullPrinter);
 			if (reportPrinterDialog.ShowDialog(this, voucherNum) != DialogResult.OK)
 				return;
+			PrinterName = reportPrinterDialog.PrinterName;
+			mCopies = reportPrinterDialog.Copies;
+			mIsNullPrinter = reportPrinterDialog.IsNullPrinter;
 
 			RecResults result = RecResults.Initial;
 			string errorText = null;
