@@ -126,9 +126,9 @@ namespace RalbeRio.EKAER.UI
             {
                 cx.Id = Id;
                 ((CXBaseForm)cx).AutoFill = AutoFill;
-                // MultiSelect is always set to false here, so the later check on cx.MultiSelect
-                // reads back a value that is false unless the browser form itself changes it.
-                cx.MultiSelect = false;
+                // MultiSelect is taken from the handler, so the later check on cx.MultiSelect
+                // reads back the caller's choice unless the browser form itself changes it.
+                cx.MultiSelect = MultiSelect;
 
                 result = ((CXBaseForm)cx).SafeShowDialog(owner);
 
