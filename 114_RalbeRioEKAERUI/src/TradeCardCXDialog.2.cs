@@ -374,7 +374,7 @@ namespace RalbeRio.EKAER.UI
             //
             // settingsMenuManager
             //
-            this.settingsMenuManager.DockControls.Add(this.linkBarDockControl);
+            this.linkBrowserBarManager.DockControls.Add(this.linkBarDockControl);
             //
             // barDockControlTop
             //
@@ -1374,7 +1374,7 @@ namespace RalbeRio.EKAER.UI
             //
             this.linkBarDockControl.CausesValidation = false;
             this.linkBarDockControl.Location = new System.Drawing.Point(14, 476);
-            this.linkBarDockControl.Manager = this.settingsMenuManager;
+            this.linkBarDockControl.Manager = this.linkBrowserBarManager;
             this.linkBarDockControl.Name = "linkBarDockControl";
             this.linkBarDockControl.Size = new System.Drawing.Size(221, 28);
             this.linkBarDockControl.Text = "standaloneBarDockControl1";
