@@ -337,6 +337,10 @@ namespace RalbeRio.EKAER.UI
                     if (this.mEKAERTradeCardRow.TypeId == 1)
                         this.ReadOnly = true;
                 }
+                else
+                {
+                    throw new InvalidValueException(CMessageBox.MsgWarningRecDeleted);
+                }
             } // if
             else
             {
