@@ -101,7 +101,7 @@ namespace RalbeRio.EKAER.UI
             {
                 control.Id = Id;
                 control.AutoFill = AutoFill;
-                control.MultiSelect = false;
+                control.MultiSelect = MultiSelect;
 
                 result = control.SafeShowDialog(owner);
 
@@ -109,8 +109,8 @@ namespace RalbeRio.EKAER.UI
                 // after Cancel.
                 if (result == DialogResult.OK)
                 {
-                    // MultiSelect was set to false above, so this branch runs only if the control
-                    // changes it during the dialog.
+                    // MultiSelect was copied from the handler above, so this branch runs for a
+                    // multi-select pick.
                     if (control.MultiSelect)
                     {
                         SelectedIdentifiers = control.SelectedIdentifiers;
