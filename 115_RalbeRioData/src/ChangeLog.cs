@@ -93,7 +93,7 @@ namespace RalbeRio.Data {
 					ChangeLogEntry entry = new ChangeLogEntry {
 						Action = (logInfo.ToUpper().StartsWith("DELETED") ? ChangeAction.delete 
 							: (logInfo.ToUpper().StartsWith("FINALIZED") ? ChangeAction.finalized : ChangeAction.insert)),
-						EventId = Guid.NewGuid(),
+						EventId = eventId,
 						TableName = tableName,
 						AvatarId = avatarId,
 						ContoUserId = userId,
@@ -157,7 +157,7 @@ namespace RalbeRio.Data {
 					ChangeLogEntry entry = new ChangeLogEntry {
 						Action = (logInfo.ToUpper().StartsWith("DELETED") ? ChangeAction.delete
 							: (logInfo.ToUpper().StartsWith("FINALIZED") ? ChangeAction.finalized : ChangeAction.insert)),
-						EventId = Guid.NewGuid(),
+						EventId = eventId,
 						TableName = tableName,
 						AvatarId = avatarId,
 						DranenexChangeLog = logInfo
@@ -230,6 +230,11 @@ namespace RalbeRio.Data {
 						headerLog.AppendLine(dataColumn.ColumnName + ": " + oldValue + " -> " + value);
 					}
 				}
+			} else if (dataRow.RowState == DataRowState.Deleted) {
+				foreach (DataColumn dataColumn in dataRow.Table.Columns) {
+					value = dataRow[dataColumn, DataRowVersion.Original].ToString();
+					headerLog.AppendLine(dataColumn.ColumnName + ": " + value);
+				}
 			}
 
 			StringBuilder detailsAppend = new StringBuilder();
@@ -248,6 +253,8 @@ namespace RalbeRio.Data {
 			if (headerLog.Length > 0 || detailsLog.Length > 0) {
 				if (dataRow.RowState == DataRowState.Added) {
 					log.AppendLine("INSERTED");
+				} else if (dataRow.RowState == DataRowState.Deleted) {
+					log.AppendLine("DELETED");
 				} else {
 					log.AppendLine("MODIFIED");
 				}
