@@ -62,9 +62,15 @@ namespace RalbeRio.Data
 						  DataSpaceId,
 						  Access)
 						SELECT
+						  Src.ContoUserId,
+						  Src.DataSpaceId,
+						  Src.Access
+						FROM (
+						SELECT
 						  UDR1.ContoUserId,
-						  DS2.Id,
-						  UDR1.Access
+						  DS2.Id AS DataSpaceId,
+						  UDR1.Access,
+						  ROW_NUMBER() OVER (PARTITION BY UDR1.ContoUserId, DS2.Id ORDER BY DS1.Id) AS RowNo
 						FROM
 						  DataSpace AS DS1
 						  INNER JOIN UserDataRight AS UDR1 ON UDR1.DataSpaceId = DS1.Id
@@ -72,7 +78,9 @@ namespace RalbeRio.Data
 						  LEFT OUTER JOIN UserDataRight AS UDR2 ON (UDR2.ContoUserId = UDR1.ContoUserId) AND (UDR2.DataSpaceId = DS2.Id)
 						WHERE 
 						  (DS1.SrcAvatarId = @FromAvatarId)
-						  AND (UDR2.Access IS NULL);
+						  AND (UDR2.Access IS NULL)) AS Src
+						WHERE
+						  (Src.RowNo = 1);
 
 						-- Adattér jogosultságok klónozása csoportokhoz
 						INSERT INTO GroupDataRight (
@@ -80,9 +88,15 @@ namespace RalbeRio.Data
 						  DataSpaceId,
 						  Access)
 						SELECT
+						  Src.UserGroupId,
+						  Src.DataSpaceId,
+						  Src.Access
+						FROM (
+						SELECT
 						  GDR1.UserGroupId,
-						  DS2.Id,
-						  GDR1.Access
+						  DS2.Id AS DataSpaceId,
+						  GDR1.Access,
+						  ROW_NUMBER() OVER (PARTITION BY GDR1.UserGroupId, DS2.Id ORDER BY DS1.Id) AS RowNo
 						FROM
 						  DataSpace AS DS1
 						  INNER JOIN GroupDataRight AS GDR1 ON GDR1.DataSpaceId = DS1.Id
@@ -90,7 +104,9 @@ namespace RalbeRio.Data
 						  LEFT OUTER JOIN GroupDataRight AS GDR2 ON (GDR2.UserGroupId = GDR1.UserGroupId) AND (GDR2.DataSpaceId = DS2.Id)
 						WHERE 
 						  (DS1.SrcAvatarId = @FromAvatarId)
-						  AND (GDR2.Access IS NULL);";
+						  AND (GDR2.Access IS NULL)) AS Src
+						WHERE
+						  (Src.RowNo = 1);";
                 command.Parameters.AddWithValue("@ToAvatarId", toAvatarId);
                 command.Parameters.AddWithValue("@FromAvatarId", fromAvatarId);
                 command.ExecuteNonQuery();
