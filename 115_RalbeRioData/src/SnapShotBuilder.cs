@@ -151,8 +151,12 @@ namespace RalbeRio.Data
                 }
 
                 // Children are grouped by child table name, so two relations into the same child
-                // table overwrite each other's array.
-                if (childArr.Count > 0) childrenObj[rel.ChildTable.TableName] = childArr;
+                // table share one array.
+                if (childArr.Count > 0)
+                {
+                    if (childrenObj[rel.ChildTable.TableName] is JArray prevArr) prevArr.Merge(childArr);
+                    else childrenObj[rel.ChildTable.TableName] = childArr;
+                }
             }
 
             if (childrenObj.HasValues) selfJson["children"] = childrenObj;
@@ -208,7 +212,7 @@ namespace RalbeRio.Data
                 if (val == DBNull.Value) return null;
 
                 // normalize DateTime → Utc for timestamptz
-                if (val is DateTime dt) return DateTime.SpecifyKind(dt, DateTimeKind.Utc);
+                if (val is DateTime dt) return dt.Kind == DateTimeKind.Local ? dt.ToUniversalTime() : DateTime.SpecifyKind(dt, DateTimeKind.Utc);
                 return val;
             }
             catch
