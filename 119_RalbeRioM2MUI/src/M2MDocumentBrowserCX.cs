@@ -227,6 +227,7 @@ namespace RalbeRio.M2M.UI {
 			if (CMessageBox.Show(this, LocalText.MsgConfirmResumeM2MDocument, CMessageBox.CapConfirmation, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, string.Empty) != DialogResult.Yes)
 				return;
 
+			ResumeResult = null;
 			using (WaitOverlay waitOverlay = new WaitOverlay(this, M2MSettings.MsgInfWaitForNAV, true))
 				await waitOverlay.PerformAsync(ResumeM2MDocumentAsync);
 
@@ -250,7 +251,7 @@ namespace RalbeRio.M2M.UI {
 				ResumeResult = await new M2MManager(Connection, null).ResumeSendDocumentAsync(ResumeFileId, waitOverlay.AbortToken, progress);
 			}
 			catch (TaskCanceledException) {
-				// Reuses a result the service may already have set; if there is none, it makes one
+				// Uses the result of the current run if there is one; if there is none, it makes one
 				// so the abort can still be reported for the right FileId.
 				ResumeResult = ResumeResult ?? new OperationResultSendDocument { FileId = ResumeFileId };
 				ResumeResult.Result = Jalsanex.M2M.OperationResult.Value.Aborted;
