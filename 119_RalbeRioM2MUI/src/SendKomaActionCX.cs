@@ -241,9 +241,9 @@ namespace RalbeRio.M2M.UI
 			}
 			catch (TaskCanceledException)// If the send operation is aborted the method throws this exception.
 			{
-				// A result object that already exists is reused, and only its Result and Message
-				// are overwritten. A new one is created only when none exists yet.
-				SendDocumentResult = SendDocumentResult ?? new OperationResultSendDocument();
+				// A new result object is always created, so no field of an earlier send is carried
+				// over.
+				SendDocumentResult = new OperationResultSendDocument();
 				SendDocumentResult.Result = OperationResult.Value.Aborted;
 				SendDocumentResult.Message = WaitBox.WaitMsgAborted;
 			}
