@@ -412,7 +412,7 @@ namespace RalbeRio.NAV.EVAT
                 return null;
 
             // Reached only in the liability-reduction case, which states an explicit "no refund".
-            if (!returnRequested)
+            if (!returnRequested || !summary.IsRefundable)
                 return new DeclarationStatementsType
                 {
                     returnDecision = ReturnDecisionType.NO,
@@ -457,6 +457,7 @@ namespace RalbeRio.NAV.EVAT
             if (String.IsNullOrWhiteSpace(account.ProviderName)) missingFields.Add("providerName");
             if (String.IsNullOrWhiteSpace(account.ProviderAddress)) missingFields.Add("providerAddress");
             if (String.IsNullOrWhiteSpace(account.OwnerName)) missingFields.Add("bankAccountOwnerName");
+            if (String.IsNullOrWhiteSpace(account.AccountNumber)) missingFields.Add("bankAccountNumber");
             if (String.IsNullOrWhiteSpace(account.SwiftCode)) missingFields.Add("swiftCode");
             if (String.IsNullOrWhiteSpace(account.CountryCode)) missingFields.Add("countryCode");
             if (String.IsNullOrWhiteSpace(account.CurrencyCode)) missingFields.Add("currencyCode");
