@@ -202,6 +202,8 @@ namespace RalbeRio.WorkSheet.Velrera
             ReplaceReportFormula.Text(report, "param_addemptylines", "0");
             ReplaceReportFormula.Text(report, "param_ownPhone", ownPhone);
             report.PrintToPrinter(Copies, true, 0, 0);
+            report.Close();
+            report.Dispose();
 
         }
 
