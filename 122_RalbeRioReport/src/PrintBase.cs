@@ -110,7 +110,7 @@ namespace RalbeRio.Report
 
             // Copies can be null in the table; the editor is only updated when the column holds an
             // int.
-            object r = row["Copies"];
+            object r = row != null ? row["Copies"] : null;
             if (r is int)
             {
                 int rc = (int)r;
