@@ -442,7 +442,7 @@ namespace RalbeRio.Report
 
       if (ZoomLevel == 0) // è stato specificato uno zoom esplicito da keyboard
       {
-        if (Int32.TryParse(zoomCombo.Text, out ZoomLevel))
+        if (Int32.TryParse(zoomCombo.Text, out ZoomLevel) && ZoomLevel >= 0)
         {
           // Typing 150 rewrites the box as "150%" and gives a zoom of 1.5. Non-numeric text leaves
           // the current zoom as it is.
