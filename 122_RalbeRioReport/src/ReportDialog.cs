@@ -417,17 +417,19 @@ namespace RalbeRio.Report
             }
             else
             {
-                // In read-only mode the delete buttons keep whatever state they already had; only
-                // the upload, edit and download buttons are switched off here.
+                // In read-only mode the upload, edit, download and delete buttons are all
+                // switched off here.
                 ReportUploadButton.Enabled = false;
                 ReportDownloadButton.Enabled = false;
 
                 LanguageUploadButton.Enabled = false;
                 LanguageEditButton.Enabled = false;
                 LanguageDownloadButton.Enabled = false;
+                LanguageDeleteButton.Enabled = false;
 
                 SampleUploadButton.Enabled = false;
                 SampleDownloadButton.Enabled = false;
+                SampleDeleteButton.Enabled = false;
             }
 
             // Preview needs both a report file and sample data, in read-only mode as well.
@@ -480,11 +482,13 @@ namespace RalbeRio.Report
 
                 if (saveFileDialog.ShowDialog() == DialogResult.OK)
                 {
-                    FileStream fileStream = new FileStream(saveFileDialog.FileName, FileMode.Create, FileAccess.Write);
-                    // The whole byte array in memory is written out. The stream is not wrapped in
-                    // a using block, so it stays open if Write throws.
-                    fileStream.Write(ReportRow.ReportFile, 0, Convert.ToInt32(ReportRow.ReportFile.Length));
-                    fileStream.Close();
+                    using (FileStream fileStream = new FileStream(saveFileDialog.FileName, FileMode.Create, FileAccess.Write))
+                    {
+                        // The whole byte array in memory is written out. The using block closes
+                        // the stream even if Write throws.
+                        fileStream.Write(ReportRow.ReportFile, 0, Convert.ToInt32(ReportRow.ReportFile.Length));
+                        fileStream.Close();
+                    }
                 }
             }
         }
@@ -810,9 +814,9 @@ namespace RalbeRio.Report
                     foreach (var keyValue in varFormulaFields)
                     {
                         // Variables that already exist for this report are skipped, so running the
-                        // import again adds only new ones. For a new report, Id is still the id
-                        // given to the constructor when this lookup runs.
-                        if (reportDataSet.ReportObject.FindByReportIdName(Id, keyValue.Key.Replace("var_", string.Empty)) == null)
+                        // import again adds only new ones. The lookup uses the row's own Id, which
+                        // is -1 for a new report.
+                        if (reportDataSet.ReportObject.FindByReportIdName(ReportRow.Id, keyValue.Key.Replace("var_", string.Empty)) == null)
                         {
                             reportDataSet.ReportObject.AddReportObjectRow(
                                 reportDataSet.Report.Rows[0] as ReportDataSet.ReportRow,
