@@ -219,6 +219,9 @@ namespace RalbeRio.Report
 					language.Delete();
 				}
 				Grid.Refresh();
+				var stringWriter = new StringWriter();
+				labelDataSet.WriteXml(stringWriter);
+				labelDataSetXML = stringWriter.ToString();
 			}
 		}
 		#endregion
