@@ -162,8 +162,9 @@ namespace RalbeRio.Report
                     DataSet dsSample = new DataSet();
                     try
                     {
-                        // ReadXml consumes the stream from its current position, so a second read
-                        // of the same stream may return an empty set.
+                        // ReadXml consumes the stream from its current position, so the stream is
+                        // rewound first and every read returns the full set.
+                        report.SampleData.Position = 0;
                         dsSample.ReadXml(report.SampleData);
                     }
                     catch (Exception ex)
@@ -460,7 +461,10 @@ namespace RalbeRio.Report
 			string locText = string.Empty;
 			if (report.LocalizedText != null)
 			{
-				locText = report.LocalizedText.ToString();
+				long pos = report.LocalizedText.Position;
+				report.LocalizedText.Position = 0;
+				locText = new StreamReader(report.LocalizedText, Encoding.UTF8).ReadToEnd();
+				report.LocalizedText.Position = pos;
 			}
 
 			return report.Hash.Equals(utils.CalculateReportHash(report.ReportFile, locText));
@@ -555,7 +559,10 @@ namespace RalbeRio.Report
 
                     IsSampleLoaded = true;
 
-                    cmd.Connection.Close();
+                    if (connectionOpenedHere)
+                    {
+                        cmd.Connection.Close();
+                    }
                 }
             }
             finally
@@ -666,7 +673,7 @@ namespace RalbeRio.Report
         public bool SetData(System.Data.DataSet dsData)
         {
             bool done = false;
-            if (report.ReportFile != null || IsReportFromDb == false)
+            if ((report.ReportFile != null && report.ReportFile.Length > 0) || IsReportFromDb == false)
             {
                 if (dsData != null)
                 {
@@ -890,7 +897,7 @@ namespace RalbeRio.Report
                 {
                     // The value is wrapped in single quotes so the formula evaluates to that text
                     // as a string literal.
-                    formula.Text = "'" + newValue + "'";
+                    formula.Text = "'" + newValue.Replace("'", "''") + "'";
                     r = true;
                     break;
                 }
@@ -926,7 +933,7 @@ namespace RalbeRio.Report
                     if (ro.Kind == ReportObjectKind.SubreportObject)
                     {
                         CrystalDecisions.CrystalReports.Engine.SubreportObject srpObj;
-                        CrystalDecisions.CrystalReports.Engine.ReportDocument oSubReportDoc = new CrystalDecisions.CrystalReports.Engine.ReportDocument();
+                        CrystalDecisions.CrystalReports.Engine.ReportDocument oSubReportDoc = null;
                         //Open the subreport and format the object
                         reportName = ro.Name.ToString();
                         srpObj = this.ReportDoc.ReportDefinition.ReportObjects[reportName] as CrystalDecisions.CrystalReports.Engine.SubreportObject;
