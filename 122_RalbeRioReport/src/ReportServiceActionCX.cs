@@ -188,9 +188,9 @@ namespace RalbeRio.Report {
                         ReportServiceFormDataSet.ReportUpdateListRow row = this.reportServiceFormDataSet.ReportUpdateList.NewReportUpdateListRow();
                         row.IsSelected = availableReport.IsMandatory;
                         row.ReportId = availableReport.Id;
-                        // The name is checked against the names loaded from the database. Names
-                        // given to other new rows in this same pass are not checked, so two new
-                        // reports with the same name both get the same suffix.
+                        // The name is checked against the names loaded from the database and
+                        // the names already in the update list, so two new reports with the
+                        // same name get different suffixes.
                         row.Name = this.MakeNameUniqe(availableReport.Name);
                         row.TelleTecde = availableReport.TelleTecde;
                         row.Version = availableReport.Version;
@@ -221,7 +221,8 @@ namespace RalbeRio.Report {
         /// <returns>Uniqe name in current database</returns>
         private string MakeNameUniqe(string name) {
             // Check does it uniqe at all
-            if (this.reportServiceFormDataSet.ReportNames.Select(string.Format("Name LIKE '{0}'", EscapeLikeValue(name)), null, DataViewRowState.CurrentRows).Length == 0) {
+            if (this.reportServiceFormDataSet.ReportNames.Select(string.Format("Name LIKE '{0}'", EscapeLikeValue(name)), null, DataViewRowState.CurrentRows).Length == 0
+                && this.reportServiceFormDataSet.ReportUpdateList.Select(string.Format("Name LIKE '{0}'", EscapeLikeValue(name)), null, DataViewRowState.CurrentRows).Length == 0) {
                 return name;
             }
 
@@ -231,7 +232,8 @@ namespace RalbeRio.Report {
             // "Invoice" and "Invoice 1" both exist, the result is "Invoice 2".
             do {
                 nameUniqe = string.Format("{0} {1}", name, ++index);
-            } while (this.reportServiceFormDataSet.ReportNames.Select(string.Format("Name LIKE '{0}'", EscapeLikeValue(nameUniqe)), null, DataViewRowState.CurrentRows).Length != 0);
+            } while (this.reportServiceFormDataSet.ReportNames.Select(string.Format("Name LIKE '{0}'", EscapeLikeValue(nameUniqe)), null, DataViewRowState.CurrentRows).Length != 0
+                || this.reportServiceFormDataSet.ReportUpdateList.Select(string.Format("Name LIKE '{0}'", EscapeLikeValue(nameUniqe)), null, DataViewRowState.CurrentRows).Length != 0);
 
             return nameUniqe;
         }
@@ -265,8 +267,11 @@ namespace RalbeRio.Report {
             try {
                 // The grid selection is copied into IsSelected first, because the rows to install
                 // are chosen by that column. Whatever the user ticked in the grid overrides the
-                // values seeded when the list was built.
-                this.SetSelectedRows();
+                // values seeded when the list was built. In auto-start mode the seeded values are
+                // kept.
+                if (!this.AutoStartUpdate) {
+                    this.SetSelectedRows();
+                }
 
                 ReportUtils reportUtils = new ReportUtils();
                 ServicePointManager.Expect100Continue = false;
@@ -351,6 +356,8 @@ namespace RalbeRio.Report {
                                 if (!reportVersion.IsLocalizedTextNull() && dr.IsLocalizedTextNull()) {
                                     localizedText = reportVersion.LocalizedText;
                                     dr.LocalizedText = reportVersion.LocalizedText;
+                                } else if (!dr.IsLocalizedTextNull()) {
+                                    localizedText = dr.LocalizedText;
                                 }
                                 dr.ReportTypeId = row.ReportTypeId;
                                 dr.Kind = row.Kind;
