@@ -225,13 +225,13 @@ namespace RalbeRio.Report
 
         /// <summary>
         /// Returns the name unchanged if no row in ReportNames has it. Otherwise it appends the
-        /// first free counter: if "Invoice" and "Invoice 1" exist, the result is "Invoice 2". Only
-        /// names loaded from the database are checked. Names given to earlier rows in the same list
-        /// are not added to ReportNames.
+        /// first free counter: if "Invoice" and "Invoice 1" exist, the result is "Invoice 2". Names
+        /// loaded from the database and names given to earlier rows in the same list are checked.
         /// </summary>
         private string MakeNameUniqe(string name)
         {
-            if (reportServiceFormDataSet.ReportNames.Select(string.Format("Name LIKE '{0}'", EscapeLikeValue(name)), null, DataViewRowState.CurrentRows).Length == 0)
+            if (reportServiceFormDataSet.ReportNames.Select(string.Format("Name LIKE '{0}'", EscapeLikeValue(name)), null, DataViewRowState.CurrentRows).Length == 0
+                && reportServiceFormDataSet.ReportUpdateList.Select(string.Format("Name LIKE '{0}'", EscapeLikeValue(name)), null, DataViewRowState.CurrentRows).Length == 0)
                 return name;
 
             int i = 0;
@@ -240,7 +240,8 @@ namespace RalbeRio.Report
             {
                 result = string.Format("{0} {1}", name, ++i);
             }
-            while (reportServiceFormDataSet.ReportNames.Select(string.Format("Name LIKE '{0}'", EscapeLikeValue(result)), null, DataViewRowState.CurrentRows).Length != 0);
+            while (reportServiceFormDataSet.ReportNames.Select(string.Format("Name LIKE '{0}'", EscapeLikeValue(result)), null, DataViewRowState.CurrentRows).Length != 0
+                || reportServiceFormDataSet.ReportUpdateList.Select(string.Format("Name LIKE '{0}'", EscapeLikeValue(result)), null, DataViewRowState.CurrentRows).Length != 0);
             return result;
         }
 
@@ -365,7 +366,7 @@ namespace RalbeRio.Report
                                 _r.OriginalName = itemRow.OriginalName;
                                 _r.Version = _vr.Version;
 
-                                _r.Hash = _ru.CalculateReportHash(_r.ReportFile, txtVal);
+                                _r.Hash = _ru.CalculateReportHash(_r.ReportFile, _r.IsLocalizedTextNull() ? string.Empty : _r.LocalizedText);
                             }
 
                             _wt.Line = string.Format(LocalText.ReportStoreToDatabase, _cur.ToString(), _rCount.ToString());
