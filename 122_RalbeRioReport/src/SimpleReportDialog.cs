@@ -342,9 +342,11 @@ namespace RalbeRio.Report
 
                 if (saveFile.ShowDialog() == DialogResult.OK)
                 {
-                    FileStream outStream = new FileStream(saveFile.FileName, FileMode.Create, FileAccess.Write);
-                    outStream.Write(ReportRow.ReportFile, 0, Convert.ToInt32(ReportRow.ReportFile.Length));
-                    outStream.Close();
+                    using (FileStream outStream = new FileStream(saveFile.FileName, FileMode.Create, FileAccess.Write))
+                    {
+                        outStream.Write(ReportRow.ReportFile, 0, Convert.ToInt32(ReportRow.ReportFile.Length));
+                        outStream.Close();
+                    }
                 }
             }
         }
@@ -487,7 +489,7 @@ namespace RalbeRio.Report
                 {
                     foreach (KeyValuePair<string, string> row in formulaFieldList)
                     {
-                        if (reportDataSet.ReportObject.FindByReportIdName(this.ReportId, row.Key.Replace("var_", String.Empty)) == null)
+                        if (reportDataSet.ReportObject.FindByReportIdName(ReportRow.Id, row.Key.Replace("var_", String.Empty)) == null)
                         {
                             reportDataSet.ReportObject.AddReportObjectRow((ReportDataSet.ReportRow)reportDataSet.Report.Rows[0], row.Key.Replace("var_", String.Empty), row.Value, 1, false);
                         }
