@@ -621,6 +621,7 @@ namespace RalbeRio.NAV.EVAT.UI
 			bool lGroup = Mode == EVATDeclarationActionMode.Group;
 			var lPartnerNameType = PartnerNameType;
 			var lHeader = CreateHeader();
+			mSubmitResult = null;
 			try
 			{
 				IProgress<string> lProgress = new Progress<string>(report => { waitOverlay.Text = report; });
@@ -633,8 +634,8 @@ namespace RalbeRio.NAV.EVAT.UI
 			}
 			catch (TaskCanceledException)
 			{
-				// A cancel can surface after a partial result was assigned; reusing it keeps
-				// whatever the sender already returned and only marks it aborted.
+				// The field was cleared before the run, so a cancel never marks an earlier run's
+				// result; a fresh result is marked aborted.
 				mSubmitResult = mSubmitResult ?? new EVATDeclarationRunResult();
 				mSubmitResult.Aborted = true;
 			}
