@@ -162,6 +162,10 @@ namespace RalbeRio.NAV.EVAT.UI
                 // Refreshes the grid so the declaration state is visible afterwards.
                 OnRecRefreshCommand();
             }
+            catch (Exception ex)
+            {
+                CMessageBox.Warning(this, ex.Message);
+            }
             finally
             {
                 mSending = false;
