@@ -128,9 +128,12 @@ namespace Jalsanex.Import.BaseData
             catch (System.Exception ex)
             {
                 CMessageBox.Warning(ex.Message);
+                this.importButton.Enabled = false;
+                import.IsFileLoaded = false;
+                return;
             }
             
-            // The grid is bound even after a load failure, so it shows whatever import now holds.
+            // The grid is bound only after a successful load, so it shows what import now holds.
             // Column 2 is the name column that Perform reads.
             grid.DataSource = import.importTableBindingSource;
             grid.Columns[2].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
@@ -360,6 +363,11 @@ namespace Jalsanex.Import.BaseData
                             }
                         }
                     }
+                    catch
+                    {
+                        index--;
+                        throw;
+                    }
                     finally 
                     {
                         // index counts every processed row, so a failure caught outside the
@@ -370,8 +378,8 @@ namespace Jalsanex.Import.BaseData
             }
             catch (System.Exception ex)
             {
-                // This catch covers failures while building the rows, before the transaction
-                // starts. Those end the loop, and later rows are not imported.
+                // This catch covers failures while building the rows and while opening the
+                // connection or transaction. Those end the loop, and later rows are not imported.
                 grid.Rows[index].ErrorText = ex.Message;
             }
             finally
