@@ -382,7 +382,7 @@ namespace QuaraTor.Firm
 
 		protected override void OnRecDeleteCommand()
 		{
-			if (this.CurrencyExchangeKey == null)
+			if (this.CurrencyExchangeKey.Valid == null)
 			{
 				return;
 			}

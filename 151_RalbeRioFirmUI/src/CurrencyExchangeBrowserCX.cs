@@ -450,7 +450,7 @@ using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
     /// </summary>
     protected override void OnRecDeleteCommand()
     {
-      if (CurrencyExchangeKey == null)
+      if (CurrencyExchangeKey.Valid == null)
       {
         return;
       }
