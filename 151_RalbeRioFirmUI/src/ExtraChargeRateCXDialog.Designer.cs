@@ -132,7 +132,7 @@ namespace RalbeRio.Firm.UI
                 throw new NoNullAllowedException(shortNameLayoutItem.Text);
             }
 
-            if (tax.Rate == decimal.Zero)
+            if (tax.Rate == decimal.Zero && !tax.IsBAFRate)
             {
                 throw new NoNullAllowedException(rateLayoutItem.Text);
             }

@@ -148,7 +148,7 @@ namespace RalbeRio.Firm.UI
 
             // LocateByValue returns int.MinValue when no row matches. Focus only moves when a row
             // with that tax year is found.
-            int focusedVoucherFileId = extraChargeRateTypeMainView.LocateByValue(colTaxYearId.FieldName, focusedTaxYearId);
+            int focusedVoucherFileId = extraChargeRateTypeMainView.LocateByValue(taxDataSet.ExtraChargeRateType.TaxYearIdColumn.ColumnName, focusedTaxYearId);
 
             if (focusedVoucherFileId != int.MinValue)
             {

@@ -147,7 +147,8 @@ namespace RalbeRio.Firm.UI
 
         /// <summary>
         /// The name, the short name and a nonzero rate are required. The rate editor shows zero as
-        /// empty, so a rate of 0 is reported as a missing field.
+        /// empty, so a rate of 0 is reported as a missing field, unless IsBAFRate is set and zero is
+        /// the forced value.
         /// </summary>
         protected override void OnValidate()
         {
@@ -162,7 +163,7 @@ namespace RalbeRio.Firm.UI
             {
                 throw new NoNullAllowedException(shortNameLayoutItem.Text);
             }
-            else if (tax.Rate == 0)
+            else if (tax.Rate == 0 && !tax.IsBAFRate)
             {
                 throw new NoNullAllowedException(rateLayoutItem.Text);
             }
@@ -435,7 +436,7 @@ namespace RalbeRio.Firm.UI
             }
 
             // Refocuses the edited or new row when the grid still contains it.
-            int rowHandle = extraChargeRateTypeMainView.LocateByValue(colTaxYearId.FieldName, selectedRowTaxYearId);
+            int rowHandle = extraChargeRateTypeMainView.LocateByValue(taxDataSet.ExtraChargeRateType.TaxYearIdColumn.ColumnName, selectedRowTaxYearId);
             if (rowHandle != GridControl.InvalidRowHandle)
             {
                 extraChargeRateTypeMainView.FocusedRowHandle = rowHandle;
