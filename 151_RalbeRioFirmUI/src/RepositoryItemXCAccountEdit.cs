@@ -50,8 +50,8 @@ namespace RalbeRio.Firm.UI
 		}
 
 		/// <summary>
-		/// Change notifications are batched into one. Only what the base Assign copies is taken
-		/// over; the account settings below stay as they were.
+		/// Change notifications are batched into one. The base settings are copied, then the
+		/// account settings below (tax year, layer, placeholder, secondary) are taken from the source.
 		/// </summary>
 		public override void Assign(RepositoryItem item)
 		{
@@ -59,6 +59,12 @@ namespace RalbeRio.Firm.UI
 			try
 			{
 				base.Assign(item);
+				if (!(item is RepositoryItemXCAccountEdit source))
+					return;
+				TaxYearId = source.TaxYearId;
+				LayerId = source.LayerId;
+				AllowPlaceholder = source.AllowPlaceholder;
+				SecondaryAccount = source.SecondaryAccount;
 			}
 			finally
 			{
