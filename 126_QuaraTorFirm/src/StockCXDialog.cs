@@ -499,8 +499,18 @@ namespace QuaraTor.Firm
             bool success = false;
 
             SqlConnection sqlConn = Connection;
-            sqlConn.Open();
-            SqlTransaction tran = sqlConn.BeginTransaction();
+            SqlTransaction tran;
+            try
+            {
+                sqlConn.Open();
+                tran = sqlConn.BeginTransaction();
+            }
+            catch
+            {
+                sqlConn.Close();
+                wait.Stop();
+                throw;
+            }
             try
             {
                 using (SqlCommand sqlComm = new SqlCommand())
