@@ -123,8 +123,8 @@ namespace RalbeRio.EKAER.UI
                 // The change history is written before Update, inside the same transaction,
                 // because Update accepts the row changes and the pending differences would then be
                 // lost.
-                RalbeRio.Data.ChangeLog.StoreTableChangeLog(this.systemDefaultDataSet.SystemDefault, (int)TableType.SystemDefault, ContoUser.Id, conn, trans);
-                this.systemDefaultTableAdapter.Update(this.systemDefaultDataSet.SystemDefault);
+                RalbeRio.Data.ChangeLog.StoreTableChangeLog(changedDS.SystemDefault, (int)TableType.SystemDefault, ContoUser.Id, conn, trans);
+                this.systemDefaultTableAdapter.Update(changedDS.SystemDefault);
                 trans.Commit();
 
                 // azt mutatjuk, amit mentettünk

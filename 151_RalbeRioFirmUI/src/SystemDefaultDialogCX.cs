@@ -258,13 +258,13 @@ namespace RalbeRio.Firm.UI
                 // The change log is written before Update, inside the same transaction, because
                 // Update resets the row states and the original values the log compares against
                 // would be lost.
-                ChangeLog.StoreTableChangeLog(systemDefaultDataSet.SystemDefault,
+                ChangeLog.StoreTableChangeLog(systemDefaults.SystemDefault,
                                               (int)TableType.Firm,
                                               ContoUser.Id,
                                               conn,
                                               tran);
 
-                this.systemDefaultTableAdapter.Update(systemDefaultDataSet.SystemDefault);
+                this.systemDefaultTableAdapter.Update(systemDefaults.SystemDefault);
 
                 tran.Commit();
 
