@@ -258,9 +258,7 @@ namespace RalbeRio.Firm.UI
                 {
                     taxExportRow.RowError = LocalText.MsgErrTaxExportBothColumnsEmpty;
                 }
-                // When both columns are empty, both are '\0' and so also equal. This check then
-                // overwrites the "both empty" message, since a row holds only one RowError.
-                if (amountColumn == taxColumn)
+                else if (amountColumn == taxColumn)
                 {
                     taxExportRow.RowError = LocalText.MsgErrTaxExportColumnsAreEqual;
                 }
