@@ -303,8 +303,9 @@ namespace WelnoLix
             }
             catch (Exception err)
             {
-                // Any exception stops reading and is only shown in a message box, so Rows keeps
-                // the lines read before the failure and the constructor returns normally.
+                // Any exception stops reading and is only shown in a message box. Rows is emptied
+                // so no partial result is returned, and the constructor returns normally.
+                Rows.Clear();
                 CMessageBox.Error("Hiba történt a feldolgozás során", err);
             }
         }

@@ -12,7 +12,7 @@ namespace WelnoLix
     /// <summary>
     /// Parses an invoice export into Rows, and an optional payment listing into OrdinalList,
     /// entirely inside the constructor. Any failure while reading is shown to the user rather than
-    /// thrown, so callers can get partial or empty Rows.
+    /// thrown, and Rows is then left empty.
     /// </summary>
     public class IpuTxtImport
     {
@@ -153,7 +153,7 @@ namespace WelnoLix
         private void ReadFile()
         {
             // Any exception below, including the direction check, ends up in the message box. Rows
-            // already added stay in the list.
+            // already added are dropped.
             try
             {
                 char tokenSeparator = '\t';
@@ -451,9 +451,9 @@ namespace WelnoLix
                     bufferString = GetToken(tokenList, 11);
                     if (!string.IsNullOrEmpty(bufferString))
                     {
-                        // Any non-empty value other than "+" counts as -1. An empty column leaves
-                        // Side at 0.
-                        if (bufferString.Equals("+"))
+                        // Any non-empty value other than "+", ignoring surrounding whitespace,
+                        // counts as -1. An empty column leaves Side at 0.
+                        if (bufferString.Trim().Equals("+"))
                         {
                             newRow.Side = 1;
                         }
@@ -574,6 +574,8 @@ namespace WelnoLix
             }
             catch (Exception exc)
             {
+                this.Rows.Clear();
+                this.OrdinalList.Clear();
                 CMessageBox.Error("Hiba történt a feldolgozás során", exc);
             }
         }
