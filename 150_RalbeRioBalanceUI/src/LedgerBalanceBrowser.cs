@@ -335,7 +335,11 @@ namespace RalbeRio.Balance.UI
                                 DialogResult ans = CMessageBox.Show(this, LocalText.TableHasLines,
                                     String.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Question,
                                     MessageBoxDefaultButton.Button2, String.Empty);
-                                if (ans == DialogResult.No) return;
+                                if (ans == DialogResult.No)
+                                {
+                                    SQLTransaction.Rollback();
+                                    return;
+                                }
                             }
                             // The deletes run from the leaves upward. The first three subqueries
                             // find their rows through LedgerBalanceItem, so the items must still
