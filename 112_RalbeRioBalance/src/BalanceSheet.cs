@@ -41,6 +41,8 @@ namespace RalbeRio.Balance
                             {
                                 var dataRowLevel3 = balanceSheetReportDataSet.BalanceSheet.
                                         FindById(linkRow.ChildLedgerBalanceItemId);
+                                if(dataRowLevel3 == null)
+                                    continue;
 
                                 if(dataRowLevel3.IsSumAmountNull())
                                 {

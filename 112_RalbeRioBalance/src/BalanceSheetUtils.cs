@@ -17,8 +17,8 @@ namespace RalbeRio.Balance
             decimal? sumAmount;
             decimal? baseSumAmount;
             bool anyRow = true;
-            // Repeats passes until a pass finds no unfilled line-summary row with links, so sums
-            // nested several levels deep resolve bottom-up.
+            // Repeats passes until a pass fills no further line-summary row, so sums nested
+            // several levels deep resolve bottom-up.
             while (anyRow)
             {
                 anyRow = false;
@@ -29,7 +29,6 @@ namespace RalbeRio.Balance
                     if (parentRow.TypeId == (int)LedgerBalanceItemType.Value.LineSummary &&
                         parentRow.IsSumAmountNull() && parentRow.LinkCount > 0)
                     {
-                        anyRow = true;
                         sumAmount = null;
                         baseSumAmount = null;
                         bool childRowHasNotSum = false;
@@ -38,6 +37,7 @@ namespace RalbeRio.Balance
                             if (linkRow.Id == parentRow.Id)
                             {
                                 BalanceSheetReportDataSet.BalanceSheetRow childRow = dataSet.BalanceSheet.FindById(linkRow.ChildLedgerBalanceItemId);
+                                if (childRow == null) continue;
                                 // A child that is itself an unfilled linked line summary defers
                                 // this parent to a later pass.
                                 if (childRow.IsSumAmountNull() && childRow.TypeId == (int)LedgerBalanceItemType.Value.LineSummary &&
@@ -52,12 +52,12 @@ namespace RalbeRio.Balance
                                 }
                                 // Side scales the child amount, for example a child of 100 with
                                 // Side -1 adds -100.
-                                sumAmount += childRow.SumAmount * linkRow.Side;
+                                if (!childRow.IsSumAmountNull()) sumAmount += childRow.SumAmount * linkRow.Side;
                                 if (!baseSumAmount.HasValue)
                                 {
                                     baseSumAmount = 0;
                                 }
-                                baseSumAmount += childRow.BaseSumAmount * linkRow.Side;
+                                if (!childRow.IsBaseSumAmountNull()) baseSumAmount += childRow.BaseSumAmount * linkRow.Side;
                             }
                         }
                         // The amount stays null when no link matched, keeping the row eligible for
@@ -65,6 +65,7 @@ namespace RalbeRio.Balance
                         if (!childRowHasNotSum && sumAmount.HasValue)
                         {
                             parentRow.SumAmount = sumAmount.Value;
+                            anyRow = true;
                         }
                         if (!childRowHasNotSum && baseSumAmount.HasValue)
                         {

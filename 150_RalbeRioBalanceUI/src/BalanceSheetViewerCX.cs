@@ -492,14 +492,21 @@ EXECUTE (@Script);
                         this.mGeneratedGridColumns.Add(column);
                     }
                 }
-
-                this.browserGrid.EndUpdate();
-                this.gridView.EndUpdate();
-
             }
             catch (Exception exception)
             {
                 CMessageBox.Warning(this, exception);
+            }
+            finally
+            {
+                if (!this.balanceSheetBindingSource.RaiseListChangedEvents)
+                {
+                    this.balanceSheetBindingSource.RaiseListChangedEvents = true;
+                    this.balanceSheetBindingSource.ResetBindings(true);
+                }
+
+                this.browserGrid.EndUpdate();
+                this.gridView.EndUpdate();
             }
         }
 
@@ -517,9 +524,9 @@ EXECUTE (@Script);
             for (int i = 5; i < dataTable.Columns.Count; i++)
             {
                 bool isIterating = true;
-                // Passes repeat while some sum line in this column is still NULL. A sum line whose
-                // children include another unsummed sum line waits for a later pass, so nested
-                // sums resolve from the bottom up.
+                // Passes repeat while a pass still fills some sum line in this column. A sum line
+                // whose children include another unsummed sum line waits for a later pass, so
+                // nested sums resolve from the bottom up.
                 while (isIterating)
                 {
                     isIterating = false;
@@ -531,13 +538,11 @@ EXECUTE (@Script);
                         // If this is a sum line, and the total amount for the column is null, and there is a link in this sum line
                         if ((int)row["TypeId"] == 2 && row.IsNull(i) && (int)row["LinkCount"] != 0)
                         {
-                            isIterating = true;
-
                             // Calculate the sum of all child lines
                             sum = null;
-                            // The parent is written only when every child had a value. A partial
-                            // total is never stored, because once the cell is non-NULL it would no
-                            // longer be recomputed.
+                            // The parent is written only when no linked sum line is still NULL;
+                            // an empty plain child adds nothing. A partial total is never stored,
+                            // because once the cell is non-NULL it would no longer be recomputed.
                             bool hasLinkedParentCalculatedToZero = false;
                             foreach (var row2 in this.balanceSheetDataSet.LedgerBalanceItem)
                             {
@@ -546,6 +551,7 @@ EXECUTE (@Script);
                                 if (row2.Id == (int)row["Id"])
                                 {
                                     var childRow = dataTable.AsEnumerable().FirstOrDefault(r => (int)r["Id"] == row2.ChildLedgerBalanceItemId);
+                                    if (childRow == null) continue;
                                     // A child that is itself a sum line with links and still NULL
                                     // holds the parent back for this pass. The parent stays NULL
                                     // and is tried again.
@@ -554,7 +560,7 @@ EXECUTE (@Script);
                                         hasLinkedParentCalculatedToZero = true;
                                         break;
                                     }
-                                    else
+                                    else if (!childRow.IsNull(i))
                                     {
                                         // Each child adds its value times the link's Side. For
                                         // example, children of 100 (Side 1) and 40 (Side -1) give
@@ -566,7 +572,10 @@ EXECUTE (@Script);
 
                             // If all of the lines are not null, we set the total sum
                             if (!hasLinkedParentCalculatedToZero && sum != null) // link null -> parent not 0
+                            {
                                 row[i] = sum.Value;
+                                isIterating = true;
+                            }
                         }
                     }
                 }
