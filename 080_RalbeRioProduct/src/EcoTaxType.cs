@@ -49,7 +49,7 @@ namespace RalbeRio.Product
         /// Compares the numeric value against the item Ids; an unmatched value returns an empty
         /// string rather than failing.
         /// </summary>
-        public static string Name(DataRights.Value value)
+        public static string Name(Value value)
         {
             string ret = String.Empty;
             foreach (CustomComboBoxItem item in Names) {
