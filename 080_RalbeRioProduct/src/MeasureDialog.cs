@@ -96,7 +96,7 @@ namespace RalbeRio.Product
                 throw new InvalidValueException(LocalText.MeasureDialog_ErrNoName);
             }
 
-            if (measureDataSet.MeasureSign.Count < 1)
+            if (measureDataSet.MeasureSign.Select(null, null, DataViewRowState.CurrentRows).Length < 1)
             {
                 throw new InvalidValueException(LocalText.MeasureDialog_ErrNoSign);
             }

@@ -82,7 +82,7 @@ namespace RalbeRio.Product.UI
 			{
 				throw new NoNullAllowedException( this.nameLayoutItem.Text );
 			}
-			if( this.ecoTaxCategoryDataSet.EcoTaxCategoryValue.Count < 1 )
+			if( this.ecoTaxCategoryDataSet.EcoTaxCategoryValue.Select( null, null, DataViewRowState.CurrentRows ).Length < 1 )
 			{
 				throw new InvalidValueException( LocalText.EcoTaxCategoryDialog_ErrNoValue );
 			}
