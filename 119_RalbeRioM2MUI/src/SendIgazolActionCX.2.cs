@@ -42,9 +42,9 @@ namespace RalbeRio.M2M.UI
             }
             catch (TaskCanceledException)
             {
-                // A cancellation may arrive after a partial result was already assigned, so that
-                // object is reused and only its status and message are overwritten.
-                SendDocumentResult = SendDocumentResult ?? new OperationResultSendDocument();
+                // A new result object is always created, so no field of an earlier send is carried
+                // over.
+                SendDocumentResult = new OperationResultSendDocument();
                 SendDocumentResult.Result = OperationResult.Value.Aborted;
                 SendDocumentResult.Message = WaitBox.WaitMsgAborted;
             }
