@@ -151,7 +151,7 @@ namespace RalbeRio.Data
             if (value == DBNull.Value)
                 return null;
             if (value is DateTime dateTime)
-                return DateTime.SpecifyKind(dateTime, DateTimeKind.Utc);
+                return dateTime.Kind == DateTimeKind.Local ? dateTime.ToUniversalTime() : DateTime.SpecifyKind(dateTime, DateTimeKind.Utc);
             return value;
         }
     }
