@@ -242,9 +242,8 @@ namespace RalbeRio.FinancePayableRegister
             if (financePayableRegisterLookUpDataSet.FinancePayable.Rows.Count > 0 &&
                 (financePayableRegisterLookUpDataSet.FinancePayable[0].TypeId >= 1 && financePayableRegisterLookUpDataSet.FinancePayable[0].TypeId <= 4))
             {
-                // The value is written back only when it differs, which avoids setting the editor
-                // when it already holds that file.
-                if (financePayableFileLookUpEdit.EditValue is int && (int)financePayableFileLookUpEdit.EditValue != financePayableRegisterLookUpDataSet.FinancePayable[0].FinancePayableFileId)
+                // The value is written back when the editor is empty or holds another file.
+                if (!(financePayableFileLookUpEdit.EditValue is int) || (int)financePayableFileLookUpEdit.EditValue != financePayableRegisterLookUpDataSet.FinancePayable[0].FinancePayableFileId)
                 {
                     financePayableFileLookUpEdit.EditValue = financePayableRegisterLookUpDataSet.FinancePayable[0].FinancePayableFileId;
                 }
@@ -514,6 +513,8 @@ namespace RalbeRio.FinancePayableRegister
                 cmd.Parameters.AddWithValue("@PartnerId", partnerId);
                 cmd.Parameters.AddWithValue("@DepartmentId", departmentId);
 
+                try
+                {
                 using (SqlDataReader reader = cmd.ExecuteReader())
                 {
                     // When the partner/department pair is not found, the address fields keep their
@@ -566,10 +567,13 @@ namespace RalbeRio.FinancePayableRegister
 
                     reader.Close();
                 }
-
+                }
+                finally
+                {
                 if (connectionOpened)
                 {
                     cmd.Connection.Close();
+                }
                 }
             }
         }
