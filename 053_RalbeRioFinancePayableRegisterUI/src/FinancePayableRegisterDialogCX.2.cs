@@ -549,7 +549,7 @@ namespace RalbeRio.FinancePayableRegister.UI
             // and locked, whatever the role checks above allowed.
             if (financePayableRegisterLookUpDataSet.FinancePayable.Count > 0 && financePayableRegisterLookUpDataSet.FinancePayable[0].TypeId >= 1 && financePayableRegisterLookUpDataSet.FinancePayable[0].TypeId <= 4)
             {
-                if (financePayableFileLookUpEdit.EditValue is int financePayableFileId && financePayableFileId != financePayableRegisterLookUpDataSet.FinancePayable[0].FinancePayableFileId)
+                if (!(financePayableFileLookUpEdit.EditValue is int financePayableFileId) || financePayableFileId != financePayableRegisterLookUpDataSet.FinancePayable[0].FinancePayableFileId)
                 {
                     financePayableFileLookUpEdit.EditValue = financePayableRegisterLookUpDataSet.FinancePayable[0].FinancePayableFileId;
                 }
