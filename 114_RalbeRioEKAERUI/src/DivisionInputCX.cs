@@ -165,7 +165,7 @@ namespace RalbeRio.EKAER.UI
         {
             // An Id missing from the loaded DivisionInfo table leaves the fields unchanged.
             var divisionInfoRow = divisionLookupDataSet.DivisionInfo.FindById(divisionId);
-            if (divisionInfoRow != null)
+            if (divisionInfoRow != null && mEKAERTradeCardRow != null)
             {
                 TradeCardUtil.FillTradeCardByDivisionInfo(tradeCardDataSet.EKAERTradeCard, mEKAERTradeCardRow, divisionLookupDataSet.DivisionInfo, divisionInfoRow);
             }
