@@ -344,7 +344,7 @@ namespace RalbeRio.EKAER.UI {
             // 
             // settingsMenuManager
             // 
-            this.settingsMenuManager.DockControls.Add(this.linkBarDockControl);
+            this.linkBrowserBarManager.DockControls.Add(this.linkBarDockControl);
             // 
             // barDockControlTop
             // 
@@ -1094,7 +1094,7 @@ namespace RalbeRio.EKAER.UI {
             // 
             this.linkBarDockControl.CausesValidation = false;
             resources.ApplyResources(this.linkBarDockControl, "linkBarDockControl");
-            this.linkBarDockControl.Manager = this.settingsMenuManager;
+            this.linkBarDockControl.Manager = this.linkBrowserBarManager;
             this.linkBarDockControl.Name = "linkBarDockControl";
             // 
             // deliveryPlansBrowser
