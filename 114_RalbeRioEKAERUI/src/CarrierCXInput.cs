@@ -102,6 +102,7 @@ namespace RalbeRio.EKAER.UI
             // Setting 0 and validating runs partnerEdit_Validated, which clears PartnerInfo and
             // unlocks the name group; the copied name and ID stay in the row as editable text.
             partnerEdit.EditValue = 0;
+            partnerEdit.IsModified = true;
             partnerEdit.DoValidate();
         }
 

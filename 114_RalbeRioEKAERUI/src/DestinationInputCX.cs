@@ -145,6 +145,7 @@ namespace RalbeRio.EKAER.UI
             // Setting 0 and validating runs partnerEdit_Validated, which clears the lookup and
             // re-enables the hand-entry group.
             this.partnerEdit.EditValue = 0;
+            this.partnerEdit.IsModified = true;
             this.partnerEdit.DoValidate();
         }
 

@@ -171,6 +171,7 @@ namespace RalbeRio.Partner.UI {
         /// </summary>
         void ClearButton_Click(object sender, EventArgs e) {
             partnerEdit.EditValue = 0;
+            partnerEdit.IsModified = true;
             partnerEdit.DoValidate();
         }
 

@@ -162,6 +162,7 @@ namespace RalbeRio.PurchaseTicket.UI
             // DoValidate is needed so partnerEdit_Validated runs. With an id of 0 that clears the
             // loaded partner info and makes the name group editable again.
             partnerEdit.EditValue = 0;
+            partnerEdit.IsModified = true;
             partnerEdit.DoValidate();
         }
 
