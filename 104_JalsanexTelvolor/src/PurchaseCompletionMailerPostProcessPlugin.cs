@@ -119,7 +119,8 @@ namespace Jalsanex.Telvolor
                                         for (int i = 0; i < array.Length; i++)
                                         {
                                             string entry = array[i];
-                                            action.mEmailAddressList.Add(entry.Trim());
+                                            if (entry.Trim() != string.Empty)
+                                                action.mEmailAddressList.Add(entry.Trim());
                                         }
                                     }
                                 }
@@ -151,6 +152,7 @@ namespace Jalsanex.Telvolor
                     action.PurchaseOrderId = id;
                     action.PurchaseCompletionId = purchaseCompletion.PurchaseCompletionRow.Id;
                     action.SafeShowDialog();
+                    action.Dispose();
                 }
             }
             return result;
