@@ -130,7 +130,7 @@ namespace Jalsanex.Torvedor.Agro
             this.mBorn.StockVoucherFileId = 0;
 
             // TaxYear 
-            if (!this.mTaxYear.IsLoaded)
+            if (!this.mTaxYear.IsLoaded || !(this.moveDateEdit.EditValue is DateTime))
             {
                 throw new NoNullAllowedException(ContoMessageBox.WarningNoTaxYear);
             }
@@ -209,6 +209,7 @@ namespace Jalsanex.Torvedor.Agro
                 {
                     this.mWaitBox.Line = WaitBox.WaitMsgSave;
                     this.mWaitBox.Start(WaitBox.WaitCapProcess, false);
+                    this.mPluginWarnings.Clear();
                     String lResultMsg = UpdateAll();
                     if (!String.IsNullOrEmpty(lResultMsg))
                     {

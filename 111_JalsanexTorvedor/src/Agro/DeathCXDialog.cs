@@ -101,7 +101,7 @@ namespace Jalsanex.Torvedor.Agro
             this.mDeath.TaxYearId = 0;
             this.mDeath.StockVoucherFileId = 0;
 
-            if (!this.mTaxYear.IsLoaded)
+            if (!this.mTaxYear.IsLoaded || !(this.moveDateEdit.EditValue is DateTime))
                 throw new NoNullAllowedException(ContoMessageBox.WarningNoTaxYear);                
             this.mDeath.TaxYearId = this.mTaxYear.Id;
 
@@ -148,6 +148,7 @@ namespace Jalsanex.Torvedor.Agro
                 {
                     mWaitBox.Line = WaitBox.WaitMsgSave;
                     mWaitBox.Start(WaitBox.WaitCapProcess, false);
+                    mPluginWarnings.Clear();
                     string pluginMsg = this.UpdateAll();
                     if (!String.IsNullOrEmpty(pluginMsg))
                         mPluginWarnings.AppendLine(pluginMsg);

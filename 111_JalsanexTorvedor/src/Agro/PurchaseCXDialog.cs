@@ -80,7 +80,7 @@ namespace Jalsanex.Torvedor.Agro
             mPurchase.TaxYearId = 0;
             mPurchase.StockVoucherFileId = 0;
 
-            if (!mTaxYear.IsLoaded)
+            if (!mTaxYear.IsLoaded || !(moveDateEdit.EditValue is DateTime))
             {
                 throw new NoNullAllowedException(ContoMessageBox.WarningNoTaxYear);
             }
@@ -145,6 +145,7 @@ namespace Jalsanex.Torvedor.Agro
                 {
                     mWaitBox.Line = WaitBox.WaitMsgSave;
                     mWaitBox.Start(WaitBox.WaitCapProcess, false);
+                    mPluginWarnings.Clear();
                     string warning = UpdateAll();
                     if (!string.IsNullOrEmpty(warning))
                     {
@@ -163,7 +164,6 @@ namespace Jalsanex.Torvedor.Agro
                 ResumeLayout(false);
             }
             // Warnings are shown only after the wait box is stopped and layout has resumed.
-            // mPluginWarnings is never cleared, so text from earlier saves is shown again.
             if (mPluginWarnings.Length > 0)
             {
                 CMessageBox.Warning(this, mPluginWarnings.ToString());

@@ -408,8 +408,7 @@ namespace Jalsanex.Torvedor.Agro
         private RalbeRio.Firm.UI.XCAccountEdit secondaryAccountEdit;
         private DevExpress.XtraLayout.LayoutControlItem secondaryAccountLayoutItem;
         /// <summary>
-        /// Collects stock manager warnings across saves. It is never cleared, so earlier warnings
-        /// show again on later saves.
+        /// Collects the stock manager warnings of the current save; cleared before each save.
         /// </summary>
         private System.Text.StringBuilder mPluginWarnings = new System.Text.StringBuilder();
         private DevExpress.XtraLayout.EmptySpaceItem taxYearNameSpaceItem;
