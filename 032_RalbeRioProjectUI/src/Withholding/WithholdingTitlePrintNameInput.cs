@@ -20,7 +20,7 @@ namespace RalbeRio.Project.UI.Withholding
 			InitializeComponent();
 			SetConnection();
 
-			mLanguageId = languageId;
+			mLanguageId = languageId ?? String.Empty;
 			mId = workDataSet.WithholdingTitle[0].Id;
 			// A null or empty language id means a new print name is being added.
 			mIsNewRec = String.IsNullOrEmpty(mLanguageId);
