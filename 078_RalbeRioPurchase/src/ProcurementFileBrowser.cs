@@ -348,6 +348,7 @@ namespace RalbeRio.Purchase
         private void formManager_FormChangeLog(object sender, EventArgs e)
         {
             // The change log is keyed by AvatarId, not by the procurement file Id.
+            if (Browser.CurrentRow == null) return;
             RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog((int)Browser.CurrentRow.Cells[avatarIdColumn.Index].Value, this);
         }
         #endregion Methods

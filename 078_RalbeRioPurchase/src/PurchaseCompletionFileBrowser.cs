@@ -369,6 +369,7 @@ namespace RalbeRio.Purchase
     private void formManager_FormChangeLog(object sender, EventArgs e)
     {
       // The change log is keyed by AvatarId, not by Id. A current row is required.
+      if (Browser.CurrentRow == null) return;
       RalbeRio.Data.UI.ChangeLog.ShowRecordChangeLog((int)Browser.CurrentRow.Cells[avatarIdColumn.Index].Value, this);
     }
     #endregion formManager_FormChangeLog
