@@ -700,6 +700,7 @@ namespace RalbeRio.Invoice
         partnerFilterControl.NameFilter = Settings.PartnerNameFilter;
       }
 
+      invoiceFileFilterComboBox.EditValue = null;
       taxYearFilterComboBox.EditValue = Settings.TaxYearFilter;
 
       // A saved file filter is applied only when it has a value, so a null setting does not clear

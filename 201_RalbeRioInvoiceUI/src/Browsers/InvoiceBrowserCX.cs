@@ -378,6 +378,7 @@ namespace RalbeRio.Invoice.UI.Browsers
             }
             this.voucherNumFilterTypeCombo.FilterType = Settings.VoucherNumFilterType;
             this.voucherNumTextEdit.EditValue = Settings.VoucherNumFilter;
+            this.invoiceFileFilterComboBox.EditValue = null;
             this.taxYearFilterComboBox.EditValue = Settings.TaxYearFilter;
             // A null saved file keeps whatever the tax year change already selected.
             if (Settings.InvoiceFileFilter != null)

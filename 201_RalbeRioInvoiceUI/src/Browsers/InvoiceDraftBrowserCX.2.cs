@@ -700,6 +700,7 @@ namespace RalbeRio.Invoice.UI.Browsers
                 partnerFilterControl.NameFilter = Settings.PartnerNameFilter;
             }
 
+            invoiceFileFilterComboBox.EditValue = null;
             taxYearFilterComboBox.EditValue = Settings.TaxYearFilter;
             // The invoice file is set after the tax year, since the tax year narrows the list of
             // files the combo can show.

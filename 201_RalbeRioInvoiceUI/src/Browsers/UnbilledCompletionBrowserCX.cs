@@ -498,6 +498,7 @@ namespace RalbeRio.Invoice.UI.Browsers
 
             this.voucherNumFilterTypeCombo.FilterType = Settings.VoucherNumFilterType;
             this.voucherNumTextEdit.EditValue = Settings.VoucherNumFilter;
+            this.completionFileFilterLookUpEdit.EditValue = null;
             this.taxYearFilterLookUpEdit.EditValue = Settings.TaxYearFilter;
             if (Settings.CompletionFileFilter.HasValue)
             {

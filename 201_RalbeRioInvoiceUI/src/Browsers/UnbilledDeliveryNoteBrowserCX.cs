@@ -542,6 +542,7 @@ namespace RalbeRio.Invoice.UI.Browsers
             }
             voucherNumFilterTypeLookUpEdit.FilterType = Settings.VoucherNumFilterType;
             voucherNumTextEdit.EditValue = Settings.VoucherNumFilter;
+            stockVoucherFileFilterLookUpEdit.EditValue = null;
             stockFilterLookUpEdit.EditValue = Settings.StockFilter;
             // A null voucher file is not applied, because setting the stock has already triggered
             // the automatic voucher file choice.

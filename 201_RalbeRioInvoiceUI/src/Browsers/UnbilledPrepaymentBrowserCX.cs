@@ -447,6 +447,7 @@ namespace RalbeRio.Invoice.UI.Browsers
             nameFilterEdit.EditValue = Settings.NameFilter;
             // Setting the year fires taxYearFilterLookUpEdit_EditValueChanged, which may change or
             // clear the file. The saved file must therefore be set after this line.
+            prepaymentFileFilterLookUpEdit.EditValue = null;
             taxYearFilterLookUpEdit.EditValue = Settings.TaxYearFilter;
 
             // Without a saved file, the automatic choice made for the year stays.
