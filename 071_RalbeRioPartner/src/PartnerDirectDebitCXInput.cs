@@ -87,7 +87,7 @@ namespace RalbeRio.Partner
 			var hitInfo = layout.CalcHitInfo(e.Location);
 
 			var item = hitInfo.Item as DevExpress.XtraLayout.LayoutControlItem;
-			if (item == null || hitInfo.HitType != DevExpress.XtraLayout.HitInfo.LayoutItemHitTest.Item)
+			if (item == null || (hitInfo.HitType != DevExpress.XtraLayout.HitInfo.LayoutItemHitTest.Item && hitInfo.HitType != DevExpress.XtraLayout.HitInfo.LayoutItemHitTest.TextArea))
 			{
 				return;
 			}

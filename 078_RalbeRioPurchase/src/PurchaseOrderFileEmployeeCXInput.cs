@@ -145,7 +145,7 @@ namespace RalbeRio.Purchase
                 return;
             DevExpress.XtraLayout.HitInfo.BaseLayoutItemHitInfo info = (sender as DevExpress.XtraLayout.LayoutControl).CalcHitInfo(e.Location);
             DevExpress.XtraLayout.LayoutControlItem layItem = info.Item as DevExpress.XtraLayout.LayoutControlItem;
-            if (layItem == null || info.HitType != DevExpress.XtraLayout.HitInfo.LayoutItemHitTest.Item)
+            if (layItem == null || (info.HitType != DevExpress.XtraLayout.HitInfo.LayoutItemHitTest.Item && info.HitType != DevExpress.XtraLayout.HitInfo.LayoutItemHitTest.TextArea))
                 return;
             // This caption is an href link, so clicking it opens the channel manager.
             if (layItem == channelLayoutItem)

@@ -119,7 +119,7 @@ namespace RalbeRio.Product.UI
 
             LayoutControlItem lci = info.Item as LayoutControlItem;
 
-            if (lci == null || info.HitType != LayoutItemHitTest.Item)
+            if (lci == null || (info.HitType != LayoutItemHitTest.Item && info.HitType != LayoutItemHitTest.TextArea))
                 return;
 
             if (lci == measureSignLayoutControlItem)

@@ -111,7 +111,7 @@ namespace RalbeRio.Partner.UI
             BaseLayoutItemHitInfo hitInfo = control.CalcHitInfo(e.Location);
             LayoutControlItem item = hitInfo.Item as LayoutControlItem;
 
-            if (item == null || hitInfo.HitType != LayoutItemHitTest.Item)
+            if (item == null || (hitInfo.HitType != LayoutItemHitTest.Item && hitInfo.HitType != LayoutItemHitTest.TextArea))
             {
                 return;
             }

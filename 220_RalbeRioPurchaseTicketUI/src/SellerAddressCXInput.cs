@@ -619,7 +619,7 @@ namespace RalbeRio.PurchaseTicket.UI
                     LayoutControlItem;
             if
                 (item is null ||
-                 hitInfo.HitType != DevExpress.XtraLayout.HitInfo.LayoutItemHitTest.Item)
+                 (hitInfo.HitType != DevExpress.XtraLayout.HitInfo.LayoutItemHitTest.Item && hitInfo.HitType != DevExpress.XtraLayout.HitInfo.LayoutItemHitTest.TextArea))
             {
                 return;
             }
