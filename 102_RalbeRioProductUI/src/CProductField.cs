@@ -131,7 +131,7 @@ namespace RalbeRio.Product.UI
 			{
 				this.StockManagementOnly = p.StockManagementOnly;
 				this.SuspendQuery = p.SuspendQuery;
-				// ShowPartNo is not among the copied parameters.
+				this.ShowPartNo = p.ShowPartNo;
 				this.PartNoId = p.PartNoId;
 			}
 		}
