@@ -405,12 +405,13 @@ namespace RalbeRio.Product.UI.Price
 			// wait box
 			WaitBox wb = new WaitBox();
 			wb.Line = LocalText.LongTimeOperation;
-			wb.Start(LocalText.LongTimeOperation, false);
 
 			// store
 			using (new LocalOpen(Connection))
 			{
 				SqlTransaction trans = Connection.BeginTransaction();
+				// Started after the open, so a failed open leaves no wait box behind.
+				wb.Start(LocalText.LongTimeOperation, false);
 
 				try
 				{
