@@ -128,11 +128,11 @@ namespace RalbeRio.Product.UI {
                     conn,
                     transaction);
                 // Update table. 
-                this.systemDefaultTableAdapter.Update(productSystemDefaultDataSet.SystemDefault);
+                this.systemDefaultTableAdapter.Update(copyDataSet.SystemDefault);
                 transaction.Commit();
-                // The copy was taken before the adapter update and carries the same pending edits.
-                // It is accepted only after the commit succeeds, so on a rollback the live dataset
-                // keeps its unsaved changes and can be saved again.
+                // The adapter update runs on the copy, which is accepted only after the commit
+                // succeeds, so on a rollback the live dataset keeps its unsaved changes and can be
+                // saved again.
                 copyDataSet.AcceptChanges();
                 //merge
                 this.productSystemDefaultDataSet.Clear();
