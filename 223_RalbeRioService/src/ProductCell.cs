@@ -154,11 +154,8 @@ namespace RalbeRio.Service
                 if (value != mDataField.ShowPartNo)
                 {
                     SetShowPartNo(this.RowIndex, value);
-                    // As with SuspendQuery, only switching off triggers a refresh.
-                    if (!value)
-                    {
-                        OnCommonChange();
-                    }
+                    // Either way the shown text changes, so the cell is refreshed.
+                    OnCommonChange();
                 }
             }
         }
