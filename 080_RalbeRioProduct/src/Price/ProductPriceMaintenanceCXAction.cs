@@ -313,13 +313,14 @@ namespace RalbeRio.Product.Price
 
             WaitBox waitBox = new WaitBox();
             waitBox.Line = LocalText.LongTimeOperation;
-            waitBox.Start(LocalText.LongTimeOperation, false);
 
             using (new LocalOpen(Connection))
             {
                 // Every price is written inside one transaction, so a failure in
                 // StoreProductPrices rolls back all of them and none of the new list is kept.
                 SqlTransaction transaction = Connection.BeginTransaction();
+                // Started after the open, so a failed open leaves no wait box behind.
+                waitBox.Start(LocalText.LongTimeOperation, false);
 
                 try
                 {
