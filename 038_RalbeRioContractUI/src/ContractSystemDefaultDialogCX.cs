@@ -120,9 +120,9 @@ namespace RalbeRio.Contract.UI
 
         private void UpdateAll()
         {
-            // The copy is taken before anything touches the database. It keeps the edited values
-            // whatever the change log and the adapter do to the live rows, and replaces them only
-            // after commit.
+            // The copy is taken before anything touches the database. The change log and the
+            // adapter work on it, so the live rows keep their edits if the save fails; it replaces
+            // them only after commit.
             var savedDs = (ContractSystemDefaultDataSet)contractSystemDefaultDataSet.Copy();
             SqlConnection sqlConnection = Connection;
             sqlConnection.Open();
@@ -136,8 +136,8 @@ namespace RalbeRio.Contract.UI
                 // This runs before Update, while the rows still carry their Added/Modified states;
                 // the adapter accepts each row it saves. Sharing the transaction means a failed
                 // update also rolls back the log entry.
-                ChangeLog.StoreTableChangeLog(contractSystemDefaultDataSet.SystemDefault, (int)TableType.SystemDefault, ContoUser.Id, sqlConnection, sqlTransaction);
-                systemDefaultTableAdapter.Update(contractSystemDefaultDataSet.SystemDefault);
+                ChangeLog.StoreTableChangeLog(savedDs.SystemDefault, (int)TableType.SystemDefault, ContoUser.Id, sqlConnection, sqlTransaction);
+                systemDefaultTableAdapter.Update(savedDs.SystemDefault);
                  
                 sqlTransaction.Commit();
                 savedDs.AcceptChanges();

@@ -142,8 +142,8 @@ namespace RalbeRio.EKAER.UI
                 // The change log is written before Update, inside the same transaction, because it
                 // compares the still-pending row states; after Update they would already be
                 // accepted and nothing would be logged.
-                RalbeRio.Data.ChangeLog.StoreTableChangeLog(systemDefaultDataSet.SystemDefault, (int)TableType.SystemDefault, ContoUser.Id, conn, tran);
-                this.systemDefaultTableAdapter.Update(this.systemDefaultDataSet.SystemDefault);
+                RalbeRio.Data.ChangeLog.StoreTableChangeLog(updatedContacts.SystemDefault, (int)TableType.SystemDefault, ContoUser.Id, conn, tran);
+                this.systemDefaultTableAdapter.Update(updatedContacts.SystemDefault);
 
                 // Only after a successful commit is the copy accepted; on any exception the
                 // transaction is rolled back and the live dataset keeps its row states for another
