@@ -135,6 +135,7 @@ namespace RalbeRio.Firm {
 		void SetId(int id) {
 			mId = id;
 			mName = String.Empty;
+			mDefaultCategoryId = 0;
 
 			if (id == 0) {
 				return;
@@ -174,7 +175,8 @@ namespace RalbeRio.Firm {
 							}
 						}
 						else {
-							// An unknown id throws instead of silently leaving the field empty.
+							// An unknown id clears the field and throws, so no unknown id is kept.
+							IsNull = true;
 							throw new InvalidValueException(LocalText.CE_NameNotFound);
 						}
 					}
@@ -222,6 +224,7 @@ namespace RalbeRio.Firm {
 						if ((rd.Read() == true) && (rd.HasRows == true) && (rd.FieldCount > 0)) {
 							mId = (int)rd["Id"];
 							mName = String.Empty;
+							mDefaultCategoryId = 0;
 							object obj = rd["Value"];
 							if (obj is string) {
 								mName = obj as string;
