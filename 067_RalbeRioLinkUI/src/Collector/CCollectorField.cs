@@ -149,8 +149,8 @@ namespace RalbeRio.Link.UI.Collector {
 		
 		#region Private procedures...
 		/// <summary>
-		/// The name is cleared before the lookup, so a failed lookup leaves the new id with an
-		/// empty name.
+		/// The name is cleared before the lookup; a failed lookup empties the field before it
+		/// throws.
 		/// </summary>
 		private void SetId( int id ) {
 			mId = id;
@@ -195,6 +195,7 @@ namespace RalbeRio.Link.UI.Collector {
 								mDefaultCategoryId = (int)val;
 							}
             } else {
+              IsNull = true;
               throw new Jalsanex.Base.InvalidValueException( LocalText.CE_NameNotFound );
             }
           }
