@@ -276,8 +276,9 @@ namespace RalbeRio.Firm
 				TreeListHitInfo hi = treeList.CalcHitInfo(cp);
 				TreeListNode hitNode = hi.Node;
 				// A drop is allowed only onto another node that is not already the dragged node's
-				// parent, because dropping there would leave the parent unchanged.
-				if (hitNode != null && dragNode != hitNode && dragNode.ParentNode != hitNode)
+				// parent, because dropping there would leave the parent unchanged, nor onto one of
+				// its own descendants, which would make a cycle.
+				if (hitNode != null && dragNode != hitNode && dragNode.ParentNode != hitNode && !hitNode.HasAsParent(dragNode))
 				{
 					dde = DragDropEffects.Move;
 				}

@@ -510,8 +510,8 @@ namespace RalbeRio.Firm.UI
 				TreeListHitInfo info = treeList.CalcHitInfo(pt);
 				// A drop is allowed only on another node that is not already the dragged node's
 				// parent. For example, dropping a node on the node above it in the same branch
-				// does nothing.
-				if (info.Node != null && dragNode != info.Node && dragNode.ParentNode != info.Node)
+				// does nothing. A drop onto one of its own descendants would make a cycle.
+				if (info.Node != null && dragNode != info.Node && dragNode.ParentNode != info.Node && !info.Node.HasAsParent(dragNode))
 					effect = DragDropEffects.Move;
 			}
 			return effect;
@@ -557,11 +557,15 @@ namespace RalbeRio.Firm.UI
                 return;
 
             SqlConnection connection = accountTableAdapter.Connection;
+            try
+            {
             using (new LocalOpen(connection))
             {
+                using (var transaction = connection.BeginTransaction())
                 using (var cmd = new SqlCommand())
                 {
                     cmd.Connection = connection;
+                    cmd.Transaction = transaction;
                     cmd.CommandTimeout = 100;
 					// The first statement sets the new parent; the CTE then starts at that parent
 					// and walks down through ParentAccountId, carrying the parent's TypeId to each
@@ -587,7 +591,19 @@ namespace RalbeRio.Firm.UI
                     cmd.Parameters.AddWithValue("@Id", (int)moveId);
 
                     cmd.ExecuteNonQuery();
+                    transaction.Commit();
                 }
+            }
+            }
+            catch (SqlException sqlEx)
+            {
+                CMessageBox.Warning(this, sqlEx);
+                return;
+            }
+            catch (Exception ex)
+            {
+                CMessageBox.Warning(this, CMessageBox.MsgErrSave, ex);
+                return;
             }
 
 			// The tree is reloaded from the database rather than moved in place; AutoChangeParent

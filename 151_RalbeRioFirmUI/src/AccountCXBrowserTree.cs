@@ -638,11 +638,15 @@ namespace RalbeRio.Firm.UI
 			}
 
 			System.Data.SqlClient.SqlConnection conn = this.accountTableAdapter.Connection;
+			try
+			{
 			using (new LocalOpen(conn))
 			{
+			    using (var transaction = conn.BeginTransaction())
 			    using (var command = new System.Data.SqlClient.SqlCommand())
 			    {
 			        command.Connection = conn;
+			        command.Transaction = transaction;
 			        command.CommandTimeout = 100;
 			        // Two statements run in one batch. The first moves the account under the new
 			        // parent. The CTE then starts at the new parent and walks down every
@@ -668,7 +672,19 @@ namespace RalbeRio.Firm.UI
 			        command.Parameters.AddWithValue("@ParentAccountId", destId);
 			        command.Parameters.AddWithValue("@Id", dragId);
 			        command.ExecuteNonQuery();
+			        transaction.Commit();
 			    }
+			}
+			}
+			catch (System.Data.SqlClient.SqlException ex)
+			{
+				CMessageBox.Warning(this, ex);
+				return;
+			}
+			catch (Exception ex)
+			{
+				CMessageBox.Warning(this, CMessageBox.MsgErrSave, ex);
+				return;
 			}
 
 			// The move was already applied in the database, so no further drop handling is wanted.
