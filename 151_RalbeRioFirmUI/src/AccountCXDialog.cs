@@ -239,9 +239,8 @@ namespace RalbeRio.Firm.UI
                 }
             }
 
-            // At least one name row is required; deleted rows still count here until changes are
-            // accepted.
-            if (this.accountDataSet.AccountName.Count < 1)
+            // At least one name row is required; rows marked deleted do not count.
+            if (this.accountDataSet.AccountName.Select(null, null, DataViewRowState.CurrentRows).Length < 1)
             {
                 throw new InvalidValueException(CMessageBox.WarningNoName);
             }

@@ -300,7 +300,7 @@ namespace RalbeRio.Firm.UI
 			}
 
 			// The account must have at least one name row. A save with no names is refused here.
-			if (accountDataSet.AccountName.Count < 1)
+			if (accountDataSet.AccountName.Select (null, null, DataViewRowState.CurrentRows).Length < 1)
 				throw new Jalsanex.Base.InvalidValueException (CMessageBox.WarningNoName);
 
 			// The parent check runs last, because it may show a question and change the row. It is
