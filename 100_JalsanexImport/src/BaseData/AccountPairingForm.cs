@@ -262,9 +262,16 @@ namespace Jalsanex.Import.BaseData
 					wasOpen = true;
 					workQuery.Connection.Open();
 				}
-				object id = workQuery.ExecuteScalar();
-				if (wasOpen)
-					workQuery.Connection.Close();
+				object id;
+				try
+				{
+					id = workQuery.ExecuteScalar();
+				}
+				finally
+				{
+					if (wasOpen)
+						workQuery.Connection.Close();
+				}
 				// No matching row gives null from ExecuteScalar, and a NULL Id gives DBNull. Both
 				// leave the result as null.
 				if (!DBNull.Value.Equals(id) && id != null)
