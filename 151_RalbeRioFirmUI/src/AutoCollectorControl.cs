@@ -434,16 +434,22 @@ namespace RalbeRio.Firm.UI
                             mConnection.Open();
                             openConnection = true;
                         }
-                        cmd.CommandText = "SELECT DefaultCategoryId FROM dbo.Collector WHERE Id = @CollectorId";
-                        cmd.Parameters.AddWithValue("@CollectorId", autoCollectorId);
-                        autoCollectorIdValue = cmd.ExecuteScalar();
-                        if (autoCollectorIdValue is int)
+                        try
                         {
-                            defaultCategoryId = (int)autoCollectorIdValue;
+                            cmd.CommandText = "SELECT DefaultCategoryId FROM dbo.Collector WHERE Id = @CollectorId";
+                            cmd.Parameters.AddWithValue("@CollectorId", autoCollectorId);
+                            autoCollectorIdValue = cmd.ExecuteScalar();
+                            if (autoCollectorIdValue is int)
+                            {
+                                defaultCategoryId = (int)autoCollectorIdValue;
+                            }
                         }
-                        if (openConnection)
+                        finally
                         {
-                            mConnection.Close();
+                            if (openConnection)
+                            {
+                                mConnection.Close();
+                            }
                         }
                     }
 
