@@ -148,6 +148,7 @@ namespace RalbeRio.Link {
                     this.AvatarCollectorDataSet.Clear();
                     this.AvatarCollectorDataSet.Merge(ds);
                     this.AvatarId = avatarId;
+                    this.AvatarCollectorDataSet.AvatarCollector.SrcAvatarIdColumn.DefaultValue = this.AvatarId;
                 } catch {
                     if (this.OwnConnection) {
                         tx.Rollback();
