@@ -163,7 +163,7 @@ namespace VelvoRia
 				command.CommandText
 					= @"SELECT TOP(1) Id, FullName FROM dbo.ContoUser WHERE FullName LIKE @FullName ORDER BY FullName;";
 				command.Parameters.Clear();
-				command.Parameters.AddWithValue("@FullName", fullName + "%");
+				command.Parameters.AddWithValue("@FullName", fullName.Replace("[", "[[]") + "%");
 
 				try
 				{

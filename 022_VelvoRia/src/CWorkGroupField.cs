@@ -159,7 +159,7 @@ namespace VelvoRia
 				command.CommandText
 					= @"SELECT TOP(1) Id, Name FROM WorkGroup WHERE Name LIKE @Name ORDER BY Name;";
 				command.Parameters.Clear();
-				command.Parameters.AddWithValue("@Name", Name + "%");
+				command.Parameters.AddWithValue("@Name", Name.Replace("[", "[[]") + "%");
 
 				try
 				{

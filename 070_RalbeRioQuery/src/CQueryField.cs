@@ -164,7 +164,7 @@ namespace RalbeRio.Query
                 cmd.Parameters.Clear();
                 cmd.Parameters.AddWithValue("@TypeId", mTypeId);
                 // The name is matched as a prefix, so typing "Inv" becomes the pattern "Inv%".
-                cmd.Parameters.AddWithValue("@QueryName", name + "%");
+                cmd.Parameters.AddWithValue("@QueryName", name.Replace("[", "[[]") + "%");
                 cmd.Parameters.AddWithValue("@DC", string.IsNullOrEmpty(DestinationClass) ? "%" : DestinationClass);
                 try {
                     Connection.Open();

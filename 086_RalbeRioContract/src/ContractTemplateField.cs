@@ -229,8 +229,8 @@ namespace RalbeRio.Contract
         {
           command.CommandText = @"SELECT TOP(1) Id, Name FROM dbo.ContractTemplate WHERE Name LIKE @Name ORDER BY Name;";
           // The percent sign turns the parameter into a prefix pattern; wildcard characters typed
-          // by the user are passed through unchanged.
-          cname += '%';
+          // by the user are passed through, except a bracket, which is matched as itself.
+          cname = cname.Replace("[", "[[]") + "%";
         }
         else
         {

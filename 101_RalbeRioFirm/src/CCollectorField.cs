@@ -216,7 +216,7 @@ namespace RalbeRio.Firm {
 					  CollectorName.Value;";
 				cmd.Parameters.Clear();
 				cmd.Parameters.AddWithValue("@LanguageId", mLanguageId);
-				cmd.Parameters.AddWithValue("@CollectorName", name + "%");
+				cmd.Parameters.AddWithValue("@CollectorName", name.Replace("[", "[[]") + "%");
 
 				try {
 					this.Connection.Open();

@@ -322,7 +322,7 @@ namespace RalbeRio.Firm
 					"SELECT TOP(1) Id, ShortName, FullName FROM dbo.Employee WHERE FullName LIKE @FullName ORDER BY FullName;";
 
 				lCommand.Parameters.Clear();
-				lCommand.Parameters.AddWithValue("@FullName", fullName + "%");
+				lCommand.Parameters.AddWithValue("@FullName", fullName.Replace("[", "[[]") + "%");
 
 				try
 				{

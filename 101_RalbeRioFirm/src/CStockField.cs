@@ -196,7 +196,7 @@ namespace RalbeRio.Firm
                     // In like mode the text becomes a prefix pattern: "Ma" becomes "Ma%", and the
                     // first match in name order wins. Any % or _ typed by the user also act as
                     // wildcards.
-                    likeQueryPostfix = likeQueryPostfix + "%";
+                    likeQueryPostfix = likeQueryPostfix.Replace("[", "[[]") + "%";
                 }
                 else
                 {

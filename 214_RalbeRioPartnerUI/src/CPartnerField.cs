@@ -370,7 +370,7 @@ namespace RalbeRio.Partner.UI
 
 					// Appends a trailing wildcard so the text matches as a prefix; "Kov" becomes
 					// "Kov%" and the alphabetically first active partner wins.
-					value += "%";
+					value = value.Replace("[", "[[]") + "%";
 				}
 				else
 				{

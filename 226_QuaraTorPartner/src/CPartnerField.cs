@@ -369,7 +369,7 @@ namespace QuaraTor.Partner
                 {
                     command.CommandText = queryCommandLike;
                     // Only the internal copy gets the wildcard; the caller's text stays as typed.
-                    queryPartnerName += "%";
+                    queryPartnerName = queryPartnerName.Replace("[", "[[]") + "%";
                 }
                 else
                 {

@@ -239,7 +239,7 @@ ORDER BY
 
         cmd.Parameters.AddWithValue( "@LanguageId", mLanguageId );
 				cmd.Parameters.AddWithValue( "@DefaultLanguageId", mDefaultLanguageId );
-				cmd.Parameters.AddWithValue( "@CollectorName", name + "%" );
+				cmd.Parameters.AddWithValue( "@CollectorName", name.Replace("[", "[[]") + "%" );
 
         try {
           Connection.Open();
