@@ -302,6 +302,7 @@ namespace RalbeRio.Purchase
 
         private void SetAmountValue(DataGridViewRow row)
         {
+            if (!(row.Cells[percentColumn.Index].Value is decimal)) return;
             decimal percent = ((decimal)row.Cells[percentColumn.Index].Value);
             if (Amount != decimal.Zero)
             {

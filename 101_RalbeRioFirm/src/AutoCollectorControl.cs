@@ -181,7 +181,8 @@ namespace RalbeRio.Firm {
         }
 
         private void SetAmountValue(DataGridViewRow row) {
-            // Percent must hold a decimal here; a DBNull cell makes this cast throw.
+            // A cleared percent cell leaves the amount as it is.
+            if (!(row.Cells[this.percentColumn.Index].Value is Decimal)) return;
             Decimal percent = (Decimal)row.Cells[this.percentColumn.Index].Value;
 
             // With a zero total no amount can be derived, so a nonzero percent line gets amount 0

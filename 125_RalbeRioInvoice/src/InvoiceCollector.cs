@@ -227,7 +227,8 @@ namespace RalbeRio.Invoice
 
         private void SetAmountValue(DataGridViewRow row)
         {
-            // Precondition: the percent cell holds a Decimal.
+            // A cleared percent cell leaves the amount as it is.
+            if (!(row.Cells[this.percentColumn.Index].Value is Decimal)) return;
             Decimal percent = (Decimal)row.Cells[this.percentColumn.Index].Value;
 
             // is no amount defined

@@ -240,7 +240,8 @@ namespace RalbeRio.Firm.UI
 
         private void SetAmountValue(DataGridViewRow row)
         {
-            decimal percent = (decimal)row.Cells[this.percentColumn.Index].Value; //mivel ez nem lehet null sohasem
+            if (!(row.Cells[this.percentColumn.Index].Value is decimal)) return;
+            decimal percent = (decimal)row.Cells[this.percentColumn.Index].Value;
             // With no total, a nonzero percent cannot give an amount. The amount is set to 0 and
             // the row stays percent-based. A row with 0 percent is left as it is.
             if (mTotalAmount == 0m)
