@@ -1,6 +1,10 @@
 using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Windows.Forms;
 using RalbeRio.Link;
 using RalbeRio.Link.Task;
+using RalbeRio.Link.UI.Collector;
 using RalbeRio.Link.UI.Property;
 using RalbeRio.Link.UI.Task;
 using Xunit;
@@ -89,6 +93,42 @@ namespace Tests.LinkUI
 
             Assert.Equal(1, taskDataSet.Task.Count);
             Assert.False(mTasks.Finalizable());
+        }
+    }
+
+    public class AvatarCollectorControlTests
+    {
+        [Fact]
+        public void ANewTotal_LeavesAPercentRowWhosePercentWasCleared()
+        {
+            // The control reads the client's language and two collector settings when it is created.
+            if ((Jalsanex.Profile.ClientProfile.UILanguageId ?? "").Length < 2) Jalsanex.Profile.ClientProfile.UILanguageId = "en-US";
+            FieldInfo profile = typeof(RalbeRio.Data.SystemProfile).GetField("mValues", BindingFlags.Static | BindingFlags.NonPublic);
+            object saved = profile.GetValue(null);
+            profile.SetValue(null, new Dictionary<string, string>
+                { { "Collector.Category.StrictAmount", "0" }, { "Collector.Category.Mandatory", "0" } });
+            try
+            {
+                using (var form = new Form())
+                using (var control = new AvatarCollectorControl())
+                {
+                    form.Controls.Add(control);
+                    var table = control.AvatarCollectorDataSet.AvatarCollector;
+                    var row = table.NewAvatarCollectorRow();
+                    row.IsPercent = true;
+                    row.Amount = 10m;
+                    table.AddAvatarCollectorRow(row);
+                    form.Show();
+
+                    control.TotalAmount = 200m;
+
+                    Assert.Equal(10m, row.Amount);
+                }
+            }
+            finally
+            {
+                profile.SetValue(null, saved);
+            }
         }
     }
 }

@@ -88,6 +88,32 @@ namespace Tests.RalbeRioProductUI
 		}
 
 		[Fact]
+		public void ASupplyOfferEndingOnTheDayTheNextOneStartsIsRefused()
+		{
+			var data = new ProductDataSet();
+			data.EnforceConstraints = false;
+			var edited = data.ProductSupply.NewProductSupplyRow();
+			edited.ProductId = 1;
+			edited.PartnerId = 5;
+			edited.ValidFrom = new DateTime(2030, 1, 1);
+			edited.ValidUntil = new DateTime(2030, 3, 31);
+			data.ProductSupply.AddProductSupplyRow(edited);
+			var next = data.ProductSupply.NewProductSupplyRow();
+			next.ProductId = 1;
+			next.PartnerId = 5;
+			next.ValidFrom = new DateTime(2030, 3, 31);
+			next.ValidUntil = new DateTime(2030, 12, 31);
+			data.ProductSupply.AddProductSupplyRow(next);
+
+			using (var input = (IDisposable)New("ProductSupplyCXInput", 1, 5, new DateTime(2030, 1, 1), data))
+			{
+				input.GetType().GetField("mProductSupplyRow", Any).SetValue(input, edited);
+
+				Assert.Throws<InvalidValueException>(() => Call(input, "OnValidate"));
+			}
+		}
+
+		[Fact]
 		public void SavingAfterDeletingTheOnlyPartNoKindAsksForADefault()
 		{
 			using (var form = (IDisposable)New("PartNosCXForm"))

@@ -3,6 +3,7 @@ using System.Collections;
 using System.Linq;
 using System.Data;
 using System.IO;
+using System.Reflection;
 using Jalsanex.Base;
 using Jalsanex.Profile;
 using RalbeRio.Invoice;
@@ -78,6 +79,18 @@ namespace Tests.IXROTIXExport
 				// No connection is given: the folder check comes before any database access.
 				var ex = Assert.Throws<InvalidValueException>(() => plugin.Process(null, 1, null, null));
 				Assert.False(string.IsNullOrEmpty(ex.Message));
+			}
+		}
+
+		[Fact]
+		public void OkWithoutAChosenFolderGivesTheNoPathWarning()
+		{
+			Type formType = typeof(IXROTIXExportPostProcessPlugin).Assembly.GetType("RalbeRio.Invoice.IXROTIXExport.IXROTIXExportSettingsCXForm");
+			using (var form = (IDisposable)Activator.CreateInstance(formType, Guid.NewGuid()))
+			{
+				// First use: the path editor holds no value yet.
+				var ex = Assert.Throws<TargetInvocationException>(() => formType.GetMethod("OnPreValidate", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null));
+				Assert.IsType<InvalidValueException>(ex.InnerException);
 			}
 		}
 	}

@@ -119,5 +119,30 @@ namespace Tests.Torvedor
 				Assert.Null(browser.Settings.CollectorCategoryFilter);
 			}
 		}
+
+		[Fact]
+		public void ASavedSettingWithoutAFileClearsTheFileChosenBefore()
+		{
+			MethodInfo apply = typeof(InvoiceItemPropertyCXBrowser).GetMethod("PerformApplyFormSetting", BindingFlags.Instance | BindingFlags.NonPublic);
+			var fileCombo = typeof(InvoiceItemPropertyCXBrowser).GetField("invoiceFileFilterComboBox", BindingFlags.Instance | BindingFlags.NonPublic);
+			Func<InvoiceItemPropertyBrowserSettings, string> xml = s =>
+			{
+				var writer = new System.IO.StringWriter();
+				new System.Xml.Serialization.XmlSerializer(s.GetType()).Serialize(writer, s);
+				return writer.ToString();
+			};
+			using (var browser = new InvoiceItemPropertyCXBrowser(new InvoiceItemPropertyBrowserSettings()))
+			{
+				var data = (InvoiceItemPropertyBrowserDataSet)typeof(InvoiceItemPropertyCXBrowser).GetField("invoiceItemBrowserDataSet", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(browser);
+				data.TaxYear.AddTaxYearRow(3, "2024");
+				data.InvoiceFile.AddInvoiceFileRow(9, "A", 3);
+				data.InvoiceFile.AddInvoiceFileRow(10, "B", 3);
+				apply.Invoke(browser, new object[] { xml(new InvoiceItemPropertyBrowserSettings { TaxYearFilter = 3, InvoiceFileFilter = 9 }) });
+				Assert.Equal(9, ((DevExpress.XtraEditors.BaseEdit)fileCombo.GetValue(browser)).EditValue);
+
+				apply.Invoke(browser, new object[] { xml(new InvoiceItemPropertyBrowserSettings { TaxYearFilter = 3 }) });
+				Assert.Null(((DevExpress.XtraEditors.BaseEdit)fileCombo.GetValue(browser)).EditValue);
+			}
+		}
 	}
 }

@@ -73,5 +73,33 @@ namespace Tests.RalbeRioBalance
 			Assert.Equal(-660m, top.SumAmount);
 			Assert.Equal(-66m, top.BaseSumAmount);
 		}
+
+		[Fact]
+		public void LinesThatCanNeverBeFilledStayEmptyAndTheRollUpEnds()
+		{
+			var ds = new BalanceSheetReportDataSet();
+			AddLine(ds, 1, Account, 0, 500m, 50m);
+			var unlinked = AddLine(ds, 2, Line, 0, null, null);
+			// Its link row is missing, and 4 and 5 link to each other: none of them can be filled.
+			var orphan = AddLine(ds, 3, Line, 1, null, null);
+			var cycle = AddLine(ds, 4, Line, 1, null, null);
+			AddLine(ds, 5, Line, 1, null, null);
+			AddLink(ds, 4, 5, 1);
+			AddLink(ds, 5, 4, 1);
+			// An empty child or one with no sheet row adds nothing.
+			var total = AddLine(ds, 6, Line, 3, null, null);
+			AddLink(ds, 6, 1, 1);
+			AddLink(ds, 6, 2, 1);
+			AddLink(ds, 6, 99, 1);
+
+			var run = System.Threading.Tasks.Task.Run(() => BalanceSheetUtils.CalcSumLines(ds));
+
+			Assert.True(run.Wait(10000));
+			Assert.True(orphan.IsSumAmountNull());
+			Assert.True(cycle.IsSumAmountNull());
+			Assert.True(unlinked.IsSumAmountNull());
+			Assert.Equal(500m, total.SumAmount);
+			Assert.Equal(50m, total.BaseSumAmount);
+		}
 	}
 }

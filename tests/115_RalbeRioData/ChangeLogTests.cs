@@ -108,6 +108,30 @@ namespace Tests.Data
 		}
 
 		[Fact]
+		public void RecordSnapshotKeepsTheChildrenOfTwoRelationsIntoOneTable()
+		{
+			DataSet dataSet = new DataSet();
+			DataTable head = dataSet.Tables.Add("Voucher");
+			head.Columns.Add("Id", typeof(int));
+			head.PrimaryKey = new[] { head.Columns["Id"] };
+			DataTable item = dataSet.Tables.Add("VoucherItem");
+			item.Columns.Add("Id", typeof(int));
+			item.Columns.Add("VoucherId", typeof(int));
+			item.Columns.Add("StornoVoucherId", typeof(int));
+			item.PrimaryKey = new[] { item.Columns["Id"] };
+			dataSet.Relations.Add("FK_Voucher_VoucherItem", head.Columns["Id"], item.Columns["VoucherId"]);
+			dataSet.Relations.Add("FK_Voucher_StornoVoucherItem", head.Columns["Id"], item.Columns["StornoVoucherId"]);
+			head.Rows.Add(7);
+			item.Rows.Add(70, 7, null);
+			item.Rows.Add(71, null, 7);
+
+			JObject snapshot = JObject.Parse(SnapShotBuilder.BuildSnapshotFromDataSet(head, true));
+
+			JArray items = (JArray)snapshot["children"]["VoucherItem"];
+			Assert.Equal(2, items.Count);
+		}
+
+		[Fact]
 		public void EntriesThatCannotBeLoggedAreRefusedBeforeTheDatabase()
 		{
 			ChangeLog.StoreRecordChangeLog(string.Empty, 5, 1, null, null);

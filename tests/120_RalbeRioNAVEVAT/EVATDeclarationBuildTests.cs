@@ -96,6 +96,24 @@ namespace Tests.RalbeRioNAVEVAT
 		}
 
 		[Fact]
+		public void ASelfCheckThatLowersAPayableReturnAsksForNoRefundEvenWhenTheHeaderDoes()
+		{
+			EVATDeclarationDiagnostics diagnostics;
+			EVATDeclarationValue value = new EVATDeclarationValueBuilder().Build(Rows(), "12345678", out diagnostics);
+			var header = new EVATDeclarationHeader
+			{
+				DeclarationMethod = DeclarationMethodType.SELF_CHECK,
+				ReturnDecision = Jalsanex.NAV.EVAT.ReturnDecisionType.Value.FullReturn,
+				OriginalSummary = new EVATOriginalSummary { SumAccountedTax = 100m, SumPayableTax = 100m }
+			};
+
+			VatDeclarationData data = new EVATDeclarationBuilder().Build(value, header, out diagnostics);
+
+			Assert.Equal(ReturnDecisionType.NO, data.declarationStatements.returnDecision);
+			Assert.Null(data.declarationStatements.returnStatements);
+		}
+
+		[Fact]
 		public void AMembersRowsHandedOverToTheRepresentativeKeepTheMembersName()
 		{
 			string package = EVATGroupMemberAnalytics.Write(Rows());

@@ -57,6 +57,16 @@ namespace Tests.Report
 		}
 
 		[Fact]
+		public void SetData_KeepsAnApostropheInALabelAsText()
+		{
+			var loader = Loader(Labels("de", "Main", "ldl_title", "Kunde's Rechnung"));
+
+			Assert.True(loader.SetData(new DataSet()));
+
+			Assert.Equal("'Kunde''s Rechnung'", Formula(loader.ReportDoc, "ldl_title"));
+		}
+
+		[Fact]
 		public void SetData_WithExitOnError_RefusesALabelWithoutItsFormula()
 		{
 			var loader = Loader(Labels("de", "Main", "ldl_missing", "x"));
