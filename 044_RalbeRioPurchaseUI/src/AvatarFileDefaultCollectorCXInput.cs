@@ -157,19 +157,11 @@ namespace RalbeRio.Purchase.UI
       if (!(collectorEdit.EditValue is int))
         return;
       int DefaultCategoryId = 0;
-      bool asOpen = false;
+      // Opens the connection only if it is closed, and closes only a connection it opened
+      // itself, leaving a shared open connection as it was.
       using (SqlCommand sqlCommand = Connection.CreateCommand())
+      using (new Jalsanex.Db.LocalOpen(Connection))
       {
-        // Opens the connection only if it is closed, and closes only a connection it opened
-        // itself, leaving a shared open connection as it was.
-        if (Connection.State != ConnectionState.Open)
-        {
-          Connection.Open();
-          asOpen = true;
-        }
-
-        try
-        {
         sqlCommand.CommandText = "Select DefaultCategoryId FROM dbo.Collector WHERE Id = @CollectorId";
         sqlCommand.Parameters.AddWithValue("@CollectorId", (int)collectorEdit.EditValue);
         using (SqlDataReader reader = sqlCommand.ExecuteReader())
@@ -179,12 +171,6 @@ namespace RalbeRio.Purchase.UI
             if (!reader.IsDBNull(0))
               DefaultCategoryId = reader.GetInt32(0);
           }
-        }
-        }
-        finally
-        {
-        if (asOpen && Connection.State != ConnectionState.Closed)
-          Connection.Close();
         }
       }
       // A NULL default, a zero default or a missing collector leaves the chosen category

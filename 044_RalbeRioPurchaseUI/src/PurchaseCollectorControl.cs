@@ -297,8 +297,7 @@ namespace RalbeRio.Purchase.UI
 		/// </summary>
 		private void SetAmountValue(DataGridViewRow row)
 		{
-			if (!(row.Cells[this.percentColumn.Index].Value is decimal)) return;
-			decimal percent = (decimal)row.Cells[this.percentColumn.Index].Value;
+			if (!(row.Cells[this.percentColumn.Index].Value is decimal percent)) return;
 			// For example, 25 percent of a total of 200 gives 50.
 			if (this.Amount != 0)
 			{

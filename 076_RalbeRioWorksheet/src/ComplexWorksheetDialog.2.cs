@@ -362,18 +362,10 @@ namespace RalbeRio.Worksheet
 			// Opens the shared connection only when it is closed and closes it only in that case,
 			// so a caller's open connection is left as it was.
 			using (SqlCommand command = new SqlCommand())
+			using (new LocalOpen(Connection))
 			{
 				command.Connection = Connection;
 
-				bool closeOnExit = false;
-				if (command.Connection.State != ConnectionState.Open)
-				{
-					closeOnExit = true;
-					command.Connection.Open();
-				}
-
-				try
-				{
 				command.CommandText = @"
 SELECT
 	AvatarFileExpectedCollectorCategory.CategoryId
@@ -469,15 +461,6 @@ WHERE
 								}
 							}
 						}
-					}
-				}
-
-				}
-				finally
-				{
-					if (closeOnExit)
-					{
-						command.Connection.Close();
 					}
 				}
 			}

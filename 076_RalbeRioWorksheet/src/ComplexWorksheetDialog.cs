@@ -444,12 +444,12 @@ namespace RalbeRio.Worksheet
       worksheetItemReturnTableAdapter.Fill(worksheetDataSet.WorksheetItemReturn, AWorksheetId);
 
       // Ha lett mappelve címlistára akkor azt behúzzuk
-      if (worksheetDataSet.Worksheet.Count > 0 && worksheetDataSet.Worksheet.Rows[0][worksheetDataSet.Worksheet.AvatarIdColumn] is int)
+      if (worksheetDataSet.Worksheet.Count > 0 && worksheetDataSet.Worksheet.Rows[0][worksheetDataSet.Worksheet.AvatarIdColumn] is int avatarId)
       {
         // Runs only when the loaded worksheet row has an avatar id. Unlike the AvatarId property,
         // which falls back to 0 for a non-int value, an unset avatar skips this fill. The voucher
         // address list is then filled only for that avatar.
-        voucherAddressTableAdapter.Fill(worksheetDataSet.VoucherAddress, (int)worksheetDataSet.Worksheet.Rows[0][worksheetDataSet.Worksheet.AvatarIdColumn]);
+        voucherAddressTableAdapter.Fill(worksheetDataSet.VoucherAddress, avatarId);
       }
 
       // Keeps the row version read at load time so a later save can compare it for concurrency.

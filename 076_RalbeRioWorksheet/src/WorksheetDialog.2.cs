@@ -339,13 +339,11 @@ namespace RalbeRio.Worksheet {
 			details = string.Empty;
 			StringBuilder mMessage = new StringBuilder();
 			decimal mWorksheetTotalAmount = CalculateWorksheetBruttoAmount();
-			using (SqlCommand cmd = new SqlCommand()) {
+			// The connection is opened only if it was closed and then restored to that state,
+			// so a caller's open connection is left open.
+			using (SqlCommand cmd = new SqlCommand())
+			using (new Jalsanex.Db.LocalOpen(Connection)) {
 				cmd.Connection = Connection;
-				bool mConClosed = false;
-				// The connection is opened only if it was closed and then restored to that state,
-				// so a caller's open connection is left open.
-				if (cmd.Connection.State != ConnectionState.Open) { mConClosed = true; cmd.Connection.Open(); }
-				try {
 				cmd.CommandText = @"SELECT
 	AvatarFileExpectedCollectorCategory.CategoryId
 	, Category.Name AS CategoryName
@@ -418,9 +416,6 @@ WHERE
 							}
 						}
 					}
-				}
-				} finally {
-					if (mConClosed) { cmd.Connection.Close(); }
 				}
 			}
 			details = mMessage.ToString();

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using System.Data;
 using Jalsanex.Util;
 using Jalsanex.Context;
+using Jalsanex.Db;
 using System.Data.SqlClient;
 
 namespace RalbeRio.Purchase
@@ -246,41 +247,27 @@ namespace RalbeRio.Purchase
 
             // The connection is opened only when it is not already open, and closed only in that
             // case, so a connection the caller left open stays open.
-            bool close = false;
             using (SqlCommand sqlCommand = this.Connection.CreateCommand())
+            using (new LocalOpen(this.Connection))
             {
-                if (this.Connection.State != ConnectionState.Open)
-                {
-                    this.Connection.Open();
-                    close = true;
-                }
+                sqlCommand.CommandText = "Select DefaultCategoryId, StockRelated, LedgerRelated FROM dbo.Collector WHERE Id = @CollectorId";
+                sqlCommand.Parameters.AddWithValue("@CollectorId", (int)this.collectorEdit.EditValue);
 
-                try
+                using (SqlDataReader sqlDataReader = sqlCommand.ExecuteReader())
                 {
-                    sqlCommand.CommandText = "Select DefaultCategoryId, StockRelated, LedgerRelated FROM dbo.Collector WHERE Id = @CollectorId";
-                    sqlCommand.Parameters.AddWithValue("@CollectorId", (int)this.collectorEdit.EditValue);
-
-                    using (SqlDataReader sqlDataReader = sqlCommand.ExecuteReader())
+                    // With no matching collector the ledger flag below is still reset to false,
+                    // while the category is replaced only by a positive default.
+                    if (sqlDataReader.Read())
                     {
-                        // With no matching collector the ledger flag below is still reset to false,
-                        // while the category is replaced only by a positive default.
-                        if (sqlDataReader.Read())
-                        {
-                            if (!sqlDataReader.IsDBNull(0))
-                                defaultCategoryId = sqlDataReader.GetInt32(0);
+                        if (!sqlDataReader.IsDBNull(0))
+                            defaultCategoryId = sqlDataReader.GetInt32(0);
 
-                            if (!sqlDataReader.IsDBNull(1))
-                                stockRelated = sqlDataReader.GetBoolean(1);
+                        if (!sqlDataReader.IsDBNull(1))
+                            stockRelated = sqlDataReader.GetBoolean(1);
 
-                            if (!sqlDataReader.IsDBNull(2))
-                                ledgerRelated = sqlDataReader.GetBoolean(2);
-                        }
+                        if (!sqlDataReader.IsDBNull(2))
+                            ledgerRelated = sqlDataReader.GetBoolean(2);
                     }
-                }
-                finally
-                {
-                    if (close && (this.Connection.State != ConnectionState.Closed))
-                        this.Connection.Close();
                 }
             }
 

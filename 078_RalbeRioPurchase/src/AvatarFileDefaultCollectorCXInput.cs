@@ -217,21 +217,12 @@ namespace RalbeRio.Purchase
             if (this.collectorEdit.EditValue is Int32)
             {
                 int defaultCategoryId = 0;
-                bool openConnection = false;
 
+                // Opens the connection only if it was closed and then closes only what it
+                // opened, leaving a caller's open connection as it found it.
                 using (System.Data.SqlClient.SqlCommand command = Connection.CreateCommand())
+                using (new Jalsanex.Db.LocalOpen(Connection))
                 {
-                    // Opens the connection only if it was closed and then closes only what it
-                    // opened, leaving a caller's open connection as it found it.
-                    if (Connection.State != ConnectionState.Open)
-                    {
-                        Connection.Open();
-                        openConnection = true;
-                    }
-
-                    try
-                    {
-
                     command.CommandText = "Select DefaultCategoryId FROM dbo.Collector WHERE Id = @CollectorId";
                     command.Parameters.AddWithValue("@CollectorId", (Int32)this.collectorEdit.EditValue);
 
@@ -241,16 +232,6 @@ namespace RalbeRio.Purchase
                         if (reader.Read() && !reader.IsDBNull(0))
                         {
                             defaultCategoryId = reader.GetInt32(0);
-                        }
-                    }
-
-                    }
-                    finally
-                    {
-                        if (openConnection)
-                        {
-                            if (Connection.State != ConnectionState.Closed)
-                                Connection.Close();
                         }
                     }
                 }

@@ -302,8 +302,7 @@ namespace RalbeRio.Purchase
 
         private void SetAmountValue(DataGridViewRow row)
         {
-            if (!(row.Cells[percentColumn.Index].Value is decimal)) return;
-            decimal percent = ((decimal)row.Cells[percentColumn.Index].Value);
+            if (!(row.Cells[percentColumn.Index].Value is decimal percent)) return;
             if (Amount != decimal.Zero)
             {
                 // For example, a total of 200 at 25% gives 50.

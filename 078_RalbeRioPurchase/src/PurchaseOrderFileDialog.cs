@@ -163,21 +163,11 @@ namespace RalbeRio.Purchase
 					divisionId = (int)this.divisionIdCombo.SelectedValue;
 				}
 
-				bool bCloseConn = false;
-
+				// Opens the connection only if it is not already open, and closes it
+				// afterwards only in that case.
 				using (SqlCommand cmd = Connection.CreateCommand())
+				using (new Jalsanex.Db.LocalOpen(Connection))
 				{
-					// Opens the connection only if it is not already open, and closes it
-					// afterwards only in that case.
-					if (Connection.State != ConnectionState.Open)
-					{
-						Connection.Open();
-						bCloseConn = true;
-					}
-
-					try
-					{
-
 					cmd.CommandText = 
 						@"Select 
 								Title 
@@ -194,12 +184,6 @@ namespace RalbeRio.Purchase
 					Object o = cmd.ExecuteScalar();
 					if (o != null && o != DBNull.Value)
 						title = o.ToString();
-					}
-					finally
-					{
-					if (bCloseConn && Connection.State != ConnectionState.Closed)
-						Connection.Close();
-					}
 				}
 
 				// When no title is found, the cell stays empty.

@@ -314,9 +314,10 @@ namespace RalbeRio.Product
         {
             base.OnValidate();
 
-            if (this.partNoDataSet.PartNo.Select(null, null, DataViewRowState.CurrentRows).Length == 1)
+            DataRow[] currentRows = this.partNoDataSet.PartNo.Select(null, null, DataViewRowState.CurrentRows);
+            if (currentRows.Length == 1)
             {
-                ((PartNoDataSet.PartNoRow)this.partNoDataSet.PartNo.Select(null, null, DataViewRowState.CurrentRows)[0]).IsDefault = true;
+                ((PartNoDataSet.PartNoRow)currentRows[0]).IsDefault = true;
             }
             else
             {

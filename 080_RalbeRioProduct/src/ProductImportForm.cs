@@ -251,10 +251,10 @@ namespace RalbeRio.Product
 					import.SetDataGrid(this.revenuesGroupDataGrid, 9);
 					
 					// The last 10 grid columns come after the price block, so the price columns
-					// are firstPriceColumnNr up to this index, exclusive. With 70 columns this
-					// gives 60, so columns 51..59 hold 9 prices. The block is rebuilt only when
-					// there are at least 61 columns, and exactly 61 gives zero price columns.
-					firstAfterPriceColumnNr = grid.Columns.Count - 10;
+					// are firstPriceColumnNr up to firstAfterPriceColumnNr, exclusive. With 70
+					// columns this gives 60, so columns 51..59 hold 9 prices. The block is rebuilt
+					// only when there are at least 61 columns, and exactly 61 gives zero price
+					// columns.
 					if (firstAfterPriceColumnNr - firstPriceColumnNr >= 0)
 					{
 						mPriceColumn = new string[firstAfterPriceColumnNr 

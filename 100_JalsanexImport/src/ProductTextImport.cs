@@ -634,17 +634,13 @@ namespace Jalsanex.Import
             }
 
             StreamReader sr = new StreamReader(TextFilePathEditEdit.Text, System.Text.Encoding.GetEncoding(1250));
-            string line;
             int j = 0;
-            // Every line, including empty ones, splits into at least one word. So only non-empty
-            // lines are counted, and j is zero when the file holds no data.
+            // Only non-empty lines are counted, so j is zero when the file holds no data.
             string[] rows = Regex.Split(sr.ReadToEnd(), Environment.NewLine);
             sr.Close();
             foreach (string row in rows)
             {
-                line = row;
-                string[] words = line.Split(delimiter.ToCharArray());
-                if (words.Length > 0 && line != string.Empty)
+                if (row != string.Empty)
                 {
                     j++;
                 }

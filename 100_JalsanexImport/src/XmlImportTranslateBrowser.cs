@@ -167,16 +167,16 @@ namespace Jalsanex.Import
                     Jalsanex.Base.CMessageBox.Error(this, Jalsanex.Base.CMessageBox.MsgErrSave, ex.Message);
                 }
 
-                // The grid's placeholder row for new entries has no bound item to remove.
-                if (lResult == Jalsanex.Base.RecResults.Success && this.Browser.CurrentRow != null && !this.Browser.CurrentRow.IsNewRow)
-                {
-                    this.templateBindingSource.RemoveCurrent();
-                }
-
-                // After the row leaves the binding source, the whole Template set is written back
-                // as XML under templateGuid.
                 if (lResult == Jalsanex.Base.RecResults.Success)
                 {
+                    // The grid's placeholder row for new entries has no bound item to remove.
+                    if (this.Browser.CurrentRow != null && !this.Browser.CurrentRow.IsNewRow)
+                    {
+                        this.templateBindingSource.RemoveCurrent();
+                    }
+
+                    // After the row leaves the binding source, the whole Template set is written
+                    // back as XML under templateGuid.
                     RalbeRio.Util.ContoPluginParam.WriteXml(this.xmlImportTranslateBrowserDataSet, templateGuid, this.Connection);
                 }
 

@@ -727,13 +727,10 @@ namespace RalbeRio.Firm
 							// Reloading after commit brings back the grid rows and their
 							// timestamps, so a later delete compares against fresh values.
 							Refill();
-
-							ResumeTreeview();
 						}
 					}
 					catch (Exception ex)
 					{
-						ResumeTreeview();
 						tran.Rollback();
 						// delerr 3 falls into the default branch below, so only the outer catch
 						// shows a message for failures.
@@ -742,6 +739,7 @@ namespace RalbeRio.Firm
 					}
 					finally
 					{
+						ResumeTreeview();
 						if (myConnection)
 						{
 							Connection.Close();

@@ -182,8 +182,7 @@ namespace RalbeRio.Firm {
 
         private void SetAmountValue(DataGridViewRow row) {
             // A cleared percent cell leaves the amount as it is.
-            if (!(row.Cells[this.percentColumn.Index].Value is Decimal)) return;
-            Decimal percent = (Decimal)row.Cells[this.percentColumn.Index].Value;
+            if (!(row.Cells[this.percentColumn.Index].Value is Decimal percent)) return;
 
             // With a zero total no amount can be derived, so a nonzero percent line gets amount 0
             // and stays percent-based.

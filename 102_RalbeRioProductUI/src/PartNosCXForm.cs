@@ -261,9 +261,10 @@ namespace RalbeRio.Product.UI
 
       // A single row is made the default automatically. With several rows, current rows must hold
       // exactly one default, otherwise saving stops; an empty table also fails here.
-      if (partNoDataSet.PartNo.Select(null, null, DataViewRowState.CurrentRows).Length == 1)
+      DataRow[] currentRows = partNoDataSet.PartNo.Select(null, null, DataViewRowState.CurrentRows);
+      if (currentRows.Length == 1)
       {
-        (partNoDataSet.PartNo.Select(null, null, DataViewRowState.CurrentRows)[0] as PartNoDataSet.PartNoRow).IsDefault = true;
+        (currentRows[0] as PartNoDataSet.PartNoRow).IsDefault = true;
       }
       else
       {

@@ -136,12 +136,6 @@ namespace QuaraTor.Product
 			ecoTaxComponentTableAdapter.Transaction = base.Transaction;
 			productRevenuesGroupTableAdapter.Connection = base.Connection;
 			productRevenuesGroupTableAdapter.Transaction = base.Transaction;
-			productTableAdapter.Connection = base.Connection;
-			productTableAdapter.Transaction = base.Transaction;
-			productPriceTableAdapter.Connection = base.Connection;
-			productPriceTableAdapter.Transaction = base.Transaction;
-			specialPriceTableAdapter.Connection = base.Connection;
-			specialPriceTableAdapter.Transaction = base.Transaction;
 
 			mProductDataSet.Product.MeasuredColumn.DefaultValue = false;
 			mProductDataSet.ProductName.LanguageIdColumn.DefaultValue = mDataLanguage;

@@ -558,11 +558,6 @@ namespace RalbeRio.Report
                     }
 
                     IsSampleLoaded = true;
-
-                    if (connectionOpenedHere)
-                    {
-                        cmd.Connection.Close();
-                    }
                 }
             }
             finally

@@ -221,8 +221,7 @@ namespace RalbeRio.Report {
         /// <returns>Uniqe name in current database</returns>
         private string MakeNameUniqe(string name) {
             // Check does it uniqe at all
-            if (this.reportServiceFormDataSet.ReportNames.Select(string.Format("Name LIKE '{0}'", EscapeLikeValue(name)), null, DataViewRowState.CurrentRows).Length == 0
-                && this.reportServiceFormDataSet.ReportUpdateList.Select(string.Format("Name LIKE '{0}'", EscapeLikeValue(name)), null, DataViewRowState.CurrentRows).Length == 0) {
+            if (!this.IsNameTaken(name)) {
                 return name;
             }
 
@@ -232,10 +231,19 @@ namespace RalbeRio.Report {
             // "Invoice" and "Invoice 1" both exist, the result is "Invoice 2".
             do {
                 nameUniqe = string.Format("{0} {1}", name, ++index);
-            } while (this.reportServiceFormDataSet.ReportNames.Select(string.Format("Name LIKE '{0}'", EscapeLikeValue(nameUniqe)), null, DataViewRowState.CurrentRows).Length != 0
-                || this.reportServiceFormDataSet.ReportUpdateList.Select(string.Format("Name LIKE '{0}'", EscapeLikeValue(nameUniqe)), null, DataViewRowState.CurrentRows).Length != 0);
+            } while (this.IsNameTaken(nameUniqe));
 
             return nameUniqe;
+        }
+
+        /// <summary>
+        /// True when the name is among the names loaded from the database or the names already
+        /// in the update list.
+        /// </summary>
+        private bool IsNameTaken(string name) {
+            string filter = string.Format("Name LIKE '{0}'", EscapeLikeValue(name));
+            return this.reportServiceFormDataSet.ReportNames.Select(filter, null, DataViewRowState.CurrentRows).Length != 0
+                || this.reportServiceFormDataSet.ReportUpdateList.Select(filter, null, DataViewRowState.CurrentRows).Length != 0;
         }
 
         /// <summary>

@@ -230,8 +230,7 @@ namespace RalbeRio.Report
         /// </summary>
         private string MakeNameUniqe(string name)
         {
-            if (reportServiceFormDataSet.ReportNames.Select(string.Format("Name LIKE '{0}'", EscapeLikeValue(name)), null, DataViewRowState.CurrentRows).Length == 0
-                && reportServiceFormDataSet.ReportUpdateList.Select(string.Format("Name LIKE '{0}'", EscapeLikeValue(name)), null, DataViewRowState.CurrentRows).Length == 0)
+            if (!IsNameTaken(name))
                 return name;
 
             int i = 0;
@@ -240,9 +239,18 @@ namespace RalbeRio.Report
             {
                 result = string.Format("{0} {1}", name, ++i);
             }
-            while (reportServiceFormDataSet.ReportNames.Select(string.Format("Name LIKE '{0}'", EscapeLikeValue(result)), null, DataViewRowState.CurrentRows).Length != 0
-                || reportServiceFormDataSet.ReportUpdateList.Select(string.Format("Name LIKE '{0}'", EscapeLikeValue(result)), null, DataViewRowState.CurrentRows).Length != 0);
+            while (IsNameTaken(result));
             return result;
+        }
+
+        /// <summary>
+        /// True when a row in ReportNames or in ReportUpdateList already has the name.
+        /// </summary>
+        private bool IsNameTaken(string name)
+        {
+            string filter = string.Format("Name LIKE '{0}'", EscapeLikeValue(name));
+            return reportServiceFormDataSet.ReportNames.Select(filter, null, DataViewRowState.CurrentRows).Length != 0
+                || reportServiceFormDataSet.ReportUpdateList.Select(filter, null, DataViewRowState.CurrentRows).Length != 0;
         }
 
         /// <summary>

@@ -282,9 +282,10 @@ namespace QuaraTor.Firm
             
             // A single row becomes the default without asking; with several rows exactly one must
             // be default, and an empty table also fails this check.
-            if (this.partNoDataSet.PartNo.Select(null, null, DataViewRowState.CurrentRows).Length == 1)
+            DataRow[] currentRows = this.partNoDataSet.PartNo.Select(null, null, DataViewRowState.CurrentRows);
+            if (currentRows.Length == 1)
             {
-                ((PartNoDataSet.PartNoRow)this.partNoDataSet.PartNo.Select(null, null, DataViewRowState.CurrentRows)[0]).IsDefault = true;
+                ((PartNoDataSet.PartNoRow)currentRows[0]).IsDefault = true;
             }
             else
             {

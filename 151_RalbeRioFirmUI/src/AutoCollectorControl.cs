@@ -240,8 +240,7 @@ namespace RalbeRio.Firm.UI
 
         private void SetAmountValue(DataGridViewRow row)
         {
-            if (!(row.Cells[this.percentColumn.Index].Value is decimal)) return;
-            decimal percent = (decimal)row.Cells[this.percentColumn.Index].Value;
+            if (!(row.Cells[this.percentColumn.Index].Value is decimal percent)) return;
             // With no total, a nonzero percent cannot give an amount. The amount is set to 0 and
             // the row stays percent-based. A row with 0 percent is left as it is.
             if (mTotalAmount == 0m)
@@ -424,33 +423,18 @@ namespace RalbeRio.Firm.UI
                 {
                     int autoCollectorId = (int)autoCollectorIdValue;
                     int defaultCategoryId = 0;
-                    bool openConnection = false;
                     // Needs LoadAutoCollector to have set mConnection first. The shared connection
                     // is opened only if it is closed and closed again afterwards, so its state is
                     // unchanged for the caller.
                     using (SqlCommand cmd = mConnection.CreateCommand())
+                    using (new LocalOpen(mConnection))
                     {
-                        if (mConnection.State != ConnectionState.Open)
+                        cmd.CommandText = "SELECT DefaultCategoryId FROM dbo.Collector WHERE Id = @CollectorId";
+                        cmd.Parameters.AddWithValue("@CollectorId", autoCollectorId);
+                        autoCollectorIdValue = cmd.ExecuteScalar();
+                        if (autoCollectorIdValue is int)
                         {
-                            mConnection.Open();
-                            openConnection = true;
-                        }
-                        try
-                        {
-                            cmd.CommandText = "SELECT DefaultCategoryId FROM dbo.Collector WHERE Id = @CollectorId";
-                            cmd.Parameters.AddWithValue("@CollectorId", autoCollectorId);
-                            autoCollectorIdValue = cmd.ExecuteScalar();
-                            if (autoCollectorIdValue is int)
-                            {
-                                defaultCategoryId = (int)autoCollectorIdValue;
-                            }
-                        }
-                        finally
-                        {
-                            if (openConnection)
-                            {
-                                mConnection.Close();
-                            }
+                            defaultCategoryId = (int)autoCollectorIdValue;
                         }
                     }
 

@@ -179,8 +179,7 @@ namespace RalbeRio.Invoice.UI
 
         private void SetAmountValue(DataGridViewRow row)
         {
-            if (!(row.Cells[percentColumn.Index].Value is Decimal)) return;
-            Decimal percent = (Decimal)row.Cells[percentColumn.Index].Value;
+            if (!(row.Cells[percentColumn.Index].Value is Decimal percent)) return;
             // With a zero line total a non-zero percent yields amount 0, and the row stays in
             // percent mode so it recovers once Amount is set.
             if (Amount == Decimal.Zero)

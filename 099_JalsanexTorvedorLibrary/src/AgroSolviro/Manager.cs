@@ -192,7 +192,6 @@ ORDER BY
                 Jalsanex.Notification.Logging.Logger.Info(this.GetType(), mRalbeRioManager.Alias.Name).Write(string.Format(
                                     "SendNextFinanceCash begin FianaceCashFile.Id: {0}", financeCashFileId));
 
-                SupplierInvoice financeCash = null;
                 var financeCashItems = new List<SupplierInvoice>();
                 int avatarId = 0;
                 int financeCashId = 0;
@@ -247,9 +246,8 @@ ORDER BY
                         int itemAvatarId;
                         while ((item = BuildInvoice(reader, firmAccountingId, out itemId, out itemAvatarId)) != null)
                         {
-                            if (financeCash == null)
+                            if (financeCashItems.Count == 0)
                             {
-                                financeCash = item;
                                 financeCashId = itemId;
                                 avatarId = itemAvatarId;
                             }
@@ -258,16 +256,13 @@ ORDER BY
                     }
                 }
 
-                if (financeCash != null)
+                if (financeCashItems.Count > 0)
                 {
                     mRalbeRioManager.Transaction = mRalbeRioManager.Connection.BeginTransaction();
 
-                    var invoices = new List<SupplierInvoice>();
-                    invoices.AddRange(financeCashItems);
-
                     // The post comes before the mark, as in SendNextFinancePayable. A failed post
                     // leaves the voucher eligible for the next call.
-                    mClient.PostSupplierInvoices(invoices);
+                    mClient.PostSupplierInvoices(financeCashItems);
 
                     mRalbeRioManager.SaveAvatarProperty(avatarId, mRalbeRioManager.Alias.FinanceCashAgroSolviroDatePropertyId, DateTime.Now.ToString("yyyy-MM-dd"));
 

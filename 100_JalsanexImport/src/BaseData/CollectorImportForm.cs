@@ -116,12 +116,10 @@ namespace Jalsanex.Import.BaseData
                 }
             }
             
-            bool loaded = false;
             try
             {
                 import.LoadFileToImportDataSet(pathEdit.Value.ToString(), "\t", hasHeaderCheckBox.Checked);
                 import.IsFileLoaded = true;
-                loaded = true;
 
                 this.importButton.Enabled = true;
             }
@@ -145,8 +143,8 @@ namespace Jalsanex.Import.BaseData
                 categoriesGrid.Rows.Add(new object[] { s, 0 });
             }
 
-            this.importButton.Enabled = loaded;
-            import.IsFileLoaded = loaded;
+            this.importButton.Enabled = true;
+            import.IsFileLoaded = true;
         }
 
         private void importButton_Click(object sender, System.EventArgs e)

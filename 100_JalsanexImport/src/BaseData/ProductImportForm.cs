@@ -210,6 +210,8 @@ namespace Jalsanex.Import.BaseData
                 import.LoadFileToImportDataSet(pathEdit.Value.ToString(), "\t", true, true, true, 0, new string[] { "Oszlop1" });
                 grid.DataSource = import.importTableBindingSource;
 
+                // The last ten columns follow the price block. With 70 columns this gives 60, so
+                // price columns are 51 to 59 and nine headers go into mPriceColumn.
                 firstAfterPriceColumnNr = grid.Columns.Count - 10;
 
                 for (int i = 0; i < grid.Columns.Count; i++)
@@ -229,10 +231,6 @@ namespace Jalsanex.Import.BaseData
                 import.SetDataGrid(vatDataGrid, 7);
                 import.SetDataGrid(bookingGroupDataGrid, 9);
                 import.SetDataGrid(revenuesGroupDataGrid, 9);
-
-                // The last ten columns follow the price block. With 70 columns this gives 60, so
-                // price columns are 51 to 59 and nine headers go into mPriceColumn.
-                firstAfterPriceColumnNr = grid.Columns.Count - 10;
 
                 // With fewer than 61 columns the difference is negative and the price grid is left
                 // as it was.

@@ -214,7 +214,7 @@ namespace Jalsanex.Import.Finance
             iputxtFormBCDataSet.VoucherPreview.Clear();
             iputxtFormBCDataSet.TaxTypePairing.Clear();
             iputxtFormBCDataSet.TaxPairing.Clear();
-            // The preview and both tax-type pairing tables are cleared before this check, so an
+            // The preview and both pairing tables are cleared before this check, so an
             // empty or missing import still leaves an empty preview rather than the previous
             // file's rows.
             if (mImportFile == null || mImportFile.Rows.Count == 0) return;

@@ -408,11 +408,12 @@ namespace RalbeRio.Product.UI.Price
                 finalPrice = modifiedPrice * dChangeData(simpleTextEdit.Text.Replace(",", "."));
                 break;
               case "/":
-                if (dChangeData(simpleTextEdit.Text.Replace(",", ".")) == decimal.Zero)
+                decimal divisor = dChangeData(simpleTextEdit.Text.Replace(",", "."));
+                if (divisor == decimal.Zero)
                 {
                   continue;
                 }
-                finalPrice = modifiedPrice / dChangeData(simpleTextEdit.Text.Replace(",", "."));
+                finalPrice = modifiedPrice / divisor;
                 break;
             }
             dataRow.Cells["NewPriceColumn"].Value = rounding(finalPrice);

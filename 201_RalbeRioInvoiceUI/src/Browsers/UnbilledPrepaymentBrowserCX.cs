@@ -445,9 +445,9 @@ namespace RalbeRio.Invoice.UI.Browsers
             voucherNumFilterEdit.EditValue = Settings.VoucherNumFilter;
             nameFilterTypeLookUpEdit.FilterType = Settings.NameFilterType;
             nameFilterEdit.EditValue = Settings.NameFilter;
+            prepaymentFileFilterLookUpEdit.EditValue = null;
             // Setting the year fires taxYearFilterLookUpEdit_EditValueChanged, which may change or
             // clear the file. The saved file must therefore be set after this line.
-            prepaymentFileFilterLookUpEdit.EditValue = null;
             taxYearFilterLookUpEdit.EditValue = Settings.TaxYearFilter;
 
             // Without a saved file, the automatic choice made for the year stays.
