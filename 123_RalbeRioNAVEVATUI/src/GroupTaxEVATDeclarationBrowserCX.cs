@@ -431,6 +431,10 @@ namespace RalbeRio.NAV.EVAT.UI
 			}
 
 			ApplySettings();
+			if (Loaded)
+			{
+				UpdateTaxYear();
+			}
 		}
 
 		protected override string PerformLoadFormSettings(string formName)
