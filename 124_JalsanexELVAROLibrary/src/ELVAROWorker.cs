@@ -163,7 +163,7 @@ namespace Jalsanex.ELVARO.Library
             }
             catch (Exception ex)
             {
-                Logger?.Log(LogEntryType.Information, "Az értékesítési ajánlat emlékeztető email kiküldése közben hiba történt:\n " + ex.Message);
+                Logger?.Log(LogEntryType.Error, "Az értékesítési ajánlat emlékeztető email kiküldése közben hiba történt:\n " + ex.ToString());
             }
         }
     }
