@@ -163,26 +163,28 @@ namespace RalbeRio.Invoice
 
         private void PerformLoadExcelFile(string fileName)
         {
-            Workbook workbook = new Workbook();
-            if (!workbook.LoadDocument(fileName))
+            using (Workbook workbook = new Workbook())
             {
-                return;
-            }
-
-            // Only the first worksheet and its first column are read. HeaderLine skips row 0.
-            Worksheet worksheet = workbook.Worksheets[0];
-            for (int rowIndex = HeaderLine ? 1 : 0; rowIndex <= worksheet.Rows.LastUsedIndex; rowIndex++)
-            {
-                Row row = worksheet.Rows[rowIndex];
-                if (!row.HasData)
+                if (!workbook.LoadDocument(fileName))
                 {
-                    continue;
+                    return;
                 }
 
-                string code = row[0].Value.ToString();
-                if (!string.IsNullOrWhiteSpace(code))
+                // Only the first worksheet and its first column are read. HeaderLine skips row 0.
+                Worksheet worksheet = workbook.Worksheets[0];
+                for (int rowIndex = HeaderLine ? 1 : 0; rowIndex <= worksheet.Rows.LastUsedIndex; rowIndex++)
                 {
-                    ListItemDataTable.Rows.Add(new object[] { code });
+                    Row row = worksheet.Rows[rowIndex];
+                    if (!row.HasData)
+                    {
+                        continue;
+                    }
+
+                    string code = row[0].Value.ToString();
+                    if (!string.IsNullOrWhiteSpace(code))
+                    {
+                        ListItemDataTable.Rows.Add(new object[] { code });
+                    }
                 }
             }
         }
