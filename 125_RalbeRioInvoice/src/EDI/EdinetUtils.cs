@@ -62,14 +62,16 @@ namespace RalbeRio.Invoice.EDI
         else if (value is string)
         {
           decimal decimalValue;
-          // String values are parsed with the current culture and, unlike the int and decimal
-          // branches, are not range-checked.
+          // String values are parsed with the current culture and range-checked like the decimal
+          // branch.
           if (!Decimal.TryParse((string)value, out decimalValue))
           {
             throw new InvalidCastException(FriendlyName(name));
           }
           else
           {
+            CheckNumericLength(name, decimalValue, length, decimals);
+
             formattedValue = decimalValue.ToString(format, CultureInfo.InvariantCulture);
           }
         }
@@ -122,6 +124,10 @@ namespace RalbeRio.Invoice.EDI
           // Stripping separators lets dotted, dashed or compact inputs all reduce to yyyyMMdd
           // before rebuilding a dash-separated date.
           formattedDateValue = formattedDateValue.Replace("-", "").Replace(".", "").Replace(" ", "");
+          if (formattedDateValue.Length < 8)
+          {
+            throw new InvalidCastException(FriendlyName(name));
+          }
           formattedDateValue = formattedDateValue.Substring(0, 4) + "-" + formattedDateValue.Substring(4, 2) + "-" + formattedDateValue.Substring(6, 2);
 
           if (!DateTime.TryParse(formattedDateValue, out value))
@@ -162,6 +168,10 @@ namespace RalbeRio.Invoice.EDI
           DateTime value;
           string formattedDateValue = (string)dateValue;
           formattedDateValue = formattedDateValue.Replace("-", "").Replace(".", "").Replace(" ", "");
+          if (formattedDateValue.Length < 8)
+          {
+            throw new InvalidCastException(FriendlyName(name));
+          }
           formattedDateValue = formattedDateValue.Substring(0, 4) + "-" + formattedDateValue.Substring(4, 2) + "-" + formattedDateValue.Substring(6, 2);
 
           if (!DateTime.TryParse(formattedDateValue, out value))
