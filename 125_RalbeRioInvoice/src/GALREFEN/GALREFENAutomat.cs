@@ -132,13 +132,18 @@ namespace RalbeRio.Invoice.GALREFEN
         private void timerSend_Tick(object sender, EventArgs e)
         {
             // The timer is disabled before the worker starts, so ticks cannot pile up during a
-            // long run; it is re-enabled only from the completion handler.
+            // long run; it is re-enabled from the completion handler, or here when a previous
+            // run is still finishing.
             mTimerSend.Enabled = false;
 
             //  Prevent second processing launch.
             if (!mBackgroundWorkerSend.IsBusy)
             {
                 mBackgroundWorkerSend.RunWorkerAsync();
+            }
+            else
+            {
+                mTimerSend.Enabled = true;
             }
         }
 
@@ -235,6 +240,10 @@ namespace RalbeRio.Invoice.GALREFEN
             if (!mBackgroundWorkerQuery.IsBusy)
             {
                 mBackgroundWorkerQuery.RunWorkerAsync();
+            }
+            else
+            {
+                mTimerQuery.Enabled = true;
             }
         }
         private void backgroundWorkerQuery_DoWork(object sender, DoWorkEventArgs e)
