@@ -408,13 +408,13 @@ WHERE
 				if (invoice.InvoiceFileRow.IsSimplified)
 				{
 					// Simplified invoices report a gross unit price, and gross-price lines report
-					// net amount per unit. Both divide by the quantity, so a zero quantity throws
-					// here.
-					line.unitPrice = Math.Round(invoiceItemRow.Total / invoiceItemRow.Quantity, 6);
+					// net amount per unit. Both divide by the quantity; with a zero quantity the
+					// whole amount is the unit price, as in the 3.0 writer.
+					line.unitPrice = Math.Round(invoiceItemRow.Quantity != 0 ? invoiceItemRow.Total / invoiceItemRow.Quantity : invoiceItemRow.Total, 6);
 				}
 				else if (invoiceItemRow.GrossUnitPrice)
 				{
-					line.unitPrice = Math.Round(invoiceItemRow.Amount / invoiceItemRow.Quantity, 6);
+					line.unitPrice = Math.Round(invoiceItemRow.Quantity != 0 ? invoiceItemRow.Amount / invoiceItemRow.Quantity : invoiceItemRow.Amount, 6);
 				}
 				else
 				{
@@ -561,10 +561,10 @@ WHERE
 				productFeeSummary.productFeeOperation = ProductFeeOperationType.DEPOSIT;
 				List<ProductFeeDataType> productFeeDataListSummary = new List<ProductFeeDataType>();
 
-				// Fees are grouped by the anonymous pair of category and product code, which
-				// compares by value. Each distinct pair gives one summary row whose quantity and
-				// amount are the sums over all lines.
-				var codeDistinctList = productFeeDataList.Select(r => new { r.productFeeCode.productCodeCategory, r.productFeeCode.Item }).Distinct();
+				// Fees are grouped by the anonymous triple of category, product code and measuring
+				// unit, which compares by value. Each distinct triple gives one summary row whose
+				// quantity and amount are the sums over all lines.
+				var codeDistinctList = productFeeDataList.Select(r => new { r.productFeeCode.productCodeCategory, r.productFeeCode.Item, r.productFeeMeasuringUnit }).Distinct();
 
 				foreach (var code in codeDistinctList)
 				{
@@ -576,14 +576,15 @@ WHERE
 
 					var query = productFeeDataList.Where(x =>
 						x.productFeeCode.productCodeCategory == code.productCodeCategory
-						&& x.productFeeCode.Item == code.Item);
+						&& x.productFeeCode.Item == code.Item
+						&& x.productFeeMeasuringUnit == code.productFeeMeasuringUnit);
 
-					productFeeData.productFeeMeasuringUnit = ProductFeeMeasuringUnitType.KG;
+					productFeeData.productFeeMeasuringUnit = code.productFeeMeasuringUnit;
 					productFeeData.productFeeQuantity = query.Sum(q => q.productFeeQuantity);
 					productFeeData.productFeeAmount = query.Sum(q => q.productFeeAmount);
 					// The summary rate is derived back from the summed amount and quantity. For
 					// example, 30 over 12 gives 2.50. A zero summed quantity throws. Every summary
-					// row is marked KG even when the lines were counted in pieces.
+					// row keeps the measuring unit of its lines.
 					productFeeData.productFeeRate = Math.Round(productFeeData.productFeeAmount / productFeeData.productFeeQuantity, 2);
 
 					productFeeDataListSummary.Add(productFeeData);
@@ -717,12 +718,12 @@ GROUP BY
 				summaryNormal.invoiceVatAmountHUF = summaryNormal.summaryByVatRate.Select(x => x.vatRateVatData.vatRateVatAmountHUF).Sum();
 				type.invoiceSummary.Items = new SummaryNormalType[] { summaryNormal };
 
-				if (!isHUF && invoice.InvoiceRow.IsAggregate)
+				if (!isHUF && invoice.InvoiceRow.IsAggregate && summaryNormal.invoiceVatAmount != 0)
 				{
 					// For non-HUF aggregate invoices the header exchange rate is recomputed from
 					// the summed per-rate HUF VAT divided by the invoice VAT, because each line
 					// may carry its own rate. For example, 5400 HUF over 15 VAT gives 360. A zero
-					// invoice VAT makes this divide by zero.
+					// invoice VAT keeps the header rate.
 					invoiceDetail.exchangeRate = Math.Round(summaryNormal.invoiceVatAmountHUF / summaryNormal.invoiceVatAmount, 6);
 				}
 			}
