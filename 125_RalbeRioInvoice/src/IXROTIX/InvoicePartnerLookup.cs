@@ -67,10 +67,10 @@ namespace RalbeRio.Invoice.IXROTIX {
 
             string code = address == null ? null : Clean(address.PartnerCode);
             string name = address == null ? null : Clean(address.PartnerName);
-            // Unlike ResolveByCodeOrName, any ClientNoId value, including 0 or negative, restricts
-            // the search to that kind.
+            // As in ResolveByCodeOrName, only a positive ClientNoId restricts the search to that
+            // kind.
             if (code != null) {
-                if (address.ClientNoId.HasValue) {
+                if (address.ClientNoId.HasValue && address.ClientNoId.Value > 0) {
                     return ByClientNo(address.ClientNoId.Value, code, connection, transaction);
                 }
             }
