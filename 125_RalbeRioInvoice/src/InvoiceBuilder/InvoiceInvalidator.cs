@@ -63,9 +63,8 @@ namespace RalbeRio.Invoice.InvoiceBuilder
 			switch (financeFufilmentDateValue)
 			{
 				case (int)FulfilmentDateMode.CurrentLedgerPeriodEnd:
-					// This copies the FulfilmentDate chosen by the switch above, so that switch
-					// must run first.
-					FinanceFulfilmentDate = FulfilmentDate;
+					// This takes the current ledger period end date.
+					FinanceFulfilmentDate = Globals.CurrentBookingDate.NativeValue;
 					break;
 				case (int)FulfilmentDateMode.InvoiceCreationDate:
 					FinanceFulfilmentDate = InvoiceDate;
