@@ -153,7 +153,7 @@ namespace RalbeRio.Invoice {
                                 accountId = WelnoLix.FinanceUtils.GetAutoAccountId(25, invoiceFileRow.TaxYearId, connection, transaction); // Egyéb forgalomból kikerülő eszközök
                             }
 
-                            if (accountId == 0) {
+                            if (accountId == null || accountId == 0) {
                                 accountId = InvoiceUtil.GetProductAccountId(invoiceFileRow.TaxYearId, productItemRow.Id, invoiceRow.TransactionTypeId, stockId, connection, transaction);
                             }
                         } else {
