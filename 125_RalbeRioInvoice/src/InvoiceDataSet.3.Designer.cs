@@ -519,7 +519,7 @@ namespace RalbeRio.Invoice {
                     case RalbeRio.Project.ProjectPrice.ProjectPriceTresholdValueType.Value.ProductSumQuantity:
                         tresholdQuantity = this.InvoiceItem.Where(r => r.RowState != System.Data.DataRowState.Deleted
                             && r.RowState != System.Data.DataRowState.Detached
-                            && (ppm.IsProductInPriceList(r.ProductId) && r.MeasureDefault == measureSign)
+                            && (!r.IsProductIdNull() && ppm.IsProductInPriceList(r.ProductId) && r.MeasureDefault == measureSign)
                             && (!toItemNr.HasValue || (toItemNr.Value > r.ItemNr))
                             && (!this.Invoice[0].IsAggregate || (!r.IsItemProjectPriceIdNull() && r.ItemProjectPriceId == ppm.ProjectPriceRow.Id)))
                             .Sum(r => r.Quantity);
