@@ -164,7 +164,7 @@ namespace RalbeRio.Invoice {
                         if (!completionItemRow.IsDiscountPercentNull()) {
                             newInvoiceItemRow.DiscountPercent = completionItemRow.DiscountPercent;
                         } else {
-                            newInvoiceItemRow.UnitPrice = 0.0m;
+                            newInvoiceItemRow.DiscountPercent = 0.0m;
                         }
                     } else {
                         newInvoiceItemRow.BaseUnitPrice = projectPrice;
@@ -618,6 +618,8 @@ namespace RalbeRio.Invoice {
                 }
 
                 invoiceItemPropertyRow = null;
+
+                success = true;
             }
 
             return success;
