@@ -185,7 +185,7 @@ namespace RalbeRio.Invoice
                     }
                     else
                     {
-                        newInvoiceItemRow.UnitPrice = decimal.Zero;
+                        newInvoiceItemRow.DiscountPercent = decimal.Zero;
                     }
 
                     // 2018.09.18. - Első nyelv megnevezés
@@ -585,6 +585,8 @@ namespace RalbeRio.Invoice
                     }
                 }
                 newInvoiceItemPropertyRow = null;
+
+                result = true;
             }
 
             return result;
@@ -845,7 +847,7 @@ namespace RalbeRio.Invoice
 
                 newInvoiceItemRow.MediatedService = false;
                 newInvoiceItemRow.Quantity = 1;
-                newInvoiceItemRow.BaseAmount = prepaymentItemRow.Amount;
+                newInvoiceItemRow.BaseUnitPrice = prepaymentItemRow.Amount;
                 newInvoiceItemRow.UnitPrice = prepaymentItemRow.Amount;
 
                 // Első nyelv megnevezés
