@@ -198,10 +198,12 @@ namespace RalbeRio.Invoice
 
             SuspendLayout();
 
-            // When the import is cancelled or fails, this return leaves the method before
-            // ResumeLayout, so the layout stays suspended.
+            // When the import is cancelled or fails, the layout is resumed before returning.
             if (!ImportDeliveryNote())
+            {
+                ResumeLayout(false);
                 return;
+            }
 
             Jalsanex.Custom.BindingSourceHelper.EndEditBinding(invoiceBindingSource);
 
@@ -664,7 +666,7 @@ namespace RalbeRio.Invoice
             // linked to a stock move, take part in the check. The rows are grouped by stock so one
             // query part can cover all products of a stock.
             var groupedInventory = from dr in invoiceDataSet.InvoiceItem.Select(null, null, DataViewRowState.CurrentRows).Cast<InvoiceDataSet.InvoiceItemRow>()
-                                   where dr.Field<decimal>(invoiceDataSet.InvoiceItem.QuantityColumn.ColumnName) > Decimal.Zero && !dr.IsNull(invoiceDataSet.InvoiceItem.StockIdColumn) && !dr.IsNull(invoiceDataSet.InvoiceItem.ProductIdColumn)
+                                   where dr.Field<decimal?>(invoiceDataSet.InvoiceItem.QuantityColumn.ColumnName) > Decimal.Zero && !dr.IsNull(invoiceDataSet.InvoiceItem.StockIdColumn) && !dr.IsNull(invoiceDataSet.InvoiceItem.ProductIdColumn)
                                          && dr.IsNull(invoiceDataSet.InvoiceItem.MoveIdColumn)
                                    orderby dr[invoiceDataSet.InvoiceItem.StockIdColumn]
                                    group dr by dr[invoiceDataSet.InvoiceItem.StockIdColumn] into drgroup
