@@ -321,7 +321,8 @@ namespace RalbeRio.Invoice
       SetRates();
       CalcInvoiceTotal();
       SetBankAccountByCurrency();
-      SetCurrencyRounding(currencyIdCComboBox.SelectedValue.ToString());
+      if (currencyIdCComboBox.SelectedValue != null)
+        SetCurrencyRounding(currencyIdCComboBox.SelectedValue.ToString());
       }
 
     private void currencyIdCComboBox_Leave(object sender, System.EventArgs e)
