@@ -643,9 +643,8 @@ namespace RalbeRio.Invoice
 
             if (!IsSimplified)
             {
-                // Only the id is passed to the dialog here. InvoiceFileId and TemplateMode do not
-                // reach the dialog in this overload.
-                using (InvoiceDialog dlg = new InvoiceDialog(InvoiceId))
+                // The id, InvoiceFileId and TemplateMode are passed here, as in the other overloads.
+                using (InvoiceDialog dlg = new InvoiceDialog(InvoiceId, InvoiceFileId, TemplateMode))
                 {
 
                     dlg.FinalizeChecked = FinalizeChecked;
@@ -673,7 +672,7 @@ namespace RalbeRio.Invoice
                         {
                             xRecResults = RecResults.Deleted;
                         }
-                        else if (knownTimestamp.CompareTo(dlg.TimeStamp) != 0)
+                        else if (!knownTimestamp.IsNull && knownTimestamp.CompareTo(dlg.TimeStamp) != 0)
                         {
                             xRecResults = RecResults.Success;
                         }
@@ -699,7 +698,7 @@ namespace RalbeRio.Invoice
             }
             else
             {
-                using (SimpleInvoiceDialog dlg = new SimpleInvoiceDialog(InvoiceId))
+                using (SimpleInvoiceDialog dlg = new SimpleInvoiceDialog(InvoiceId, InvoiceFileId, TemplateMode))
                 {
                     dlg.FinalizeChecked = FinalizeChecked;
                     if (InvoiceFeed != null)
@@ -722,7 +721,7 @@ namespace RalbeRio.Invoice
                         {
                             xRecResults = RecResults.Deleted;
                         }
-                        else if (knownTimestamp.CompareTo(dlg.TimeStamp) != 0)
+                        else if (!knownTimestamp.IsNull && knownTimestamp.CompareTo(dlg.TimeStamp) != 0)
                         {
                             xRecResults = RecResults.Success;
                         }
