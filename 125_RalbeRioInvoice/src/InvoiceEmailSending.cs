@@ -69,7 +69,7 @@ namespace RalbeRio.Invoice
             LMailSender.EmailRow.To = EmailAddressList;
             LMailSender.EmailRow.ContoUserId = ContoUser.Id;
             LMailSender.EmailRow.SrcAvatarId = AvatarId;
-            LMailSender.EmailRow.EmailTemplateTypeId = 4;
+            LMailSender.EmailRow.EmailTemplateTypeId = ATemplateTypeId;
 
             // Számla képe
             RalbeRio.Notification.EmailSenderDataSet.EmailAttachmentRow LInvoiceEAR = LMailSender.MailSenderDataSet.EmailAttachment.NewEmailAttachmentRow();
