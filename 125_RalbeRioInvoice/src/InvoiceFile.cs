@@ -74,6 +74,7 @@ public sealed class InvoiceFile : ConnectedObject
         
         mId = InvoiceFileRow.Id;
         IsNewRec = (InvoiceFileRow.Id <= 0);
+        mTaxYearId = InvoiceFileRow.TaxYearId;
     }
 
     private void Load()
@@ -165,7 +166,11 @@ public sealed class InvoiceFile : ConnectedObject
         // voucher numbers from the two years can be told apart.
         if (yearNumOld == InvoiceFileDataSet.TaxYear[0].YearNum)
         {
-            voucherSignExt = SystemProfile.GetValueAsString("VoucherFile.YearOpening.SameYear.VoucherSignExtension").Substring(0, 1);
+            voucherSignExt = SystemProfile.GetValueAsString("VoucherFile.YearOpening.SameYear.VoucherSignExtension");
+            if (!string.IsNullOrEmpty(voucherSignExt))
+            {
+                voucherSignExt = voucherSignExt.Substring(0, 1);
+            }
         }
         
         // Captured now because AvatarId is cleared below and the new row gets its own avatar when
