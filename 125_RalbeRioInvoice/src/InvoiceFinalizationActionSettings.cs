@@ -49,10 +49,10 @@ namespace RalbeRio.Invoice {
       [DefaultValue(0)]
       public int PartnerId;
       /// <summary>
-      /// Zero or negative values are never saved, so a PartnerId that was set for one run does not
+      /// PartnerId is never saved, so a PartnerId that was set for one run does not
       /// persist.
       /// </summary>
-      public bool ShouldSerializePartnerId() { return PartnerId > 0; }
+      public bool ShouldSerializePartnerId() { return false; }
       public void ResetPartnerId() { PartnerId = 0; }
       [DefaultValue(1)]
       public int DateRangeType = 1;
