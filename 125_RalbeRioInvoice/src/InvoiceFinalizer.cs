@@ -687,6 +687,8 @@ namespace RalbeRio.Invoice
 					{
 						// A quantity that cannot be converted to an integer is rejected, because
 						// codes can only be claimed in whole units.
+						if (Convert.ToDecimal(row["Quantity"]) % 1 != 0)
+							throw new InvalidValueException(LocalText.AATKODQuantityMustBeWholeNumber);
 						quantity = Convert.ToInt32(row["Quantity"]);
 					}
 					catch
@@ -797,6 +799,7 @@ namespace RalbeRio.Invoice
 			}
 			catch
 			{
+				throw;
 			}
 
 		}
