@@ -26,6 +26,7 @@ namespace RalbeRio.Invoice
             InvoiceFirmDataDataSet.FirmAddressRow cFirmAddressRow = null;
             InvoiceFirmDataDataSet.FirmRow cFirmRow = null;
             InvoiceFirmDataDataSet.PartnerAddressXmlRow cPartnerAddressXmlRow = null;
+            string cPartnerVATNumber = null;
             SqlConnection cn = null;
             if (pConnection == null)
                 cn = ConnectionManager.GetSqlConnection();
@@ -47,6 +48,7 @@ namespace RalbeRio.Invoice
                 cCommitTransaction = true;
             } else
                 tr = pTransaction;
+            try {
             #region loadData()
             cFirmAdapter.Connection = cn;
             cFirmAdapter.Transaction = tr;
@@ -72,7 +74,6 @@ namespace RalbeRio.Invoice
             cInvoiceAddressXmlAdapter.Connection = cn;
             cInvoiceAddressXmlAdapter.Transaction = tr;
             #endregion
-            try {
                 #region feltöltés
                 using (SqlCommand cmd = new SqlCommand()) {
                     cmd.Connection = cn;
@@ -84,6 +85,8 @@ namespace RalbeRio.Invoice
                     cmd.Parameters.Clear();
                     cmd.Parameters.Add(new SqlParameter("@id", pInvoiceId));
                     cmd.ExecuteNonQuery();
+                    cmd.CommandText = "SELECT VATNumber FROM dbo.InvoiceAddress WHERE InvoiceId = @id AND AddressType = 1;";
+                    cPartnerVATNumber = cmd.ExecuteScalar() as string;
                 }
                 row = dataSet.InvoiceAddressXml.NewInvoiceAddressXmlRow();
                 row.InvoiceId = pInvoiceId;
@@ -121,8 +124,8 @@ namespace RalbeRio.Invoice
                 dataSet.InvoiceAddressXml.AddInvoiceAddressXmlRow(row);
                 row = dataSet.InvoiceAddressXml.NewInvoiceAddressXmlRow();
                 row.InvoiceId = pInvoiceId;
-                if (!cFirmRow.IsVATNumberNull())
-                    row.VATNumber = cFirmRow.VATNumber;
+                if (cPartnerVATNumber != null)
+                    row.VATNumber = cPartnerVATNumber;
                 row.Zip = cPartnerAddressXmlRow.Zip;
                 row.City = cPartnerAddressXmlRow.City;
                 row.PublicSpace = cPartnerAddressXmlRow.PublicSpace;
