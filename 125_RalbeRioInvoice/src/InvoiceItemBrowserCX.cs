@@ -405,9 +405,11 @@ namespace RalbeRio.Invoice
 
     private void Refill(int gotoId)
     {
-      // Every path to EndUpdate below must be reached, or the grid stays frozen. There is no
-      // try/finally around it.
+      // Every path to EndUpdate below must be reached, or the grid stays frozen, so it sits in a
+      // finally block.
       browserGrid.BeginUpdate();
+      try
+      {
 
       UpdateFilters();
 
@@ -449,8 +451,12 @@ namespace RalbeRio.Invoice
 
       SetPrimaryKey();
 
-      // Rajzolás engedélyezése
-      browserGrid.EndUpdate();
+      }
+      finally
+      {
+        // Rajzolás engedélyezése
+        browserGrid.EndUpdate();
+      }
 
       // Fókusz beállítása
       BringToFront();
