@@ -93,14 +93,21 @@ namespace RalbeRio.Invoice
         }
 
         /// <summary>
-        /// The shared lists are filled in place and never cleared. If a load throws partway, the
-        /// lists filled so far keep their entries and are appended to again on retry.
+        /// The shared lists are cleared and then filled in place. If a load throws partway, the
+        /// entries filled so far are discarded when the load is retried.
         /// </summary>
         public static void Load(SqlConnection connection, SqlTransaction transaction = null)
         {
             if (mLoaded)
                 return;
                         
+            InvoiceVoucherPrinterPlugins.Clear();
+            InvoiceImportPlugins.Clear();
+            InvoiceItemPlugins.Clear();
+            InvoicePostProcessPlugins.Clear();
+            InvoiceValidatorPlugins.Clear();
+            InvoiceDeliveryImportPostProcessPlugins.Clear();
+
             // Dialog-scoped add-ins are keyed by the InvoiceDialog type name.
             PluginRegister.LoadPluginsOfType(connection, transaction, typeof(VoucherPrinterPluginBase).FullName, typeof(InvoiceDialog).FullName, InvoiceVoucherPrinterPlugins);
             PluginRegister.LoadPluginsOfType(connection, transaction, typeof(ImportPluginBase).FullName, typeof(InvoiceDialog).FullName, InvoiceImportPlugins);
