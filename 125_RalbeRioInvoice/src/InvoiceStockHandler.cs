@@ -97,11 +97,10 @@ namespace RalbeRio.Invoice {
         /// </summary>
         private void ProcessCredit() {
             // Takes only negative, stock- and product-bound items that have no MoveId yet. Items
-            // already moved are skipped, and zero quantities are picked up by neither part.
-            // Field<decimal> throws on a NULL Quantity, so every current item needs one. There is
-            // one group, and so one stock move, per StockId, in ascending order.
+            // already moved are skipped, and zero or NULL quantities are picked up by neither part.
+            // There is one group, and so one stock move, per StockId, in ascending order.
             var drcGroupByStockIds1 = from dr in this.invoiceDataSet.InvoiceItem.Select(null, null, DataViewRowState.CurrentRows)
-                                          .Where(dr => (dr.Field<decimal>(invoiceDataSet.InvoiceItem.QuantityColumn.ColumnName) < 0) && (!dr.IsNull(this.invoiceDataSet.InvoiceItem.StockIdColumn)) && ((!dr.IsNull(this.invoiceDataSet.InvoiceItem.ProductIdColumn))) && (dr.IsNull(this.invoiceDataSet.InvoiceItem.MoveIdColumn)))
+                                          .Where(dr => (dr.Field<decimal?>(invoiceDataSet.InvoiceItem.QuantityColumn.ColumnName) < 0) && (!dr.IsNull(this.invoiceDataSet.InvoiceItem.StockIdColumn)) && ((!dr.IsNull(this.invoiceDataSet.InvoiceItem.ProductIdColumn))) && (dr.IsNull(this.invoiceDataSet.InvoiceItem.MoveIdColumn)))
                                           .OrderBy(dr => dr[this.invoiceDataSet.InvoiceItem.StockIdColumn])
                                       group dr by dr[this.invoiceDataSet.InvoiceItem.StockIdColumn] into drgroup
                                       orderby drgroup.Key
@@ -361,9 +360,8 @@ namespace RalbeRio.Invoice {
 
                                         // Looks up the expiry of the incoming move that the
                                         // original sale drew this identifier from. The identifier
-                                        // is matched with LIKE, so any % or _ in it act as
-                                        // wildcards. If several rows match, ExecuteScalar returns
-                                        // the first one's Valid.
+                                        // is matched by equality. If several rows match,
+                                        // ExecuteScalar returns the first one's Valid.
                                         sqlCmd = @"
 												SELECT 
 													movein.Valid
@@ -374,7 +372,7 @@ namespace RalbeRio.Invoice {
 													INNER JOIN MoveOutIdentifier mouti ON mouti.MoveOutQuantityId = moutq.Id
 													INNER JOIN dbo.[Move] movein ON movein.Id = mouti.MoveinId
 												WHERE 
-													ii.Id = @NewItemId AND movein.IdentifierIn LIKE @IdentifierIn";
+													ii.Id = @NewItemId AND movein.IdentifierIn = @IdentifierIn";
 
                                         // The same command is reused for a second query, so the
                                         // old @NewItemId is cleared before it is bound again.
@@ -508,7 +506,7 @@ namespace RalbeRio.Invoice {
         /// </summary>
         private void Process() {
             var drcGroupByStockIds1 = from dr in this.invoiceDataSet.InvoiceItem.Select(null, null, DataViewRowState.CurrentRows)
-                                         .Where(dr => dr.Field<decimal>(invoiceDataSet.InvoiceItem.QuantityColumn.ColumnName) > 0 && !dr.IsNull(this.invoiceDataSet.InvoiceItem.StockIdColumn) && !dr.IsNull(this.invoiceDataSet.InvoiceItem.ProductIdColumn) && dr.IsNull(this.invoiceDataSet.InvoiceItem.MoveIdColumn))
+                                         .Where(dr => dr.Field<decimal?>(invoiceDataSet.InvoiceItem.QuantityColumn.ColumnName) > 0 && !dr.IsNull(this.invoiceDataSet.InvoiceItem.StockIdColumn) && !dr.IsNull(this.invoiceDataSet.InvoiceItem.ProductIdColumn) && dr.IsNull(this.invoiceDataSet.InvoiceItem.MoveIdColumn))
                                          .OrderBy(dr => dr[this.invoiceDataSet.InvoiceItem.StockIdColumn])
                                       group dr by dr[this.invoiceDataSet.InvoiceItem.StockIdColumn] into drgroup
                                       orderby drgroup.Key
