@@ -161,7 +161,7 @@ namespace RalbeRio.Invoice
 			// Uses the division's DefaultPriceTypeId. When the division is missing or that column
 			// is NULL, the first PriceType marked IsDefault is used. divisionId is an int, so
 			// interpolating it adds only digits to the text.
-			Sql.GetInt($@"SELECT ISNULL(
+			result = Sql.GetInt($@"SELECT ISNULL(
 											(SELECT DefaultPriceTypeId FROM dbo.Division WHERE Id = {divisionId}), 
 											(SELECT TOP 1 Id FROM dbo.PriceType WHERE IsDefault = 1)
 										   )", null, workConnection, workTransaction, 100);
@@ -1394,7 +1394,7 @@ namespace RalbeRio.Invoice
                             WHERE
                                 c.Id = @InvoiceId OR c.ChainRootId = @InvoiceId
 
-                            UNION
+                            UNION ALL
 
                             SELECT 
                                 creditedItem.ProductId
@@ -1415,7 +1415,7 @@ namespace RalbeRio.Invoice
                             WHERE
                                 creditedItem.ItemTypeId = 4 
 
-                            UNION
+                            UNION ALL
 
                             SELECT 
                                 creditedItem.ProductId
