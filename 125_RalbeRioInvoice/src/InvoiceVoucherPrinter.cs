@@ -27,6 +27,7 @@ namespace RalbeRio.Invoice
     public class InvoiceVoucherPrinter : VoucherHandlerBase, IDisposable
     {
         private int Id { get; set; } // InvoiceId
+        private string mInvoiceLanguageId;
         public int PrintCopies { get; set; }
         public string PrinterName { get; set; }
         public string ElectronicPrinterName { get; set; }
@@ -93,6 +94,8 @@ namespace RalbeRio.Invoice
             ExportFormatType = ExportFormatType.PortableDocFormat;
             InvoiceReportDataSetManager man = new InvoiceReportDataSetManager(Connection, Transaction);
             man.Fill(Id, dsInvoice, true);
+            if (!dsInvoice.Invoice[0].IsLanguageIdNull())
+                mInvoiceLanguageId = dsInvoice.Invoice[0].LanguageId;
         }
 
         #region Utils
@@ -277,7 +280,7 @@ namespace RalbeRio.Invoice
             }
             else
             {
-                reportLoader.LanguageId = (inv.IsLanguageIdNull() ? SystemProfile.GetValueAsString("Data.Language.Default") : inv.LanguageId);
+                reportLoader.LanguageId = (mInvoiceLanguageId == null ? SystemProfile.GetValueAsString("Data.Language.Default") : mInvoiceLanguageId);
                 inv.SetLanguageIdNull();
             }
 
@@ -502,49 +505,49 @@ namespace RalbeRio.Invoice
                         byte[] content = Sql.GetScalarValue(string.Format("SELECT FileContent FROM Dbo.FileStore WHERE Id = (SELECT ImageFileStoreId FROM dbo.Invoice WHERE Id = {0})", dsInvoice.Invoice[0].Id), null, Connection, Transaction, 100) as byte[];
                         if (content != null)
                         {
-                            ExportFileName += ".pdf";
-                            FileStoreUtils.Write(Path.Combine(ExportPath, ExportFileName), content);
+                            FileStoreUtils.Write(Path.Combine(ExportPath, ExportFileName + ".pdf"), content);
                         }
                     }
                     else
                     {
                         byte[] filestream = reportLoader.ExportToStream(ExportFormatType);
+                        string exportFileName = ExportFileName;
 
                         // The extension follows the export format. Formats not listed get no
                         // extension.
                         switch (ExportFormatType)
                         {
                             case ExportFormatType.CrystalReport:
-                                ExportFileName += ".prt";
+                                exportFileName += ".prt";
                                 break;
                             case ExportFormatType.Excel:
-                                ExportFileName += ".xls";
+                                exportFileName += ".xls";
                                 break;
                             case ExportFormatType.ExcelRecord:
-                                ExportFileName += ".xls";
+                                exportFileName += ".xls";
                                 break;
                             case ExportFormatType.HTML32:
-                                ExportFileName += ".htm";
+                                exportFileName += ".htm";
                                 break;
                             case ExportFormatType.HTML40:
-                                ExportFileName += ".html";
+                                exportFileName += ".html";
                                 break;
                             case ExportFormatType.NoFormat:
-                                ExportFileName += ".txt";
+                                exportFileName += ".txt";
                                 break;
                             case ExportFormatType.PortableDocFormat:
-                                ExportFileName += ".pdf";
+                                exportFileName += ".pdf";
                                 break;
                             case ExportFormatType.RichText:
-                                ExportFileName += ".rtf";
+                                exportFileName += ".rtf";
                                 break;
                             case ExportFormatType.WordForWindows:
-                                ExportFileName += ".doc";
+                                exportFileName += ".doc";
                                 break;
                             default:
                                 break;
                         }
-                        FileStoreUtils.Write(Path.Combine(mExportPath, ExportFileName), filestream);
+                        FileStoreUtils.Write(Path.Combine(mExportPath, exportFileName), filestream);
                     }
                 }
                 if (ExportXml)
