@@ -60,6 +60,8 @@ namespace RalbeRio.Invoice
             SqlCommand command = new SqlCommand();
             command.Connection = conn;
             command.Transaction = transaction;
+            try
+            {
 
             // Each invoice row must name its invoice register through NullVoucherNum. A row
             // without it, or with an unknown value, is logged and sets HasError.
@@ -98,7 +100,7 @@ namespace RalbeRio.Invoice
                             command.CommandText = "SELECT Id FROM BankAccount WHERE Number = @Number";
                             command.Parameters.Clear();
                             command.Parameters.Add("@Number", SqlDbType.VarChar);
-                            command.Parameters["@Number"].Value = importDS.Invoice.Rows[0]["BankAccountNumber"];
+                            command.Parameters["@Number"].Value = iRow.BankAccountNumber;
                             object tmpScalar = command.ExecuteScalar();
                             if (tmpScalar is int)
                             {
@@ -209,11 +211,17 @@ namespace RalbeRio.Invoice
                                         if (invoiceFile.InvoiceFileDataSet.InvoiceFileCurrency.Count > 0)
                                         {
                                             string ds_invoicefilecur_id;
-                                            // Requires a currency flagged IsDefault. First throws
-                                            // an exception when the register has currencies but
-                                            // none is marked default.
-                                            ds_invoicefilecur_id = invoiceFile.InvoiceFileDataSet.InvoiceFileCurrency.Where(C => C.IsDefault == true).Select(C => C.CurrencyId).First();
-                                            workInvoice.InvoiceRow.CurrencyId = ds_invoicefilecur_id;
+                                            // Requires a currency flagged IsDefault. When none is
+                                            // marked default, only a warning is logged.
+                                            ds_invoicefilecur_id = invoiceFile.InvoiceFileDataSet.InvoiceFileCurrency.Where(C => C.IsDefault == true).Select(C => C.CurrencyId).FirstOrDefault();
+                                            if (ds_invoicefilecur_id != null)
+                                            {
+                                                workInvoice.InvoiceRow.CurrencyId = ds_invoicefilecur_id;
+                                            }
+                                            else
+                                            {
+                                                Log.MakeWarningLog(voucherId, "CurrencyId", iRow.CurrencyId, LocalText.DefaultNotFound);
+                                            }
                                         }
                                         else
                                         {
@@ -241,11 +249,19 @@ namespace RalbeRio.Invoice
                                     break;
                                 case ImportPolicyType.AssignFromFileToEmpty:
                                     // The Count check only guards against a register with no
-                                    // currencies. A default flag is still required by First.
+                                    // currencies. A default flag is still required; without one
+                                    // only a warning is logged.
                                     if (invoiceFile.InvoiceFileDataSet.InvoiceFileCurrency.Count > 0)
                                     {
-                                        var invcur_id = invoiceFile.InvoiceFileDataSet.InvoiceFileCurrency.Where(C => C.IsDefault == true).Select(C => C.CurrencyId).First();
-                                        workInvoice.InvoiceRow.CurrencyId = invcur_id;
+                                        var invcur_id = invoiceFile.InvoiceFileDataSet.InvoiceFileCurrency.Where(C => C.IsDefault == true).Select(C => C.CurrencyId).FirstOrDefault();
+                                        if (invcur_id != null)
+                                        {
+                                            workInvoice.InvoiceRow.CurrencyId = invcur_id;
+                                        }
+                                        else
+                                        {
+                                            Log.MakeWarningLog(voucherId, "CurrencyId", LocalText.EmptyValue, LocalText.DefaultNotFound);
+                                        }
                                     }
                                     else
                                     {
@@ -662,7 +678,7 @@ namespace RalbeRio.Invoice
                                 case ImportPolicyType.AssignFromFileToEmpty:
                                     if (invoiceFile.InvoiceFileDataSet.InvoiceFileNote.Count > 0)
                                     {
-                                        object tmpDefaultHeadNote = invoiceFile.InvoiceFileDataSet.InvoiceFileNote.Where(HN => HN.LanguageId == SystemProfile.GetValueAsString("Data.Language.Default")).Select(HN => HN.HeadNote);
+                                        object tmpDefaultHeadNote = invoiceFile.InvoiceFileDataSet.InvoiceFileNote.Where(HN => HN.LanguageId == SystemProfile.GetValueAsString("Data.Language.Default")).Select(HN => HN.IsNull("HeadNote") ? null : HN.HeadNote).FirstOrDefault();
                                         if (tmpDefaultHeadNote is string)
                                         {
                                             workInvoice.InvoiceRow.HeadNoteDefault = (string)tmpDefaultHeadNote;
@@ -699,7 +715,7 @@ namespace RalbeRio.Invoice
                                 case ImportPolicyType.AssignFromFileToEmpty:
                                     if (invoiceFile.InvoiceFileDataSet.InvoiceFileNote.Count > 0)
                                     {
-                                        object tmpHeadNoteForeign = invoiceFile.InvoiceFileDataSet.InvoiceFileNote.Where(HN => HN.LanguageId == workInvoice.InvoiceRow.LanguageId).Select(HN => HN.HeadNote);
+                                        object tmpHeadNoteForeign = invoiceFile.InvoiceFileDataSet.InvoiceFileNote.Where(HN => HN.LanguageId == workInvoice.InvoiceRow.LanguageId).Select(HN => HN.IsNull("HeadNote") ? null : HN.HeadNote).FirstOrDefault();
 
                                         if (tmpHeadNoteForeign is string)
                                         {
@@ -737,11 +753,11 @@ namespace RalbeRio.Invoice
                                 case ImportPolicyType.AssignFromFileToEmpty:
                                     if (invoiceFile.InvoiceFileDataSet.InvoiceFileNote.Count > 0)
                                     {
-                                        object tmpDefaultFootNote = invoiceFile.InvoiceFileDataSet.InvoiceFileNote.Where(FN => FN.LanguageId == SystemProfile.GetValueAsString("Data.Language.Default")).Select(FN => FN.FootNote);
+                                        object tmpDefaultFootNote = invoiceFile.InvoiceFileDataSet.InvoiceFileNote.Where(FN => FN.LanguageId == SystemProfile.GetValueAsString("Data.Language.Default")).Select(FN => FN.IsNull("FootNote") ? null : FN.FootNote).FirstOrDefault();
 
                                         if (tmpDefaultFootNote is string)
                                         {
-                                            workInvoice.InvoiceRow.FootNoteForeign = (string)tmpDefaultFootNote;
+                                            workInvoice.InvoiceRow.FootNoteDefault = (string)tmpDefaultFootNote;
                                         }
                                         else
                                         {
@@ -779,7 +795,7 @@ namespace RalbeRio.Invoice
                                 case ImportPolicyType.AssignFromFileToEmpty:
                                     if (invoiceFile.InvoiceFileDataSet.InvoiceFileNote.Count > 0)
                                     {
-                                        object tmpFootNote = invoiceFile.InvoiceFileDataSet.InvoiceFileNote.Where(FN => FN.LanguageId == workInvoice.InvoiceRow.LanguageId).Select(FN => FN.FootNote);
+                                        object tmpFootNote = invoiceFile.InvoiceFileDataSet.InvoiceFileNote.Where(FN => FN.LanguageId == workInvoice.InvoiceRow.LanguageId).Select(FN => FN.IsNull("FootNote") ? null : FN.FootNote).FirstOrDefault();
 
                                         if (tmpFootNote is string)
                                         {
@@ -2272,7 +2288,7 @@ namespace RalbeRio.Invoice
                                     case ImportPolicyType.AssignFromFileToEmpty:
                                         // The default unit of measure needs a positive ProductId.
                                         // It is read in the system default language.
-                                        if (IRow.ProductId > 0)
+                                        if (!IRow.IsProductIdNull() && IRow.ProductId > 0)
                                         {
                                             command.CommandText = "SELECT Sign FROM MeasureSign INNER JOIN Product ON Product.MeasureId = MeasureSign.MeasureId WHERE Id = @Id AND LanguageId = @Lang";
                                             command.Parameters.Clear();
@@ -2449,7 +2465,7 @@ namespace RalbeRio.Invoice
                                         {
                                             IRow.Tax = 0;
 
-                                            if (IRow.TaxId > 0)
+                                            if (!IRow.IsTaxIdNull() && IRow.TaxId > 0)
                                             {
                                                 command.CommandText = "SELECT Rate FROM Tax WHERE Id = @Id";
                                                 command.Parameters.Clear();
@@ -2966,7 +2982,7 @@ namespace RalbeRio.Invoice
                                     command.Parameters.Add("@Language", SqlDbType.VarChar);
                                     command.Parameters.Add("@Name", SqlDbType.VarChar);
 
-                                    command.Parameters["@Language"].Value = iicRow.CollectorLanguage;
+                                    command.Parameters["@Language"].Value = iicRow.IsCollectorLanguageNull() ? (object)DBNull.Value : iicRow.CollectorLanguage;
                                     command.Parameters["@Name"].Value = iicRow.CollectorName;
 
                                     object scalarCollectorId = command.ExecuteScalar();
@@ -3038,12 +3054,11 @@ namespace RalbeRio.Invoice
                                             break;
                                         case ImportPolicyType.AssignFromFileToEmpty:
                                             // The fallback amount is the total of the item with
-                                            // the same ItemNr. Only an int is accepted, so a
-                                            // decimal total fails this test.
-                                            object ItemTotal = workInvoice.InvoiceDataSet.InvoiceItem.Where(II => II.ItemNr == iicRow.ItemNr).Select(II => II.Total);
-                                            if (ItemTotal is int)
+                                            // the same ItemNr.
+                                            object ItemTotal = workInvoice.InvoiceDataSet.InvoiceItem.Where(II => II.ItemNr == iicRow.ItemNr).Select(II => (object)II.Total).FirstOrDefault();
+                                            if (ItemTotal != null)
                                             {
-                                                collectorRow.Amount = (int)ItemTotal;
+                                                collectorRow.Amount = (decimal)ItemTotal;
                                             }
                                             else
                                             {
@@ -3684,6 +3699,12 @@ namespace RalbeRio.Invoice
             {
                 transaction.Rollback();
                 Log.MakeRecordResultLog(voucherId, false);
+            }
+            }
+            finally
+            {
+                command.Dispose();
+                transaction.Dispose();
             }
 
 		}
