@@ -220,6 +220,8 @@ namespace RalbeRio.Invoice
 
             AddressNameTextEdit.Enabled = false;
 
+            AddressCityTextEdit.Enabled = false;
+
             AddressZipTextEdit.Enabled = false;
 
             AddressStreetTextEdit.Enabled = false;
