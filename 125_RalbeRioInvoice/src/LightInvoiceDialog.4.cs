@@ -121,7 +121,11 @@ namespace RalbeRio.Invoice
                             itemRow.Tax = CalcTax(itemRow.Amount, itemRow.TaxId);
                             itemRow.Total = CalcTotal(itemRow.Amount, itemRow.TaxId);
                         }
-                        else itemRow.Total = itemRow.Amount;
+                        else
+                        {
+                            itemRow.Tax = 0;
+                            itemRow.Total = itemRow.Amount;
+                        }
                     }
                     else
                     {
@@ -431,10 +435,10 @@ namespace RalbeRio.Invoice
         {
             if (currencyIdCComboBox.SelectedValue != null)
             {
-                // Changing the currency reloads the rate from the invoice date, the booking
-                // exchange type and the tax currency, then recalculates the totals. This reads
-                // invoiceRow.InvoiceDate directly, so a null invoice date throws here.
-                taxRateDecimalEdit.Value = FillCurrencyRate(invoiceRow.InvoiceDate, invoiceFileRow.BookingExchangeType, currencyIdCComboBox.SelectedValue.ToString(), invoiceFileRow.TaxCurrencyId);
+                // Changing the currency reloads the rate from the invoice date (the booking date
+                // when it is empty), the booking exchange type and the tax currency, then
+                // recalculates the totals.
+                taxRateDecimalEdit.Value = FillCurrencyRate(invoiceRow.IsInvoiceDateNull() ? RalbeRio.Data.Globals.CurrentBookingDate.NativeValue : invoiceRow.InvoiceDate, invoiceFileRow.BookingExchangeType, currencyIdCComboBox.SelectedValue.ToString(), invoiceFileRow.TaxCurrencyId);
                 CalcInvoiceTotal();
             }
         }
