@@ -55,6 +55,7 @@ namespace RalbeRio.Invoice {
                     cmd.Connection.Close();
                 }
             } catch (Exception ex) {
+                Connection.Close();
                 throw ex;
             }
             return rResult;
@@ -469,7 +470,7 @@ namespace RalbeRio.Invoice {
 
         private void deliverynoteMenuItem_Click(object sender, EventArgs e) {
             try {
-                var selbrowse = new LightUnbilledDeliveryNoteBrowser();
+                using (var selbrowse = new LightUnbilledDeliveryNoteBrowser()) {
                 selbrowse.ShowSelection = true;
                 selbrowse.InvoiceFileFilter = invoiceFileRow.Id;
                 // Notes already linked to this invoice are passed in so the browser can exclude
@@ -497,6 +498,7 @@ namespace RalbeRio.Invoice {
                             CMessageBox.Warning(LocalText.DuplicateDeliveryNoteUsage);
                         }
                     }
+                }
                 }
             } catch (Exception ex) {
                 CMessageBox.Error(LocalText.ErrorOccured, ex);
