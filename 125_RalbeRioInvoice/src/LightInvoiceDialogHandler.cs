@@ -581,9 +581,9 @@ namespace RalbeRio.Invoice
 				return result;
 			}
 
-			// Only the invoice id is passed here, unlike the other overloads, which also pass the
-			// file id and template mode.
-			using(LightInvoiceDialog dlg = new LightInvoiceDialog(this.InvoiceId))
+			// The invoice id, file id and template mode are passed here, as in the other
+			// overloads.
+			using(LightInvoiceDialog dlg = new LightInvoiceDialog(this.InvoiceId, this.InvoiceFileId, this.TemplateMode))
 			{
                 dlg.FinalizeChecked = this.FinalizeChecked;
                 dlg.DisableFinalizeCheck = this.DisableFinalizeCheck;
@@ -611,7 +611,7 @@ namespace RalbeRio.Invoice
 					{
 						result = RecResults.Deleted;
 					}
-					else if(knownTimestamp.CompareTo(dlg.TimeStamp) != 0)
+					else if(!knownTimestamp.IsNull && knownTimestamp.CompareTo(dlg.TimeStamp) != 0)
 					{
 						result = RecResults.Changed;
 					}
