@@ -670,6 +670,7 @@ namespace RalbeRio.Invoice
             // Finalization needs a current grid row that is still present in the local table. The
             // user can cancel at the print dialog before any transaction starts.
             if (this.InvoiceId < 1) return;
+            int finalizedInvoiceId = this.InvoiceId;
 
             String printerName = String.Empty;
             int copies = 1;
@@ -685,7 +686,11 @@ namespace RalbeRio.Invoice
 
             InvoicePrintDialog frm = new InvoicePrintDialog();
             frm.InvoiceId = this.InvoiceId;
-            if (frm.ShowDialog(this) != DialogResult.OK) return;
+            if (frm.ShowDialog(this) != DialogResult.OK)
+            {
+                frm.Dispose();
+                return;
+            }
 
             WaitBox wb = new WaitBox();
             wb.Line = LocalText.Invoice_ProcessVerify;
@@ -694,15 +699,30 @@ namespace RalbeRio.Invoice
             printerName = frm.PrinterName;
             copies = frm.Copies;
             reportId = frm.ReportId;
+            frm.Dispose();
 
             string RecInfo = string.Empty;
             SqlConnection c = this.Connection;
-            // Open throws if the connection is already open. The delete handler checks the state
-            // first; this method does not.
-            c.Open();
-
+            bool connectionOpened = false;
             SqlTransaction tx;
-            tx = c.BeginTransaction();
+            try
+            {
+                // Open throws if the connection is already open. The delete handler checks the state
+                // first; this method does not.
+                c.Open();
+                connectionOpened = true;
+                tx = c.BeginTransaction();
+            }
+            catch (Exception ex0)
+            {
+                if (connectionOpened)
+                {
+                    c.Close();
+                }
+                wb.Stop();
+                CMessageBox.Warning(this, ex0.Message);
+                return;
+            }
             try
             {
                 try
@@ -775,9 +795,9 @@ namespace RalbeRio.Invoice
                 case RecResults.Aborted:
                     this.Browser.SuspendLayout();
                     this.Refill();
-                    // mInvoiceId is the setter's backing field, not the current row. On conflict
-                    // or error the cursor goes back to whatever id was last assigned to InvoiceId.
-                    this.GotoInvoiceId(this.mInvoiceId);
+                    // On conflict or error the cursor goes back to the invoice that was being
+                    // finalized.
+                    this.GotoInvoiceId(finalizedInvoiceId);
                     this.Browser.ResumeLayout(false);
                     break;
                 case RecResults.Success:
