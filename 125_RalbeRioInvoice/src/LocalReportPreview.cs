@@ -253,6 +253,8 @@ namespace RalbeRio.Invoice
             for (int i = 0; i < invoiceDataSet.InvoiceAddressClientNo.Rows.Count; i++)
             {
                 clientRow = (InvoiceDataSet.InvoiceAddressClientNoRow)invoiceDataSet.InvoiceAddressClientNo.Rows[i];
+                if (clientRow.RowState == DataRowState.Deleted)
+                    continue;
                 dsInvoice.InvoiceAddressClientNo.AddInvoiceAddressClientNoRow(r.Id, invoiceAddress.AddressType, clientRow.ClientNoId, clientRow.Value, FindClientNoName(clientRow.ClientNoId));
             }
 
@@ -576,10 +578,15 @@ namespace RalbeRio.Invoice
                     if (!(cmd.Connection.State == ConnectionState.Open))
                         cmd.Connection.Open();
 
-                    result = (string)cmd.ExecuteScalar();
-
-                    // monitor connection
-                    cmd.Connection.Close();
+                    try
+                    {
+                        result = (string)cmd.ExecuteScalar();
+                    }
+                    finally
+                    {
+                        // monitor connection
+                        cmd.Connection.Close();
+                    }
                 }
             }
             catch { }
@@ -605,10 +612,15 @@ namespace RalbeRio.Invoice
                     if (!(cmd.Connection.State == ConnectionState.Open))
                         cmd.Connection.Open();
 
-                    result = (string)cmd.ExecuteScalar();
-
-                    // monitor connection
-                    cmd.Connection.Close();
+                    try
+                    {
+                        result = (string)cmd.ExecuteScalar();
+                    }
+                    finally
+                    {
+                        // monitor connection
+                        cmd.Connection.Close();
+                    }
                 }
             }
             catch { }
