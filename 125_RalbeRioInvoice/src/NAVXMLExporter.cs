@@ -272,7 +272,7 @@ namespace RalbeRio.Invoice
             NAVExportDataSet.ExportHeaderRow exportHeader = nAVExportDataSet.ExportHeader[0];
             // Characters that are invalid in Windows file names are replaced with underscores, so
             // a book named "A/B:2" becomes "A_B_2".
-            string exportFilename = exportHeader.InvoiceFileName.Replace("[", "_").Replace("\\", "_").Replace("/", "_").Replace("?", "_").Replace(":", "_").Replace("*", "_").Replace(">", "_").Replace("<", "_").Replace("|", "_");
+            string exportFilename = exportHeader.InvoiceFileName.Replace("\"", "_").Replace("\\", "_").Replace("/", "_").Replace("?", "_").Replace(":", "_").Replace("*", "_").Replace(">", "_").Replace("<", "_").Replace("|", "_");
             // Each active filter is appended to the name so exports of the same book with
             // different ranges go to different files; for example, with dates and ordinals it
             // becomes name_2014.01.01._2014.01.31._1_50.xml.
