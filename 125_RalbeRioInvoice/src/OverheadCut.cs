@@ -451,7 +451,7 @@ namespace RalbeRio.Invoice
                                     // This is the reduction as a percentage of the base gross,
                                     // rounded to 2 decimals. For example, a base total of 120 with
                                     // an off total of 20 gives 20 / 1.2 = 16.67.
-                                    drs[0][iDs.InvoiceItem.DiscountPercentColumn] = decimal.Round((decimal)drs[0][iDs.InvoiceItem.OffTotalColumn] / (((decimal)drs[0][iDs.InvoiceItem.BaseTotalColumn]) / 100), 2);
+                                    drs[0][iDs.InvoiceItem.DiscountPercentColumn] = (decimal)drs[0][iDs.InvoiceItem.BaseTotalColumn] == 0 ? 0m : decimal.Round((decimal)drs[0][iDs.InvoiceItem.OffTotalColumn] / (((decimal)drs[0][iDs.InvoiceItem.BaseTotalColumn]) / 100), 2);
                                     // This marks the percentage as derived from amounts rather
                                     // than entered as a percent.
                                     drs[0][iDs.InvoiceItem.IsDiscountPercentColumn] = false;
@@ -694,10 +694,10 @@ namespace RalbeRio.Invoice
                             item.EndEdit();
                         }
                     }
-                    //múltban kiszámlázott	
-                    SumAmount = GetAccumulatedAmount(invoiceId, InvoiceFileId, PartnerId, StartDate, CompletionDate);
-                    SumAmount += CurrentAmount;
                 }
+                //múltban kiszámlázott	
+                SumAmount = GetAccumulatedAmount(invoiceId, InvoiceFileId, PartnerId, StartDate, CompletionDate);
+                SumAmount += CurrentAmount;
             }
             // The table is cleared first so the report always carries exactly one OverheadCut row.
             ipDs.OverheadCut.Clear();
