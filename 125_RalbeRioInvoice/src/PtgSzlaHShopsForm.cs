@@ -77,16 +77,17 @@ namespace RalbeRio.Invoice
         /// </summary>
         protected override void AcceptChanges()
         {
-            UpdateAll();
             // Stays 0 when no row is current or the cell holds no int, such as a new row without a
             // division.
-            DivisionId = 0;
+            int divisionId = 0;
             if (Grid.CurrentRow != null)
             {
                 object value = Grid.CurrentRow.Cells[divisionIdColumn.Index].Value;
                 if (value is int)
-                    DivisionId = (int)value;
+                    divisionId = (int)value;
             }
+            UpdateAll();
+            DivisionId = divisionId;
         }
 
         /// <summary>
