@@ -530,7 +530,7 @@ namespace RalbeRio.Invoice.Reports.DX {
                     subItemCell.WidthF = taxSummaryItemTaxTableCell.WidthF;
                     subItemCell.TextAlignment = taxSummaryItemTaxTableCell.TextAlignment;
                     subItemCell.Padding = taxSummaryItemTaxTableCell.Padding;
-                    subItemCell.Text = row.IsTaxNull() ? "0" : row.Tax.ToString("#,#.##");
+                    subItemCell.Text = row.IsTaxNull() ? "0" : row.Tax.ToString("#,0.##");
 
                     subItemRow.Cells.Add(subItemCell);
                 }
@@ -564,9 +564,9 @@ namespace RalbeRio.Invoice.Reports.DX {
                         subItemCell.WidthF = taxSummaryHeaderAmountTableCell.WidthF;
                         subItemCell.TextAlignment = taxSummaryHeaderAmountTableCell.TextAlignment;
                         subItemCell.Padding = taxSummaryHeaderAmountTableCell.Padding;
-                        // Compute returns DBNull when every Amount is null, and the decimal cast
-                        // would then throw; rows with null Amount still show "0" above.
-                        subItemCell.Text = ((decimal)invoiceDataSet.InvoiceTax.Compute("Sum(Amount)", "")).ToString("#,#.##");
+                        // Compute returns DBNull when every Amount is null, which is then taken
+                        // as zero; rows with null Amount still show "0" above.
+                        subItemCell.Text = (invoiceDataSet.InvoiceTax.Compute("Sum(Amount)", "") as decimal? ?? 0m).ToString("#,#.##");
 
                         subItemCell.Borders = BorderSide.Top;
 
@@ -579,7 +579,7 @@ namespace RalbeRio.Invoice.Reports.DX {
                         subItemCell.WidthF = taxSummaryHeaderTaxTableCell.WidthF;
                         subItemCell.TextAlignment = taxSummaryHeaderTaxTableCell.TextAlignment;
                         subItemCell.Padding = taxSummaryHeaderTaxTableCell.Padding;
-                        subItemCell.Text = ((decimal)invoiceDataSet.InvoiceTax.Compute("Sum(Tax)", "")).ToString("#,#.##");
+                        subItemCell.Text = (invoiceDataSet.InvoiceTax.Compute("Sum(Tax)", "") as decimal? ?? 0m).ToString("#,#.##");
 
                         subItemCell.Borders = BorderSide.Top;
 
@@ -679,7 +679,7 @@ namespace RalbeRio.Invoice.Reports.DX {
                 }
             }
 
-            vis_PaymentNameHeader.Visible = !string.IsNullOrEmpty(paymentNameLabel.Text);
+            paymentNameLabelCaption.Visible = !string.IsNullOrEmpty(paymentNameLabel.Text);
         }
 
         private void itemDrsSubBand_BeforePrint(object sender, CancelEventArgs e) {
