@@ -155,7 +155,7 @@ namespace RalbeRio.Invoice.Reports.DX
                 if (measureForeignObj is string && !(measureForeignObj is DBNull))
                 {
                     if (mMerelyForeignLanguage)
-                        TaxShortName = itemDescriptionForeignObj.ToString();
+                        TaxShortName = measureForeignObj.ToString();
                     else
                     {
                         if (measureDefaultObj is string && !(measureDefaultObj is DBNull))
@@ -519,7 +519,7 @@ namespace RalbeRio.Invoice.Reports.DX
                 newcell.WidthF = taxSummaryItemTaxTableCell.WidthF;
                 newcell.TextAlignment = taxSummaryItemTaxTableCell.TextAlignment;
                 newcell.Padding = taxSummaryItemTaxTableCell.Padding;
-                newcell.Text = tr.IsTaxNull() ? "0" : tr.Tax.ToString("#,#.##");
+                newcell.Text = tr.IsTaxNull() ? "0" : tr.Tax.ToString("#,0.##");
                 newRow.Cells.Add(newcell);
 
                 taxSummaryTable.Rows.Add(newRow);
@@ -542,9 +542,8 @@ namespace RalbeRio.Invoice.Reports.DX
             footerCell.WidthF = taxSummaryHeaderAmountTableCell.WidthF;
             footerCell.TextAlignment = taxSummaryHeaderAmountTableCell.TextAlignment;
             footerCell.Padding = taxSummaryHeaderAmountTableCell.Padding;
-            // The cast to decimal assumes the Amount column is decimal and at least one row has a
-            // value. The empty-table case was already cancelled above.
-            footerCell.Text = ((decimal)invoiceDataSet.InvoiceTax.Compute("Sum(Amount)", "")).ToString("#,#.##");
+            // A sum over no values is taken as 0. The empty-table case was already cancelled above.
+            footerCell.Text = (invoiceDataSet.InvoiceTax.Compute("Sum(Amount)", "") as decimal? ?? 0m).ToString("#,#.##");
             footerCell.Borders = DevExpress.XtraPrinting.BorderSide.Top;
             footerRow.Cells.Add(footerCell);
 
@@ -553,7 +552,7 @@ namespace RalbeRio.Invoice.Reports.DX
             footerCell.WidthF = taxSummaryHeaderTaxTableCell.WidthF;
             footerCell.TextAlignment = taxSummaryHeaderTaxTableCell.TextAlignment;
             footerCell.Padding = taxSummaryHeaderTaxTableCell.Padding;
-            footerCell.Text = ((decimal)invoiceDataSet.InvoiceTax.Compute("Sum(Tax)", "")).ToString("#,#.##");
+            footerCell.Text = (invoiceDataSet.InvoiceTax.Compute("Sum(Tax)", "") as decimal? ?? 0m).ToString("#,#.##");
             footerCell.Borders = DevExpress.XtraPrinting.BorderSide.Top;
             footerRow.Cells.Add(footerCell);
 
@@ -610,8 +609,9 @@ namespace RalbeRio.Invoice.Reports.DX
         {
             // The payable amount is the sum of InvoiceTax.Total plus the invoice rounding value,
             // with a null rounding value treated as 0. For example, 1,234.40 + (-0.40) prints as
-            // "1,234". The cast needs at least one InvoiceTax row to hold a Total.
-            decimal total = (decimal)invoiceDataSet.InvoiceTax.Compute("Sum(Total)", "");
+            // "1,234". With no InvoiceTax Total values the sum is treated as 0.
+            object totalObj = invoiceDataSet.InvoiceTax.Compute("Sum(Total)", "");
+            decimal total = totalObj is DBNull ? 0 : (decimal)totalObj;
             decimal roundingValue = (InvoiceRow.IsRoundingValueNull() ? 0 : InvoiceRow.RoundingValue);
             this.invoiceTotalLabel.Text = string.Format("Fizetendő: {0} ", InvoiceRow.CurrencyId) + (total + roundingValue).ToString("#,0.##");
         }
