@@ -562,9 +562,9 @@ namespace RalbeRio.Invoice.Reports.DX
                 taxSummaryItemTableCell.WidthF = taxSummaryItemAmountTableCell.WidthF;
                 taxSummaryItemTableCell.TextAlignment = taxSummaryItemAmountTableCell.TextAlignment;
                 taxSummaryItemTableCell.Padding = taxSummaryItemAmountTableCell.Padding;
-                // Null amounts print as "0". Note that "#,#.##" prints an empty string for an
+                // Null amounts print as "0". Note that "#,0.##" prints "0" for an
                 // actual zero value.
-                taxSummaryItemTableCell.Text = (invoiceTaxRow.IsAmountNull() ? "0" : invoiceTaxRow.Amount.ToString("#,#.##"));
+                taxSummaryItemTableCell.Text = (invoiceTaxRow.IsAmountNull() ? "0" : invoiceTaxRow.Amount.ToString("#,0.##"));
                 taxSummaryItemTableRow.Cells.Add(taxSummaryItemTableCell);
 
                 //ÁFA
@@ -573,7 +573,7 @@ namespace RalbeRio.Invoice.Reports.DX
                 taxSummaryItemTableCell.WidthF = taxSummaryItemTaxTableCell.WidthF;
                 taxSummaryItemTableCell.TextAlignment = taxSummaryItemTaxTableCell.TextAlignment;
                 taxSummaryItemTableCell.Padding = taxSummaryItemTaxTableCell.Padding;
-                taxSummaryItemTableCell.Text = (invoiceTaxRow.IsTaxNull() ? "0" : invoiceTaxRow.Tax.ToString("#,#.##"));
+                taxSummaryItemTableCell.Text = (invoiceTaxRow.IsTaxNull() ? "0" : invoiceTaxRow.Tax.ToString("#,0.##"));
                 taxSummaryItemTableRow.Cells.Add(taxSummaryItemTableCell);
 
                 taxSummaryTable.Rows.Add(taxSummaryItemTableRow);
@@ -609,7 +609,7 @@ namespace RalbeRio.Invoice.Reports.DX
                     taxSummaryItemAmountTableCell.Padding = taxSummaryHeaderAmountTableCell.Padding;
                     // The footer sums are safe to cast here only because the empty case returned
                     // above.
-                    taxSummaryItemAmountTableCell.Text = ((decimal)invoiceDataSet.InvoiceTax.Compute("Sum(Amount)", "")).ToString("#,#.##");
+                    taxSummaryItemAmountTableCell.Text = (invoiceDataSet.InvoiceTax.Compute("Sum(Amount)", "") as decimal? ?? 0m).ToString("#,#.##");
                     taxSummaryItemAmountTableCell.Borders = BorderSide.Top;
                     taxSummaryFooterTableRow.Cells.Add(taxSummaryItemAmountTableCell);
 
@@ -618,7 +618,7 @@ namespace RalbeRio.Invoice.Reports.DX
                     taxSummaryItemTaxTableCell.WidthF = taxSummaryHeaderTaxTableCell.WidthF;
                     taxSummaryItemTaxTableCell.TextAlignment = taxSummaryHeaderTaxTableCell.TextAlignment;
                     taxSummaryItemTaxTableCell.Padding = taxSummaryHeaderTaxTableCell.Padding;
-                    taxSummaryItemTaxTableCell.Text = ((decimal)invoiceDataSet.InvoiceTax.Compute("Sum(Tax)", "")).ToString("#,#.##");
+                    taxSummaryItemTaxTableCell.Text = (invoiceDataSet.InvoiceTax.Compute("Sum(Tax)", "") as decimal? ?? 0m).ToString("#,#.##");
                     taxSummaryItemTaxTableCell.Borders = BorderSide.Top;
                     taxSummaryFooterTableRow.Cells.Add(taxSummaryItemTaxTableCell);
 
@@ -781,7 +781,7 @@ namespace RalbeRio.Invoice.Reports.DX
 
             // The payment caption is hidden when no payment name was found, so it never prints
             // without a value.
-            vis_PaymentNameHeader.Visible = !string.IsNullOrEmpty(paymentNameLabel.Text);
+            paymentNameLabelCaption.Visible = !string.IsNullOrEmpty(paymentNameLabel.Text);
         }
 
         /// <summary>
