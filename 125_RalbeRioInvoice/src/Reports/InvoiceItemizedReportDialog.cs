@@ -230,6 +230,7 @@ namespace RalbeRio.Invoice.reports
             // included. The invoice query then receives the null list.
             if (String.IsNullOrEmpty(mSettings.SelectedFiles))
             {
+                invoiceItemizedReportDataSet.SelectedFiles.Clear();
                 InvoiceItemizedReportDataSet.SelectedFilesRow selectedFilesRow = invoiceItemizedReportDataSet.SelectedFiles.NewSelectedFilesRow();
                 selectedFilesRow.FileName = LocalText.AllFileSelected;
                 invoiceItemizedReportDataSet.SelectedFiles.AddSelectedFilesRow(selectedFilesRow);
