@@ -740,7 +740,7 @@ namespace RalbeRio.Invoice.reports
                     amountCell.TextAlignment = this.taxSummaryItemAmountTableCell.TextAlignment;
                     amountCell.Padding = this.taxSummaryItemAmountTableCell.Padding;
                     // A null Amount prints as "0". Tax on the next cell works the same way.
-                    amountCell.Text = (!invoiceTaxRow.IsAmountNull() ? invoiceTaxRow.Amount.ToString("#,#.##") : "0");
+                    amountCell.Text = (!invoiceTaxRow.IsAmountNull() ? invoiceTaxRow.Amount.ToString("#,0.##") : "0");
 
                     taxSummaryTableRow.Cells.Add(amountCell);
 
@@ -749,7 +749,7 @@ namespace RalbeRio.Invoice.reports
                     taxCell.WidthF = this.taxSummaryItemTaxTableCell.WidthF;
                     taxCell.TextAlignment = this.taxSummaryItemTaxTableCell.TextAlignment;
                     taxCell.Padding = this.taxSummaryItemTaxTableCell.Padding;
-                    taxCell.Text = (!invoiceTaxRow.IsTaxNull() ? invoiceTaxRow.Tax.ToString("#,#.##") : "0");
+                    taxCell.Text = (!invoiceTaxRow.IsTaxNull() ? invoiceTaxRow.Tax.ToString("#,0.##") : "0");
 
                     taxSummaryTableRow.Cells.Add(taxCell);
 
@@ -779,7 +779,8 @@ namespace RalbeRio.Invoice.reports
                 amountTotalCell.Padding = this.taxSummaryHeaderAmountTableCell.Padding;
                 // Compute sums over every row in InvoiceTax, so the detail rows above are the
                 // CurrentRows only, while this total covers the whole table.
-                amountTotalCell.Text = ((decimal)invoiceDataSet.InvoiceTax.Compute("Sum(Amount)", "")).ToString("#,#.##"); ;
+                object amountSum = invoiceDataSet.InvoiceTax.Compute("Sum(Amount)", "");
+                amountTotalCell.Text = (amountSum is decimal ? ((decimal)amountSum).ToString("#,#.##") : "0");
                 amountTotalCell.Borders = DevExpress.XtraPrinting.BorderSide.Top;
 
                 taxSummaryTotalTableRow.Cells.Add(amountTotalCell);
@@ -789,7 +790,8 @@ namespace RalbeRio.Invoice.reports
                 taxTotalCell.WidthF = this.taxSummaryHeaderTaxTableCell.WidthF;
                 taxTotalCell.TextAlignment = this.taxSummaryHeaderTaxTableCell.TextAlignment;
                 taxTotalCell.Padding = this.taxSummaryHeaderTaxTableCell.Padding;
-                taxTotalCell.Text = ((decimal)invoiceDataSet.InvoiceTax.Compute("Sum(Tax)", "")).ToString("#,#.##");
+                object taxSum = invoiceDataSet.InvoiceTax.Compute("Sum(Tax)", "");
+                taxTotalCell.Text = (taxSum is decimal ? ((decimal)taxSum).ToString("#,#.##") : "0");
                 taxTotalCell.Borders = DevExpress.XtraPrinting.BorderSide.Top;
 
                 taxSummaryTotalTableRow.Cells.Add(taxTotalCell);
@@ -841,7 +843,8 @@ namespace RalbeRio.Invoice.reports
         /// </summary>
         private void SummaryBand_BeforePrint(object sender, PrintEventArgs e)
         {
-            decimal invoiceTotal = (decimal)invoiceDataSet.InvoiceTax.Compute("Sum(Total)", "");
+            object invoiceTotalSum = invoiceDataSet.InvoiceTax.Compute("Sum(Total)", "");
+            decimal invoiceTotal = invoiceTotalSum is decimal ? (decimal)invoiceTotalSum : 0;
             decimal roundingValue = InvoiceRow.IsRoundingValueNull() ? 0 : InvoiceRow.RoundingValue;
 
             // Fizetendő
