@@ -44,6 +44,7 @@ namespace RalbeRio.Invoice.reports
       // Must come after InitializeComponent, which builds its own dataset instance and binds the
       // report to it. This line points the report-level source at the caller's dataset.
       DataSource = invoiceDataSet;
+      itemDetailReport.DataSource = invoiceDataSet;
 
       // Must come before the adapter wiring and SetParameterValues, which read Connection and
       // Transaction and may query through them.
@@ -81,6 +82,7 @@ namespace RalbeRio.Invoice.reports
       invoiceDataSet = ds;
 
       DataSource = invoiceDataSet;
+      itemDetailReport.DataSource = invoiceDataSet;
 
       SetConnection();
 
@@ -643,7 +645,8 @@ namespace RalbeRio.Invoice.reports
 
         // The totals sum every InvoiceTax row, using the header cells' formatting so the row
         // stands out.
-        tableCellSum.Text = ((decimal)this.invoiceDataSet.InvoiceTax.Compute("Sum(Amount)", "")).ToString("#,#.##");
+        object amountSum = this.invoiceDataSet.InvoiceTax.Compute("Sum(Amount)", "");
+        tableCellSum.Text = (amountSum is decimal ? (decimal)amountSum : decimal.Zero).ToString("#,#.##");
 
 
         tableCellSum.Borders = DevExpress.XtraPrinting.BorderSide.Top;
@@ -716,7 +719,8 @@ namespace RalbeRio.Invoice.reports
     private void SummaryBand_BeforePrint(object sender, PrintEventArgs e)
     {
       // - Fizetendő végösszeg: tételek bruttó összege és a kerekítés
-      decimal totalAmount = (decimal)invoiceDataSet.InvoiceTax.Compute("Sum(Total)", "");
+      object totalSum = invoiceDataSet.InvoiceTax.Compute("Sum(Total)", "");
+      decimal totalAmount = totalSum is decimal ? (decimal)totalSum : decimal.Zero;
       // A null rounding counts as zero.
       decimal roundingValue = InvoiceRow.IsRoundingValueNull() ? decimal.Zero : InvoiceRow.RoundingValue;
 
