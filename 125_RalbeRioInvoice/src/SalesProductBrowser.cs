@@ -673,6 +673,7 @@ namespace RalbeRio.Invoice
 
 			try
 			{
+				ProductId = ProductId;
 				Refill();
 				SetPrimaryKey();
 			}
