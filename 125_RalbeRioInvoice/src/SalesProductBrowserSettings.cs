@@ -21,7 +21,7 @@ namespace RalbeRio.Invoice
         [DefaultValue(0)]
         public int PriceTypeFilter = 0;
 
-        [DefaultValue("HUF")]
+        [DefaultValue("")]
         public string CurrencyIdFilter = string.Empty;
 
         [DefaultValue(0)]
