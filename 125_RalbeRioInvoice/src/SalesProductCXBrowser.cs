@@ -466,6 +466,8 @@ namespace RalbeRio.Invoice
         private void Refill(int gotoId)
         {
             browserGrid.BeginUpdate();
+            try
+            {
             // Copies the filter controls back into Settings. The column setup and the query below
             // both read from Settings, so this must come first.
             UpdateSettings();
@@ -528,7 +530,11 @@ namespace RalbeRio.Invoice
             Id = gotoId;
             SetPrimaryKey();
 
-            browserGrid.EndUpdate();
+            }
+            finally
+            {
+                browserGrid.EndUpdate();
+            }
             this.BringToFront();
             this.Focus();
         }
