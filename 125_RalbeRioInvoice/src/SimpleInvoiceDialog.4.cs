@@ -608,7 +608,8 @@ namespace RalbeRio.Invoice
             if (currencyIdCComboBox.SelectedValue != null)
             {
                 this.CurrencyRateDecimalEdit.Value = FillCurrencyRate();
-                this.taxRateDecimalEdit.Value = FillCurrencyRate(this.invoiceRow.InvoiceDate,
+                this.taxRateDecimalEdit.Value = FillCurrencyRate(
+                    this.invoiceRow.IsInvoiceDateNull() ? Globals.CurrentBookingDate.NativeValue : this.invoiceRow.InvoiceDate,
                     this.invoiceFileRow.BookingExchangeType,
                     this.currencyIdCComboBox.SelectedValue.ToString(),
                     this.invoiceFileRow.TaxCurrencyId);
