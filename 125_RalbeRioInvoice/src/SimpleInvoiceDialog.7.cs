@@ -78,6 +78,10 @@ namespace RalbeRio.Invoice
 
             foreach (var drgroup in invoiceItemDataRows.GroupBy(dr => dr[workDataSet.InvoiceItem.TaxIdColumn]))
             {
+                if (drgroup.Key == DBNull.Value)
+                {
+                    continue;
+                }
                 var row = taxDataSet.Tax.FindById((string)drgroup.Key);
                 if (row == null)
                 {
