@@ -291,7 +291,7 @@ namespace RalbeRio.Invoice
             row.DescriptionDefault = (string)simplifiedInvoiceDataSet.Product.Rows[0][simplifiedInvoiceDataSet.Product.ProductNameColumn];
             row.Quantity = quantity;
             // The line value is quantity times unit price. For example, 3 × 250 gives 750.
-            row.Total = quantity * (decimal)simplifiedInvoiceDataSet.Product.Rows[0][simplifiedInvoiceDataSet.Product.ProductPriceColumn];
+            row.Total = quantity * (simplifiedInvoiceDataSet.Product.Rows[0][simplifiedInvoiceDataSet.Product.ProductPriceColumn] is decimal ? (decimal)simplifiedInvoiceDataSet.Product.Rows[0][simplifiedInvoiceDataSet.Product.ProductPriceColumn] : 0);
             // UnitPrice is copied only when the column holds a decimal, and falls back to 0
             // otherwise.
             if (simplifiedInvoiceDataSet.Product.Rows[0][simplifiedInvoiceDataSet.Product.ProductPriceColumn] is decimal)
@@ -629,7 +629,15 @@ namespace RalbeRio.Invoice
         /// </summary>
         private void starPanel_Click(object sender, EventArgs e)
         {
-            CalculateQuantity();
+            try
+            {
+                CalculateQuantity();
+            }
+            catch
+            {
+                quantity = 1;
+                quantityString = String.Empty;
+            }
         }
 
         private void starPanel_MouseEnter(object sender, EventArgs e)
