@@ -232,40 +232,52 @@ namespace RalbeRio.Invoice {
                 Connection.Open();
                 ourConnection = true;
             }
-            // The adapters were bound to the connection and transaction given at construction, so
-            // rebinding here makes the update run in the transaction used below, including one
-            // begun here.
-            this.completionTableAdapter.Connection = this.Connection;
-            if (passedTransaction) {
-                this.completionTableAdapter.Transaction = this.Transaction;
-            } else {
-                this.Transaction = this.Connection.BeginTransaction();
-                this.completionTableAdapter.Transaction = this.Transaction;
-            }
+            try {
+                // The adapters were bound to the connection and transaction given at construction, so
+                // rebinding here makes the update run in the transaction used below, including one
+                // begun here.
+                this.completionTableAdapter.Connection = this.Connection;
+                if (passedTransaction) {
+                    this.completionTableAdapter.Transaction = this.Transaction;
+                } else {
+                    this.Transaction = this.Connection.BeginTransaction();
+                    this.completionTableAdapter.Transaction = this.Transaction;
+                }
 
-            // If no completion row exists for id, indexing row 0 throws before anything is
-            // written.
-            unbilledCompletionDataSet.Completion[0].Unbillable = true;
-            // A null or empty reason leaves any existing UnbillableReason unchanged.
-            if (!String.IsNullOrEmpty(unbillableReason)) {
-                unbilledCompletionDataSet.Completion[0].UnbillableReason = unbillableReason;
-            }
-            completionTableAdapter.Update(unbilledCompletionDataSet.Completion);
-            // The log entry uses the same connection and transaction, so it is committed together
-            // with the Unbillable change.
-            ChangeLog.StoreRecordChangeLog("Unbillable = true",
-                this.CompletionRow.AvatarId,
-                ContoUser.Id,
-                this.Connection, this.Transaction);
+                // If no completion row exists for id, indexing row 0 throws before anything is
+                // written.
+                unbilledCompletionDataSet.Completion[0].Unbillable = true;
+                // A null or empty reason leaves any existing UnbillableReason unchanged.
+                if (!String.IsNullOrEmpty(unbillableReason)) {
+                    unbilledCompletionDataSet.Completion[0].UnbillableReason = unbillableReason;
+                }
+                completionTableAdapter.Update(unbilledCompletionDataSet.Completion);
+                // The log entry uses the same connection and transaction, so it is committed together
+                // with the Unbillable change.
+                ChangeLog.StoreRecordChangeLog("Unbillable = true",
+                    this.CompletionRow.AvatarId,
+                    ContoUser.Id,
+                    this.Connection, this.Transaction);
 
-            // Commit only a transaction begun here. A transaction passed in is left for the caller
-            // to commit or roll back.
-            if (!passedTransaction) {
-                this.Transaction.Commit();
-            }
-            // Close only a connection opened here. A connection that was already open stays open.
-            if (ourConnection == true) {
-                this.Connection.Close();
+                // Commit only a transaction begun here. A transaction passed in is left for the caller
+                // to commit or roll back.
+                if (!passedTransaction) {
+                    this.Transaction.Commit();
+                }
+            } catch {
+                if (!passedTransaction && this.Transaction != null) {
+                    this.Transaction.Rollback();
+                }
+                throw;
+            } finally {
+                if (!passedTransaction && this.Transaction != null) {
+                    this.Transaction.Dispose();
+                    this.Transaction = null;
+                }
+                // Close only a connection opened here. A connection that was already open stays open.
+                if (ourConnection == true) {
+                    this.Connection.Close();
+                }
             }
         }
     }
