@@ -176,7 +176,7 @@ namespace RalbeRio.Invoice
 			prepaymentFileTableAdapter.Fill(unbilledPrepaymentBrowserDataSet.PrepaymentFile, Login.ContoUser.Id);
 
 			voucherFilterEdit.Value = VoucherNumFilter;
-			partnerFilterEdit.Value = PartnerNameFilter;
+			partnerNameFilterEdit.Value = PartnerNameFilter;
         }
 
         private void UnbilledPrepaymentBrowser_Shown(object sender, EventArgs e)
