@@ -322,13 +322,27 @@ namespace QuaraTor.Firm
 				WaitBox waitBox = new WaitBox();
 				waitBox.Line = WaitBox.WaitMsgDelete;
 				waitBox.Start(WaitBox.WaitCapProcess, false);
-				if (Connection.State == System.Data.ConnectionState.Closed)
+				SqlTransaction transaction;
+				try
 				{
-					Connection.Open();
-					openedHere = true;
-				}
+					if (Connection.State == System.Data.ConnectionState.Closed)
+					{
+						Connection.Open();
+						openedHere = true;
+					}
 
-				SqlTransaction transaction = Connection.BeginTransaction();
+					transaction = Connection.BeginTransaction();
+				}
+				catch
+				{
+					if (openedHere)
+					{
+						Connection.Close();
+					}
+
+					waitBox.Stop();
+					throw;
+				}
 				try
 				{
 					using (SqlCommand command = new SqlCommand())
