@@ -242,17 +242,30 @@ namespace QuaraTor.Firm
 				waitBox.Start(WaitBox.WaitCapProcess, false);
 				this.Activate();
 
-				// The connection is closed afterwards only if it was opened here, leaving a
-				// caller-opened connection open.
-				if (Connection.State == ConnectionState.Closed)
+				SqlTransaction transaction;
+				try
 				{
-					Connection.Open();
-					connectionOpened = true;
-				}
+					// The connection is closed afterwards only if it was opened here, leaving a
+					// caller-opened connection open.
+					if (Connection.State == ConnectionState.Closed)
+					{
+						Connection.Open();
+						connectionOpened = true;
+					}
 
-				// The existence check, the delete and the change-log entry share one transaction,
-				// so a failed log write also rolls back the delete.
-				SqlTransaction transaction = Connection.BeginTransaction();
+					// The existence check, the delete and the change-log entry share one transaction,
+					// so a failed log write also rolls back the delete.
+					transaction = Connection.BeginTransaction();
+				}
+				catch
+				{
+					if (connectionOpened)
+					{
+						Connection.Close();
+					}
+					waitBox.Stop();
+					throw;
+				}
 				try
 				{
 					using (SqlCommand command = new SqlCommand())
