@@ -345,13 +345,13 @@ namespace QuaraTor.Firm
 		protected override void OnRecInsertMultiCommand()
 		{
 			RecResults cmdResult;
-			// Keeps opening new insert dialogs only while the last dialog ended in Deleted. Any
+			// Keeps opening new insert dialogs only while the last dialog ended in Success. Any
 			// other result stops the loop.
 			do
 			{
 				cmdResult = this.InvokeDetailDialog(null);
 			}
-			while (cmdResult == RecResults.Deleted);
+			while (cmdResult == RecResults.Success);
 		}
 
 		protected override void OnRecOpenCommand()
