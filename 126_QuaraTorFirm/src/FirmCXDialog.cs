@@ -160,6 +160,8 @@ namespace QuaraTor.Firm
             // the row changed. This keeps them in step with the edited parts.
             foreach (DataRow dRow in firmDataSet.SeatDivision.Rows)
             {
+                if (dRow.RowState == DataRowState.Deleted) continue;
+
                 dRow[firmDataSet.SeatDivision.RealAddressColumn] = PostalAddress.MakeOneLine(
                     dRow[firmDataSet.SeatDivision.RealZipColumn].ToString(),
                     dRow[firmDataSet.SeatDivision.RealRegionColumn].ToString(),
