@@ -145,6 +145,8 @@ namespace QuaraTor.Firm
                     // Unchanged and are neither saved nor logged.
                     foreach (PriceTypeDataSet.PriceTypeRow row in priceTypeDataSet.PriceType)
                     {
+                        if (row.RowState == DataRowState.Deleted)
+                            continue;
                         isFocusedRow = (row.Id == focusedId);
                         if (row.IsDefault != isFocusedRow)
                             row.IsDefault = isFocusedRow;
