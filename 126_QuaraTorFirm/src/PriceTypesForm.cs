@@ -102,11 +102,12 @@ namespace QuaraTor.Firm {
         private void SetDefaultBtn_Click(object sender, EventArgs e) {
             DataRow row = this.mainGridView.GetFocusedDataRow();
             if (row is PriceTypeDataSet.PriceTypeRow) {
-                for (int index = 0; index < this.mainGridView.RowCount; index++) {
-                    object rowObj = this.mainGridView.GetRow(index);
-                    // Clears every other default first; grid entries that are not price type rows
-                    // are skipped.
-                    if (rowObj is PriceTypeDataSet.PriceTypeRow) {
+                for (int index = 0; index < this.priceTypeDataSet.PriceType.Rows.Count; index++) {
+                    object rowObj = this.priceTypeDataSet.PriceType.Rows[index];
+                    // Clears every other default first, including rows hidden by a grid filter;
+                    // deleted rows are skipped.
+                    if (rowObj is PriceTypeDataSet.PriceTypeRow
+                        && (rowObj as DataRow).RowState != DataRowState.Deleted) {
                         (rowObj as PriceTypeDataSet.PriceTypeRow).IsDefault = false;
                     }
                 }
