@@ -246,17 +246,18 @@ namespace QuaraTor.Firm
                     Line = WaitBox.WaitMsgDelete
                 };
                 waitBox.Start(WaitBox.WaitCapProcess, false);
-                Activate();
-                // Only a connection opened here is closed in the finally block.
-                if (Connection.State == ConnectionState.Closed)
-                {
-                    Connection.Open();
-                    needClose = true;
-                }
-
-                SqlTransaction transaction = Connection.BeginTransaction();
+                SqlTransaction transaction = null;
                 try
                 {
+                    Activate();
+                    // Only a connection opened here is closed in the finally block.
+                    if (Connection.State == ConnectionState.Closed)
+                    {
+                        Connection.Open();
+                        needClose = true;
+                    }
+
+                    transaction = Connection.BeginTransaction();
                     using (SqlCommand command = new SqlCommand())
                     {
                         SqlBinary timeStamp = SqlBinary.Null;
@@ -311,7 +312,7 @@ namespace QuaraTor.Firm
                 }
                 catch
                 {
-                    transaction.Rollback();
+                    transaction?.Rollback();
                     // Rethrown to the outer handlers, which show the message. The grid is refilled
                     // afterwards in every case.
                     res = RecResults.Initial;
