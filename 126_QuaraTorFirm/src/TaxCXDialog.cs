@@ -76,7 +76,10 @@ namespace QuaraTor.Firm
                         // For the report types that carry a code (GALREFENVatTypeCase) a null code is
                         // turned into an empty string before it is edited.
                         if (row.IsGALREFENTypeCaseNull())
+                        {
                             row.GALREFENTypeCase = string.Empty;
+                            row.AcceptChanges();
+                        }
                     }
                 }
             }
