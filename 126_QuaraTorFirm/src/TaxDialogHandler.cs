@@ -117,9 +117,11 @@ namespace QuaraTor.Firm
                 DialogResult dlgResult = dlg.SafeShowDialog(owner);
                 if (dlgResult == DialogResult.OK)
                 {
-                    // Id is taken from the dialog only on OK. TimeStamp keeps the value read
-                    // before the dialog opened.
+                    // Id is taken from the dialog only on OK. TimeStamp is read again after the
+                    // save so that it matches the stored row.
                     this.Id = dlg.Id;
+                    this.TimeStamp = new System.Data.SqlTypes.SqlBinary(null);
+                    GetTaxDataById();
                     results = RecResults.Success;
                 }
                 else if (dlgResult == DialogResult.Abort)
