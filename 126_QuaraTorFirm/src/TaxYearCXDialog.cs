@@ -433,10 +433,16 @@ namespace QuaraTor.Firm
                     command.Connection.Open();
                 }
 
-                object cnt = command.ExecuteScalar();
-
-                if (conWasOpened)
-                    command.Connection.Close();
+                object cnt;
+                try
+                {
+                    cnt = command.ExecuteScalar();
+                }
+                finally
+                {
+                    if (conWasOpened)
+                        command.Connection.Close();
+                }
 
                 if (cnt is int)
                 {
