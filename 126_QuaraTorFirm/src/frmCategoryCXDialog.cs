@@ -47,8 +47,7 @@ namespace QuaraTor.Firm
             categoryTableAdapter.Fill(categoryDataSet.Category, Id, TableTypeId);
             if (categoryDataSet.Category.Count > 0)
             {
-                // The timestamp read here is handed back to the caller through the handler once
-                // the dialog closes with OK.
+                // The timestamp read here is replaced by the one from the database after a save.
                 var timestamp = categoryDataSet.Category.Rows[0][categoryDataSet.Category.timestampColumn] as byte[];
                 TimeStamp = new SqlBinary(timestamp);
             }
@@ -124,12 +123,14 @@ namespace QuaraTor.Firm
                 fCategoryPrintNameCategoryBindingSource.ResetBindings(false);
                 ResumeLayout(false);
             }
-            // After a save the dialog reports the Id from the database, or 0 if no Category row is
-            // left.
+            // After a save the dialog reports the Id and timestamp from the database, or 0 and a
+            // null timestamp if no Category row is left.
             Id = 0;
+            TimeStamp = SqlBinary.Null;
             if (categoryDataSet.Category.Rows.Count > 0)
             {
                 Id = (int)categoryDataSet.Category.Rows[0][categoryDataSet.Category.IdColumn];
+                TimeStamp = new SqlBinary(categoryDataSet.Category.Rows[0][categoryDataSet.Category.timestampColumn] as byte[]);
             }
         }
 
