@@ -139,10 +139,9 @@ namespace Jalsanex.Renlatix.DeliveryNoteImport
             finally
             {
                 this.waitBox.Stop();
+                this.headBindingSource.RaiseListChangedEvents = true;
+                this.headBindingSource.ResetBindings(false);
             }
-            
-            this.headBindingSource.RaiseListChangedEvents = true;
-            this.headBindingSource.ResetBindings(false);
 
             // The partner filter is reapplied after every reload so that the new rows are filtered
             // too. A non-int edit value means no partner is chosen, and then all notes are shown.
@@ -165,10 +164,12 @@ namespace Jalsanex.Renlatix.DeliveryNoteImport
 
             CultureInfo ciHun = new CultureInfo("hu-HU");
             
-            // While this is set, ReFill returns at once. The flag is not reset if an exception
-            // escapes the loop, and then later refreshes do nothing.
+            // While this is set, ReFill returns at once. The flag is reset in the finally block,
+            // even if an exception escapes the loop.
             this.Updating = true;
 
+            try
+            {
             //Az import könyvtár .csv fájljainak beolvasása
             foreach (string filePath in Directory.GetFiles(importPath, "*.csv", SearchOption.TopDirectoryOnly).ToList())
             {
@@ -190,7 +191,7 @@ namespace Jalsanex.Renlatix.DeliveryNoteImport
 
                               
                     //Fájl egyszerű beolvasása.
-                    using (FileStream fs = new FileStream(filePath, FileMode.Open, FileAccess.ReadWrite))
+                    using (FileStream fs = new FileStream(filePath, FileMode.Open, FileAccess.Read))
                     using (StreamReader sr = new StreamReader(fs, System.Text.Encoding.GetEncoding("Windows-1250")))
                     {
                         string line;
@@ -403,12 +404,16 @@ namespace Jalsanex.Renlatix.DeliveryNoteImport
                         }
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    CMessageBox.Error(this, string.Format("Hiba a(z) {0} fájl beolvasásakor", Path.GetFileName(filePath)), ex);
                 }
             }
-
-            this.Updating = false;
+            }
+            finally
+            {
+                this.Updating = false;
+            }
         }
         #endregion    
 
