@@ -132,15 +132,16 @@ namespace Jalsanex.Renlatix.DeliveryNoteImport
                         string archiveFile = Path.Combine(deliveryNoteCSVFileBrowser.ArchiveFilePath, selectedIdentifier);
                         string importFile = Path.Combine(deliveryNoteCSVFileBrowser.ImportFilePath, selectedIdentifier);
 
-                        // Any move failure, such as an existing archive file, is ignored and the
+                        // Any move failure, such as an existing archive file, is shown and the
                         // file stays in the import folder. Archiving happens when the lines enter
                         // the dataset, whether or not any were added.
                         try
                         {
                             File.Move(importFile, archiveFile);
                         }
-                        catch
+                        catch (System.Exception ex)
                         {
+                            CMessageBox.Error((IWin32Window)owner, "A szállítólevél fájl archiválása nem sikerült, a fájl ismét feldolgozásra kínálható: " + importFile, ex);
                         }
                     }
                 }
