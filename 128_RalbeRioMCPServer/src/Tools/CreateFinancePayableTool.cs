@@ -237,10 +237,10 @@ namespace RalbeRio.MCPServer.Tools
 					using (SqlTransaction transaction = connection.BeginTransaction())
 					{
 						int clientNoId;
-						// Resolved up front even when clientNo is given; zero or several default
-						// kinds fail the whole call.
+						// Resolved up front; zero or several default kinds fail the call only
+						// when clientNo is not given.
 						ToolResult clientNoFailure = ResolveDefaultClientNoId(connection, transaction, out clientNoId);
-						if (clientNoFailure != null)
+						if (clientNoFailure != null && string.IsNullOrWhiteSpace(request.clientNo))
 						{
 							return clientNoFailure;
 						}
