@@ -92,9 +92,11 @@ namespace RalbeRio.MCPServer.Tools
          }
 
          int? tableTypeId;
+         SqlFilter.Value textFilterType;
          try
          {
             tableTypeId = ParseDocumentType(request.documentType);
+            textFilterType = GetTextFilterType(request.textFilterType);
          }
          catch (ArgumentException ex)
          {
@@ -115,7 +117,7 @@ namespace RalbeRio.MCPServer.Tools
                ? RowLimits.GetDefaultMaxRows(mContext)
                : Math.Min(request.maxRows.Value, RowLimits.GetAbsoluteMaxRows(mContext));
 
-            string textFilter = SqlFilter.BuildFilter(GetTextFilterType(request.textFilterType), request.text);
+            string textFilter = SqlFilter.BuildFilter(textFilterType, request.text);
 
             var parameters = new Dictionary<string, object> { { "@Tag", textFilter } };
             string sql =
