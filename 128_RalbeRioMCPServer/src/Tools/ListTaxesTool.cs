@@ -100,9 +100,9 @@ namespace RalbeRio.MCPServer.Tools
 							"FROM dbo.Tax\r\n" +
 							"WHERE ValidFrom <= @OnDate AND (ValidUntil IS NULL OR ValidUntil >= @OnDate)\r\n" +
 							"ORDER BY ShortName;";
-						// The parsed date keeps any time part it was given. ValidFrom is compared
-						// against that exact value.
-						command.Parameters.AddWithValue("@OnDate", onDate);
+						// Any time part of the parsed date is dropped, so both bounds are
+						// compared against the start of that day.
+						command.Parameters.AddWithValue("@OnDate", onDate.Date);
 
 						using (var reader = command.ExecuteReader())
 						{
