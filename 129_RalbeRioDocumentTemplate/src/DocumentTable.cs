@@ -129,14 +129,13 @@ namespace RalbeRio.DocumentTemplate
 		}
 
 		/// <summary>
-		/// Deep copy that keeps the same Guid; Name is cloned without a null check, so it must be
-		/// set before cloning.
+		/// Deep copy that keeps the same Guid; every field, Name included, may be null.
 		/// </summary>
 		public DocumentTable Clone()
 		{
 			var result = new DocumentTable(Guid)
 			{
-				Name = (string)(Name.Clone()),
+				Name = (string)(Name?.Clone()),
 				Parameters = (string[])(Parameters?.Clone()),
 				Query = (string)(Query?.Clone()),
 				TableTemplate = (byte[])(TableTemplate?.Clone()),
@@ -155,18 +154,46 @@ namespace RalbeRio.DocumentTemplate
 			{
 				return false;
 			}
-			// Equality rests only on the hash, so two different tables whose XOR hashes collide
-			// compare equal.
-			return this.GetHashCode() == item.GetHashCode();
+			// Equality compares every field, array contents included.
+			return Guid == item.Guid
+				&& Name == item.Name
+				&& Query == item.Query
+				&& SameItems(Parameters, item.Parameters)
+				&& SameItems(TableTemplate, item.TableTemplate)
+				&& SameItems(HeadTemplate, item.HeadTemplate)
+				&& SameItems(EvenItemTemplate, item.EvenItemTemplate)
+				&& SameItems(OddItemTemplate, item.OddItemTemplate)
+				&& SameItems(FootTemplate, item.FootTemplate);
+		}
+
+		private static bool SameItems<T>(T[] a, T[] b)
+		{
+			if (a == null || b == null)
+			{
+				return a == b;
+			}
+			return System.Linq.Enumerable.SequenceEqual(a, b);
+		}
+
+		private static int ContentHash(byte[] data)
+		{
+			int hash = 17;
+			foreach (var b in data)
+			{
+				hash = unchecked(hash * 31 + b);
+			}
+			return hash;
 		}
 
 		public override int GetHashCode()
 		{
-			// Byte arrays hash by reference, so equal contents in separate arrays give different
-			// hashes; XOR also cancels duplicate parameters.
+			// Byte arrays hash by content; XOR also cancels duplicate parameters.
 			int result = Guid.GetHashCode();
-			// Throws if Name is null, which the Guid constructor leaves it.
-			result ^= Name.GetHashCode();
+			// Name is null when only the Guid constructor was used.
+			if (Name != null)
+			{
+				result ^= Name.GetHashCode();
+			}
 			if (Parameters != null)
 			{
 				foreach (var parameter in Parameters)
@@ -180,23 +207,23 @@ namespace RalbeRio.DocumentTemplate
 			}
 			if (TableTemplate != null)
 			{
-				result ^= TableTemplate.GetHashCode();
+				result ^= ContentHash(TableTemplate);
 			}
 			if (HeadTemplate != null)
 			{
-				result ^= HeadTemplate.GetHashCode();
+				result ^= ContentHash(HeadTemplate);
 			}
 			if (EvenItemTemplate != null)
 			{
-				result ^= EvenItemTemplate.GetHashCode();
+				result ^= ContentHash(EvenItemTemplate);
 			}
 			if (OddItemTemplate != null)
 			{
-				result ^= OddItemTemplate.GetHashCode();
+				result ^= ContentHash(OddItemTemplate);
 			}
 			if (FootTemplate != null)
 			{
-				result ^= FootTemplate.GetHashCode();
+				result ^= ContentHash(FootTemplate);
 			}
 			return result;
 		}
