@@ -193,6 +193,7 @@ WHERE
 			// after all table records, so the reader position stays in step with the write order.
 			byte[] reportData = ReadByteArray(reader);
 
+			Tables.Clear();
 			int tableCount = ReadInt(reader);
 			for (int i = 0; i < tableCount; ++i)
 			{
@@ -205,7 +206,7 @@ WHERE
 				documentTable.EvenItemTemplate = ReadByteArray(reader);
 				documentTable.OddItemTemplate = ReadByteArray(reader);
 				documentTable.FootTemplate = ReadByteArray(reader);
-				// Tables are appended; a previous load's tables are not cleared.
+				// Tables are appended after a previous load's tables have been cleared.
 				Tables.Add(documentTable);
 			}
 
@@ -461,7 +462,7 @@ WHERE
 
 				var itemRow = itemRows[1];
 				int firstRowIndex = table.Rows[itemRow.FirstRowIndex].Range.Start.ToInt();
-				int lastRowIndex = table.Rows[itemRow.LastRowIndex].Range.End.ToInt();
+				int lastRowIndex = table.Rows[Math.Min(itemRow.LastRowIndex, table.Rows.Count - 1)].Range.End.ToInt();
 				int length = lastRowIndex - firstRowIndex;
 
 				var range = sourceDocument.CreateRange(firstRowIndex, length);
@@ -485,6 +486,8 @@ WHERE
 			{
 				documentTable.OddItemTemplate = null;
 			}
+
+			helperDocumentServer.Dispose();
 		}
 
 		#endregion /ExtractTemplates

@@ -10,7 +10,7 @@ namespace DevExpress.XtraRichEdit
 	/// A rich text document without a view. The Document object stays the same across loads and new documents;
 	/// its content is replaced. .docx goes through the DocumentFormat.OpenXml package.
 	/// </summary>
-	public class RichEditDocumentServer : IRichEditDocumentServer
+	public class RichEditDocumentServer : IRichEditDocumentServer, IDisposable
 	{
 		public RichEditDocumentServer()
 		{
@@ -44,6 +44,11 @@ namespace DevExpress.XtraRichEdit
 		{
 			Document.Model = DocumentModel.CreateEmpty();
 			return true;
+		}
+
+		// Holds no resources of its own; the DevExpress type it stands in for is disposable.
+		public void Dispose()
+		{
 		}
 
 	}
