@@ -324,6 +324,10 @@ namespace Jalsanex.Garvorix
                             // whole.
                             if (waitBox.Aborted)
                             {
+                                for (int j = i; j < lSelectedRows.Length; j++)
+                                {
+                                    gridView.UnselectRow(lSelectedRows[j]);
+                                }
                                 break;
                             }
                             waitBox.Line = string.Format("A generálás folyamatban : ({0}/{1}) - {2}", i + 1, lSelectedRows.Length, lInvoice.InvoiceHeader.InvoiceNumber);
@@ -355,8 +359,8 @@ namespace Jalsanex.Garvorix
                         }
 
                         // This is reached only when no ProcessInvoice call threw. It also runs
-                        // after an abort through waitBox.Aborted, so selected rows that were never
-                        // processed are removed from the grid as well.
+                        // after an abort through waitBox.Aborted, where the rows that were never
+                        // processed are unselected first and so stay in the grid.
                         gridView.DeleteSelectedRows();
                     }
                 }
