@@ -108,7 +108,7 @@ namespace Jalsanex.Garvorix
         }
 
         /// <summary>
-        /// The form is not disposed here after ShowDialog returns.
+        /// The handler disposes the form after ShowDialog returns.
         /// </summary>
         public override void ExecuteCommand()
         {
