@@ -440,9 +440,8 @@ SELECT SCOPE_IDENTITY()";
 						foreach (FinancePayableDataSet.FinanceItemCollectorRow item in financePayable.FinanceItemCollectorDataTable)
 						{
 							// The existing split is found by comparing SrcFinanceLinkId with
-							// itemRow.Id, while a new split stores itemRow.FinanceLinkId; this
-							// lookup therefore depends on those two values matching.
-							if (item.SrcFinanceLinkId == itemRow.Id && item.CollectorId == collectorId && item.CategoryId == collectorCategoryId)
+							// itemRow.FinanceLinkId, the same value a new split stores.
+							if (item.SrcFinanceLinkId == itemRow.FinanceLinkId && item.CollectorId == collectorId && item.CategoryId == collectorCategoryId)
 							{
 								itemCollectorRow = item;
 								break;
