@@ -81,6 +81,7 @@ namespace Jalsanex.Garvorix
         private void taxYearIdLookUpEdit_EditValueChanged(object sender, EventArgs e)
         {
             var editValue = this.taxYearIdLookUpEdit.EditValue;
+            var previousTaxYearId = TaxYearId;
 
             if (editValue is int) 
                 TaxYearId = (int)editValue;
@@ -90,6 +91,13 @@ namespace Jalsanex.Garvorix
             // Refilling with ClearBeforeFill replaces the file and VAT type rows for the new year;
             // any selected id not present for that year no longer matches a row.
             UpdateLookUpsByTaxYear();
+
+            // A different year clears the file and VAT type choices, which resets their ids to 0.
+            if (TaxYearId > 0 && TaxYearId != previousTaxYearId)
+            {
+                this.financePayableFileIdLookUpEdit.EditValue = null;
+                this.taxTypeIdLookUpEdit.EditValue = null;
+            }
         }
 
         private void financePayableFileIdLookUpEdit_EditValueChanged(object sender, EventArgs e)
