@@ -182,6 +182,7 @@ namespace Jalsanex.Garvorix
 
                 foreach (var row in productListDataSet.ProductList.Select(mFilter, null, DataViewRowState.CurrentRows))
                 {
+                    tmpData = null;
                     // DefaultPartNo is the lookup key when present, then ArticleNr. Only a row
                     // with neither is looked up by ProductId.
                     if (!row.IsDefaultPartNoNull() || !row.IsArticleNrNull())
@@ -195,7 +196,7 @@ namespace Jalsanex.Garvorix
 
                     // A product is taken only on exactly one match. No match or several matches
                     // clear the product columns in the else branch.
-                    if (tmpData.Rows.Count == 1)
+                    if (tmpData != null && tmpData.Rows.Count == 1)
                     {
                         row.ProductId = tmpData[0].ProductId;
                         row.UndeliveredQty = tmpData[0].UndeliveredQty;
@@ -483,7 +484,8 @@ namespace Jalsanex.Garvorix
             int mSalesExchanceType = (orderDataSet.TaxYear.Any()) ? orderDataSet.TaxYear.First().SalesExchanceType : 4;
 
             int mStockId = (int)stockLookUpEdit.EditValue;
-            string mCurrencyId = orderDataSet.Order[0].CurrencyId;
+            string mCurrencyId = (!orderDataSet.Order[0].IsCurrencyIdNull()) ? orderDataSet.Order[0].CurrencyId :
+                ((orderDataSet.OrderFileCurrency.Any(x => x.IsDefault)) ? orderDataSet.OrderFileCurrency.First(x => x.IsDefault).CurrencyId : "HUF");
             // The order's language overrides the profile default. The default is still passed to
             // Fill as a second language.
             string mLanguageId = SystemProfile.GetValueAsString("Data.Language.Default");
