@@ -121,6 +121,7 @@ namespace Jalsanex.Garvorix
                     {
                         if (first)
                         {
+                            mPartnerCode = null;
                             if (!row.Cell("A").IsEmpty()) mPartnerCode = row.Cell("A").GetString();
                             // Reset before reading so that a row without a date leaves MinValue,
                             // which Process treats as no date.
