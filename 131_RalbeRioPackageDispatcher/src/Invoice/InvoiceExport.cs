@@ -102,6 +102,8 @@ namespace RalbeRio.PackageDispatcher.Invoice
                 internalConnection = true;
             }
 
+            try
+            {
             voucherAddressTableAdapter.FillInvoice(voucherTransferDataSet.VoucherAddress, invoiceId);
             if (voucherTransferDataSet.VoucherAddress.Rows.Count >= 1)
             {
@@ -223,10 +225,13 @@ namespace RalbeRio.PackageDispatcher.Invoice
                     }
                 }
             }
-
-            if (internalConnection)
+            }
+            finally
             {
-                connection.Close();
+                if (internalConnection)
+                {
+                    connection.Close();
+                }
             }
             return result;
         }
