@@ -246,7 +246,7 @@ namespace RalbeRio.PackageDispatcher.StockMove
                                 // becomes 3. The item-level quantity below is copied as it stands.
                                 moveRow.Quantity = Math.Abs(voucherItemIdentifierRow.Quantity);
                                 moveRow.BillPrice = voucherItemRow.UnitPrice;
-                                moveRow.BillValue = voucherItemRow.Amount;
+                                moveRow.BillValue = moveRow.BillPrice * moveRow.Quantity;
                                 moveRow.Identification = productRow.Identification;
                                 moveRow.IdentifierIn = voucherItemIdentifierRow.Identifier;
 
