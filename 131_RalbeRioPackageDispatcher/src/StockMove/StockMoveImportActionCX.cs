@@ -334,11 +334,13 @@ namespace RalbeRio.PackageDispatcher.StockMove
             bool result = false;
 
             SqlConnection sqlConnection = ConnectionManager.GetSqlConnection();
-            sqlConnection.Open();
-            SqlTransaction transaction = sqlConnection.BeginTransaction();
+            SqlTransaction transaction = null;
 
             try
             {
+                sqlConnection.Open();
+                transaction = sqlConnection.BeginTransaction();
+
                 StockMoveImport import = new StockMoveImport(mPackage,
                     mSettingsDataSet,
                     sqlConnection, transaction)
@@ -358,7 +360,10 @@ namespace RalbeRio.PackageDispatcher.StockMove
             }
             catch (Exception exc)
             {
-                transaction.Rollback();
+                if (transaction != null)
+                {
+                    transaction.Rollback();
+                }
                 throw exc;
             }
             finally
