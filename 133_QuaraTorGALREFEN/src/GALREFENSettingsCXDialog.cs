@@ -264,6 +264,11 @@ namespace QuaraTor.GALREFEN
 
                     foreach ( GALREFENSettingsDataSet.GALREFENContoUserManagementRow contoUsersRow in contoUsersRows )
                     {
+                        technicalUser = string.Empty;
+                        passwordHash = string.Empty;
+                        xmlSignatureKey = string.Empty;
+                        xmlReplacementKey = string.Empty;
+
                         if ( !contoUsersRow.IsTechnicalUserNull() )
                         {
                             technicalUser = contoUsersRow.TechnicalUser;
