@@ -57,7 +57,7 @@ namespace Jalsanex.BelraZo
     public override int GetHashCode()
     {
       if (this.Name != null)
-        return this.Name.GetHashCode();
+        return StringComparer.InvariantCultureIgnoreCase.GetHashCode(this.Name);
       else
         return 0;
     }
