@@ -71,6 +71,7 @@ namespace Jalsanex.EKAER
 
         public EKAERTradeCardItem()
         {
+            ItemOperation = EKAERTradeCardItemOperation.Value.Create;
         }
     }
 }
