@@ -122,14 +122,13 @@ namespace Jalsanex.EKAER.V19
                     getResult = false;
                     // The call succeeded but no operation result came back; the top-level message
                     // is the only explanation, and result may be null here.
-                    responseMsg = result.msg;
+                    responseMsg = result != null ? result.msg : null;
                 }
             }
             else
             {
-                // result is null if no fault was produced, so this line needs the failure path to
-                // always set a TechnicalFault.
-                responseMsg = result.msg;
+                // result is null if no fault was produced; the message is then null too.
+                responseMsg = result != null ? result.msg : null;
             }
 
             return getResult;
