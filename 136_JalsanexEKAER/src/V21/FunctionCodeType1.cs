@@ -7,8 +7,6 @@ namespace Jalsanex.EKAER.V21
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(TypeName="FunctionCodeType", Namespace="http://schemas.nav.gov.hu/EKAER/1.0/ekaermanagement")]
     public enum FunctionCodeType1
     {
