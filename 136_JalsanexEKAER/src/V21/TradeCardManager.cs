@@ -129,13 +129,13 @@ namespace Jalsanex.EKAER.V21
                     // A reply without any operation result counts as failure, and the envelope
                     // message is returned.
                     retval = false;
-                    responseMsg = result.msg;
+                    responseMsg = result?.msg;
                 }
             }
             else
             {
                 // On a failed call the message comes from the technical fault's result.
-                responseMsg = result.msg;
+                responseMsg = result?.msg;
             }
 
             return retval;
@@ -194,12 +194,12 @@ namespace Jalsanex.EKAER.V21
                 else
                 {
                     retval = false;
-                    responseMsg = result.msg;
+                    responseMsg = result?.msg;
                 }
             }
             else
             {
-                responseMsg = result.msg;
+                responseMsg = result?.msg;
             }
 
             return retval;
