@@ -76,7 +76,7 @@ namespace Jalsanex.EKAER.V22
             }
             else
             {
-                message = result.msg;
+                message = result?.msg;
             }
 
             return retval;
@@ -193,7 +193,7 @@ namespace Jalsanex.EKAER.V22
             }
 
             // Delivery plans are mapped in service order, each with its own items.
-            foreach (var deliveryPlan in tradeCard.deliveryPlans)
+            foreach (var deliveryPlan in tradeCard.deliveryPlans ?? new DeliveryPlanType[0])
             {
                 retval.DeliveryPlans.Add(CreateEKAERDeliveryPlan(deliveryPlan));
             }
