@@ -991,7 +991,7 @@ namespace Jalsanex.EKAER.V22 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("arrivalDate", typeof(OptionalDateTime))]
-        [System.Xml.Serialization.XmlElementAttribute("arrivalDateOnly", typeof(System.DateTime), DataType="date")]
+        [System.Xml.Serialization.XmlElementAttribute("arrivalDateOnly", typeof(OptionalDateTime))]
         [System.Xml.Serialization.XmlChoiceIdentifierAttribute("Item1ElementName")]
         public OptionalDateTime Item1 {
             get {
