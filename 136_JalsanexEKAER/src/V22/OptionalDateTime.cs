@@ -1,5 +1,6 @@
 using System;
 using System.Xml.Serialization;
+using System.Globalization;
 
 namespace Jalsanex.EKAER.V22
 {
@@ -80,7 +81,7 @@ namespace Jalsanex.EKAER.V22
 			// Midnight is written as a bare date, e.g. 2024-03-05 rather than 2024-03-05T00:00:00;
 			// K appends the offset only for Local or Utc kinds.
 			return Value != null ? Value.Value.ToString(Value.Value.TimeOfDay == TimeSpan.Zero
-														? "yyyy-MM-ddK" : "yyyy-MM-ddTHH:mm:ssK") : null;
+														? "yyyy-MM-ddK" : "yyyy-MM-ddTHH:mm:ssK", CultureInfo.InvariantCulture) : null;
 		}
 
 		private void ValueString_Set(string value)
@@ -88,7 +89,7 @@ namespace Jalsanex.EKAER.V22
 			DateTime paramValue;
 			// Unparseable or empty text yields null instead of throwing, so a bad value silently
 			// disappears.
-			Value = DateTime.TryParse(value, out paramValue) ? paramValue : new DateTime?();
+			Value = DateTime.TryParse(value, CultureInfo.InvariantCulture, DateTimeStyles.None, out paramValue) ? paramValue : new DateTime?();
 		}
 
 	}
