@@ -84,7 +84,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                 Id = id,
                 OrdinalNumber = (int)statement.LglSeqNb,
                 VoucherNum = statement.Id,
-                VoucherDate = statement.FrToDt.ToDtTm,
+                VoucherDate = statement.FrToDt?.ToDtTm ?? statement.CreDtTm,
                 AccountCurrency = statement.Acct.Ccy,
                 AccountNum = ISO.CAMT.V02.Util.GetAccountNum(statement.Acct.Id)
             };
@@ -109,17 +109,17 @@ namespace RalbeRio.Banking.BankStatementFiles
 
             // Clearing first ensures the statement holds only this Stmt's entries.
             bankStatement.Transactions.Clear();
-            foreach (var transaction in statement.Ntry)
+            foreach (var transaction in statement.Ntry ?? Enumerable.Empty<ReportEntry2>())
             {
                 ProcessTransaction(transaction, bankStatement);
             }
 
             // When the bank total is absent, only Side == 1 or Side == -1 are counted. Side is
             // always one of these two.
-            bankStatement.SumCredit = statement.TxsSummry.TtlCdtNtries?.SumSpecified == true ?
+            bankStatement.SumCredit = statement.TxsSummry?.TtlCdtNtries?.SumSpecified == true ?
                 statement.TxsSummry.TtlCdtNtries.Sum : bankStatement.Transactions.Where(x => x.Side == 1).Sum(y => y.Amount);
             // Debit totals are stored as a positive value.
-            bankStatement.SumDebit = statement.TxsSummry.TtlDbtNtries?.SumSpecified == true ?
+            bankStatement.SumDebit = statement.TxsSummry?.TtlDbtNtries?.SumSpecified == true ?
                 Math.Abs(statement.TxsSummry.TtlDbtNtries.Sum) : bankStatement.Transactions.Where(x => x.Side == -1).Sum(y => y.Amount);
 
             return bankStatement;
@@ -169,7 +169,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                 {
                     // With several transaction details, the last one sets the partner fields, but
                     // all remittance text is collected.
-                    foreach (var tx in ntrdtl.TxDtls)
+                    foreach (var tx in ntrdtl.TxDtls ?? Enumerable.Empty<EntryTransaction2>())
                     {
                         if (tx.Refs != null)
                         {
