@@ -28,6 +28,7 @@ namespace RalbeRio.Banking.BankStatementFiles
             NumberFormat.NumberDecimalSeparator = ".";
             NumberFormat.NumberGroupSeparator = " ";
             NumberFormat.NumberDecimalDigits = 0;
+            Side = 1;
         }
         [XmlIgnore]
         public DateTime? FulfilmentDate;
