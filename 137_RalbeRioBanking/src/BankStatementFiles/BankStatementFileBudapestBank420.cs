@@ -416,7 +416,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                 {
                     bankTransaction.PartnerRate = decimal.One;
                 }
-                else if (bankTransaction.PartnerRate == decimal.Zero)
+                else if (bankTransaction.PartnerRate == decimal.Zero && bankTransaction.Amount != decimal.Zero)
                 {
                     bankTransaction.PartnerRate = decimal.Round(bankTransaction.PartnerAmount / bankTransaction.Amount, 7, MidpointRounding.AwayFromZero);
                 }
