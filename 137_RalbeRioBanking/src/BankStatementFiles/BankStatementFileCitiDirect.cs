@@ -16,8 +16,8 @@ namespace RalbeRio.Banking.BankStatementFiles
       protected const char Comma = ',';
 
       /// <summary>
-      /// Rows are comma-separated with optional double quotes. A field containing a comma would be
-      /// split, because the quotes are removed only after splitting.
+      /// Rows are comma-separated with optional double quotes. In data records a comma inside a
+      /// quoted field does not split the field.
       /// </summary>
       public BankStatementFileCitiDirect()
       {
@@ -97,9 +97,8 @@ namespace RalbeRio.Banking.BankStatementFiles
          // Quotes are removed before the record-type checks, so a quoted "01" still matches.
          Unquote(signs);
 
-         // A count of 6 passes this check but signs[6] is still read below, so exactly 6 fields
-         // throws ArgumentOutOfRangeException.
-         if (signs.Count < 6)
+         // The balance-sign field signs[6] is read below, so at least 7 fields are required.
+         if (signs.Count < 7)
          {
             throw new InvalidStatementFileException("Invalid header record");
          }
@@ -159,7 +158,7 @@ namespace RalbeRio.Banking.BankStatementFiles
 
          foreach (string s in lines)
          {
-            signs = s.Split(Comma).ToList();
+            signs = SplitQuoted(s);
             Unquote(signs);
 
             // Padded to 24 fields so that optional trailing fields read as empty rather than
@@ -295,6 +294,32 @@ namespace RalbeRio.Banking.BankStatementFiles
          // Two-digit year; the invariant calendar decides the century. Any other layout throws
          // FormatException.
          return DateTime.ParseExact(s, "dd/MM/yy", CultureInfo.InvariantCulture);
+      }
+
+      private static List<string> SplitQuoted(string line)
+      {
+         List<string> result = new List<string>();
+         StringBuilder field = new StringBuilder();
+         bool quoted = false;
+
+         foreach (char c in line)
+         {
+            if (c == '\x0022' && (quoted || field.Length == 0))
+            {
+               quoted = !quoted;
+            }
+            else if (c == Comma && !quoted)
+            {
+               result.Add(field.ToString());
+               field.Length = 0;
+               continue;
+            }
+
+            field.Append(c);
+         }
+
+         result.Add(field.ToString());
+         return result;
       }
 
       protected void Unquote(List<string> items)
