@@ -151,7 +151,7 @@ namespace RalbeRio.Banking.BankStatementFiles
         protected virtual void ProcessTransactionString(BankStatement bankStatement, string transactionString)
         {
             // The first part is the :61: line body, up to any :86: narrative.
-            Match match = Regex.Match(transactionString, @"(?s)(?<=:61:).*?(?=:86:|:61:|:62F:)");
+            Match match = Regex.Match(transactionString, @"(?s)(?<=:61:).*?(?=:86:|:61:|:62F:|\z)");
             string transactionStringFirstPart = null;
             if (match.Success)
                 transactionStringFirstPart = match.Value.Trim();
@@ -201,7 +201,7 @@ namespace RalbeRio.Banking.BankStatementFiles
             string transactionStringMore = string.Empty;
             match = Regex.Match(transactionString, @"(?s)(?<=:86:).*");
             if (match.Success)
-                transactionStringMore = match.Value.Trim().Replace(Environment.NewLine, null);
+                transactionStringMore = match.Value.Trim().Replace("\r", null).Replace("\n", null);
 
             // Each /TAG/ value runs to the next slash. A value at the very end with no closing
             // slash is not matched. /TYPE/, when present, replaces the code taken from :61:.
@@ -267,7 +267,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                     bankTransaction.PartnerAmount = bankTransaction.Amount;
 
                 if (bankTransaction.CurrentRate == 0)
-                    bankTransaction.CurrentRate = bankTransaction.PartnerAmount / bankTransaction.Amount;
+                    bankTransaction.CurrentRate = bankTransaction.Amount == 0 ? 1 : bankTransaction.PartnerAmount / bankTransaction.Amount;
             }
 
             bankStatement.Transactions.Add(bankTransaction);
