@@ -226,11 +226,12 @@ namespace RalbeRio.Banking.BankStatementFiles
 		/// </summary>
 		protected virtual void ProcessTransactionString(BankStatement bankStatement, string transactionString, string currency)
 		{
-			// Greedy ".*" without (?s) stays on the ":61:" line and stops before the last 'S' on
-			// it. Everything up to that 'S' counts as the data part, so the amount taken from
-			// offset 12 ends just before it. A ":61:" line with no 'S' does not match, and that
-			// transaction is dropped silently.
-			Match mt = Regex.Match(transactionString, @"(?<=:61:).*(?=S)");
+			// Without (?s), "." stays on the ":61:" line. The first 12 characters are the dates,
+			// the D/C mark and the skipped character, followed by the amount digits and decimal
+			// sign, so the amount taken from offset 12 ends before the transaction type code. A
+			// ":61:" line shorter than 12 characters does not match, and that transaction is
+			// dropped silently.
+			Match mt = Regex.Match(transactionString, @"(?<=:61:).{12}[0-9,.]*");
 			string transactionData61 = null;
 			if (mt.Success)
 			{
