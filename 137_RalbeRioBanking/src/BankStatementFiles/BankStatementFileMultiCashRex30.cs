@@ -18,10 +18,10 @@ namespace RalbeRio.Banking.BankStatementFiles
 	{
 		#region Data members
 		/// <summary>
-		/// Takes the text between the first 'F' and the last 'S' on the line as the amount, so an
-		/// 'F' or 'S' elsewhere on the line changes what is captured.
+		/// Takes the digits and decimal signs between an 'F' and the following 'S' on the line as
+		/// the amount, so an 'S' later in the reference is not captured.
 		/// </summary>
-		protected Regex RxTransactionAmount = new Regex(@"(?<=F).*(?=S)");
+		protected Regex RxTransactionAmount = new Regex(@"(?<=F)[0-9,.]*(?=S)");
 		#endregion
 
 		#region Con[De]structors
@@ -95,7 +95,7 @@ namespace RalbeRio.Banking.BankStatementFiles
 
 				if (!string.IsNullOrEmpty(sLine))
 				{
-					Match rlt = Regex.Match(sLine, "^:.*:");
+					Match rlt = Regex.Match(sLine, "^:[^:\r\n]*:");
 
 					if (rlt.Success)
 					{
