@@ -119,8 +119,9 @@ namespace RalbeRio.Banking.BankStatementFiles
                     bankStatement.SumCredit += bankTransaction.Amount;
                 chargeSum += bankTransaction.ChargeAmount;
             }
-            // Throws if no row was completed, because Max has nothing to work on.
-            bankStatement.VoucherDate = bankStatement.Transactions.Max(t => t.CompletionDate);
+            // If no row was completed, the voucher date keeps its default value.
+            if (bankStatement.Transactions.Count > 0)
+                bankStatement.VoucherDate = bankStatement.Transactions.Max(t => t.CompletionDate);
             if (chargeSum > 0)
             {
                 // Fees are not in the gross amounts, so they are added to the debits once, as a
