@@ -156,15 +156,16 @@ namespace RalbeRio.Banking.BankStatementFiles {
             // Credit = 1, Debit = -1
             bankTransaction.Side = 1;
             // Index 10 holds the D/C mark only when an optional four-digit entry date follows the
-            // value date; without it the mark sits at index 6 and the side is read wrongly.
-            if (tranText[10] == 'D') {
+            // value date; without it the mark sits at index 6. D and RC mark debit entries.
+            m = Regex.Match(tranText, @"^\d{6}(?:\d{4})?(R?[CD])");
+            if (m.Success && (m.Groups[1].Value == "D" || m.Groups[1].Value == "RC")) {
                 bankTransaction.Side = -1;
             }
 
             // The lookbehind is a character class, so it matches any single one of 'C', 'R', 'D',
-            // '|' before one non-digit, not the two-letter marks; the amount is the first
-            // comma-decimal digit run after such a pair.
-            m = Regex.Match(tranText, @"(?<=[C|RC|D|RD]\D)[\d,]+(?![\d,])");
+            // '|' before an optional non-digit, not the two-letter marks; the amount is the first
+            // comma-decimal digit run after such a mark.
+            m = Regex.Match(tranText, @"(?<=[C|RC|D|RD]\D?)[\d,]+(?![\d,])");
             if (m.Success) {
                 bankTransaction.Amount = GetAmount(m.Value.Trim());
             }
@@ -180,9 +181,8 @@ namespace RalbeRio.Banking.BankStatementFiles {
             m = Regex.Match(transactionString, @"(?s)(?<=:86:).*");
             string tranText2 = null;
             if (m.Success) {
-                // Only Environment.NewLine (CRLF on .NET Framework) is removed, so lone LF breaks
-                // stay inside the :86: text.
-                tranText2 = m.Value.Trim().Replace(Environment.NewLine, null);
+                // CR and LF are both removed, so CRLF and lone LF breaks alike leave the :86: text.
+                tranText2 = m.Value.Trim().Replace("\r", null).Replace("\n", null);
             }
 
             string tranText4 = null;
@@ -467,8 +467,8 @@ namespace RalbeRio.Banking.BankStatementFiles {
 
 
         protected virtual void ProcessTransactionString(BankStatement bankStatement, string transactionString) {
-            // The :61: text also stops at the next :61: or :62F: when there is no :86:.
-            Match m = Regex.Match(transactionString, @"(?s)(?<=:61:).*?(?=:86:|:61:|:62F:)");
+            // The :61: text also stops at the next :61: or :62F:, or at the end, when there is no :86:.
+            Match m = Regex.Match(transactionString, @"(?s)(?<=:61:).*?(?=:86:|:61:|:62F:|\z)");
             string tranText = null;
             if (m.Success) {
                 tranText = m.Value.Trim();
@@ -515,13 +515,12 @@ namespace RalbeRio.Banking.BankStatementFiles {
             }
 
             m = Regex.Match(transactionString, @"(?s)(?<=:86:).*");
-            string tranText2 = null;
+            string tranText2 = string.Empty;
             if (m.Success) {
-                tranText2 = m.Value.Trim().Replace(Environment.NewLine, null);
+                tranText2 = m.Value.Trim().Replace("\r", null).Replace("\n", null);
             }
 
-            // tranText2 stays null when the transaction has no :86: field, and Regex.Match throws
-            // on a null input, so every transaction here is expected to carry :86:.
+            // tranText2 stays empty when the transaction has no :86: field, so no tag is found.
             m = Regex.Match(tranText2, @"(?s)(?<=/TYPE/).*?(?=/)");
             if (m.Success) {
                 bankTransaction.TypeText = m.Value.Trim();
