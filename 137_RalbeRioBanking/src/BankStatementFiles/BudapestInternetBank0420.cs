@@ -703,11 +703,11 @@ namespace RalbeRio.Banking.BankStatementFiles
             {
                 bankTransaction.PartnerRate = 1;
             }
-            else if (bankTransaction.PartnerRate == 0)
+            else if (bankTransaction.PartnerRate == 0 && bankTransaction.Amount != 0)
             {
                 // Derives the rate from the two amounts when no rate was parsed and the currencies
-                // differ. Example: partner amount 100, account amount 39000 gives 0.0025641. It
-                // throws DivideByZeroException if Amount is 0.
+                // differ. Example: partner amount 100, account amount 39000 gives 0.0025641. When
+                // Amount is 0 the rate stays 0.
                 bankTransaction.PartnerRate = decimal.Round(bankTransaction.PartnerAmount / bankTransaction.Amount, 7, MidpointRounding.AwayFromZero);
             }
 
@@ -846,10 +846,9 @@ namespace RalbeRio.Banking.BankStatementFiles
                     case 5: // Megbízó által megadott összeg és devizaneme:
                     case 7: // Megbízás eredeti összege és devizaneme:
                         {
-                            // A null Value from a label at the end of the text makes Regex.Match
-                            // throw ArgumentNullException here. Case 14 below has the same
-                            // exposure, but case 12 checks for empty first.
-                            match = this.rxLastWord.Match(item.Value);
+                            // A null Value from a label at the end of the text is matched as empty
+                            // text, so nothing is set. Cases 12 and 14 below check for empty first.
+                            match = this.rxLastWord.Match(item.Value ?? String.Empty);
                             if (match.Success)
                             {
                                 // The last word is taken as the currency code and the rest as the
@@ -950,7 +949,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                     case 5: // Megbízó által megadott összeg és devizaneme:
                     case 7: // Megbízás eredeti összege és devizaneme:
                         {
-                            match = this.rxLastWord.Match(item.Value);
+                            match = this.rxLastWord.Match(item.Value ?? String.Empty);
                             if (match.Success)
                             {
                                 bankTransaction.PartnerCurrencyId = match.Value.Trim();
