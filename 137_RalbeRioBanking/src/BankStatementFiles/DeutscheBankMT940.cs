@@ -198,9 +198,10 @@ namespace RalbeRio.Banking.BankStatementFiles
             trans.FulfilmentDate = trans.CompletionDate = GetStatementDate(lineString.Substring(0, 6).Trim());
             // SIDE
             trans.Side = 1;
-            // Position 10 is taken as the D/C mark, assuming a 4-digit entry date after the value
-            // date; a line without it shifts this position.
-            if (lineString[10] == 'D')
+            // The D/C mark follows the value date and the optional 4-digit entry date; D and RC
+            // mark debit entries.
+            Match markMatch = Regex.Match(lineString, "^\\d{6}(?:\\d{4})?(R?[CD])");
+            if (markMatch.Success && (markMatch.Groups[1].Value == "D" || markMatch.Groups[1].Value == "RC"))
             {
                 trans.Side = -1;
             }
@@ -222,7 +223,7 @@ namespace RalbeRio.Banking.BankStatementFiles
             {
                 // The :86: text loses its line breaks so subfields split across lines join up
                 // again.
-                dataText = match.Value.Trim().Replace(System.Environment.NewLine, null);
+                dataText = match.Value.Trim().Replace("\r", null).Replace("\n", null);
             }
 
             if (!string.IsNullOrEmpty(dataText) && dataText.Length > 3)
@@ -332,8 +333,8 @@ namespace RalbeRio.Banking.BankStatementFiles
                 }
                 if (trans.CurrentRate == decimal.Zero)
                 {
-                    // Divides by Amount; a zero amount would throw DivideByZeroException here.
-                    trans.CurrentRate = trans.PartnerAmount / trans.Amount;
+                    // Divides by Amount; a zero amount gives rate 1 instead.
+                    trans.CurrentRate = (trans.Amount == decimal.Zero) ? 1m : trans.PartnerAmount / trans.Amount;
                 }
             }
 
