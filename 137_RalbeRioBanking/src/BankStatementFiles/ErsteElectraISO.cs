@@ -71,7 +71,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                     Id = id,
                     OrdinalNumber = (int)statement.LglSeqNb,
                     VoucherNum = statement.Id,
-                    VoucherDate = statement.FrToDt.ToDtTm,
+                    VoucherDate = statement.FrToDt?.ToDtTm ?? statement.CreDtTm,
                     AccountCurrency = statement.Acct.Ccy,
                     AccountNum = Util.GetAccountNum(statement.Acct.Id)
                 };
@@ -98,19 +98,19 @@ namespace RalbeRio.Banking.BankStatementFiles
             }
             // The list is emptied first so only entries from this statement end up in it.
             newStatement.Transactions.Clear();
-            foreach (var transaction in statement.Ntry)
+            foreach (var transaction in statement.Ntry ?? Enumerable.Empty<ReportEntry2>())
             {
                 ProcessTransaction(transaction, newStatement);
             }
             
             // Totals from the file's summary win when present; otherwise they are summed from the
             // imported transactions, which leaves out entries skipped for a missing code.
-            newStatement.SumCredit = (statement.TxsSummry.TtlCdtNtries != null && statement.TxsSummry.TtlCdtNtries.SumSpecified) ?
+            newStatement.SumCredit = (statement.TxsSummry?.TtlCdtNtries != null && statement.TxsSummry.TtlCdtNtries.SumSpecified) ?
                 statement.TxsSummry.TtlCdtNtries.Sum :
                 newStatement.Transactions.Where(x => x.Side == 1).Sum(y => y.Amount);
             // The summary debit sum is made positive with Math.Abs; the fallback sums amounts,
             // which are taken as given and not signed by Side.
-            newStatement.SumDebit = (statement.TxsSummry.TtlDbtNtries != null && statement.TxsSummry.TtlDbtNtries.SumSpecified) ?
+            newStatement.SumDebit = (statement.TxsSummry?.TtlDbtNtries != null && statement.TxsSummry.TtlDbtNtries.SumSpecified) ?
                 Math.Abs(statement.TxsSummry.TtlDbtNtries.Sum) :
                 newStatement.Transactions.Where(x => x.Side == -1).Sum(y => y.Amount);
             
@@ -160,6 +160,10 @@ namespace RalbeRio.Banking.BankStatementFiles
                     // When an entry has several transaction details, partner fields are
                     // overwritten and the last detail wins, while remittance text from all details
                     // is joined.
+                    if (entryDetail.TxDtls == null)
+                    {
+                        continue;
+                    }
                     foreach (var trxDetails in entryDetail.TxDtls)
                     {
                         if (trxDetails.Refs != null)
