@@ -90,7 +90,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                 Id = id,
                 OrdinalNumber = ordinalNumber,
                 VoucherNum = statement.Id,
-                VoucherDate = statement.FrToDt.ToDtTm,
+                VoucherDate = statement.FrToDt?.ToDtTm ?? statement.CreDtTm,
                 AccountCurrency = statement.Acct.Ccy,
                 AccountNum = ISO.CAMT.V02.Util.GetAccountNum(statement.Acct.Id),
             };
@@ -117,17 +117,17 @@ namespace RalbeRio.Banking.BankStatementFiles
 
             // Transactions are rebuilt so the fallback sums see only entries added below.
             bankStatement.Transactions.Clear();
-            foreach (ReportEntry2 entry in statement.Ntry)
+            foreach (ReportEntry2 entry in statement.Ntry ?? Enumerable.Empty<ReportEntry2>())
             {
                 this.ProcessTransaction(entry, bankStatement);
             }
 
-            bankStatement.SumCredit = statement.TxsSummry.TtlCdtNtries?.SumSpecified == true
+            bankStatement.SumCredit = statement.TxsSummry?.TtlCdtNtries?.SumSpecified == true
                 ? statement.TxsSummry.TtlCdtNtries.Sum
                 : bankStatement.Transactions.Where(x => x.Side > 0).Sum(y => y.Amount);
             // The file's debit total is taken as written, without Abs, so its sign depends on the
             // bank's file.
-            bankStatement.SumDebit = statement.TxsSummry.TtlDbtNtries?.SumSpecified == true
+            bankStatement.SumDebit = statement.TxsSummry?.TtlDbtNtries?.SumSpecified == true
                 ? statement.TxsSummry.TtlDbtNtries.Sum
                 : bankStatement.Transactions.Where(x => x.Side < 0).Sum(y => y.Amount);
 
@@ -153,7 +153,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                 Amount = transaction.Amt == null ? 0m : transaction.Amt.Value,
                 CompletionDate = transaction.BookgDt == null ? DateTime.MinValue : transaction.BookgDt.Item, //// Booking date
                 FulfilmentDate = transaction.ValDt == null ? DateTime.MinValue : transaction.ValDt.Item, //// Transaction's value date
-                ChargeAmount = transaction.Chrgs == null ? 0m : transaction.Chrgs.Sum(x => x.TtlChrgsAndTaxAmt.Value),
+                ChargeAmount = transaction.Chrgs == null ? 0m : transaction.Chrgs.Sum(x => x.TtlChrgsAndTaxAmt == null ? 0m : x.TtlChrgsAndTaxAmt.Value),
                 TypeText = transactionCode,
             };
 
@@ -190,7 +190,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                 {
                     // With several TxDtls partner fields are overwritten by the last detail, while
                     // description text accumulates.
-                    foreach (EntryTransaction2 entryTx in detail.TxDtls)
+                    foreach (EntryTransaction2 entryTx in detail.TxDtls ?? Enumerable.Empty<EntryTransaction2>())
                     {
                         // Partner data.
                         bankTransaction.PartnerAccount = entryTx.Refs?.PmtInfId;
