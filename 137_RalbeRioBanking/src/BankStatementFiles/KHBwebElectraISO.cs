@@ -92,7 +92,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                 Id = id,
                 OrdinalNumber = (int)statement.LglSeqNb,
                 VoucherNum = statement.Id,
-                VoucherDate = statement.FrToDt.ToDtTm,
+                VoucherDate = statement.FrToDt?.ToDtTm ?? statement.CreDtTm,
                 AccountCurrency = statement.Acct.Ccy,
                 AccountNum = Jalsanex.BankingAddon.ISO.CAMT.V02.Util.GetAccountNum(statement.Acct.Id)
             };
@@ -190,6 +190,11 @@ namespace RalbeRio.Banking.BankStatementFiles
                 // any separator.
                 foreach (var details in transaction.NtryDtls)
                 {
+                    if (details.TxDtls == null)
+                    {
+                        continue;
+                    }
+
                     foreach (var entryTransaction in details.TxDtls)
                     {
                         if (entryTransaction.Refs != null)
