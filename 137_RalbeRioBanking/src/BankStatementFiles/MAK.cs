@@ -61,7 +61,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                 Id = id,
                 OrdinalNumber = (int)statement.LglSeqNb,
                 VoucherNum = statement.Id,
-                VoucherDate = statement.FrToDt.ToDtTm,
+                VoucherDate = statement.FrToDt?.ToDtTm ?? statement.CreDtTm,
                 AccountCurrency = statement.Acct.Ccy,
                 AccountNum = Util.GetAccountNum(statement.Acct.Id)
             };
@@ -83,18 +83,18 @@ namespace RalbeRio.Banking.BankStatementFiles
 
             bankStatement.Transactions.Clear();
 
-            foreach (ReportEntry10 entry in statement.Ntry)
+            foreach (ReportEntry10 entry in statement.Ntry ?? Enumerable.Empty<ReportEntry10>())
             {
                 ProcessTransaction(entry, bankStatement);
             }
 
             // The reported totals are used when present; otherwise they are summed from the
             // imported transactions by side.
-            bankStatement.SumCredit = statement.TxsSummry.TtlCdtNtries?.SumSpecified ?? false
+            bankStatement.SumCredit = statement.TxsSummry?.TtlCdtNtries?.SumSpecified ?? false
                 ? statement.TxsSummry.TtlCdtNtries.Sum
                 : bankStatement.Transactions.Where(x => x.Side > 0).Sum(y => y.Amount);
 
-            bankStatement.SumDebit = statement.TxsSummry.TtlDbtNtries?.SumSpecified ?? false
+            bankStatement.SumDebit = statement.TxsSummry?.TtlDbtNtries?.SumSpecified ?? false
             ? statement.TxsSummry.TtlDbtNtries.Sum
             : bankStatement.Transactions.Where(x => x.Side < 0).Sum(y => y.Amount);
             return bankStatement;
@@ -168,7 +168,7 @@ namespace RalbeRio.Banking.BankStatementFiles
 
             foreach (EntryDetails9 entryDetail in transaction.NtryDtls)
             {
-                foreach (EntryTransaction10 txDtl in entryDetail.TxDtls)
+                foreach (EntryTransaction10 txDtl in entryDetail.TxDtls ?? Enumerable.Empty<EntryTransaction10>())
                 {
                     if (txDtl.Refs != null)
                     {
