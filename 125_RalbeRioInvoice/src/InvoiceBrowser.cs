@@ -1038,7 +1038,8 @@ namespace RalbeRio.Invoice
         private void DetachPrepayment(int cancelledInvoiceId)
         {
             string updateQuery = @"UPDATE Prepayment SET InvoiceId = NULL WHERE InvoiceId = @CancelledInvoiceId";
-            using (SqlCommand cmd = new SqlCommand(updateQuery, ConnectionManager.GetSqlConnection()))
+            using (SqlConnection connection = ConnectionManager.GetSqlConnection())
+            using (SqlCommand cmd = new SqlCommand(updateQuery, connection))
             {
                 cmd.Parameters.Add("@CancelledInvoiceId", SqlDbType.Int);
                 cmd.Parameters["@CancelledInvoiceId"].Value = cancelledInvoiceId;
@@ -1059,7 +1060,8 @@ namespace RalbeRio.Invoice
         {
             int result = 0;
             string query = "SELECT IsNull(OutputFormat,0) AS OutputFormat FROM Invoice WHERE Id = @Id";
-            using (SqlCommand cmd = new SqlCommand(query, ConnectionManager.GetSqlConnection()))
+            using (SqlConnection connection = ConnectionManager.GetSqlConnection())
+            using (SqlCommand cmd = new SqlCommand(query, connection))
             {
                 cmd.Parameters.Add("@Id", SqlDbType.Int);
                 cmd.Parameters["@Id"].Value = invoiceId;
@@ -1325,7 +1327,7 @@ namespace RalbeRio.Invoice
                 case RecResults.Aborted:
                     this.Browser.SuspendLayout();
                     Refill();
-                    GotoInvoiceId(mInvoiceId);
+                    GotoInvoiceId(invoiceId);
                     this.Browser.ResumeLayout(false);
                     break;
                 case RecResults.Success:
