@@ -967,10 +967,10 @@ namespace RalbeRio.Invoice
                                     CMessageBox.Warning(LocalText.Warning_GALREFENErrorOccured);
                                 }
                             }
-                            else if (RalbeRio.Data.SystemProfile.GetValueAsBool("Invoice.GALREFEN.ErrorNotification"))
-                            {
-                                CMessageBox.Warning(this, string.Format(LocalText.Warning_GALREFENServiceError, reason));
-                            }
+                        }
+                        else if (RalbeRio.Data.SystemProfile.GetValueAsBool("Invoice.GALREFEN.ErrorNotification"))
+                        {
+                            CMessageBox.Warning(this, string.Format(LocalText.Warning_GALREFENServiceError, reason));
                         }
                     }
                     catch (Exception ex)
