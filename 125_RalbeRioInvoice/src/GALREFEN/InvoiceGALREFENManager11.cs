@@ -410,11 +410,11 @@ WHERE
         //IN_START GALREFEN1851: 2153 S.I.T: GALREFEN - Nettó/bruttó
         if (invoice.InvoiceFileRow.IsSimplified)
         {
-          line.unitPrice = Math.Round((invoiceItemRow.Total / invoiceItemRow.Quantity), 6);
+          line.unitPrice = Math.Round((invoiceItemRow.Quantity != 0 ? invoiceItemRow.Total / invoiceItemRow.Quantity : invoiceItemRow.Total), 6);
         }
         else if (invoiceItemRow.GrossUnitPrice)
         {
-          line.unitPrice = Math.Round((invoiceItemRow.Amount / invoiceItemRow.Quantity), 6);
+          line.unitPrice = Math.Round((invoiceItemRow.Quantity != 0 ? invoiceItemRow.Amount / invoiceItemRow.Quantity : invoiceItemRow.Amount), 6);
         }
         else
         {
