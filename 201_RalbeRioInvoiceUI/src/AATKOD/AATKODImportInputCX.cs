@@ -246,7 +246,7 @@ namespace RalbeRio.Invoice.UI.AATKOD
         /// </summary>
         private void PerformLoadExcelFile(string fileName)
         {
-            Workbook workbook = new Workbook();
+            using Workbook workbook = new Workbook();
 
             // If the workbook cannot be loaded, the table stays empty and LoadFile shows the
             // empty-table warning.
