@@ -428,7 +428,8 @@ namespace RalbeRio.Invoice
 
             int lReturnValue = 0;
 
-            using (SqlCommand lSqlCommand = new SqlCommand(cSqlCommand, ConnectionManager.GetSqlConnection()))
+            using (SqlConnection lSqlConnection = ConnectionManager.GetSqlConnection())
+            using (SqlCommand lSqlCommand = new SqlCommand(cSqlCommand, lSqlConnection))
             {
                 lSqlCommand.Parameters.Add("@Id", SqlDbType.Int);
                 lSqlCommand.Parameters["@Id"].Value = invoiceId;

@@ -403,7 +403,8 @@ namespace RalbeRio.Invoice.UI.Browsers
 
             // IsNull turns a NULL OutputFormat into 0. If no row is found, ExecuteScalar returns
             // null, and the method also yields 0.
-            using (SqlCommand cmd = new SqlCommand("SELECT IsNull(OutputFormat,0) AS OutputFormat FROM Invoice WHERE Id = @Id", ConnectionManager.GetSqlConnection()))
+            using (SqlConnection connection = ConnectionManager.GetSqlConnection())
+            using (SqlCommand cmd = new SqlCommand("SELECT IsNull(OutputFormat,0) AS OutputFormat FROM Invoice WHERE Id = @Id", connection))
             {
                 cmd.Parameters.Add("@Id", SqlDbType.Int);
                 cmd.Parameters["@Id"].Value = invoiceId;
