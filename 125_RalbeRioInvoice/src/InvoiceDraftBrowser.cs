@@ -77,8 +77,7 @@ namespace RalbeRio.Invoice
         public int mInvoiceId = 0;
         /// <summary>
         /// The getter reads the current row's Id and returns 0 when there is none. The setter
-        /// stores mInvoiceId, which finalization uses to reposition after a DataChanged or Error
-        /// result.
+        /// only stores mInvoiceId.
         /// </summary>
         public int InvoiceId
         {
@@ -876,8 +875,8 @@ namespace RalbeRio.Invoice
 
                 wb.Line = LocalText.Invoice_ProcessRefill;
 
-                // Modified and NoData clear the selection. DataChanged and Error try to return to
-                // mInvoiceId.
+                // Modified and NoData clear the selection. DataChanged and Error return to the
+                // invoice that was being finalized.
                 switch (saveResult)
                 {
                     case RecResults.Deleted:
@@ -890,7 +889,7 @@ namespace RalbeRio.Invoice
                     case RecResults.Aborted:
                         Browser.SuspendLayout();
                         this.Refill();
-                        this.GotoInvoiceId(mInvoiceId);
+                        this.GotoInvoiceId(invoiceId);
                         Browser.ResumeLayout(false);
                         break;
                     case RecResults.Success:
@@ -913,6 +912,7 @@ namespace RalbeRio.Invoice
 
                 this.ShowFinalizationResult(saveResult, message);
             }
+            dialog.Dispose();
         } // StartFinalization
         #endregion toolStrip events
 
