@@ -1573,7 +1573,6 @@ namespace RalbeRio.Invoice
         }
         private void UpdateInvoiceTotal()
         {
-            // Any exception is swallowed, leaving whatever totals were already assigned.
             try
             {
                 decimal total = invoiceDataSet.InvoiceItem.Sum(x => x.RowState == DataRowState.Deleted || x.IsTotalNull() ? Decimal.Zero : x.Total);
@@ -1643,6 +1642,7 @@ namespace RalbeRio.Invoice
             }
             catch
             {
+                throw;
             }
         }
 

@@ -1771,6 +1771,7 @@ namespace RalbeRio.Sales
 			}
 			catch
 			{
+				throw;
 			}
 		}
 
