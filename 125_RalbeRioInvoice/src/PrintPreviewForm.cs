@@ -124,7 +124,7 @@ namespace RalbeRio.Invoice
             // zero or several mean none.
             if (invoiceDataSet.InvoiceDeliveryAddress.Select(null, null, System.Data.DataViewRowState.CurrentRows).Length == 1)
             {
-                curDeliveryAddress = invoiceDataSet.InvoiceDeliveryAddress[0];
+                curDeliveryAddress = (InvoiceDataSet.InvoiceDeliveryAddressRow)invoiceDataSet.InvoiceDeliveryAddress.Select(null, null, System.Data.DataViewRowState.CurrentRows)[0];
             }
 
             decimal total;
@@ -414,6 +414,7 @@ namespace RalbeRio.Invoice
 
             for( int i =0; i< invoiceDataSet.InvoiceAddressClientNo.Rows.Count ; i++)
             {
+                if (invoiceDataSet.InvoiceAddressClientNo.Rows[i].RowState == System.Data.DataRowState.Deleted) continue;
                 curInvoiceClientNoRow = (InvoiceDataSet.InvoiceAddressClientNoRow)
                     invoiceDataSet.InvoiceAddressClientNo.Rows[i];
 
@@ -1195,7 +1196,7 @@ namespace RalbeRio.Invoice
                     cmd.Connection.Close();
                 }
             }
-            catch { }
+            catch { this.Connection.Close(); }
             
             return fooResult;
         }
@@ -1219,7 +1220,7 @@ namespace RalbeRio.Invoice
                     cmd.Connection.Close();
                 }
             }
-            catch { }
+            catch { this.Connection.Close(); }
 
             return fooResult;
         }
