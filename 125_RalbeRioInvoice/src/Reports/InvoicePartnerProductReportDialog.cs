@@ -224,10 +224,10 @@ namespace RalbeRio.Invoice.reports
                 // Joins the chosen names with ", ", e.g. ["A", "B", "C"] gives "A, B, C". An empty
                 // list gives an empty string.
                 string filenames1 = String.Empty;
-                foreach (string fileName in this.FileNames)
+                for (int i = 0; i < this.FileNames.Count; i++)
                 {
-                    filenames1 += fileName;
-                    if (this.FileNames.IndexOf(fileName) != this.FileNames.Count - 1)
+                    filenames1 += this.FileNames[i];
+                    if (i != this.FileNames.Count - 1)
                     {
                         filenames1 += ", ";
                     }
