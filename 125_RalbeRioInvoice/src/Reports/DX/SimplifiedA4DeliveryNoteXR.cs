@@ -501,7 +501,7 @@ namespace RalbeRio.Invoice.Reports.DX {
           taxTaxCell.WidthF = this.taxSummaryItemTaxTableCell.WidthF;
           taxTaxCell.TextAlignment = this.taxSummaryItemTaxTableCell.TextAlignment;
           taxTaxCell.Padding = this.taxSummaryItemTaxTableCell.Padding;
-          taxTaxCell.Text = row.IsTaxNull() ? "0" : row.Tax.ToString("#,#.##");
+          taxTaxCell.Text = row.IsTaxNull() ? "0" : row.Tax.ToString("#,0.##");
           xRTableRow.Cells.Add(taxTaxCell);
 
           this.taxSummaryTable.Rows.Add(xRTableRow);
@@ -525,9 +525,9 @@ namespace RalbeRio.Invoice.Reports.DX {
         taxSumCell.WidthF = this.taxSummaryHeaderAmountTableCell.WidthF;
         taxSumCell.TextAlignment = this.taxSummaryHeaderAmountTableCell.TextAlignment;
         taxSumCell.Padding = this.taxSummaryHeaderAmountTableCell.Padding;
-        // Compute returns DBNull when every Amount is null, and the decimal cast then throws.
+        // Compute returns DBNull when every Amount is null, which is taken as 0.
         // Reaching here needs at least one row, so the table is never empty at this point.
-        taxSumCell.Text = ((decimal)this.invoiceDataSet.InvoiceTax.Compute("Sum(Amount)","")).ToString("#,#.##");
+        taxSumCell.Text = (this.invoiceDataSet.InvoiceTax.Compute("Sum(Amount)","") as decimal? ?? 0m).ToString("#,#.##");
         taxSumCell.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
         sumTableRow.Cells.Add(taxSumCell);
 
@@ -536,7 +536,7 @@ namespace RalbeRio.Invoice.Reports.DX {
         taxSumCell.WidthF = this.taxSummaryHeaderTaxTableCell.WidthF;
         taxSumCell.TextAlignment = this.taxSummaryHeaderTaxTableCell.TextAlignment;
         taxSumCell.Padding = this.taxSummaryHeaderTaxTableCell.Padding;
-        taxSumCell.Text = ((decimal)this.invoiceDataSet.InvoiceTax.Compute("Sum(Tax)","")).ToString("#,#.##");
+        taxSumCell.Text = (this.invoiceDataSet.InvoiceTax.Compute("Sum(Tax)","") as decimal? ?? 0m).ToString("#,#.##");
         taxSumCell.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
         sumTableRow.Cells.Add(taxSumCell);
         this.taxSummaryTable.Rows.Add(sumTableRow);
@@ -621,8 +621,7 @@ namespace RalbeRio.Invoice.Reports.DX {
         InvoiceDataSet.PaymentRow payment = invoiceDataSet.Payment.FindById(InvoiceRow.PaymentId);
         if (payment != null) this.paymentNameLabel.Text = payment.Name;
       }
-      // Toggles the visibility of the parameter, not of the caption label.
-      this.vis_PaymentNameHeader.Visible = !string.IsNullOrEmpty(this.paymentNameLabel.Text);
+      this.paymentNameLabelCaption.Visible = !string.IsNullOrEmpty(this.paymentNameLabel.Text);
     }
 
     private void itemDrsSubBand_BeforePrint(object sender, CancelEventArgs e) {
