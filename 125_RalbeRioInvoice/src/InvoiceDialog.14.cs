@@ -1707,6 +1707,7 @@ namespace RalbeRio.Invoice
             }
             catch (Exception e)
             {
+                Connection.Close();
                 throw e;
             }
 

@@ -461,6 +461,7 @@ namespace RalbeRio.Invoice
             }
             catch (Exception e)
             {
+                Connection.Close();
                 throw e;
             }
 
