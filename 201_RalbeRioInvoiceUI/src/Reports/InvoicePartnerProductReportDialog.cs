@@ -202,10 +202,10 @@ namespace RalbeRio.Invoice.UI.Reports
                 var selectedFiles = string.Empty;
                 // Joins the names with ", " between them, for example ["A", "B", "C"] gives "A, B,
                 // C". An empty list gives an empty heading.
-                foreach (var item in FileNames)
+                for (int i = 0; i < FileNames.Count; i++)
                 {
-                    selectedFiles += item;
-                    if(FileNames.IndexOf(item) != (FileNames.Count - 1))
+                    selectedFiles += FileNames[i];
+                    if(i != (FileNames.Count - 1))
                     {
                         selectedFiles = selectedFiles + ", ";
                     }

@@ -163,12 +163,9 @@ namespace RalbeRio.Invoice.UI.Reports {
 				RalbeRio.Report.Reports.ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_SelectedFiles", LocalText.RT_AllFiles);
 			else {
 				string selectedfiles = string.Empty;
-				foreach (string fname in this.FileNames) {
-					selectedfiles = selectedfiles + fname;
-					// IndexOf returns the first match, so a file name that appears twice gets its
-					// separator decided by its first position; for ["A","B","A"] this yields "A,
-					// B, A, " with a trailing separator.
-					if (this.FileNames.IndexOf(fname) != this.FileNames.Count - 1)
+				for (int i = 0; i < this.FileNames.Count; i++) {
+					selectedfiles = selectedfiles + this.FileNames[i];
+					if (i != this.FileNames.Count - 1)
 						selectedfiles = selectedfiles + ", ";
 				}
 				RalbeRio.Report.Reports.ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_SelectedFiles", selectedfiles);
