@@ -79,10 +79,10 @@ namespace RalbeRio.Invoice
             // Add new invoice to Db or load invoice data from Db
             if (this.IsNewRec)
             {
-                // A new invoice is allowed unless both the invoice file and its tax year are
+                // A new invoice is allowed only while neither the invoice file nor its tax year is
                 // closed. New records start as drafts unless they are templates, which decides
                 // later whether rounding is recomputed.
-                if (!this.invoiceFileRow.IsClosed || !this.invoiceFileRow.TaxYearIsClosed)
+                if (!this.invoiceFileRow.IsClosed && !this.invoiceFileRow.TaxYearIsClosed)
                 {
                     this.IsDraft = !this.IsTemplate;
                     this.InsertData();
