@@ -425,6 +425,7 @@ namespace RalbeRio.Invoice
                 Browser.SuspendLayout();
                 try
                 {
+                    InvoiceFileId = InvoiceFileId;
                     Refill((int)TaxYearFilterComboBox.SelectedValue);
                     SetPrimaryKey();
                 }

@@ -463,7 +463,7 @@ namespace RalbeRio.Invoice
 
         try
         {
-
+          InvoiceFileId = InvoiceFileId;
           Refill((int)TaxYearFilterComboBox.SelectedValue);
 
           SetPrimaryKey();
