@@ -21,11 +21,7 @@ namespace RalbeRio.Product.UI
 		[DefaultValue(0)]
 		public int CategoryFilter;
 
-		/// <summary>
-		/// The declared default is "HUF" but the field starts empty, so a fresh instance differs
-		/// from its default and is written out unless set to "HUF".
-		/// </summary>
-		[DefaultValue("HUF")]
+		[DefaultValue("")]
 		public string CurrencyIdFilter = String.Empty;
 
 		[DefaultValue(0)]
