@@ -239,19 +239,20 @@ namespace QuaraTor.Firm
                     waitBox.Line = WaitBox.WaitMsgDelete;
                     waitBox.Start(WaitBox.WaitCapProcess, false);
                     this.Activate();
-                    // The connection is opened here only if it was closed, and flag records that,
-                    // so the finally block closes only a connection this method opened.
-                    if (base.Connection.State == ConnectionState.Closed)
-                    {
-                        base.Connection.Open();
-                        flag = true;
-                    }
-                    // The delete and its change-log entry share one transaction, so the log never
-                    // records a delete that was rolled back, and a failed log write undoes the
-                    // delete.
-                    System.Data.SqlClient.SqlTransaction sqlTransaction = base.Connection.BeginTransaction();
+                    System.Data.SqlClient.SqlTransaction sqlTransaction = null;
                     try
                     {
+                        // The connection is opened here only if it was closed, and flag records that,
+                        // so the finally block closes only a connection this method opened.
+                        if (base.Connection.State == ConnectionState.Closed)
+                        {
+                            base.Connection.Open();
+                            flag = true;
+                        }
+                        // The delete and its change-log entry share one transaction, so the log never
+                        // records a delete that was rolled back, and a failed log write undoes the
+                        // delete.
+                        sqlTransaction = base.Connection.BeginTransaction();
                         using (System.Data.SqlClient.SqlCommand sqlCommand = new System.Data.SqlClient.SqlCommand())
                         {
                             System.Data.SqlTypes.SqlBinary timestamp1 = System.Data.SqlTypes.SqlBinary.Null;
@@ -306,7 +307,8 @@ namespace QuaraTor.Firm
                     }
                     catch
                     {
-                        sqlTransaction.Rollback();
+                        if (sqlTransaction != null)
+                            sqlTransaction.Rollback();
                         recResult = RecResults.Aborted;
                         throw;
                     }

@@ -228,15 +228,16 @@ namespace QuaraTor.Firm {
 
 				this.Activate();
 
-				// The connection is opened only when it was closed, and the finally block closes
-				// it only in that case. A connection that was already open is left open.
-				if (this.Connection.State == ConnectionState.Closed) {
-					this.Connection.Open();
-					wasConnectionOpen = true;
-				}
-
-				System.Data.SqlClient.SqlTransaction transaction = this.Connection.BeginTransaction();
+				System.Data.SqlClient.SqlTransaction transaction = null;
 				try {
+					// The connection is opened only when it was closed, and the finally block closes
+					// it only in that case. A connection that was already open is left open.
+					if (this.Connection.State == ConnectionState.Closed) {
+						this.Connection.Open();
+						wasConnectionOpen = true;
+					}
+
+					transaction = this.Connection.BeginTransaction();
 					using (System.Data.SqlClient.SqlCommand sqlCommand = new System.Data.SqlClient.SqlCommand()) {
 						System.Data.SqlTypes.SqlBinary dbTimeStamp = System.Data.SqlTypes.SqlBinary.Null;
 
@@ -306,7 +307,9 @@ namespace QuaraTor.Firm {
 						transaction.Commit();
 					}
 				} catch (Exception currentException) {
-					transaction.Rollback();
+					if (transaction != null) {
+						transaction.Rollback();
+					}
 					retVal = RecResults.Aborted;
 					throw currentException;
 				} finally {

@@ -236,16 +236,17 @@ namespace QuaraTor.Firm
         wBox.Line = WaitBox.WaitMsgDelete;
         wBox.Start(WaitBox.WaitCapProcess, false);
         this.Activate();
-        // The connection is opened only when it is closed, and it is closed in finally only if it
-        // was opened here. This keeps a connection the caller opened still open afterwards.
-        if (Connection.State == ConnectionState.Closed)
-        {
-          Connection.Open();
-          closeConn = true;
-        }
-        SqlTransaction trans = Connection.BeginTransaction();
+        SqlTransaction trans = null;
         try
         {
+          // The connection is opened only when it is closed, and it is closed in finally only if it
+          // was opened here. This keeps a connection the caller opened still open afterwards.
+          if (Connection.State == ConnectionState.Closed)
+          {
+            Connection.Open();
+            closeConn = true;
+          }
+          trans = Connection.BeginTransaction();
           using (SqlCommand cmd = new SqlCommand())
           {
             SqlBinary cTimestamp = SqlBinary.Null;
@@ -300,7 +301,8 @@ namespace QuaraTor.Firm
         {
           // After a rollback the exception is rethrown. The outer handlers show SqlException as a
           // warning and any other exception as a save error.
-          trans.Rollback();
+          if (trans != null)
+            trans.Rollback();
           result = RecResults.Initial;
           throw;
         }

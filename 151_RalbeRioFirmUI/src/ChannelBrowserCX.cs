@@ -221,18 +221,19 @@ namespace RalbeRio.Firm.UI
         var waitBox = new WaitBox() { Line = WaitBox.WaitMsgDelete };
         waitBox.Start(WaitBox.WaitCapProcess, false);
         Activate();
-        // The connection is opened only if it was closed, and then closed again in finally. A
-        // connection the caller already opened stays open.
-        if (this.Connection.State == ConnectionState.Closed)
-        {
-          this.Connection.Open();
-          openLocal = true;
-        }
-        // The version check, the delete and the log entry share one transaction, so a failed log
-        // rolls back the delete.
-        var trans = this.Connection.BeginTransaction();
+        SqlTransaction trans = null;
         try
         {
+          // The connection is opened only if it was closed, and then closed again in finally. A
+          // connection the caller already opened stays open.
+          if (this.Connection.State == ConnectionState.Closed)
+          {
+            this.Connection.Open();
+            openLocal = true;
+          }
+          // The version check, the delete and the log entry share one transaction, so a failed log
+          // rolls back the delete.
+          trans = this.Connection.BeginTransaction();
           using (var cmd = new SqlCommand())
           {
             SqlBinary tsInDb = SqlBinary.Null;
@@ -283,7 +284,8 @@ namespace RalbeRio.Firm.UI
         catch
         {
           // Rollback and rethrow. The outer catch shows the error and recRes stays NoChange.
-          trans.Rollback();
+          if (trans != null)
+            trans.Rollback();
           recRes = RecResults.Aborted;
           throw;
         }
