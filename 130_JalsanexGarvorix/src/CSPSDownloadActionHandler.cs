@@ -52,7 +52,8 @@ namespace Jalsanex.Garvorix
             var result = DialogResult.Cancel;
 
             if (CheckParam())
-                result = new CSPSDownloadCXAction().SafeShowDialog(owner);
+                using (var form = new CSPSDownloadCXAction())
+                    result = form.SafeShowDialog(owner);
 
             return result;
         }

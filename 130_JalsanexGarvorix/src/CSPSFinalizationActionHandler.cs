@@ -54,7 +54,8 @@ namespace Jalsanex.Garvorix
             {
                 return result;
             }
-            result = new CSPSFinalizationCXAction().SafeShowDialog(owner);
+            using (var form = new CSPSFinalizationCXAction())
+                result = form.SafeShowDialog(owner);
             return result;
         }
     }
