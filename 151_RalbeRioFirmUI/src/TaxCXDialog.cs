@@ -102,6 +102,7 @@ namespace RalbeRio.Firm.UI
 							if (row.IsGALREFENTypeCaseNull())
 							{
 								row.GALREFENTypeCase = string.Empty;
+								row.AcceptChanges();
 							}
 							break;
 					}
