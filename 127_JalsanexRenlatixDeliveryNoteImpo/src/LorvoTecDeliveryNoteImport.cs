@@ -111,13 +111,14 @@ namespace Jalsanex.Renlatix.DeliveryNoteImport {
             string archiveFile = Path.Combine(deliveryNoteCSVFileBrowser.ArchiveFilePath, selectedIdentifier);
             string importFile = Path.Combine(deliveryNoteCSVFileBrowser.ImportFilePath, selectedIdentifier);
 
-            // Move failures are swallowed, for example when the archive already holds that name;
+            // Move failures are shown, for example when the archive already holds that name;
             // the file then stays in the import folder. The move happens once the lines are in the
             // dataset, so the file is archived even if none could be added.
             try {
               File.Move(importFile, archiveFile);
             }
-            catch {
+            catch (System.Exception ex) {
+              CMessageBox.Error((IWin32Window)owner, "A szállítólevél fájl archiválása nem sikerült, a fájl ismét feldolgozásra kínálható: " + importFile, ex);
             }
           }
         }
