@@ -217,10 +217,10 @@ namespace RalbeRio.MCPServer.Tools
                     {
                         int clientNoId;
                         // The default identifier kind is resolved inside the same transaction,
-                        // before the payload is built; if it cannot be found the call stops here
-                        // and the transaction is disposed without a commit.
+                        // before the payload is built; if it cannot be found and no clientNo is
+                        // given, the call stops here and the transaction is disposed without a commit.
                         ToolResult clientFailure = CreateFinancePayableTool.ResolveDefaultClientNoId(connection, transaction, out clientNoId);
-                        if (clientFailure != null)
+                        if (clientFailure != null && string.IsNullOrWhiteSpace(request.clientNo))
                             return clientFailure;
 
                         // The label only names the document in the returned log: an explicit
