@@ -776,9 +776,9 @@ DELETE FROM Avatar WHERE Avatar.Id = @AvatarId";
                 }
 
                 waitBox.Line = LocalText.Invoice_ProcessFinalize;
-                // The target receivable file comes from the invoice file chosen in the filter, not
-                // from the row being posted.
-                InvoiceFinanceHandler IPH = new InvoiceFinanceHandler(invoice.InvoiceDataSet, FinanceReceivableFileId, cn, Transaction);
+                // The target receivable file comes from the invoice file of the invoice being
+                // posted, not from the one chosen in the filter.
+                InvoiceFinanceHandler IPH = new InvoiceFinanceHandler(invoice.InvoiceDataSet, invoice.InvoiceFileRow.FinanceReceivableFileId, cn, Transaction);
                 IPH.Perform();
                 IPH = null;
 
