@@ -556,7 +556,7 @@ namespace RalbeRio.Invoice.UI.BulkOperations
                 if (invoiceRow.ToReceivabe == 0)
                 {
                     // Finansz átadás a pénzügyre ha nem volt rá korábban átadva
-                    new InvoiceFinanceHandler(invoice.InvoiceDataSet, this.FinanceReceivableFileId, conn, sqlTrans, bDoFinalize).Perform();
+                    new InvoiceFinanceHandler(invoice.InvoiceDataSet, invoice.InvoiceFileRow.FinanceReceivableFileId, conn, sqlTrans, bDoFinalize).Perform();
                 }
 
                 // Commit comes before deleting the grid row, so a failed commit leaves the row in
