@@ -104,6 +104,10 @@ internal static class StockPlugins {
             return;
         } // if
 
+        MoveInputPlugins.Clear();
+        StockMoveValidatorPlugins.Clear();
+        StockMovePostProcessPlugins.Clear();
+
         // Load the module plugins 
         PluginRegister.LoadPluginsOfType(connection, transaction, typeof(MoveInputPlugin).FullName, (string)null, MoveInputPlugins);
         // Validators and post-processors are passed this class's namespace, while input plugins

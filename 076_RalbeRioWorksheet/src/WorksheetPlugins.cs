@@ -112,12 +112,13 @@ namespace RalbeRio.Worksheet
 		/// </summary>
 		public static void Load(SqlConnection connection, SqlTransaction transaction = null)
 		{
-			// The voucher list is filled before the complex list. If the second call throws, the
-			// first list keeps its plugins and mLoaded stays false, so a retry loads into that
-			// list again.
+			// The voucher list is filled before the complex list. If the second call throws,
+			// mLoaded stays false, and a retry clears both lists before loading them again.
 			if (mLoaded)
 				return;
 
+			WorksheetVoucherPrinterPlugins.Clear();
+			ComplexWorksheetVoucherPrinterPlugins.Clear();
 			PluginRegister.LoadPluginsOfType(connection, transaction, typeof(WorksheetVoucherPrinterPlugin).FullName, null, WorksheetVoucherPrinterPlugins);
 			PluginRegister.LoadPluginsOfType(connection, transaction, typeof(ComplexWorksheetVoucherPrinterPlugin).FullName, null, ComplexWorksheetVoucherPrinterPlugins);
 

@@ -57,6 +57,13 @@ namespace RalbeRio.Purchase
                 return;
             }
 
+            PurchaseCompletionPostProcessPlugins.Clear();
+            PurchaseOrderPostProcessPlugins.Clear();
+            EnquiryPostProcessPlugins.Clear();
+            PurchaseOrderImportPlugins.Clear();
+            EnquiryImportPlugins.Clear();
+            PurchaseCompletionImportPlugins.Clear();
+
             // The rows name the plug-in's first base class of RalbeRio.Plugin (as the plug-in import writes them) and the
             // plug-in's own destination class: the record class for post-process plug-ins.
             PluginRegister.LoadPluginsOfType(connection, transaction,

@@ -102,12 +102,15 @@ namespace RalbeRio.Product
             if (mLoaded)
                 return;
 
+            ProductValidatorPlugins.Clear();
+            ProductPostProcessPlugins.Clear();
+
             // Plugins are looked up by the full name of the base type plus the module name; the
             // validator list is filled before the post-process list.
             PluginRegister.LoadPluginsOfType(connection, transaction, typeof(ValidatorPluginBase).FullName, "RalbeRio.Product", ProductValidatorPlugins);
             PluginRegister.LoadPluginsOfType(connection, transaction, typeof(PostProcessPluginBase).FullName, "RalbeRio.Product", ProductPostProcessPlugins);
             // Set only after both lists load; if either call throws, the flag stays false and the
-            // next call retries, though plugins already added to the lists are not cleared.
+            // next call retries, clearing the plugins already added to the lists.
             mLoaded = true;
         }
 

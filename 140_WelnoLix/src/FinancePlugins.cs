@@ -110,6 +110,11 @@ namespace WelnoLix
                 return;
             }
 
+            FinancePayableValidatorPlugins.Clear();
+            FinanceReceivableValidatorPlugins.Clear();
+            FinancePayablePostProcessPlugins.Clear();
+            FinanceReceivablePostProcessPlugins.Clear();
+
             // Each call filters the registered plugins by base type name and document kind, and
             // adds the matches to the given list. The kind is the destination class that the
             // validator and post-process plugins name (as the plugin import writes it to their rows).

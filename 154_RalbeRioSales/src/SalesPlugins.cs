@@ -161,6 +161,26 @@ namespace RalbeRio.Sales
                 return;
             }
 
+            CompletionPackingPlugins.Clear();
+            OfferPartnerChangeCommittedPlugins.Clear();
+            OrderPartnerChangeCommittedPlugins.Clear();
+            CompletionPartnerChangeCommittedPlugins.Clear();
+            OfferVoucherPrinterPlugins.Clear();
+            OrderVoucherPrinterPlugins.Clear();
+            CompletionVoucherPrinterPlugins.Clear();
+            OfferImportPlugins.Clear();
+            OrderImportPlugins.Clear();
+            CompletionImportPlugins.Clear();
+            OfferPostProcessPlugins.Clear();
+            OrderPostProcessPlugins.Clear();
+            CompletionPostProcessPlugins.Clear();
+            OfferValidatorPlugins.Clear();
+            OrderValidatorPlugins.Clear();
+            CompletionValidatorPlugins.Clear();
+            OfferItemPlugins.Clear();
+            OrderItemPlugins.Clear();
+            CompletionItemPlugins.Clear();
+
             // Only packing plugins are requested with a null target. Every other kind is loaded
             // once per document type into its own list.
             PluginRegister.LoadPluginsOfType(connection, transaction, typeof(CompletionPackingPlugin).FullName, (string)null, CompletionPackingPlugins);

@@ -99,6 +99,8 @@ namespace RalbeRio.Asset {
             if (mLoaded)
                 return;
 
+            AssetPostProcessPlugins.Clear();
+            AssetValidatorPlugins.Clear();
             PluginRegister.LoadPluginsOfType(connection, transaction, typeof(AssetPostProcessPluginBase).FullName, "RalbeRio.Asset", AssetPostProcessPlugins);
             PluginRegister.LoadPluginsOfType(connection, transaction, typeof(AssetValidatorPluginBase).FullName, "RalbeRio.Asset", AssetValidatorPlugins);
 

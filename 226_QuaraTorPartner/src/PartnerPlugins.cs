@@ -110,6 +110,8 @@ namespace QuaraTor.Partner
             {
                 return;
             }
+            PartnerValidatorPlugins.Clear();
+            PartnerPostProcessPlugins.Clear();
             // Validators and post-processors are loaded by base type name within this module's
             // assembly name.
             PluginRegister.LoadPluginsOfType(connection, transaction,
@@ -118,8 +120,8 @@ namespace QuaraTor.Partner
             PluginRegister.LoadPluginsOfType(connection, transaction,
                 typeof(PartnerPostProcessPluginBase).FullName, "QuaraTor.Partner",
                 PartnerPostProcessPlugins);
-            // The flag is set only after both loads succeed, so a partial failure can reload and
-            // append again to lists already filled.
+            // The flag is set only after both loads succeed, so a partial failure loads both
+            // lists again, cleared first.
             mLoaded = true;
         }
     }
