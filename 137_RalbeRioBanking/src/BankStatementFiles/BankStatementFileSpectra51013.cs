@@ -225,13 +225,13 @@ namespace RalbeRio.Banking.BankStatementFiles
                         string aux = string.Empty;
                         if (source2.Substring(0, 5) != "+CMS ")
                         {
-                            aux = source2.Substring(5);
+                            aux = item.Substring(61, 35).Trim().Substring(5);
                         }
                         else
                         {
                             // For +CMS the key text starts four characters later than for the
                             // other prefixes.
-                            aux = source2.Substring(9);
+                            aux = item.Substring(61, 35).Trim().Substring(9);
                         }
                         string lookup = transTypeAdd + aux;
                         // info00 is left null when no completion record matches the built key.
