@@ -58,7 +58,7 @@ namespace Jalsanex.GALREFEN11
             {
                 DateTime time;
                 // Unparseable text is dropped silently and leaves the previous Value in place.
-                if (DateTime.TryParse(value, null, System.Globalization.DateTimeStyles.AdjustToUniversal, out time))
+                if (DateTime.TryParse(value, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.AdjustToUniversal, out time))
                 {
                     Value = time;
                 }

@@ -44,7 +44,7 @@ public class TimestampType
         {
             // Unparsable text is silently ignored, leaving the previous value. Parsed text earlier
             // than the minimum still throws.
-            if (DateTime.TryParse(value, null, System.Globalization.DateTimeStyles.AdjustToUniversal, out DateTime dateTime)) {
+            if (DateTime.TryParse(value, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.AdjustToUniversal, out DateTime dateTime)) {
                 Value = dateTime;
             }
         }

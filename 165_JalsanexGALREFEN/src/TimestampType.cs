@@ -41,7 +41,7 @@ namespace Jalsanex.GALREFEN
             set
             {
                 DateTime dt;
-                if (DateTime.TryParse(value, null, System.Globalization.DateTimeStyles.AdjustToUniversal, out dt))
+                if (DateTime.TryParse(value, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.AdjustToUniversal, out dt))
                     Value = dt;
             }
         }

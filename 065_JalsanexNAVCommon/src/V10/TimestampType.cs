@@ -50,7 +50,7 @@ namespace Jalsanex.NAV.Common.V10 {
                 DateTime dt;
 				// Text that cannot be parsed leaves the current value unchanged and does not
 				// throw. A parsed value below the minimum still throws.
-				if (DateTime.TryParse(value, null, System.Globalization.DateTimeStyles.AdjustToUniversal, out dt))
+				if (DateTime.TryParse(value, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.AdjustToUniversal, out dt))
 				{
 					Value = dt;
 				}

@@ -47,7 +47,7 @@ namespace Jalsanex.EKAER.V22
 				DateTime paramValue;
 				// Unparseable text leaves the previous value, which is DateTime.MinValue on a
 				// fresh instance.
-				if (DateTime.TryParse(value, out paramValue))
+				if (DateTime.TryParse(value, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out paramValue))
 					this.Value = paramValue;
 			}
 		} 

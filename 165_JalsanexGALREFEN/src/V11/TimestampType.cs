@@ -61,7 +61,7 @@ namespace Jalsanex.GALREFEN.V11
 				DateTime dt;
 
 				// Text that cannot be parsed is ignored, and the previous value is kept.
-				if (DateTime.TryParse(value, null, System.Globalization.DateTimeStyles.AdjustToUniversal, out dt))
+				if (DateTime.TryParse(value, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.AdjustToUniversal, out dt))
 				{
 					this.Value = dt;
 				}

@@ -65,7 +65,7 @@ namespace Jalsanex.GALREFEN.V20
 			{
 				DateTime dateTime;
 				// An unparsable string leaves the current value unchanged and throws nothing.
-				if (DateTime.TryParse(value, CultureInfo.CurrentCulture, DateTimeStyles.RoundtripKind, out dateTime))
+				if (DateTime.TryParse(value, CultureInfo.InvariantCulture, DateTimeStyles.RoundtripKind, out dateTime))
 					this.Value = dateTime;
 			}
 		}

@@ -50,7 +50,7 @@ namespace Jalsanex.GALREFEN.V30
             {
                 DateTime dt;
                 // Unparsable text leaves the previous value. A parsed date before 2010 throws.
-                if (DateTime.TryParse(value, null, DateTimeStyles.AdjustToUniversal, out dt))
+                if (DateTime.TryParse(value, CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal, out dt))
                     Value = dt;
             }
         }
