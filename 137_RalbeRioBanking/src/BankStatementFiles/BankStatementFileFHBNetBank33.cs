@@ -236,7 +236,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                     bankTransaction.PartnerAmount = bankTransaction.Amount;
 
                 if (bankTransaction.CurrentRate == 0)
-                    bankTransaction.CurrentRate = bankTransaction.PartnerAmount / bankTransaction.Amount;
+                    bankTransaction.CurrentRate = bankTransaction.Amount == 0 ? 1 : bankTransaction.PartnerAmount / bankTransaction.Amount;
             }
 
             bankStatement.Transactions.Add(bankTransaction);

@@ -299,7 +299,7 @@ namespace RalbeRio.Banking.BankStatementFiles
             if (!string.IsNullOrEmpty(bankTransaction.PartnerName))
             {
                 // PartnerAmount is zero here unless it was set earlier, so it becomes Amount and
-                // the rate becomes 1. A zero Amount would make this division throw.
+                // the rate becomes 1. A zero Amount also gives rate 1.
                 if (bankTransaction.PartnerAmount == decimal.Zero)
                 {
                     bankTransaction.PartnerAmount = bankTransaction.Amount;
@@ -307,7 +307,7 @@ namespace RalbeRio.Banking.BankStatementFiles
 
                 if (bankTransaction.CurrentRate == decimal.Zero)
                 {
-                    bankTransaction.CurrentRate = bankTransaction.PartnerAmount / bankTransaction.Amount;
+                    bankTransaction.CurrentRate = bankTransaction.Amount == decimal.Zero ? 1 : bankTransaction.PartnerAmount / bankTransaction.Amount;
                 }
             }
             bankStatement.Transactions.Add(bankTransaction);
