@@ -141,8 +141,9 @@ namespace RalbeRio.Banking.BankStatementFiles
                 
                 sumOfBankCharge += bt.ChargeAmount;
             }
-            // Max throws if every row was skipped as not completed.
-            myStatement.VoucherDate = myStatement.Transactions.Max(t => t.CompletionDate);
+            // If every row was skipped as not completed, the voucher date keeps its default value.
+            if (myStatement.Transactions.Count > 0)
+                myStatement.VoucherDate = myStatement.Transactions.Max(t => t.CompletionDate);
 
             // A single "SumCharge" debit carries all fees, dated on the statement date; adding it
             // to SumDebit keeps the totals equal to the transaction sum.
