@@ -979,14 +979,14 @@ namespace RalbeRio.Banking.BankStatementFiles
             }
             // Rate rule. When the currencies match, the rate is 1. Otherwise a rate already taken
             // from the file is kept, and a zero rate is derived as PartnerAmount / Amount rounded
-            // to 7 places. For example, 100 / 38000 gives 0.0026316. A zero Amount makes this
-            // division throw.
+            // to 7 places. For example, 100 / 38000 gives 0.0026316. A zero Amount leaves the
+            // rate at 0.
             if (bankStatement.AccountCurrency == bankTransaction.PartnerCurrencyId)
             {
                 bankTransaction.PartnerRate = 1;
             }
             else
-                if (bankTransaction.PartnerRate == 0)
+                if (bankTransaction.PartnerRate == 0 && bankTransaction.Amount != 0)
                 {
                     bankTransaction.PartnerRate =
                         Decimal.Round(bankTransaction.PartnerAmount / bankTransaction.Amount
@@ -1156,9 +1156,9 @@ namespace RalbeRio.Banking.BankStatementFiles
                         bankTransaction.Details = item.Value;
                         break;
                     case 7:
-                        // A null Value here, from a label at the end of the text, makes Match
-                        // throw.
-                        match = rxLastWord.Match(item.Value);
+                        // A null Value here, from a label at the end of the text, is matched as
+                        // empty text, so nothing is set.
+                        match = rxLastWord.Match(item.Value ?? String.Empty);
                         if (match.Success)
                         {
                             bankTransaction.PartnerCurrencyId = match.Value.Trim();
@@ -1220,7 +1220,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                         bankTransaction.Details = item.Value;
                         break;
                     case 7:
-                        match = rxLastWord.Match(item.Value);
+                        match = rxLastWord.Match(item.Value ?? String.Empty);
                         if (match.Success)
                         {
                             bankTransaction.PartnerCurrencyId = match.Value.Trim();
