@@ -62,8 +62,9 @@ namespace RalbeRio.Banking.BankStatementFiles
                                 {
                                     bankTransaction.PartnerAmount = GetAmount(elementAmount.Substring(0, idx).Trim());
                                     // The rate is partner amount divided by booked amount,
-                                    // unrounded. A zero Amount throws DivideByZeroException.
-                                    bankTransaction.PartnerRate = bankTransaction.PartnerAmount / bankTransaction.Amount;
+                                    // unrounded. A zero Amount leaves the rate at 0.
+                                    if (bankTransaction.Amount != 0)
+                                        bankTransaction.PartnerRate = bankTransaction.PartnerAmount / bankTransaction.Amount;
                                 }
                             }
                             break;
@@ -117,7 +118,8 @@ namespace RalbeRio.Banking.BankStatementFiles
                                     bankTransaction.PartnerAmount = GetAmount(elementAmount.Substring(0, idx).Trim());
                                     // The rate is rounded to 4 decimals, with halves rounded away
                                     // from zero. For example, 100 / 39250 gives 0.0025.
-                                    bankTransaction.PartnerRate = Math.Round(bankTransaction.PartnerAmount / bankTransaction.Amount, 4, MidpointRounding.AwayFromZero);
+                                    if (bankTransaction.Amount != 0)
+                                        bankTransaction.PartnerRate = Math.Round(bankTransaction.PartnerAmount / bankTransaction.Amount, 4, MidpointRounding.AwayFromZero);
                                 }
                             }
                             break;

@@ -129,9 +129,9 @@ namespace RalbeRio.Banking.BankStatementFiles
                      {
                         bankTransaction.PartnerAmount = GetAmount(s.Substring(0, slashPos).Trim());
                         // Rate is derived as partner amount over booked amount, e.g. 100 / 40000 =
-                        // 0.0025. It is not rounded, and a zero Amount throws
-                        // DivideByZeroException.
-                        bankTransaction.PartnerRate = bankTransaction.PartnerAmount / bankTransaction.Amount;
+                        // 0.0025. It is not rounded, and a zero Amount leaves the rate at 0.
+                        if (bankTransaction.Amount != 0)
+                           bankTransaction.PartnerRate = bankTransaction.PartnerAmount / bankTransaction.Amount;
                      }
                   }
                   break;
@@ -184,7 +184,8 @@ namespace RalbeRio.Banking.BankStatementFiles
                         bankTransaction.PartnerAmount = GetAmount(s.Substring(0, amountEnd).Trim());
                         // Same ratio as for 506, but rounded to 4 decimals away from zero, e.g.
                         // 100 / 39550 = 0.00252845 becomes 0.0025.
-                        bankTransaction.PartnerRate = decimal.Round(bankTransaction.PartnerAmount / bankTransaction.Amount, 4, MidpointRounding.AwayFromZero);
+                        if (bankTransaction.Amount != 0)
+                           bankTransaction.PartnerRate = decimal.Round(bankTransaction.PartnerAmount / bankTransaction.Amount, 4, MidpointRounding.AwayFromZero);
                      }
                   }
                   break;

@@ -82,8 +82,9 @@ namespace RalbeRio.Banking.BankStatementFiles
                     else
                     {
                         // e.g. partner 400.00 against amount 1.00 gives rate 400; the value is
-                        // computed for every type, not just transfers.
-                        bankTransaction.PartnerRate = bankTransaction.PartnerAmount / bankTransaction.Amount;
+                        // computed for every type, not just transfers; a zero amount leaves it at 0.
+                        if (bankTransaction.Amount != 0)
+                            bankTransaction.PartnerRate = bankTransaction.PartnerAmount / bankTransaction.Amount;
                     }
 
                     bankStatement.Transactions.Add(bankTransaction);
