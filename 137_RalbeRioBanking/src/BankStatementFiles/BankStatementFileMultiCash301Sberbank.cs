@@ -17,7 +17,7 @@ namespace RalbeRio.Banking.BankStatementFiles
 	internal class BankStatementFileMultiCash301Sberbank : BankStatementFile
 	{
 		#region Data members
-		protected Regex RxTransactionAmount = new Regex(@"(?<=F).*(?=S)");
+		protected Regex RxTransactionAmount = new Regex(@"(?<=F)[0-9,.]*(?=S)");
 		#endregion
 
 		#region Con[De]structors
