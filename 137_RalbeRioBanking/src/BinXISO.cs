@@ -57,7 +57,7 @@ using NotSupportedException = Jalsanex.BankingAddon.NotSupportedException;namesp
 					Id = id,
 					OrdinalNumber = (int)statement.LglSeqNb,
 					VoucherNum = statement.Id,
-					VoucherDate = statement.FrToDt.ToDtTm,
+					VoucherDate = statement.FrToDt?.ToDtTm ?? statement.CreDtTm,
 					AccountCurrency = statement.Acct.Ccy,
 					AccountNum = Util.GetAccountNum(statement.Acct.Id),
 				};
@@ -77,7 +77,7 @@ using NotSupportedException = Jalsanex.BankingAddon.NotSupportedException;namesp
 
 			result.Transactions.Clear();
 
-			foreach (ReportEntry10 entry in statement.Ntry)
+			foreach (ReportEntry10 entry in statement.Ntry ?? Enumerable.Empty<ReportEntry10>())
 			{
 				this.ProcessTransaction(entry, result);
 			}
@@ -132,7 +132,7 @@ using NotSupportedException = Jalsanex.BankingAddon.NotSupportedException;namesp
 				// remittance text from all of them is concatenated without separators.
 				foreach (EntryDetails9 entryDetails in transaction.NtryDtls)
 				{
-					foreach(EntryTransaction10 details in entryDetails.TxDtls)
+					foreach(EntryTransaction10 details in entryDetails.TxDtls ?? Enumerable.Empty<EntryTransaction10>())
 					{
 						if (details.Refs != null)
 						{

@@ -53,7 +53,7 @@ using NotSupportedException = Jalsanex.BankingAddon.NotSupportedException;namesp
 				Id = id,
 				OrdinalNumber = (int)statement.LglSeqNb,
 				VoucherNum = statement.Id,
-				VoucherDate = statement.FrToDt.ToDtTm,
+				VoucherDate = statement.FrToDt?.ToDtTm ?? statement.CreDtTm,
 				AccountCurrency = statement.Acct.Ccy,
 				AccountNum = Util.GetAccountNum(statement.Acct.Id),
 			};
@@ -81,7 +81,7 @@ using NotSupportedException = Jalsanex.BankingAddon.NotSupportedException;namesp
 
 			result.Transactions.Clear();
 
-			foreach (ReportEntry2 entry in statement.Ntry)
+			foreach (ReportEntry2 entry in statement.Ntry ?? Enumerable.Empty<ReportEntry2>())
 			{
 				this.ProcessTransaction(entry, result);
 			}
@@ -133,7 +133,7 @@ using NotSupportedException = Jalsanex.BankingAddon.NotSupportedException;namesp
 				{
 					// With several details, later ones overwrite partner fields, while remittance
 					// text from all of them is concatenated without separators.
-					foreach (EntryTransaction2 details in entryDetails.TxDtls)
+					foreach (EntryTransaction2 details in entryDetails.TxDtls ?? Enumerable.Empty<EntryTransaction2>())
 					{
 						if (details.Refs != null)
 							bankTransaction.PartnerAccount = details.Refs.PmtInfId;

@@ -76,7 +76,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                 Id = id,
                 OrdinalNumber = (int)statement.LglSeqNb,
                 VoucherNum = statement.Id,
-                VoucherDate = statement.FrToDt.ToDtTm,
+                VoucherDate = statement.FrToDt?.ToDtTm ?? statement.CreDtTm,
                 AccountCurrency = statement.Acct.Ccy,
                 AccountNum = ISO.CAMT.V02.Util.GetAccountNum(statement.Acct.Id),
             };
@@ -107,19 +107,19 @@ namespace RalbeRio.Banking.BankStatementFiles
             // Transactions are rebuilt from scratch, so the fallback sums below count only entries
             // this method added.
             bankStatement.Transactions.Clear();
-            foreach (ReportEntry2 entry in statement.Ntry)
+            foreach (ReportEntry2 entry in statement.Ntry ?? Enumerable.Empty<ReportEntry2>())
             {
                 this.ProcessTransaction(entry, bankStatement);
             }
 
             // The file's own total wins when present; otherwise credits are summed from kept
             // transactions, which excludes entries skipped for a missing or "0" code.
-            bankStatement.SumCredit = statement.TxsSummry.TtlCdtNtries?.SumSpecified == true
+            bankStatement.SumCredit = statement.TxsSummry?.TtlCdtNtries?.SumSpecified == true
                 ? statement.TxsSummry.TtlCdtNtries.Sum
                 : bankStatement.Transactions.Where(x => x.Side > 0).Sum(y => y.Amount);
             // Debit total is stored as a positive number; Abs guards against a signed total in the
             // file. The fallback sum is already positive because Amount carries no sign.
-            bankStatement.SumDebit = statement.TxsSummry.TtlDbtNtries?.SumSpecified == true
+            bankStatement.SumDebit = statement.TxsSummry?.TtlDbtNtries?.SumSpecified == true
                 ? Math.Abs(statement.TxsSummry.TtlDbtNtries.Sum)
                 : bankStatement.Transactions.Where(x => x.Side < 0).Sum(y => y.Amount);
 
@@ -183,7 +183,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                 {
                     // With several TxDtls the partner fields are overwritten, so the last detail
                     // wins, while remittance text accumulates across all of them.
-                    foreach (EntryTransaction2 entryTx in detail.TxDtls)
+                    foreach (EntryTransaction2 entryTx in detail.TxDtls ?? Enumerable.Empty<EntryTransaction2>())
                     {
                         // Partner data.
                         if (entryTx.Refs != null)

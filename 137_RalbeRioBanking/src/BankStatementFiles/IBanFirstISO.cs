@@ -98,17 +98,17 @@ namespace RalbeRio.Banking.BankStatementFiles
             var counter = 0;
             // Entries are imported in booking-date order and numbered by that order, since the
             // running counter becomes the transaction number.
-            foreach (var transaction in statement.Ntry.OrderBy(x => x.BookgDt?.Item))
+            foreach (var transaction in (statement.Ntry ?? Enumerable.Empty<ReportEntry2>()).OrderBy(x => x.BookgDt?.Item))
             {
                 ProcessTransaction(transaction, newStatement, ++counter);
             }
             
             // Side is an int compared to decimal zero here, which selects the same credit and
             // debit sets as comparing to 1 and -1.
-            newStatement.SumCredit = (statement.TxsSummry.TtlCdtNtries != null && statement.TxsSummry.TtlCdtNtries.SumSpecified) ?
+            newStatement.SumCredit = (statement.TxsSummry?.TtlCdtNtries != null && statement.TxsSummry.TtlCdtNtries.SumSpecified) ?
                 statement.TxsSummry.TtlCdtNtries.Sum :
                 newStatement.Transactions.Where(x => x.Side > Decimal.Zero).Sum(y => y.Amount);
-            newStatement.SumDebit = (statement.TxsSummry.TtlDbtNtries != null && statement.TxsSummry.TtlDbtNtries.SumSpecified) ?
+            newStatement.SumDebit = (statement.TxsSummry?.TtlDbtNtries != null && statement.TxsSummry.TtlDbtNtries.SumSpecified) ?
                 Math.Abs(statement.TxsSummry.TtlDbtNtries.Sum) :
                 newStatement.Transactions.Where(x => x.Side < Decimal.Zero).Sum(y => y.Amount);
             
@@ -163,7 +163,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                 {
                     // With several details the last one sets the partner fields, while text from
                     // all of them is collected.
-                    foreach (var trxDetails in entryDetail.TxDtls)
+                    foreach (var trxDetails in entryDetail.TxDtls ?? Enumerable.Empty<EntryTransaction2>())
                     {
                         if (trxDetails.Refs != null)
                         {

@@ -73,7 +73,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                 Id = id,
                 OrdinalNumber = (int)statement.LglSeqNb,
                 VoucherNum = statement.Id,
-                VoucherDate = statement.FrToDt.ToDtTm,
+                VoucherDate = statement.FrToDt?.ToDtTm ?? statement.CreDtTm,
                 AccountCurrency = statement.Acct.Ccy,
                 AccountNum = ISO.CAMT.V03.Util.GetAccountNum(statement.Acct.Id),
             };
@@ -96,15 +96,15 @@ namespace RalbeRio.Banking.BankStatementFiles
             }
 
             bankStatement.Transactions.Clear();
-            foreach (ReportEntry3 entry in statement.Ntry)
+            foreach (ReportEntry3 entry in statement.Ntry ?? Enumerable.Empty<ReportEntry3>())
             {
                 this.ProcessTransaction(entry, bankStatement);
             }
 
-            bankStatement.SumCredit = statement.TxsSummry.TtlCdtNtries?.SumSpecified == true
+            bankStatement.SumCredit = statement.TxsSummry?.TtlCdtNtries?.SumSpecified == true
                 ? statement.TxsSummry.TtlCdtNtries.Sum
                 : bankStatement.Transactions.Where(x => x.Side > 0).Sum(y => y.Amount);
-            bankStatement.SumDebit = statement.TxsSummry.TtlDbtNtries?.SumSpecified == true
+            bankStatement.SumDebit = statement.TxsSummry?.TtlDbtNtries?.SumSpecified == true
                 ? statement.TxsSummry.TtlDbtNtries.Sum
                 : bankStatement.Transactions.Where(x => x.Side < 0).Sum(y => y.Amount);
 
@@ -148,7 +148,7 @@ namespace RalbeRio.Banking.BankStatementFiles
             // than staying unset.
             foreach (EntryDetails2 detail in transaction.NtryDtls ?? Enumerable.Empty<EntryDetails2>())
             {
-                foreach (EntryTransaction3 entryTx in detail.TxDtls)
+                foreach (EntryTransaction3 entryTx in detail.TxDtls ?? Enumerable.Empty<EntryTransaction3>())
                 {
                     // Partner data.
                     if (entryTx.Refs != null)

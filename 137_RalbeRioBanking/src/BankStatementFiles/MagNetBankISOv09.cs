@@ -72,7 +72,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                 Id = id,
                 OrdinalNumber = (int) statement.LglSeqNb,
                 VoucherNum = statement.Id,
-                VoucherDate = (DateTime)statement.FrToDt.ToDtTm,
+                VoucherDate = statement.FrToDt?.ToDtTm ?? statement.CreDtTm,
                 AccountCurrency = statement.Acct.Ccy,
                 AccountNum =  Util.GetAccountNum(statement.Acct.Id)
             };
@@ -97,7 +97,7 @@ namespace RalbeRio.Banking.BankStatementFiles
 
             bankStatement.Transactions.Clear();
 
-            foreach (var entry in statement.Ntry)
+            foreach (var entry in statement.Ntry ?? Enumerable.Empty<ReportEntry11>())
             {
                 ProcessTransaction(entry, bankStatement);
             }
@@ -105,11 +105,11 @@ namespace RalbeRio.Banking.BankStatementFiles
             // A bank-supplied total wins only when SumSpecified is set; otherwise the total is
             // rebuilt from the imported transactions, which excludes entries skipped in
             // ProcessTransaction.
-            bankStatement.SumCredit = statement.TxsSummry.TtlCdtNtries?.SumSpecified ?? false
+            bankStatement.SumCredit = statement.TxsSummry?.TtlCdtNtries?.SumSpecified ?? false
                 ? statement.TxsSummry.TtlCdtNtries.Sum
                 : bankStatement.Transactions.Where(x => x.Side == 1).Sum(y => y.Amount);
 
-            bankStatement.SumDebit = statement.TxsSummry.TtlDbtNtries?.SumSpecified ?? false
+            bankStatement.SumDebit = statement.TxsSummry?.TtlDbtNtries?.SumSpecified ?? false
                 ? statement.TxsSummry.TtlDbtNtries.Sum
                 : bankStatement.Transactions.Where(x => x.Side == -1).Sum(y => y.Amount);
 
@@ -161,7 +161,7 @@ namespace RalbeRio.Banking.BankStatementFiles
 
             foreach (EntryDetails10 entryDetail in transaction.NtryDtls)
             {
-                foreach (EntryTransaction11 txDtl in entryDetail.TxDtls)
+                foreach (EntryTransaction11 txDtl in entryDetail.TxDtls ?? Enumerable.Empty<EntryTransaction11>())
                 {
                     // With several transaction details, later ones overwrite the partner fields,
                     // so the last detail wins; the remittance text of all of them is concatenated

@@ -102,7 +102,7 @@ namespace RalbeRio.Banking.BankStatementFiles
 
             result.Transactions.Clear();
 
-            foreach (ReportEntry2 itranzakcio in statement.Ntry)
+            foreach (ReportEntry2 itranzakcio in statement.Ntry ?? Enumerable.Empty<ReportEntry2>())
             {
                 this.ProcessTransaction(itranzakcio, result);
             }
@@ -161,7 +161,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                 // separator.
                 foreach (EntryDetails1 ntryDtl in transaction.NtryDtls)
                 {
-                    foreach (EntryTransaction2 txDtl in ntryDtl.TxDtls)
+                    foreach (EntryTransaction2 txDtl in ntryDtl.TxDtls ?? Enumerable.Empty<EntryTransaction2>())
                     {
                         if (txDtl.Refs != null)
                         {

@@ -89,7 +89,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                 Id = id,
                 OrdinalNumber = (int)statement.LglSeqNb,
                 VoucherNum = statement.Id,
-                VoucherDate = statement.FrToDt.ToDtTm,
+                VoucherDate = statement.FrToDt?.ToDtTm ?? statement.CreDtTm,
                 AccountCurrency = statement.Acct.Ccy,
                 AccountNum = ISO.CAMT.V02.Util.GetAccountNum(statement.Acct.Id)
 
@@ -117,18 +117,18 @@ namespace RalbeRio.Banking.BankStatementFiles
             // Transactions are cleared before entries are added, so the statement holds only this
             // Stmt's entries.
             bankStatement.Transactions.Clear();
-            foreach (var transaction in statement.Ntry)
+            foreach (var transaction in statement.Ntry ?? Enumerable.Empty<ReportEntry2>())
             {
                 ProcessTransaction(transaction, bankStatement);
             }
 
             // The bank's own totals take priority. Only when the sum is absent are totals
             // recomputed from the imported transactions, and those exclude skipped entries.
-            bankStatement.SumCredit = statement.TxsSummry.TtlCdtNtries?.SumSpecified == true ?
+            bankStatement.SumCredit = statement.TxsSummry?.TtlCdtNtries?.SumSpecified == true ?
                 statement.TxsSummry.TtlCdtNtries.Sum : bankStatement.Transactions.Where(x => x.Side > 0).Sum(y => y.Amount);
             // The debit total is stored as a positive number. Example: a reported sum of -250
             // gives 250.
-            bankStatement.SumDebit = statement.TxsSummry.TtlDbtNtries?.SumSpecified == true ?
+            bankStatement.SumDebit = statement.TxsSummry?.TtlDbtNtries?.SumSpecified == true ?
                 Math.Abs(statement.TxsSummry.TtlDbtNtries.Sum) : bankStatement.Transactions.Where(x => x.Side < 0).Sum(y => y.Amount);
 
             return bankStatement;
@@ -181,7 +181,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                     // When an entry holds several TxDtls, partner fields are overwritten by the
                     // last detail that has them, while remittance text from every detail is
                     // concatenated.
-                    foreach (var tx in ntrdtl.TxDtls)
+                    foreach (var tx in ntrdtl.TxDtls ?? Enumerable.Empty<EntryTransaction2>())
                     {
                         if (tx.Refs != null)
                         {

@@ -71,7 +71,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                 Id = id,
                 OrdinalNumber = (int)statement.LglSeqNb,
                 VoucherNum = statement.Id,
-                VoucherDate = statement.FrToDt.ToDtTm,
+                VoucherDate = statement.FrToDt?.ToDtTm ?? statement.CreDtTm,
                 AccountCurrency = statement.Acct.Ccy,
                 AccountNum = Util.GetAccountNum(statement.Acct.Id)
             };
@@ -101,18 +101,18 @@ namespace RalbeRio.Banking.BankStatementFiles
             }
 
             bankStatement.Transactions.Clear();
-            foreach (ReportEntry2 transaction in statement.Ntry)
+            foreach (ReportEntry2 transaction in statement.Ntry ?? Enumerable.Empty<ReportEntry2>())
             {
                 ProcessTransaction(transaction, bankStatement);
             }
 
             // Totals given in the file take priority; only when a sum is absent are they computed
             // from the entries kept here, which excludes entries skipped for having no type code.
-            bankStatement.SumCredit = statement.TxsSummry.TtlCdtNtries?.SumSpecified == true ?
+            bankStatement.SumCredit = statement.TxsSummry?.TtlCdtNtries?.SumSpecified == true ?
                 statement.TxsSummry.TtlCdtNtries.Sum :
                 bankStatement.Transactions.Where(x => x.Side > decimal.Zero).Sum(y => y.Amount);
 
-            bankStatement.SumDebit = statement.TxsSummry.TtlDbtNtries?.SumSpecified == true ?
+            bankStatement.SumDebit = statement.TxsSummry?.TtlDbtNtries?.SumSpecified == true ?
                 statement.TxsSummry.TtlDbtNtries.Sum :
                 bankStatement.Transactions.Where(x => x.Side < decimal.Zero).Sum(y => y.Amount);
 
@@ -159,7 +159,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                     // When an entry holds several transaction details, partner fields are
                     // overwritten by each in turn so the last one wins, while remittance texts
                     // from all of them are concatenated without separators.
-                    foreach (var entryTransaction in entryDetail.TxDtls)
+                    foreach (var entryTransaction in entryDetail.TxDtls ?? Enumerable.Empty<EntryTransaction2>())
                     {
                         if (entryTransaction.Refs != null)
                         {

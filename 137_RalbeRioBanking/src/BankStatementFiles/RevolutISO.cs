@@ -112,17 +112,17 @@ namespace RalbeRio.Banking.BankStatementFiles
             }
 
             bankStatement.Transactions.Clear();
-            foreach (var transaction in statement.Ntry)
+            foreach (var transaction in statement.Ntry ?? Enumerable.Empty<ISO.CAMT.V12.ReportEntry14>())
             {
                 ProcessTransaction(transaction, bankStatement);
             }
 
             // The bank totals are preferred; otherwise totals are computed from the booked entries
             // that were imported.
-            bankStatement.SumCredit = statement.TxsSummry.TtlCdtNtries?.SumSpecified == true ?
+            bankStatement.SumCredit = statement.TxsSummry?.TtlCdtNtries?.SumSpecified == true ?
                 statement.TxsSummry.TtlCdtNtries.Sum : bankStatement.Transactions.Where(x => x.Side > 0).Sum(y => y.Amount);
             // The debit total is stored as a positive value.
-            bankStatement.SumDebit = statement.TxsSummry.TtlDbtNtries?.SumSpecified == true ?
+            bankStatement.SumDebit = statement.TxsSummry?.TtlDbtNtries?.SumSpecified == true ?
                 Math.Abs(statement.TxsSummry.TtlDbtNtries.Sum) : bankStatement.Transactions.Where(x => x.Side < 0).Sum(y => y.Amount);
 
             return bankStatement;
@@ -174,7 +174,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                 // items
                 foreach (var ntrdtl in transaction.NtryDtls)
                 {
-                    foreach (var tx in ntrdtl.TxDtls)
+                    foreach (var tx in ntrdtl.TxDtls ?? Enumerable.Empty<ISO.CAMT.V12.EntryTransaction14>())
                     {
                         if (tx.Refs != null)
                         {
