@@ -120,10 +120,11 @@ namespace RalbeRio.PackageDispatcher.Invoice
             wait.Start(LocalText.PackageProcessing, false);
             bool result = false;
             SqlConnection sqlConnection = ConnectionManager.GetSqlConnection();
-            sqlConnection.Open();
-            SqlTransaction transaction = sqlConnection.BeginTransaction();
+            SqlTransaction transaction = null;
             try
             {
+                sqlConnection.Open();
+                transaction = sqlConnection.BeginTransaction();
                 InvoiceImport import = new InvoiceImport(mPackage,
                     mSettingsDataSet,
                     (int)invoiceFileLookUpEdit.EditValue,
@@ -138,7 +139,10 @@ namespace RalbeRio.PackageDispatcher.Invoice
             }
             catch (Exception)
             {
-                transaction.Rollback();
+                if (transaction != null)
+                {
+                    transaction.Rollback();
+                }
                 throw;
             }
             finally
