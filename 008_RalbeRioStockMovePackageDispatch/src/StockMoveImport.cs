@@ -222,8 +222,8 @@ namespace RalbeRio.StockMovePackageDispatcher
           var identifierRows = ds.CompletionItemIdentifier.Select("CompletionItemId = " + item.Id.ToString(), null, System.Data.DataViewRowState.CurrentRows);
 
           // With identifiers, one move line is written per identifier with its absolute quantity.
-          // Price and value are copied from the item to every line, so two identifiers give two
-          // lines with the full item amount each.
+          // The item price is copied to every line, and each line's value is that price times
+          // its own quantity.
           if (identifierRows.Length > 0)
           {
             foreach (CompletionTransferDataSet.CompletionItemIdentifierRow identifierRow in identifierRows)
@@ -234,7 +234,7 @@ namespace RalbeRio.StockMovePackageDispatcher
               row.OrdinalNumber = 0;
               row.Quantity = Math.Abs(identifierRow.Quantity);
               row.BillPrice = item.UnitPrice;
-              row.BillValue = item.Amount;
+              row.BillValue = row.BillPrice * row.Quantity;
               row.Identification = productRow.Identification;
               row.IdentifierIn = identifierRow.Identifier;
 
