@@ -33,7 +33,7 @@ namespace RalbeRio.Asset.InventoryNrGenBelraZo
 
     private const string NumCharMask = "[0-9]";
 
-    private const string WildcardChars = @"%_[]^";
+    private const string WildcardChars = @"%_[]";
 
     /// <summary>
     /// Puts each LIKE wildcard character in brackets so the prefix matches literally, e.g. "1%2"
