@@ -64,7 +64,7 @@ namespace Jalsanex.EKAER.V21
             }
             else
             {
-                message = result.msg;
+                message = result?.msg;
             }
 
             return returnValue;

@@ -107,16 +107,15 @@ namespace Jalsanex.EKAER.V22
                 else
                 {
                     success = false;
-                    // Reading result.msg here assumes result is set; a reply with no result
-                    // element would throw.
-                    responseMsg = result.msg;
+                    // A reply with no result element leaves the message null.
+                    responseMsg = result?.msg;
                 }
             }
             else
             {
-                // On failure result comes from a TechnicalFault; if none was returned this
-                // dereference throws.
-                responseMsg = result.msg;
+                // On failure result comes from a TechnicalFault; if none was returned the
+                // message is null.
+                responseMsg = result?.msg;
             }
 
             return success;
@@ -164,12 +163,12 @@ namespace Jalsanex.EKAER.V22
                 else
                 {
                     success = false;
-                    responseMsg = result.msg;
+                    responseMsg = result?.msg;
                 }
             }
             else
             {
-                responseMsg = result.msg;
+                responseMsg = result?.msg;
             }
 
             return success;
