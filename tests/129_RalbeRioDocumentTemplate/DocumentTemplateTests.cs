@@ -191,6 +191,32 @@ namespace Tests.RalbeRioDocumentTemplate
 		}
 
 		[Fact]
+		public void ASecondItemRowPastTheTableEndIsCutUpToTheLastRow()
+		{
+			var template = TemplateOn(MakeDocx(new[] { "A|B", "1|2", "3|4" }, "0060", Descriptor(1, false, 1, 1, 2, 5)));
+			var table = new DocumentTable(TableGuid) { Name = "T" };
+			template.Tables.Add(table);
+
+			template.ExtractTemplates();
+
+			Assert.Equal(new[] { "|" }, TemplateRows(table.OddItemTemplate));
+		}
+
+		[Fact]
+		public void LoadingAgainReplacesTheTables()
+		{
+			var template = TemplateOn(MakeDocx(new[] { "A|B", "1|2" }, "0060", null));
+			template.Tables.Add(new DocumentTable(TableGuid) { Name = "T" });
+			byte[] saved = template.Save();
+
+			var loaded = new RalbeRio.DocumentTemplate.DocumentTemplate();
+			loaded.Load(saved);
+			loaded.Load(saved);
+
+			Assert.Equal(TableGuid, loaded.Tables.Single().Guid);
+		}
+
+		[Fact]
 		public void UnknownFormatLoadsNothingAndBadContentThrows()
 		{
 			var template = new RalbeRio.DocumentTemplate.DocumentTemplate();

@@ -31,5 +31,12 @@ namespace Tests.JalsanexBelraZo
 			Assert.False(a == new PrintURL { Name = "Other" });
 			Assert.False(a.Equals(null));
 		}
+
+		[Fact]
+		public void PrintUrlsDifferingOnlyInCaseAreOneInAHashSet()
+		{
+			var set = new System.Collections.Generic.HashSet<PrintURL> { new PrintURL { Name = "Print" }, new PrintURL { Name = "PRINT" } };
+			Assert.Single(set);
+		}
 	}
 }

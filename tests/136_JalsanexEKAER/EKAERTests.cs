@@ -82,6 +82,33 @@ namespace Tests.EKAER
         }
 
         [Fact]
+        public void ADateOnlyArrivalRoundTripsThroughTheTradeCardXml()
+        {
+            var manager = new EKAERManager(new EKAERSettings { TestMode = true, Version = EKAERVersion.Value.NotSet });
+            var card = (Jalsanex.EKAER.V22.TradeCardType1)manager.CreateTradeCardObject(SampleCard());
+            card.Item1 = new DateTime(2026, 3, 5);
+            card.Item1ElementName = Jalsanex.EKAER.V22.Item1ChoiceType.arrivalDateOnly;
+
+            string xml = manager.SerializeTradeCard(card);
+            var back = (Jalsanex.EKAER.V22.TradeCardType1)manager.BuildTradeCardObject(xml, manager.Settings.ApplyVersion);
+
+            Assert.Contains(">2026-03-05<", xml);
+            Assert.Equal(new DateTime(2026, 3, 5), (DateTime)back.Item1);
+        }
+
+        [Fact]
+        public void ANewItemIsACreateAndStaysOneThroughTheXml()
+        {
+            var info = SampleCard();
+            var plan = new EKAERDeliveryPlan();
+            plan.Items.Add(new EKAERTradeCardItem { TradeReason = EKAERTradeReason.Value.Sell, Weight = 100m });
+            info.DeliveryPlans.Add(plan);
+
+            var copy = EKAERTradeCardInfo.FromXml(info.ToXml());
+            Assert.Equal(EKAERTradeCardItemOperation.Value.Create, copy.DeliveryPlans[0].Items[0].ItemOperation);
+        }
+
+        [Fact]
         public void RemoteCallsAreRefusedUntilTheSettingsAreValidated()
         {
             var manager = new EKAERManager(new EKAERSettings { TestMode = true, LoginName = "user", Validity = DataValidity.Value.Invalid });

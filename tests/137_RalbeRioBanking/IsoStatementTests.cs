@@ -71,6 +71,20 @@ namespace Tests.Banking
 			Assert.Equal(softwareId == 1001 ? BankTransactionType.Value.Other : BankTransactionType.Value.Charge, debit.TypeId);
 		}
 
+		/// <summary>
+		/// A day without movements: the statement has neither entries nor a summary, both optional. It is read empty.
+		/// </summary>
+		[Theory]
+		[MemberData(nameof(Readers))]
+		public void CamtStatementWithoutEntriesIsRead(int softwareId, string version)
+		{
+			var text = System.Text.RegularExpressions.Regex.Replace(new CamtStatement { Version = version }.ToString(), "<TxsSummry>.*?</TxsSummry>|<Ntry>.*?</Ntry>", string.Empty);
+			var s = BankingPlugin.LoadStatement(softwareId, text).Statements.Single();
+			Assert.Empty(s.Transactions);
+			Assert.Equal(0m, s.SumCredit);
+			Assert.Equal(0m, s.SumDebit);
+		}
+
 		[Theory]
 		[InlineData(34, "08")]
 		[InlineData(36, "12")]

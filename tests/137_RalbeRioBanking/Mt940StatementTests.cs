@@ -96,6 +96,17 @@ namespace Tests.Banking
 		}
 
 		[Fact]
+		public void ConnexisMt940TransactionWithoutNarrativeIsRead()
+		{
+			const string text =
+				"{1:F01BNPAHUHBAXXX0000000000}{4:\r\n:20:S1\r\n:25:HU42117730161111101800000000\r\n:28C:12/1\r\n:60F:C240314HUF1000,00\r\n" +
+				":61:2403150315C200,50NTRFREF1\r\n:61:2403150315D50,00NCHG\r\n:62F:C240315HUF1150,50\r\n-}";
+			var s = BankingPlugin.LoadStatement(17, text).Statements.Single();
+			Assert.Equal(new[] { 200.50m, 50.00m }, s.Transactions.Select(t => t.Amount));
+			Assert.Equal(50.00m, s.SumDebit);
+		}
+
+		[Fact]
 		public void FhbNetBankStatementWithAnIntermediateOpeningBalanceIsRead()
 		{
 			const string text =

@@ -42,5 +42,13 @@ namespace Tests.Banking
 			Assert.Equal(56.80m, s.ClosingBalance);
 			Assert.Equal(BankStatement.Error.NoError, s.ErrorState);
 		}
+
+		[Fact]
+		public void PayPalActivityWithOnlyPendingRowsIsReadEmpty()
+		{
+			var lines = Activity.Split(new[] { "\r\n" }, StringSplitOptions.None);
+			var s = BankingPlugin.LoadStatement(16, lines[0] + "\r\n" + lines[3] + "\r\n", Encoding.GetEncoding(1252)).Statements.Single();
+			Assert.Empty(s.Transactions);
+		}
 	}
 }
