@@ -201,9 +201,8 @@ namespace RalbeRio.Invoice
 			if (IsNewRec)
 			{
 
-				// Creation is refused only when the file and its tax year are both closed; either
-				// one being open is enough.
-				if (!invoiceFileRow.IsClosed || !invoiceFileRow.TaxYearIsClosed)
+				// Creation is refused when either the file or its tax year is closed.
+				if (!invoiceFileRow.IsClosed && !invoiceFileRow.TaxYearIsClosed)
 				{
 					IsDraft = !IsTemplate;
 					InsertData();
