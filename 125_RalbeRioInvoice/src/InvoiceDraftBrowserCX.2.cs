@@ -174,6 +174,7 @@ namespace RalbeRio.Invoice
             }
             if (lPrintDialog.ShowDialog(this) != DialogResult.OK)
             {
+                lPrintDialog.Dispose();
                 return;
             }
 
@@ -208,6 +209,7 @@ namespace RalbeRio.Invoice
             {
                 lReportId = lPrintDialog.ReportId;
             }
+            lPrintDialog.Dispose();
 
             string lExceptionText = String.Empty;
             int lMOSZRID = 0;
