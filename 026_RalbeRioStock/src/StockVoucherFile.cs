@@ -72,10 +72,11 @@ namespace RalbeRio.Stock
 			taxYearTableAdapter.Fill(StockVoucherFileDataSet.TaxYear, destinationTaxYearId);
 			int destinationYearNum = StockVoucherFileDataSet.TaxYear[0].YearNum;
 			// Equal year numbers would give the copy the source's voucher numbers: its signs get the
-			// one-character extension then.
-			if (sourceYearNum == destinationYearNum)
+			// one-character extension then, if one is set.
+			string extension = SystemProfile.GetValueAsString("VoucherFile.YearOpening.SameYear.VoucherSignExtension");
+			if (sourceYearNum == destinationYearNum && !string.IsNullOrEmpty(extension))
 			{
-				string extension = SystemProfile.GetValueAsString("VoucherFile.YearOpening.SameYear.VoucherSignExtension").Substring(0, 1);
+				extension = extension.Substring(0, 1);
 				bool ahead = SystemProfile.GetValueAsBool("VoucherFile.YearOpening.VoucherSignExtension.Ahead");
 				row.VoucherSign = ExtendVoucherSign(row.IsVoucherSignNull() ? null : row.VoucherSign, extension, ahead);
 				row.DeliveryNoteSign = ExtendVoucherSign(row.IsDeliveryNoteSignNull() ? null : row.DeliveryNoteSign, extension, ahead);

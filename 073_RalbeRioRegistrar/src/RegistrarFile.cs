@@ -158,7 +158,9 @@ namespace RalbeRio.Registrar
 				// Same numberic year, so VoucherSign must be extended to avoid
 				// duplicate VoucherSign/RegistrarNumber pairs
 				VoucherSignExtension = SystemProfile.GetValueAsString(
-						"VoucherFile.YearOpening.SameYear.VoucherSignExtension").Substring(0, 1);
+						"VoucherFile.YearOpening.SameYear.VoucherSignExtension");
+				if (!string.IsNullOrEmpty(VoucherSignExtension))
+					VoucherSignExtension = VoucherSignExtension.Substring(0, 1);
 			}
 
 			// AcceptChanges then SetAdded makes the next Update insert this row as a new record,

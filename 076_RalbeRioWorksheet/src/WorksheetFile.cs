@@ -81,9 +81,12 @@ namespace RalbeRio.Worksheet{
       var sourceYear = WorksheetFileDataSet.TaxYear[0].YearNum;
       taxYearTableAdapter.Fill(WorksheetFileDataSet.TaxYear, mTaxYearId);
       // Equal year numbers would give equal voucher numbers, so the copy's sign gets one marker
-      // character. An empty setting makes Substring throw.
+      // character. An empty setting adds none.
       if(sourceYear == WorksheetFileDataSet.TaxYear[0].YearNum){
-        copyExtensionChar = SystemProfile.GetValueAsString("VoucherFile.YearOpening.SameYear.VoucherSignExtension").Substring(0, 1);
+        copyExtensionChar = SystemProfile.GetValueAsString("VoucherFile.YearOpening.SameYear.VoucherSignExtension");
+        if(!String.IsNullOrEmpty(copyExtensionChar)){
+          copyExtensionChar = copyExtensionChar.Substring(0, 1);
+        }
       }
       // AcceptChanges must come first because SetAdded works only on an unchanged row. The adapter
       // then inserts a new record instead of updating the source.

@@ -148,7 +148,11 @@ namespace RalbeRio.Purchase
       if (srcYearNum == dstYearNum)
       {
         // Only the first character of the setting is used as the extension.
-        voucherSignExtension = SystemProfile.GetValueAsString("VoucherFile.YearOpening.SameYear.VoucherSignExtension").Substring(0, 1);
+        voucherSignExtension = SystemProfile.GetValueAsString("VoucherFile.YearOpening.SameYear.VoucherSignExtension");
+        if (!string.IsNullOrEmpty(voucherSignExtension))
+        {
+          voucherSignExtension = voucherSignExtension.Substring(0, 1);
+        }
       }
 
       // SetAdded only works on an unchanged row. Together these make the adapter insert a new row

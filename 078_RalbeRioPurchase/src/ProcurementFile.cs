@@ -108,7 +108,11 @@ namespace RalbeRio.Purchase
       string voucherSignExtension = null;
       if (srcYearNum == dstYearNum)
       {
-        voucherSignExtension = RalbeRio.Data.SystemProfile.GetValueAsString("VoucherFile.YearOpening.SameYear.VoucherSignExtension").Substring(0, 1);
+        voucherSignExtension = RalbeRio.Data.SystemProfile.GetValueAsString("VoucherFile.YearOpening.SameYear.VoucherSignExtension");
+        if (!string.IsNullOrEmpty(voucherSignExtension))
+        {
+          voucherSignExtension = voucherSignExtension.Substring(0, 1);
+        }
       }
 
       // SetAdded works only on an unchanged row: the adapter then inserts a new register.

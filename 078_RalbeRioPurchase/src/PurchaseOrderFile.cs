@@ -134,7 +134,11 @@ namespace RalbeRio.Purchase
       string voucherSignExtension = null;
       if (srcYearNum == dstYearNum)
       {
-        voucherSignExtension = RalbeRio.Data.SystemProfile.GetValueAsString("VoucherFile.YearOpening.SameYear.VoucherSignExtension").Substring(0, 1);
+        voucherSignExtension = RalbeRio.Data.SystemProfile.GetValueAsString("VoucherFile.YearOpening.SameYear.VoucherSignExtension");
+        if (!string.IsNullOrEmpty(voucherSignExtension))
+        {
+          voucherSignExtension = voucherSignExtension.Substring(0, 1);
+        }
       }
 
       // Every row must be unchanged before SetAdded: the adapters then insert copies.

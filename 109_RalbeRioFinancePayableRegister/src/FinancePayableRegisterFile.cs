@@ -155,7 +155,11 @@ namespace RalbeRio.FinancePayableRegister
                 // unchanged.
                 if (this.FinancePayableRegisterFileDataSet.TaxYear[0].YearNum == destinationTaxYearRow.YearNum)
                 {
-                    simpleVoucherSignExtension = RalbeRio.Data.SystemProfile.GetValueAsString("VoucherFile.YearOpening.SameYear.VoucherSignExtension").Substring(0, 1);
+                    simpleVoucherSignExtension = RalbeRio.Data.SystemProfile.GetValueAsString("VoucherFile.YearOpening.SameYear.VoucherSignExtension");
+                    if (!string.IsNullOrEmpty(simpleVoucherSignExtension))
+                    {
+                        simpleVoucherSignExtension = simpleVoucherSignExtension.Substring(0, 1);
+                    }
                 }
 
                 if (!originalVoucherFileRow.IsVoucherSignNull())

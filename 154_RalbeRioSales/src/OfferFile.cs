@@ -132,7 +132,11 @@ namespace RalbeRio.Sales
 			// with the extension "X" placed ahead, "AB" becomes "XAB" and "ABCDE" becomes "XABCD".
 			if (oldYearNum == this.OfferFileDataSet.TaxYear[0].YearNum)
 			{
-				oldYear = RalbeRio.Data.SystemProfile.GetValueAsString("VoucherFile.YearOpening.SameYear.VoucherSignExtension").Substring(0, 1);
+				oldYear = RalbeRio.Data.SystemProfile.GetValueAsString("VoucherFile.YearOpening.SameYear.VoucherSignExtension");
+				if (!string.IsNullOrEmpty(oldYear))
+				{
+					oldYear = oldYear.Substring(0, 1);
+				}
 			}
 			// SetAdded only works on an unchanged row, so AcceptChanges comes first. Together they
 			// make Store insert the row as a new record instead of updating the old one.

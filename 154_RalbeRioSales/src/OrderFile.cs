@@ -181,7 +181,10 @@ SELECT TOP 1 fnew.Id
             // When both years share a year number, a one-character extension is added to the
             // voucher sign.
             if (originTaxYearNum == OrderFileDataSet.TaxYear[0].YearNum) {
-                yearExtension = SystemProfile.GetValueAsString("VoucherFile.YearOpening.SameYear.VoucherSignExtension").Substring(0, 1);
+                yearExtension = SystemProfile.GetValueAsString("VoucherFile.YearOpening.SameYear.VoucherSignExtension");
+                if (!string.IsNullOrEmpty(yearExtension)) {
+                    yearExtension = yearExtension.Substring(0, 1);
+                }
             }
 
             //Making sure that the original data is Unchanged, otherwise the sql update is confused

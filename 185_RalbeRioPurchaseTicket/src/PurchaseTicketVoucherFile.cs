@@ -104,9 +104,13 @@ namespace RalbeRio.PurchaseTicket
 			if (oldTaxYear.YearNum == destinationTaxYear.YearNum)
 			{
 				// Only the first character of the profile value is used, and it is applied only
-				// when both tax years share a year number. If the profile value is empty,
-				// Substring throws.
-				voucherSignExtension = SystemProfile.GetValueAsString("VoucherFile.YearOpening.SameYear.VoucherSignExtension").Substring(0, 1);
+				// when both tax years share a year number. An empty profile value adds no
+				// extension.
+				voucherSignExtension = SystemProfile.GetValueAsString("VoucherFile.YearOpening.SameYear.VoucherSignExtension");
+				if (!string.IsNullOrEmpty(voucherSignExtension))
+				{
+					voucherSignExtension = voucherSignExtension.Substring(0, 1);
+				}
 			}
 
 			// AcceptChanges followed by SetAdded makes Update run an INSERT of the modified row

@@ -158,10 +158,11 @@ namespace RalbeRio.Contract.UI.File
 				newRow.VoucherSign = sourceRow.VoucherSign;
 			}
 			// Equal year numbers would give the new series the source's voucher numbers: its sign gets the
-			// one-character extension then.
-			if (sourceRow.YearNum == newRow.YearNum)
+			// one-character extension then, if one is set.
+			string extension = SystemProfile.GetValueAsString("VoucherFile.YearOpening.SameYear.VoucherSignExtension");
+			if (sourceRow.YearNum == newRow.YearNum && !string.IsNullOrEmpty(extension))
 			{
-				string extension = SystemProfile.GetValueAsString("VoucherFile.YearOpening.SameYear.VoucherSignExtension").Substring(0, 1);
+				extension = extension.Substring(0, 1);
 				string sign = sourceRow.IsVoucherSignNull() ? string.Empty : sourceRow.VoucherSign;
 				if (sign.Length >= 5)
 				{

@@ -128,7 +128,11 @@ namespace WelnoLix.Cash
 
       // Ha az aktuális adóév és a cél adóév éve egyezik, akkor a bizonylatjel kiterjesztést használjuk.
       if (currentYearNum == this.FinanceCashFileDataSet.TaxYear[0].YearNum)
-        VoucherSignExtension = SystemProfile.GetValueAsString("VoucherFile.YearOpening.SameYear.VoucherSignExtension").Substring(0, 1);
+      {
+        VoucherSignExtension = SystemProfile.GetValueAsString("VoucherFile.YearOpening.SameYear.VoucherSignExtension");
+        if (!string.IsNullOrEmpty(VoucherSignExtension))
+          VoucherSignExtension = VoucherSignExtension.Substring(0, 1);
+      }
 
       // AcceptChanges comes first because SetAdded only works on an unchanged row. Together they
       // make Store insert the row as a new record instead of updating the source-year row.

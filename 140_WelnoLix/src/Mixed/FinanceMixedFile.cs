@@ -109,9 +109,13 @@ namespace WelnoLix.Mixed
             if (lFromYear == this.FinanceMixedFileDataSet.TaxYear[0].YearNum)
             {
                 // Only when both tax years carry the same year number is a one-character extension
-                // added to the voucher sign so the two files stay distinguishable; the profile
-                // value must not be empty or Substring throws.
-                lVoucherExtСhar = SystemProfile.GetValueAsString("VoucherFile.YearOpening.SameYear.VoucherSignExtension").Substring(0, 1);
+                // added to the voucher sign so the two files stay distinguishable; an empty profile
+                // value adds none.
+                lVoucherExtСhar = SystemProfile.GetValueAsString("VoucherFile.YearOpening.SameYear.VoucherSignExtension");
+                if (!string.IsNullOrEmpty(lVoucherExtСhar))
+                {
+                    lVoucherExtСhar = lVoucherExtСhar.Substring(0, 1);
+                }
             }
 
             // AcceptChanges then SetAdded makes the adapter insert the row as a new file instead

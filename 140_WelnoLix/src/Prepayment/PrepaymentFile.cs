@@ -179,8 +179,11 @@ namespace WelnoLix.Prepayment
             if (saveYear == this.PrepaymentFileDataSet.TaxYear[0].YearNum) //ugyanazon a tárgyéven belul
             {
                 voucherExtensionSign = 
-                    RalbeRio.Data.SystemProfile.GetValueAsString("VoucherFile.YearOpening.SameYear.VoucherSignExtension").
-                        Substring(0,1);
+                    RalbeRio.Data.SystemProfile.GetValueAsString("VoucherFile.YearOpening.SameYear.VoucherSignExtension");
+                if (!string.IsNullOrEmpty(voucherExtensionSign))
+                {
+                    voucherExtensionSign = voucherExtensionSign.Substring(0, 1);
+                }
             }
             
             // AcceptChanges followed by SetAdded turns the loaded row into an insert. Without this
