@@ -151,7 +151,7 @@ namespace RalbeRio.Purchase.UI
                             // Any difference from the caller's timestamp means someone else saved
                             // the record since the caller read it, so the form is not opened and
                             // UPDATED is returned.
-                            if (knownTimestamp.CompareTo(dlg.TimeStamp) != 0)
+                            if (!knownTimestamp.IsNull && knownTimestamp.CompareTo(dlg.TimeStamp) != 0)
                             { result = RecResults.Success; }
                         }
                     }
@@ -179,7 +179,7 @@ namespace RalbeRio.Purchase.UI
                     { result = RecResults.Success; }
                     else
                     {
-                        if (knownTimestamp.CompareTo(dlg.TimeStamp) != 0)
+                        if (!knownTimestamp.IsNull && knownTimestamp.CompareTo(dlg.TimeStamp) != 0)
                         { result = RecResults.Success; }
                     }
                 }

@@ -320,7 +320,7 @@ namespace RalbeRio.Purchase.UI
                     // timestamp yields REC_DIFF. In both cases the dialog is not shown and the
                     // form is disposed unopened.
                     if (frm.TimeStamp.IsNull) { res = RecResults.Deleted; }
-                    else if (knownTimestamp.CompareTo( frm.TimeStamp) != 0) { res = RecResults.Changed; }
+                    else if (!knownTimestamp.IsNull && knownTimestamp.CompareTo( frm.TimeStamp) != 0) { res = RecResults.Changed; }
                 }
                 // The dialog only opens while res is still the default, so REC_NOT_EXIST and
                 // REC_DIFF return at once. RF_SAME is returned only when the user closes with OK;
@@ -342,7 +342,7 @@ namespace RalbeRio.Purchase.UI
                 if (this.CompletionId > 0)
                 {
                     if (frm.TimeStamp.IsNull) { res = RecResults.Deleted; }
-                    else if (knownTimestamp.CompareTo( frm.TimeStamp) != 0) { res = RecResults.Changed; }
+                    else if (!knownTimestamp.IsNull && knownTimestamp.CompareTo( frm.TimeStamp) != 0) { res = RecResults.Changed; }
                 }                
                 if (res != default(RecResults)) { frm.Dispose(); }
                 // In non-modal mode there is no dialog result to wait for, so RF_SAME is set

@@ -188,7 +188,7 @@ namespace RalbeRio.Purchase.UI
 						{
 							rr = RecResults.Aborted;
 						}
-						else if (knownTimestamp.CompareTo(dlg.TimeStamp) != 0)
+						else if (!knownTimestamp.IsNull && knownTimestamp.CompareTo(dlg.TimeStamp) != 0)
 						{
 							rr = RecResults.Changed;
 						}
@@ -223,7 +223,7 @@ namespace RalbeRio.Purchase.UI
 					{
 						rr = RecResults.Aborted;
 					}
-					else if (knownTimestamp.CompareTo(dlg.TimeStamp) != 0)
+					else if (!knownTimestamp.IsNull && knownTimestamp.CompareTo(dlg.TimeStamp) != 0)
 					{
 						rr = RecResults.Changed;
 					}

@@ -233,7 +233,7 @@ namespace WelnoLix.UI
         {
           recResult = RecResults.Deleted;
         }
-        else if (knownTimestamp.CompareTo(dlg.TimeStamp) != 0)
+        else if (!knownTimestamp.IsNull && knownTimestamp.CompareTo(dlg.TimeStamp) != 0)
         {
           recResult = RecResults.Success;
         }

@@ -326,7 +326,7 @@ namespace WelnoLix.UI.Cash
                         {
                             result = RecResults.Deleted;
                         }
-                        else if (knownTimestamp.CompareTo(dialog.TimeStamp) != 0)
+                        else if (!knownTimestamp.IsNull && knownTimestamp.CompareTo(dialog.TimeStamp) != 0)
                         {
                             result = RecResults.Success;
                         }
