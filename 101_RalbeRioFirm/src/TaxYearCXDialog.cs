@@ -750,9 +750,13 @@ namespace RalbeRio.Firm
           openConnection = true;
           cmd.Connection.Open();
         }
-        object count = cmd.ExecuteScalar();
-        if (openConnection) {
-          cmd.Connection.Close();
+        object count;
+        try {
+          count = cmd.ExecuteScalar();
+        } finally {
+          if (openConnection) {
+            cmd.Connection.Close();
+          }
         }
         if (count is int) {
           res = (int)count;
