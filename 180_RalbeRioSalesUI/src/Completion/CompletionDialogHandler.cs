@@ -277,7 +277,7 @@ namespace RalbeRio.Sales.UI.Completion
                         {
                             interactionResult = RecResults.Aborted;
                         }
-                        else if (knownTimestamp.CompareTo(dlg.TimeStamp) != 0)
+                        else if (!knownTimestamp.IsNull && knownTimestamp.CompareTo(dlg.TimeStamp) != 0)
                         {
                             interactionResult = RecResults.Changed;
                         }
