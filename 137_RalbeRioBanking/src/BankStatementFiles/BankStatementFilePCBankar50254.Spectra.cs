@@ -98,9 +98,10 @@ namespace RalbeRio.Banking.BankStatementFiles
                     }
                     else
                     {
-                        // Divides by the booked amount, so a zero-amount transfer in another
-                        // currency throws DivideByZeroException.
-                        bankTransaction.PartnerRate = bankTransaction.PartnerAmount / bankTransaction.Amount;
+                        // Divides by the booked amount; a zero-amount transfer in another
+                        // currency leaves the rate at 0.
+                        if (bankTransaction.Amount != 0)
+                            bankTransaction.PartnerRate = bankTransaction.PartnerAmount / bankTransaction.Amount;
                     }
                 }
 
