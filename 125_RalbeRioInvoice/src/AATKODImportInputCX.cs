@@ -163,28 +163,26 @@ namespace RalbeRio.Invoice
 
         private void PerformLoadExcelFile(string fileName)
         {
-            using (Workbook workbook = new Workbook())
+            using Workbook workbook = new Workbook();
+            if (!workbook.LoadDocument(fileName))
             {
-                if (!workbook.LoadDocument(fileName))
+                return;
+            }
+
+            // Only the first worksheet and its first column are read. HeaderLine skips row 0.
+            Worksheet worksheet = workbook.Worksheets[0];
+            for (int rowIndex = HeaderLine ? 1 : 0; rowIndex <= worksheet.Rows.LastUsedIndex; rowIndex++)
+            {
+                Row row = worksheet.Rows[rowIndex];
+                if (!row.HasData)
                 {
-                    return;
+                    continue;
                 }
 
-                // Only the first worksheet and its first column are read. HeaderLine skips row 0.
-                Worksheet worksheet = workbook.Worksheets[0];
-                for (int rowIndex = HeaderLine ? 1 : 0; rowIndex <= worksheet.Rows.LastUsedIndex; rowIndex++)
+                string code = row[0].Value.ToString();
+                if (!string.IsNullOrWhiteSpace(code))
                 {
-                    Row row = worksheet.Rows[rowIndex];
-                    if (!row.HasData)
-                    {
-                        continue;
-                    }
-
-                    string code = row[0].Value.ToString();
-                    if (!string.IsNullOrWhiteSpace(code))
-                    {
-                        ListItemDataTable.Rows.Add(new object[] { code });
-                    }
+                    ListItemDataTable.Rows.Add(new object[] { code });
                 }
             }
         }

@@ -678,7 +678,7 @@ namespace RalbeRio.Invoice
                                 case ImportPolicyType.AssignFromFileToEmpty:
                                     if (invoiceFile.InvoiceFileDataSet.InvoiceFileNote.Count > 0)
                                     {
-                                        object tmpDefaultHeadNote = invoiceFile.InvoiceFileDataSet.InvoiceFileNote.Where(HN => HN.LanguageId == SystemProfile.GetValueAsString("Data.Language.Default")).Select(HN => HN.IsNull("HeadNote") ? null : HN.HeadNote).FirstOrDefault();
+                                        object tmpDefaultHeadNote = invoiceFile.InvoiceFileDataSet.InvoiceFileNote.Where(HN => HN.LanguageId == SystemProfile.GetValueAsString("Data.Language.Default")).Select(HN => HN.IsHeadNoteNull() ? null : HN.HeadNote).FirstOrDefault();
                                         if (tmpDefaultHeadNote is string)
                                         {
                                             workInvoice.InvoiceRow.HeadNoteDefault = (string)tmpDefaultHeadNote;
@@ -715,7 +715,7 @@ namespace RalbeRio.Invoice
                                 case ImportPolicyType.AssignFromFileToEmpty:
                                     if (invoiceFile.InvoiceFileDataSet.InvoiceFileNote.Count > 0)
                                     {
-                                        object tmpHeadNoteForeign = invoiceFile.InvoiceFileDataSet.InvoiceFileNote.Where(HN => HN.LanguageId == workInvoice.InvoiceRow.LanguageId).Select(HN => HN.IsNull("HeadNote") ? null : HN.HeadNote).FirstOrDefault();
+                                        object tmpHeadNoteForeign = invoiceFile.InvoiceFileDataSet.InvoiceFileNote.Where(HN => HN.LanguageId == workInvoice.InvoiceRow.LanguageId).Select(HN => HN.IsHeadNoteNull() ? null : HN.HeadNote).FirstOrDefault();
 
                                         if (tmpHeadNoteForeign is string)
                                         {
@@ -753,7 +753,7 @@ namespace RalbeRio.Invoice
                                 case ImportPolicyType.AssignFromFileToEmpty:
                                     if (invoiceFile.InvoiceFileDataSet.InvoiceFileNote.Count > 0)
                                     {
-                                        object tmpDefaultFootNote = invoiceFile.InvoiceFileDataSet.InvoiceFileNote.Where(FN => FN.LanguageId == SystemProfile.GetValueAsString("Data.Language.Default")).Select(FN => FN.IsNull("FootNote") ? null : FN.FootNote).FirstOrDefault();
+                                        object tmpDefaultFootNote = invoiceFile.InvoiceFileDataSet.InvoiceFileNote.Where(FN => FN.LanguageId == SystemProfile.GetValueAsString("Data.Language.Default")).Select(FN => FN.IsFootNoteNull() ? null : FN.FootNote).FirstOrDefault();
 
                                         if (tmpDefaultFootNote is string)
                                         {
@@ -795,7 +795,7 @@ namespace RalbeRio.Invoice
                                 case ImportPolicyType.AssignFromFileToEmpty:
                                     if (invoiceFile.InvoiceFileDataSet.InvoiceFileNote.Count > 0)
                                     {
-                                        object tmpFootNote = invoiceFile.InvoiceFileDataSet.InvoiceFileNote.Where(FN => FN.LanguageId == workInvoice.InvoiceRow.LanguageId).Select(FN => FN.IsNull("FootNote") ? null : FN.FootNote).FirstOrDefault();
+                                        object tmpFootNote = invoiceFile.InvoiceFileDataSet.InvoiceFileNote.Where(FN => FN.LanguageId == workInvoice.InvoiceRow.LanguageId).Select(FN => FN.IsFootNoteNull() ? null : FN.FootNote).FirstOrDefault();
 
                                         if (tmpFootNote is string)
                                         {

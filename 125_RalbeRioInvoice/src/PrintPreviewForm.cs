@@ -122,9 +122,10 @@ namespace RalbeRio.Invoice
             InvoiceDataSet.InvoiceDeliveryAddressRow curDeliveryAddress = null;
             // A delivery address is printed only when exactly one current, non-deleted row exists;
             // zero or several mean none.
-            if (invoiceDataSet.InvoiceDeliveryAddress.Select(null, null, System.Data.DataViewRowState.CurrentRows).Length == 1)
+            System.Data.DataRow[] currentDeliveryAddresses = invoiceDataSet.InvoiceDeliveryAddress.Select(null, null, System.Data.DataViewRowState.CurrentRows);
+            if (currentDeliveryAddresses.Length == 1)
             {
-                curDeliveryAddress = (InvoiceDataSet.InvoiceDeliveryAddressRow)invoiceDataSet.InvoiceDeliveryAddress.Select(null, null, System.Data.DataViewRowState.CurrentRows)[0];
+                curDeliveryAddress = (InvoiceDataSet.InvoiceDeliveryAddressRow)currentDeliveryAddresses[0];
             }
 
             decimal total;

@@ -291,7 +291,7 @@ namespace RalbeRio.Invoice
             row.DescriptionDefault = (string)simplifiedInvoiceDataSet.Product.Rows[0][simplifiedInvoiceDataSet.Product.ProductNameColumn];
             row.Quantity = quantity;
             // The line value is quantity times unit price. For example, 3 × 250 gives 750.
-            row.Total = quantity * (simplifiedInvoiceDataSet.Product.Rows[0][simplifiedInvoiceDataSet.Product.ProductPriceColumn] is decimal ? (decimal)simplifiedInvoiceDataSet.Product.Rows[0][simplifiedInvoiceDataSet.Product.ProductPriceColumn] : 0);
+            row.Total = quantity * (simplifiedInvoiceDataSet.Product.Rows[0][simplifiedInvoiceDataSet.Product.ProductPriceColumn] as decimal? ?? 0);
             // UnitPrice is copied only when the column holds a decimal, and falls back to 0
             // otherwise.
             if (simplifiedInvoiceDataSet.Product.Rows[0][simplifiedInvoiceDataSet.Product.ProductPriceColumn] is decimal)

@@ -322,7 +322,7 @@ namespace QuaraTor.Firm
 				WaitBox waitBox = new WaitBox();
 				waitBox.Line = WaitBox.WaitMsgDelete;
 				waitBox.Start(WaitBox.WaitCapProcess, false);
-				SqlTransaction transaction;
+				SqlTransaction transaction = null;
 				try
 				{
 					if (Connection.State == System.Data.ConnectionState.Closed)
@@ -332,19 +332,6 @@ namespace QuaraTor.Firm
 					}
 
 					transaction = Connection.BeginTransaction();
-				}
-				catch
-				{
-					if (openedHere)
-					{
-						Connection.Close();
-					}
-
-					waitBox.Stop();
-					throw;
-				}
-				try
-				{
 					using (SqlCommand command = new SqlCommand())
 					{
 						SqlBinary sqlBinary = SqlBinary.Null;
@@ -403,7 +390,7 @@ namespace QuaraTor.Firm
 				}
 				catch (Exception error)
 				{
-					transaction.Rollback();
+					transaction?.Rollback();
 					recResult = RecResults.Initial;
 					throw error;
 				}

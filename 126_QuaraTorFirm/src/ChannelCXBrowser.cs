@@ -242,7 +242,7 @@ namespace QuaraTor.Firm
 				waitBox.Start(WaitBox.WaitCapProcess, false);
 				this.Activate();
 
-				SqlTransaction transaction;
+				SqlTransaction transaction = null;
 				try
 				{
 					// The connection is closed afterwards only if it was opened here, leaving a
@@ -256,18 +256,6 @@ namespace QuaraTor.Firm
 					// The existence check, the delete and the change-log entry share one transaction,
 					// so a failed log write also rolls back the delete.
 					transaction = Connection.BeginTransaction();
-				}
-				catch
-				{
-					if (connectionOpened)
-					{
-						Connection.Close();
-					}
-					waitBox.Stop();
-					throw;
-				}
-				try
-				{
 					using (SqlCommand command = new SqlCommand())
 					{
 						SqlBinary timestampExist = SqlBinary.Null;
@@ -323,7 +311,7 @@ namespace QuaraTor.Firm
 				}
 				catch
 				{
-					transaction.Rollback();
+					transaction?.Rollback();
 					deleteResult = RecResults.Aborted;
 					throw;
 				}

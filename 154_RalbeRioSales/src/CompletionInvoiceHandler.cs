@@ -1668,7 +1668,7 @@ namespace RalbeRio.Sales
 		/// <summary>
 		/// Header amount, tax and total are the sums of the item values, with nulls counted as 0. A
 		/// payment-based rounding difference is added to the total only, e.g. items 1,234 plus
-		/// rounding +1 gives 1,235. Any exception is swallowed and leaves the header as it was.
+		/// rounding +1 gives 1,235. Any exception is passed on to the caller.
 		/// </summary>
 		private void UpdateInvoiceTotal(InvoiceDataSet invoiceDataSet)
 		{

@@ -63,7 +63,6 @@ namespace RalbeRio.Invoice.InvoiceBuilder
 			switch (financeFufilmentDateValue)
 			{
 				case (int)FulfilmentDateMode.CurrentLedgerPeriodEnd:
-					// This takes the current ledger period end date.
 					FinanceFulfilmentDate = Globals.CurrentBookingDate.NativeValue;
 					break;
 				case (int)FulfilmentDateMode.InvoiceCreationDate:

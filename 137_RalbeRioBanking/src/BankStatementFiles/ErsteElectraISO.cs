@@ -160,11 +160,7 @@ namespace RalbeRio.Banking.BankStatementFiles
                     // When an entry has several transaction details, partner fields are
                     // overwritten and the last detail wins, while remittance text from all details
                     // is joined.
-                    if (entryDetail.TxDtls == null)
-                    {
-                        continue;
-                    }
-                    foreach (var trxDetails in entryDetail.TxDtls)
+                    foreach (var trxDetails in entryDetail.TxDtls ?? Enumerable.Empty<EntryTransaction2>())
                     {
                         if (trxDetails.Refs != null)
                         {

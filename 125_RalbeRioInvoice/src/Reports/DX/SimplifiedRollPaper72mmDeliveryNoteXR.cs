@@ -610,8 +610,7 @@ namespace RalbeRio.Invoice.Reports.DX
             // The payable amount is the sum of InvoiceTax.Total plus the invoice rounding value,
             // with a null rounding value treated as 0. For example, 1,234.40 + (-0.40) prints as
             // "1,234". With no InvoiceTax Total values the sum is treated as 0.
-            object totalObj = invoiceDataSet.InvoiceTax.Compute("Sum(Total)", "");
-            decimal total = totalObj is DBNull ? 0 : (decimal)totalObj;
+            decimal total = invoiceDataSet.InvoiceTax.Compute("Sum(Total)", "") as decimal? ?? 0m;
             decimal roundingValue = (InvoiceRow.IsRoundingValueNull() ? 0 : InvoiceRow.RoundingValue);
             this.invoiceTotalLabel.Text = string.Format("Fizetendő: {0} ", InvoiceRow.CurrencyId) + (total + roundingValue).ToString("#,0.##");
         }

@@ -607,8 +607,7 @@ namespace RalbeRio.Invoice.Reports.DX
                     taxSummaryItemAmountTableCell.WidthF = taxSummaryHeaderAmountTableCell.WidthF;
                     taxSummaryItemAmountTableCell.TextAlignment = taxSummaryHeaderAmountTableCell.TextAlignment;
                     taxSummaryItemAmountTableCell.Padding = taxSummaryHeaderAmountTableCell.Padding;
-                    // The footer sums are safe to cast here only because the empty case returned
-                    // above.
+                    // A sum over no values is taken as 0. The empty case returned above.
                     taxSummaryItemAmountTableCell.Text = (invoiceDataSet.InvoiceTax.Compute("Sum(Amount)", "") as decimal? ?? 0m).ToString("#,#.##");
                     taxSummaryItemAmountTableCell.Borders = BorderSide.Top;
                     taxSummaryFooterTableRow.Cells.Add(taxSummaryItemAmountTableCell);
