@@ -155,13 +155,15 @@ namespace Jalsanex.GALREFEN
 
         private void timerSend_Tick(object sender, EventArgs e)
         {
-            // The timer is disabled before the pass starts and is only re-armed when the worker
-            // completes, so passes never overlap and the interval counts from the end of one pass
-            // to the start of the next.
+            // The timer is disabled before the pass starts and is re-armed when the worker
+            // completes, or here when a previous pass is still finishing, so passes never overlap
+            // and the interval counts from the end of one pass to the start of the next.
             this.mTimerSend.Enabled = false;
 
             if (!this.mBackgroundWorkerSend.IsBusy)
                 this.mBackgroundWorkerSend.RunWorkerAsync();
+            else
+                this.mTimerSend.Enabled = true;
         }
 
         private void backgroundWorkerSend_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
@@ -231,12 +233,14 @@ namespace Jalsanex.GALREFEN
 
         private void timerQuery_Tick(object sender, EventArgs e)
         {
-            // Same one-shot pattern as the send timer: it is re-armed only after a successful
-            // query pass.
+            // Same one-shot pattern as the send timer: it is re-armed after a successful query
+            // pass, or here when a previous pass is still finishing.
             this.mTimerQuery.Enabled = false;
 
             if (!this.mBackgroundWorkerQuery.IsBusy)
                 this.mBackgroundWorkerQuery.RunWorkerAsync();
+            else
+                this.mTimerQuery.Enabled = true;
         }
 
         private void backgroundWorkerQuery_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
