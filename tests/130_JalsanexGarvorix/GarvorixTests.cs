@@ -89,7 +89,7 @@ namespace Tests.Garvorix
 				using (var owner = new Form())
 				using (var ui = new Ui())
 				{
-					ui.Then(ChooseFile(file));
+					ui.Then(Open(Path.GetDirectoryName(file), null)).Then(Open(file, Path.GetFileName(file)));
 					// The product list that follows cannot run here: it reads the products from SQL
 					// Server, and under Mono its designer's sorted lookups are already refused while
 					// it initializes (BindingSource.Sort between BeginInit and EndInit).
@@ -114,13 +114,18 @@ namespace Tests.Garvorix
 			Assert.Null(items[1].UnitPriceStr);
 		}
 
-		/// <summary>A step that types the file's full path into the open file dialog and presses Open.</summary>
-		private static Func<bool> ChooseFile(string path)
+		/// <summary>
+		/// A step that types a full path into the open file dialog and presses Open. A folder's path takes the dialog
+		/// there: Mono's dialog opens in the folder that it used last, kept in the user's profile across runs, and where
+		/// that folder is gone it refuses every file. A file's path waits until the dialog lists the file (listed).
+		/// </summary>
+		private static Func<bool> Open(string path, string listed)
 		{
 			return () =>
 			{
 				Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.GetType().FullName.EndsWith("DialogForm") && f.Visible);
 				if (dialog == null) return false;
+				if (listed != null && !dialog.Controls.OfType<ListView>().First().Items.Cast<ListViewItem>().Any(i => i.Text == listed)) return false;
 				dialog.Controls.OfType<ComboBox>().Last(c => c.GetType() == typeof(ComboBox)).Text = path;
 				dialog.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
 				return true;
