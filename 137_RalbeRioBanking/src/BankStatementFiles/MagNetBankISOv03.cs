@@ -182,17 +182,17 @@ namespace RalbeRio.Banking.BankStatementFiles
 
                     if (entryTx.RltdPties != null)
                     {
-                        // Dbtr, DbtrAcct, Cdtr and CdtrAcct are dereferenced without null checks,
-                        // so a related-party block lacking the expected party throws.
+                        // A missing Dbtr or Cdtr leaves the partner name empty, and a missing
+                        // DbtrAcct or CdtrAcct the partner account.
                         if (bankTransaction.Side == 1) //// Receiving transaction
                         {
-                            bankTransaction.PartnerName = entryTx.RltdPties.Dbtr.Nm;
-                            bankTransaction.PartnerAccount = ISO.CAMT.V03.Util.GetAccountNum(entryTx.RltdPties.DbtrAcct.Id);
+                            bankTransaction.PartnerName = entryTx.RltdPties.Dbtr?.Nm;
+                            bankTransaction.PartnerAccount = ISO.CAMT.V03.Util.GetAccountNum(entryTx.RltdPties.DbtrAcct?.Id);
                         }
                         else
                         {
-                            bankTransaction.PartnerName = entryTx.RltdPties.Cdtr.Nm;
-                            bankTransaction.PartnerAccount = ISO.CAMT.V03.Util.GetAccountNum(entryTx.RltdPties.CdtrAcct.Id);
+                            bankTransaction.PartnerName = entryTx.RltdPties.Cdtr?.Nm;
+                            bankTransaction.PartnerAccount = ISO.CAMT.V03.Util.GetAccountNum(entryTx.RltdPties.CdtrAcct?.Id);
                         }
                     }
 
