@@ -159,7 +159,7 @@ namespace RalbeRio.Banking.BankStatementFiles
             System.Text.StringBuilder details = new System.Text.StringBuilder();
             BankTransactionType.Value code;
 
-            foreach (EntryDetails10 entryDetail in transaction.NtryDtls)
+            foreach (EntryDetails10 entryDetail in transaction.NtryDtls ?? Enumerable.Empty<EntryDetails10>())
             {
                 foreach (EntryTransaction11 txDtl in entryDetail.TxDtls ?? Enumerable.Empty<EntryTransaction11>())
                 {
