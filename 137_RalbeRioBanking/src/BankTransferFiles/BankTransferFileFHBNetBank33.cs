@@ -279,8 +279,7 @@ WHERE
                     // e.g. "Some Bank!1051 Budapest, ...".
                     a.Add(QuotedString(string.Format("{0}!{1}", bankName.Substring(0, System.Math.Min(bankName.Length, 32)), address.Substring(0, System.Math.Min(address.Length, 50)))));
                     a.Add(QuotedString(swift));
-                    // Rounds to a whole number in every currency, so decimal parts are lost.
-                    a.Add(n.ScheduledAmount.ToString(@"0."));
+                    a.Add(n.ScheduledAmount.ToString(@"0.##", System.Globalization.CultureInfo.InvariantCulture));
 
                     /*
                      * MEGJEGYZES: devizanem itt nem n.CurrencyId, hanem this.BankAccountCurrency kel
@@ -340,7 +339,7 @@ WHERE
                     }
 
                     string dtl = sb.ToString().Trim();
-                    a.Add(dtl.Substring(0, System.Math.Min(dtl.Length, 36)));
+                    a.Add(QuotedString(dtl.Substring(0, System.Math.Min(dtl.Length, 36))));
                     // The fixed values are: no SWIFT copy requested, no fax number, and charges
                     // shared (SHA).
                     a.Add("N");
@@ -354,12 +353,12 @@ WHERE
             }
         }
         /// <summary>
-        /// Wraps the value in double quotes and writes null as ""; quotes inside the value are not
-        /// escaped.
+        /// Wraps the value in double quotes and writes null as ""; quotes inside the value are
+        /// doubled.
         /// </summary>
         private string QuotedString(string input)
         {
-            return string.Format("\"{0}\"", (input == null ? string.Empty : input));
+            return string.Format("\"{0}\"", (input == null ? string.Empty : input.Replace("\"", "\"\"")));
         }
     }
 }
