@@ -335,15 +335,16 @@ namespace RalbeRio.Banking.BankTransferFiles
 			// record strips the "HU" prefix.
 			TransferLine.AddString(partnerIban, 220, 47);
 
-			// An empty or one-character beneficiary account makes Substring throw here. Leading
-			// digits give "0" and letters give "9", although the field notes describe 1 and 2 as
-			// the IBAN and systematic codes.
-			var partnerAccountNumber = partnerIban.Substring(0, 2);
+			// An empty or one-character beneficiary account is tested as it is. Leading
+			// digits give "2" (systematic), an IBAN gives "1", and anything else gives "9".
+			var partnerAccountNumber = LeftString.Left(partnerIban, 2);
 			var partnerAccountNumberIsNumeric = "9";
 			{
 				int temp;
 				if (int.TryParse(partnerAccountNumber, out temp))
-					partnerAccountNumberIsNumeric = "0";
+					partnerAccountNumberIsNumeric = "2";
+				else if (IBAN.IsLikeThat(partnerIban))
+					partnerAccountNumberIsNumeric = "1";
 			}
 
 			// 267	   	1	1 = beneficiary számlaszáma IBAN, 
