@@ -67,7 +67,7 @@ namespace RalbeRio.Banking.BankTransferFiles
 			{
 				var oldValue = Value.Substring(0, _oldPos);
 				var oldValue2 = string.Empty;
-				if (Value.Length > (position + length)) oldValue2 = Value.Substring(position + length);
+				if (Value.Length > (_oldPos + length)) oldValue2 = Value.Substring(_oldPos + length);
 				Value = oldValue + _value + oldValue2;
 			}
 		}
