@@ -238,6 +238,8 @@ WHERE
                 return;
             }
 
+            item = item.Replace("\"", null);
+
             if (maxLength < 1)
             {
                 transferItems.Add(item);
