@@ -4,6 +4,7 @@ using System.Linq;
 using System.IO;
 using System.Text;
 using System.Data.SqlClient;
+using System.Globalization;
 
 using Jalsanex.BankingAddon;
 using Jalsanex.Validator;
@@ -376,7 +377,7 @@ WHERE
 					values.Add(QuotedString(bankSwift));
 
 					// 9.
-					values.Add(n.ScheduledAmount.ToString("0."));
+					values.Add(n.ScheduledAmount.ToString("0.##", CultureInfo.InvariantCulture));
 
 					// 10.
 					values.Add(BankAccountCurrency);
@@ -445,9 +446,9 @@ WHERE
 					// Empty detail parts leave doubled or edge spaces from the separators.
 					// Trimming removes only the edges before the text is cut to 36 characters.
 					string label = line.ToString().Trim();
-					// This label is not quoted, so a comma inside a comment or voucher number
-					// splits the column.
-					values.Add(label.Substring(0, Math.Min(label.Length, 36)));
+					// This label is quoted, so a comma inside a comment or voucher number
+					// stays in the column.
+					values.Add(QuotedString(label.Substring(0, Math.Min(label.Length, 36))));
 
 					// 13.
 					values.Add("N");
@@ -466,11 +467,12 @@ WHERE
 		}
 
 		/// <summary>
-		/// Wraps the value in double quotes. Null becomes an empty quoted field.
+		/// Wraps the value in double quotes and doubles the quotes inside. Null becomes an empty
+		/// quoted field.
 		/// </summary>
 		private string QuotedString(string input)
 		{
-			return "\"" + (input ?? String.Empty) + "\"";
+			return "\"" + (input ?? String.Empty).Replace("\"", "\"\"") + "\"";
 		}
 	}
 }
