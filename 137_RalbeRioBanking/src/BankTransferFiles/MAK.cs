@@ -100,7 +100,7 @@ namespace RalbeRio.Banking.BankTransferFiles
                 // AddString takes a 1-based start column and a width. Each field starts where the
                 // previous one ends, for example 3+8=11.
                 line.AddString(string.Format("{0:yyyyMMdd}", DateTime.Today), 3, 8);
-                line.AddString(string.Format("{0:yyyyMMdd HHmmss}", DateTime.Now), 11, 14);
+                line.AddString(string.Format("{0:yyyyMMddHHmmss}", DateTime.Now), 11, 14);
                 line.AddString(BankAccountOwner, 25, 32);
                 line.AddString(string.Empty, 57, 6);
                 line.AddString("N", 63, 1);
