@@ -306,7 +306,7 @@ namespace RalbeRio.Banking.BankTransferFiles
 			TransferLine.AddString(partnerBankNumber, 220, 47);
 
 			// 10 tétel kedvezményezett számlatípusa (0 – magyar, 9 - nemzetközi)
-			string partnerCountryCode = partnerBankNumber.Substring(0, 2);
+			string partnerCountryCode = partnerBankNumber.Length < 2 ? string.Empty : partnerBankNumber.Substring(0, 2);
 			aCountryCode = "9";
 			if (int.TryParse(partnerCountryCode, out tempInt))
 				aCountryCode = "0";
