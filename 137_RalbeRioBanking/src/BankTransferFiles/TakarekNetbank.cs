@@ -235,9 +235,11 @@ WHERE
             TransferLine.AddString(checkValue, 70, 1); // account indicator
             TransferLine.AddString(BankAccountOwner, 71, 140); // debet account owner
             // The partner account is written as given, without removing non-alphanumeric
-            // characters. A null or 1-character account throws at Substring.
-            TransferLine.AddString(bankTransfer.PartnerBankAccountNumber, 220, 47); // credit account number
-            var checkCredit = bankTransfer.PartnerBankAccountNumber.Substring(0, 2);
+            // characters. A null account is written as empty, and one shorter than 2 characters
+            // is marked "9".
+            var partnerAccountNumber = bankTransfer.PartnerBankAccountNumber ?? string.Empty;
+            TransferLine.AddString(partnerAccountNumber, 220, 47); // credit account number
+            var checkCredit = partnerAccountNumber.Length >= 2 ? partnerAccountNumber.Substring(0, 2) : string.Empty;
             checkValue = "9";
             if (Int32.TryParse(checkCredit, out result)) checkValue = "0";
             TransferLine.AddString(checkValue, 267, 1); // account indicator
