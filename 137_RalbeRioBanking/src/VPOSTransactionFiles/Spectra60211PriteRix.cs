@@ -94,13 +94,12 @@ namespace RalbeRio.Banking.VPOSTransactionFiles
 											t.CompletionDate = d.Date; // ..és a teljesítés időpontja sem: jöjjön a napi kimutatás naptári dátuma
 										}
 									}
-									// The comparison includes the time of day. A date taken from
+									// The comparison ignores the time of day. A date taken from
 									// creddt or the day attribute is midnight. One taken from
-									// DTOPEA keeps its time, so it matches only that exact
-									// instant.
+									// DTOPEA keeps its time, but matches its calendar day.
 									if (completionDate.HasValue)
 									{
-										if (!completionDate.Value.Equals(t.CompletionDate))
+										if (!completionDate.Value.Date.Equals(t.CompletionDate.Value.Date))
 										{
 											continue;
 										}
