@@ -256,6 +256,7 @@ namespace Jalsanex.Peripheral
             }
             catch (Exception e)
             {
+                Connected = false;
                 CloseStream();
                 mState = State.Error;
                 Error = e.Message;
@@ -304,6 +305,7 @@ namespace Jalsanex.Peripheral
             }
             catch (Exception e)
             {
+                Connected = false;
                 CloseStream();
                 mState = State.Error;
                 Error = e.Message;
