@@ -119,11 +119,10 @@ namespace Jalsanex.Db.Creator.Actions
 				if(CMessageBox.Show(LocalText.ConfirmCancelUpdate, CMessageBox.CapConfirmation, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
 				{
 					mStopSignal = true;
+					// ActionBtn is disabled once the user confirmed. mBusy is set back to false
+					// when DoWork ends.
+					mBusy = true;
 				}
-
-				// ActionBtn is disabled here whether or not the user confirmed. The next line that
-				// sets mBusy back to false is in the catch of DoWork.
-				mBusy = true;
 			}
 
 			UpdateStatus();
@@ -327,9 +326,9 @@ namespace Jalsanex.Db.Creator.Actions
 			{
 				mStatusException = ex;
 				mStatusLog.Append(ex.ToString());
-				mBusy = false;
 			}
 
+			mBusy = false;
 			mRunning = false;
 		}
 
