@@ -147,7 +147,7 @@ namespace Jalsanex.Db.Creator.Actions
                         using (var connection = ConnectionManager.GetSqlConnection())
                         using (new LocalOpen(connection))
                         {
-                            var manager = new ContoDbManager(newDbName, null, null);
+                            var manager = new ContoDbManager(newDbName, connection, null);
                             manager.Create(
                                 dbExists,
                                 newDbName,
@@ -178,7 +178,7 @@ namespace Jalsanex.Db.Creator.Actions
                             using (var connection = ConnectionManager.GetSqlConnection())
                             using (new LocalOpen(connection))
                             {
-                                var manager = new ContoDbManager(newDbName, null, null);
+                                var manager = new ContoDbManager(newDbName, connection, null);
                                 manager.Drop(false);
                             }
                         }
