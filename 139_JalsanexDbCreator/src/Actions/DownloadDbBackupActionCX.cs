@@ -114,12 +114,12 @@ namespace Jalsanex.Db.Creator.Actions
                             defaultButton: MessageBoxDefaultButton.Button2) == DialogResult.Yes)
                 {
                     mStopSignal = true;
+                    // Keeps the action button disabled until the worker clears mBusy, so a second
+                    // click can't land during the stop.
+                    mBusy = true;
                 }
 
                 mPauseSignal = false;
-                // Keeps the action button disabled until the worker clears mBusy, so a second
-                // click can't land during the stop.
-                mBusy = true;
             }
 
             UpdateStatus();
@@ -192,10 +192,12 @@ namespace Jalsanex.Db.Creator.Actions
                             var reader = command.ExecuteReader(CommandBehavior.SequentialAccess);
 
                             // An empty result ends the run without writing a file. It counts as
-                            // neither a cancel nor a failure, and mRunning is still cleared at the
-                            // end of the method.
+                            // neither a cancel nor a failure, and mRunning is cleared before
+                            // returning.
                             if (!reader.Read())
                             {
+                                mBusy = false;
+                                mRunning = false;
                                 return;
                             }
 
