@@ -119,13 +119,16 @@ namespace Jalsanex.Db.Creator
 
         /// <summary>
         /// Maps a navigator activity Guid to its action, or null if the Guid is not handled here.
-        /// The focused database name is read when the action is built, not when it runs, and is
-        /// empty when no row is focused.
+        /// The focused database name is read when the action runs, and is empty when no row is
+        /// focused.
         /// </summary>
         private Action GetMainAction(Activity activity)
         {
-            CatalogDataSet.CatalogRow catalogRow = firmsGridView.GetFocusedDataRow() as CatalogDataSet.CatalogRow;
-            string catalog = catalogRow == null ? string.Empty : catalogRow.Name;
+            Func<string> catalog = () =>
+            {
+                CatalogDataSet.CatalogRow catalogRow = firmsGridView.GetFocusedDataRow() as CatalogDataSet.CatalogRow;
+                return catalogRow == null ? string.Empty : catalogRow.Name;
+            };
 
             switch (activity.Guid.ToString())
             {
@@ -163,14 +166,14 @@ namespace Jalsanex.Db.Creator
                     return () =>
                     {
                         // Shown without a dialog, so several script windows can be open at once.
-                        var form = new CustomScriptForm(catalog, false);
+                        var form = new CustomScriptForm(catalog(), false);
                         form.SafeShow();
                     };
 
                 case "470db42f-8b12-43a2-be51-db900b1bb147":    // egyedi SQL adatbázisra
                     return () =>
                     {
-                        var form = new CustomScriptForm(catalog, true);
+                        var form = new CustomScriptForm(catalog(), true);
                         form.SafeShow();
                     };
 
@@ -191,8 +194,10 @@ namespace Jalsanex.Db.Creator
                 case "2d168011-220e-46a9-a282-65bab39c29a4":    // API szolgáltatói beállítás
                     return new Action(() =>
                         {
-                            new APIProviderConfigurationActionCX(this.catalogDataSet)
-                                .SafeShowDialog();
+                            using (var form = new APIProviderConfigurationActionCX(this.catalogDataSet))
+                            {
+                                form.SafeShowDialog();
+                            }
                         });
             }
             return null;
@@ -351,6 +356,7 @@ namespace Jalsanex.Db.Creator
                 CatalogDataSet.CatalogRow row = this.catalogDataSet.Catalog.NewCatalogRow();
                 row.Name = form.NewDbName;
                 row.Firm = form.FirmName;
+                row.TypeId = 1;
                 row.Revision = form.Revision;
                 row.Size = ByteSize.SizeSuffix(dbManager.GetSize(), 1, "0 byte");
                 this.catalogDataSet.Catalog.AddCatalogRow(row);
@@ -402,6 +408,7 @@ namespace Jalsanex.Db.Creator
                     CatalogDataSet.CatalogRow row = this.catalogDataSet.Catalog.NewCatalogRow();
                     row.Name = action.NewDbName;
                     row.Firm = action.FirmName;
+                    row.TypeId = 1;
                     row.Revision = action.Revision;
                     row.Size = ByteSize.SizeSuffix(destDb.GetSize(), 1, "0 byte");
                     this.catalogDataSet.Catalog.AddCatalogRow(row);
