@@ -628,7 +628,7 @@ public sealed class FinanceBank : ConnectedObject
 					// if it is booked in loc cur partner amount must be equal to item amount
 					if (itemrow.PartnerCurrencyId.Equals(FinanceBankFileRow.CurrencyId))
 					{
-						if (!itemrow.PartnerAmount.Equals(itemrow.Amount))
+						if (!itemrow.IsPartnerAmountNull() && !itemrow.PartnerAmount.Equals(itemrow.Amount))
 						{
 							transactionRow.RowError = itemrow.RowError = LocalText.FinanceBankItemAmountDifference;
 							isChecked = true;
@@ -875,7 +875,7 @@ public sealed class FinanceBank : ConnectedObject
 				// if it is booked in loc cur partner amount must be equal to item amount
 				if (itemrow.PartnerCurrencyId.Equals(FinanceBankFileRow.CurrencyId))
 				{
-					if (!itemrow.PartnerAmount.Equals(itemrow.Amount))
+					if (!itemrow.IsPartnerAmountNull() && !itemrow.PartnerAmount.Equals(itemrow.Amount))
 					{
 						transactionRow.RowError = itemrow.RowError = LocalText.FinanceBankItemAmountDifference;
 					}
