@@ -54,6 +54,7 @@ namespace WelnoLix.Bank
             // Expects the DataSet to hold a row already; FinanceBankFileRow returns null on an
             // empty table, and this line would then throw.
             mId = FinanceBankFileRow.Id;
+            mTaxYearId = FinanceBankFileRow.TaxYearId;
             IsNewRec = FinanceBankFileRow.Id <= 0;
         }
 
@@ -100,21 +101,6 @@ namespace WelnoLix.Bank
                 throw new InvalidValueException(LocalText.SameTaxYearError);
             }
 
-            // Kept before clearing, because the new avatar is linked to the old one after the
-            // insert.
-            int originalAvatarId = FinanceBankFileRow.AvatarId;
-            mTaxYearId = destinationTaxYearId;
-
-            // AcceptChanges must come first; SetAdded only works on an Unchanged row.
-            FinanceBankFileRow.AcceptChanges();
-            FinanceBankFileRow.SetAdded();
-            FinanceBankFileRow.SetAvatarIdNull();
-            FinanceBankFileRow.TaxYearId = mTaxYearId;
-            FinanceBankFileRow.StartingBalance = 0;
-            FinanceBankFileRow.StartingRate = 0;
-            // The copy starts with zero balance and rate and no lock date.
-            FinanceBankFileRow.SetLockedUntilNull();
-
             if (!FinanceBankFileRow.IsAccountIdNull())
             {
                 // The account must have a successor in the target year; without one, this throws
@@ -130,6 +116,21 @@ namespace WelnoLix.Bank
                     throw new InvalidValueException(LocalText.AccountContinuationMissing);
                 }
             }
+
+            // Kept before clearing, because the new avatar is linked to the old one after the
+            // insert.
+            int originalAvatarId = FinanceBankFileRow.AvatarId;
+            mTaxYearId = destinationTaxYearId;
+
+            // AcceptChanges must come first; SetAdded only works on an Unchanged row.
+            FinanceBankFileRow.AcceptChanges();
+            FinanceBankFileRow.SetAdded();
+            FinanceBankFileRow.SetAvatarIdNull();
+            FinanceBankFileRow.TaxYearId = mTaxYearId;
+            FinanceBankFileRow.StartingBalance = 0;
+            FinanceBankFileRow.StartingRate = 0;
+            // The copy starts with zero balance and rate and no lock date.
+            FinanceBankFileRow.SetLockedUntilNull();
 
             Store();
 
