@@ -898,12 +898,11 @@ namespace WelnoLix
 			Formats format = mTaxYear.VoucherFormat;
 
 			int digits = mTaxYear.VoucherDigits;
-			string sepFirst = mTaxYear.VoucherSepFirst;
-			string sepLast = mTaxYear.VoucherSepLast;
+			string sepFirst = Regex.Escape(mTaxYear.VoucherSepFirst ?? string.Empty);
+			string sepLast = Regex.Escape(mTaxYear.VoucherSepLast ?? string.Empty);
 
 			// "{n,}" means at least n digits, so longer numbers also match. With 0 digits the
-			// number part may be empty. The separators go into the pattern as regex text, without
-			// escaping.
+			// number part may be empty. The separators are escaped, so they match literally.
 			string digitPattern = @"\d{" + digits.ToString() + ",}";
 			string yearPattern = @"\d{4}";
 

@@ -70,10 +70,10 @@ namespace WelnoLix.Bank
 		{
 			mTaxYear = new TaxYear(TaxYearId, Connection, Transaction);
 			SetupVoucherPattern();
-			// The collector table is not cleared here, so calling Load again on the same instance
-			// refills it on top of rows already present. The primary key on BankItemTemplateId and
-			// CollectorId would make such duplicates fail.
+			// Both tables are cleared here, so calling Load again on the same instance refills
+			// them from scratch.
 			mBankItemTemplateDataTable.Clear();
+			mBankItemTemplateCollectorDataTable.Clear();
 			IdColumnIndex = 0;
 			DetailColumnIndex = 0;
 
@@ -969,8 +969,8 @@ WHERE
 		{
 			VoucherNumber.Formats Format = mTaxYear.VoucherFormat;
 			int NumberDigits = mTaxYear.VoucherDigits;
-			string SepFirst = mTaxYear.VoucherSepFirst;
-			string SepLast = mTaxYear.VoucherSepLast;
+			string SepFirst = Regex.Escape(mTaxYear.VoucherSepFirst ?? string.Empty);
+			string SepLast = Regex.Escape(mTaxYear.VoucherSepLast ?? string.Empty);
 
 			// The digit count is a minimum ({n,}), so longer numbers also match.
 			string p_Number = "\\d{" + NumberDigits.ToString() + ",}";
@@ -985,8 +985,8 @@ WHERE
 			switch (Format)
 			{
 				case VoucherNumber.Formats.NSY:
-					// The separators are inserted without escaping, so separators that are regex
-					// metacharacters act as regex syntax.
+					// The separators are escaped above, so regex metacharacters in them match
+					// literally.
 					pattern = p_Number + SepFirst + @"(\w*" + SepLast + @"|\b)" + p_Year;
 					break;
 				case VoucherNumber.Formats.NYS:
@@ -1124,8 +1124,7 @@ WHERE
 				rate1 = ExchangeRate.Get(bankTransactionRow.CompletionDate, bankFileRow.CurrencyExchangeType, financeBankItemRow.PartnerCurrencyId, transactionPartnerCurrencyId, Connection, Transaction);
 			}
 			decimal partnerAmount = remainedAmount;
-			// A zero rate leaves partnerAmount at the full remaining amount, and the division on
-			// the next line would then throw DivideByZeroException.
+			// A zero rate leaves PartnerAmount unset, so no item or acquittance is added.
 			if(rate1 != 0)
 			{
 				// With getSumItemAmount the item is capped by what the transaction still has free
@@ -1136,12 +1135,12 @@ WHERE
 					decimal sumItemAmount = GetSumItemAmount(bankTransactionRow, financeBankItemDataTable);
 					partnerAmount = Math.Min(remainedAmount * rate1, transactionPartnerAmount - sumItemAmount);
 				}
+				// The stored partner amount is partnerAmount / rate1 rounded to 2 places, converting
+				// back from the transaction partner currency to the voucher currency. Example: 100
+				// remaining at rate1 400 against a transaction of 30000 gives min(40000, 30000) =
+				// 30000, so the stored value is 75.00.
+				financeBankItemRow.PartnerAmount = Math.Round(partnerAmount / rate1, 2, MidpointRounding.AwayFromZero);
 			}
-			// The stored partner amount is partnerAmount / rate1 rounded to 2 places, converting
-			// back from the transaction partner currency to the voucher currency. Example: 100
-			// remaining at rate1 400 against a transaction of 30000 gives min(40000, 30000) =
-			// 30000, so the stored value is 75.00.
-			financeBankItemRow.PartnerAmount = Math.Round(partnerAmount / rate1, 2, MidpointRounding.AwayFromZero);
 			if (!financeBankItemRow.IsPartnerAmountNull())
 			{
 				// Amount takes partnerAmount in the transaction partner currency, not
@@ -2271,8 +2270,8 @@ WHERE
 			{
 				if (!financeBankItemRow.IsPartnerCurrencyIdNull())
 				{
-					// The rate here is requested from the partner currency to itself.
-					rate = ExchangeRate.Get(bankTransactionRow.CompletionDate, bankFileRow.CurrencyExchangeType, financeBankItemRow.PartnerCurrencyId, financeBankItemRow.PartnerCurrencyId, Connection, Transaction);
+					// The rate converts from the partner currency to the statement file currency.
+					rate = ExchangeRate.Get(bankTransactionRow.CompletionDate, bankFileRow.CurrencyExchangeType, financeBankItemRow.PartnerCurrencyId, bankFileRow.CurrencyId, Connection, Transaction);
 				}
 				if (rate != 0)
 				{
@@ -3127,7 +3126,7 @@ WHERE
 			{
 				// The statement's own account number is passed as the liability reference, so the
 				// search is for planned payments generated for this bank account.
-				int liabilityId = FindLiability(bankFileRow.NumberOnStatement, bankTransactionRow.PartnerAmount, bankTransactionRow.PartnerCurrencyId, treasuryAccountId);
+				int liabilityId = FindLiability(bankFileRow.NumberOnStatement, bankTransactionRow.IsPartnerAmountNull() ? bankTransactionRow.Amount : bankTransactionRow.PartnerAmount, bankTransactionRow.IsPartnerCurrencyIdNull() ? bankFileRow.CurrencyId : bankTransactionRow.PartnerCurrencyId, treasuryAccountId);
 				if (liabilityId > 0)
 				{
 					CreateLiabilityItemRow(liabilityId, bankFileRow, bankRow, bankTransactionRow);
@@ -3151,7 +3150,7 @@ WHERE
 
 			if (employeeId > 0)
 			{
-				int liabilityId = FindWageLiability(bankFileRow.NumberOnStatement, bankTransactionRow.PartnerAmount, bankTransactionRow.PartnerCurrencyId, employeeId);
+				int liabilityId = FindWageLiability(bankFileRow.NumberOnStatement, bankTransactionRow.IsPartnerAmountNull() ? bankTransactionRow.Amount : bankTransactionRow.PartnerAmount, bankTransactionRow.IsPartnerCurrencyIdNull() ? bankFileRow.CurrencyId : bankTransactionRow.PartnerCurrencyId, employeeId);
 				if (liabilityId > 0)
 				{
 					CreateLiabilityItemRow(liabilityId, bankFileRow, bankRow, bankTransactionRow);
@@ -3166,7 +3165,7 @@ WHERE
 
 			if (partnerId < 1)
 			{
-				partnerId = FindPartner(partnerAccountNumber);
+				partnerId = Math.Max(FindPartner(partnerAccountNumber), 0);
 				if (partnerId > 0)
 				{
 					// A partner found by account number is written back to the transaction and
