@@ -356,9 +356,10 @@ namespace WelnoLix
                         OpenedHere = true;
                     }
 
-                    SqlTransaction trn = this.Connection.BeginTransaction();
+                    SqlTransaction trn = null;
                     try
                     {
+                        trn = this.Connection.BeginTransaction();
                         using (SqlCommand cmd = new SqlCommand())
                         {
                             SqlBinary SqlTimestamp = SqlBinary.Null;
@@ -419,7 +420,7 @@ namespace WelnoLix
                     }
                     catch (Exception ex)
                     {
-                        trn.Rollback();
+                        trn?.Rollback();
                         Result = RecResults.Cancelled;
                         throw ex;
                     }
