@@ -462,17 +462,18 @@ namespace WelnoLix
                 bool newOpenned = false;
                 WaitBox wb = new WaitBox { Line = WaitBox.WaitMsgDelete };
                 wb.Start(WaitBox.WaitCapProcess, false);
-                // The connection is opened only if it was closed, and the finally block closes it
-                // only in that case, so a connection the base class keeps open stays open.
-                if (Connection.State == ConnectionState.Closed)
-                {
-                    Connection.Open();
-                    newOpenned = true;
-                }
-
-                SqlTransaction tr = Connection.BeginTransaction();
+                SqlTransaction tr = null;
                 try
                 {
+                    // The connection is opened only if it was closed, and the finally block closes it
+                    // only in that case, so a connection the base class keeps open stays open.
+                    if (Connection.State == ConnectionState.Closed)
+                    {
+                        Connection.Open();
+                        newOpenned = true;
+                    }
+
+                    tr = Connection.BeginTransaction();
                     using (SqlCommand cmd = new SqlCommand())
                     {
                         System.Data.SqlTypes.SqlBinary timestamp = System.Data.SqlTypes.SqlBinary.Null;
@@ -541,7 +542,7 @@ namespace WelnoLix
                     // On any failure the transaction is rolled back and the result reset to 0, so
                     // ShowRecDeleteResult reports no outcome. The exception is rethrown to the
                     // outer handlers, which show the message.
-                    tr.Rollback();
+                    tr?.Rollback();
                     dr = 0;
                     throw (ex);
                 }
