@@ -297,7 +297,8 @@ namespace WelnoLix
                 bankStatementId = (int)this.statementCombo.EditValue;
             }
 
-            if (bankStatementId > 0 && this.mBankStatementFile != null)
+            if (bankStatementId > 0 && this.mBankStatementFile != null
+                && this.StatementTable.Select("Id = " + bankStatementId).Length > 0)
             {
                 // The lookup runs on the file's full Statements list, not the per-account list
                 // that fills the combo.
