@@ -668,7 +668,7 @@ namespace WelnoLix {
 				case RecResults.Success:
 					resultsGrid.SuspendLayout();
 					RefillPayables();
-					SetPrimaryKey(0, dueDate);
+					SetPrimaryKey(id, dueDate);
 					resultsGrid.ResumeLayout(false);
 					break;
 				case RecResults.Changed:
@@ -790,9 +790,10 @@ namespace WelnoLix {
 				}
 			}
 
-			foreach (var row in selectedPayables) {
+			foreach (var row in bankTransferExportDataSet.Payables) {
 				row.ClearErrors();
-
+			}
+			foreach (var row in selectedPayables) {
 				if (row.IsPartnerBankAccountNumberNull()) {
 					row.SetColumnError(colPartnerBankAccountNumber.FieldName, LocalText.BankTransferExport_ErrPartnerBankAccountNull);
 				}
@@ -1270,9 +1271,13 @@ namespace WelnoLix {
 			}
 			catch {
 				transaction.Rollback();
-				// Runs in every mode, including group export. This depends on OnPerformAction
-				// having refused to start while mBankTransferFile is null.
-				mBankTransferFile.DeleteOutput();
+				// Group export wrote its own file, which is removed here. Other modes depend on
+				// OnPerformAction having refused to start while mBankTransferFile is null.
+				if (Settings.Group) {
+					if (File.Exists(Settings.FileName)) File.Delete(Settings.FileName);
+				} else {
+					mBankTransferFile.DeleteOutput();
+				}
 				throw;
 			}
 			finally {
