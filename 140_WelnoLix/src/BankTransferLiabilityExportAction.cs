@@ -257,7 +257,7 @@ namespace WelnoLix
                 throw new NoNullAllowedException(this.fileNameLabel.Text);
             }
 
-            if (this.bankTransferLiabilityExportDataSet.Liabilities.Count < 1)
+            if (this.bankTransferLiabilityExportDataSet.Liabilities.Select("Selected = 1").Length < 1)
             {
                 throw new InvalidValueException(CMessageBox.MsgWarTableEmpty);
             }
@@ -412,7 +412,7 @@ namespace WelnoLix
                 {
                     if (!row.Selected) continue;
                     i += 1;
-                    this.mWaitBox.Line = string.Format("{0} {1}/{2}", WaitBox.WaitMsgProcess, count, i);
+                    this.mWaitBox.Line = string.Format("{0} {1}/{2}", WaitBox.WaitMsgProcess, i, count);
 
                     // Every transfer goes to the same partner name. The treasury account number is
                     // stripped to letters and digits, and the amount is CurrentAmount when set,
@@ -465,7 +465,7 @@ namespace WelnoLix
                     {
                         if (!row.Selected) continue;
                         i += 1;
-                        this.mWaitBox.Line = string.Format("{0} {1}/{2}", WaitBox.WaitMsgProcess, count, i);
+                        this.mWaitBox.Line = string.Format("{0} {1}/{2}", WaitBox.WaitMsgProcess, i, count);
 
                         paramSrcAvatarId.Value = row.AvatarId;
                         // This must give the same date as the transfer built above, so both call
@@ -673,8 +673,8 @@ namespace WelnoLix
             {
                 // Change events are suppressed during the refill, and the bindings are reset once
                 // afterwards. The account returned by the browser is then selected. The
-                // account-dependent state is rebuilt only when that id differs from the previous
-                // one.
+                // account-dependent state is rebuilt after every refill, since the account's data
+                // may have changed.
                 this.bankAccountBindingSource.RaiseListChangedEvents = false;
                 this.bankAccountTableAdapter.Fill(this.bankTransferLiabilityExportDataSet.BankAccount);
             }
@@ -685,10 +685,7 @@ namespace WelnoLix
                 this.bankAccountCombo.SelectedValue = newId;
             }
 
-            if (id != newId)
-            {
-                this.OnBankAccountChanged();
-            }
+            this.OnBankAccountChanged();
         }
 
         private void currencyLabel_Click(object sender, EventArgs e)
