@@ -456,8 +456,8 @@ namespace WelnoLix
 
 				mBankTransferFile.BankTransfers.Clear();
 				int j = 0;
-				// COUNT skips rows with a null AvatarId. The progress line prints the total before
-				// the counter, e.g. "... 5/3" on the third of five rows.
+				// COUNT skips rows with a null AvatarId. The progress line prints the counter before
+				// the total, e.g. "... 3/5" on the third of five rows.
 				int tot = (int)bankTransferWageExportDataSet.Liabilities.Compute("COUNT(AvatarId)", "Selected = 1");
 
 				// LiabilitiesRow
@@ -467,7 +467,7 @@ namespace WelnoLix
 
 					// Sor számláló és folyamatjelző
 					j++;
-					mWaitBox.Line = string.Format("{0} {1}/{2}", WaitBox.WaitMsgProcess, tot, j);
+					mWaitBox.Line = string.Format("{0} {1}/{2}", WaitBox.WaitMsgProcess, j, tot);
 
 					// BankTransfer létrehozása
 					BankTransfer bt = new BankTransfer();
@@ -538,7 +538,7 @@ namespace WelnoLix
 
 						// Sor számláló és folyamatjelző
 						j++;
-						mWaitBox.Line = string.Format("{0} {1}/{2}", WaitBox.WaitMsgProcess, tot, j);
+						mWaitBox.Line = string.Format("{0} {1}/{2}", WaitBox.WaitMsgProcess, j, tot);
 
 						// Add parameters value
 						inSrcAvatarId.Value = row.AvatarId;
@@ -558,9 +558,15 @@ namespace WelnoLix
 			}
 			catch (Exception exc)
 			{
-				trans.Rollback();
-				// Delete the saved file (if exists).
-				mBankTransferFile.DeleteOutput();
+				try
+				{
+					trans.Rollback();
+				}
+				finally
+				{
+					// Delete the saved file (if exists).
+					mBankTransferFile.DeleteOutput();
+				}
 				throw exc;
 			}
 			finally
@@ -795,12 +801,9 @@ namespace WelnoLix
 				bankAccountCombo.SelectedValue = newValue;
 			}
 
-			// OnBankAccountChanged runs only when the id changed, because setting SelectedValue in
-			// code does not raise SelectionChangeCommitted.
-			if (oldValue != newValue)
-			{
-				OnBankAccountChanged();
-			}
+			// OnBankAccountChanged runs after every refill, because setting SelectedValue in
+			// code does not raise SelectionChangeCommitted and the account's data may have changed.
+			OnBankAccountChanged();
 		}
 
 		// ---------------------------------------------------------------
