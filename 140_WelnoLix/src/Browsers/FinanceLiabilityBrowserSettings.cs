@@ -47,7 +47,7 @@ namespace WelnoLix.Browsers
         /// 未払いのみ表示がチェックされた場合はture
         /// </summary>
         [DefaultValue(true)]
-        public bool WithArrearsOnly { get; set; }
+        public bool WithArrearsOnly { get; set; } = true;
 
         /// <summary>
         /// 計上予定を表示がチェックされた場合はture
