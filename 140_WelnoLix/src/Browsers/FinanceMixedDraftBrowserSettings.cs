@@ -113,7 +113,7 @@ namespace WelnoLix.Browsers
         /// attribute alone decides whether it is written.
         /// </summary>
         [DefaultValue(-1)]
-        public int LayerFilter { get; set; }
+        public int LayerFilter { get; set; } = -1;
 
         public void ResetLayerFilter()
         {
