@@ -254,7 +254,7 @@ namespace WelnoLix.Cash
                     voucherNumber.Sign = (string)this.financeCashFileDataSet.FinanceCashFile.Rows[0][this.financeCashFileDataSet.FinanceCashFile.VoucherSignColumn];
 
                 // den Beleg im Kassenbuch ablegen
-                this.financeCashDataSet.FinanceCash.Rows[0][this.financeCashDataSet.FinanceCash.VoucherNumColumn] = prefix = prefix + taxYear.VoucherSepFirst + voucherNumber.ToString();
+                this.financeCashDataSet.FinanceCash.Rows[0][this.financeCashDataSet.FinanceCash.VoucherNumColumn] = prefix = prefix + taxYear[this.financeCashFileDataSet.TaxYear.VoucherSepFirstColumn] + voucherNumber.ToString();
 
 				// aktualisierte Belegnummer in der Datenbank ablegen 
 				cashTa.Update(this.financeCashDataSet.FinanceCash);
