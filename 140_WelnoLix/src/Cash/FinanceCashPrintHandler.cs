@@ -162,6 +162,7 @@ INSERT INTO dbo.FileStore (SrcAvatarId, CreateDate, AccessLevelId, IsGenerated, 
 SET @FilestoreId = SCOPE_IDENTITY()
 UPDATE dbo.FinanceCash SET ImageFileStoreId = @FilestoreId WHERE Id = @CashId
 INSERT INTO dbo.Attachment (FromAvatarId, ToFileStoreId, IsGenerated, isDefault)VALUES (@CashAvatarId, @FilestoreId, 1, 1)
+SELECT @FilestoreId
 ";
             using (SqlCommand sqlCommand = base.CreateSqlCommand())
             {
@@ -173,7 +174,9 @@ INSERT INTO dbo.Attachment (FromAvatarId, ToFileStoreId, IsGenerated, isDefault)
                 sqlCommand.Parameters.AddWithValue("@FileImage", fstream);
                 sqlCommand.Parameters.AddWithValue("@FileContent", xmlcontent);
                 sqlCommand.Parameters.AddWithValue("@VoucherNum", vouchernum);
-                sqlCommand.ExecuteNonQuery();
+                object fileStoreId = sqlCommand.ExecuteScalar();
+                financeCashDataSet.FinanceCash.Rows[0][financeCashDataSet.FinanceCash.ImageFileStoreIdColumn] = fileStoreId;
+                financeCashDataSet.FinanceCash.Rows[0].AcceptChanges();
             }
         }
 
@@ -184,17 +187,19 @@ INSERT INTO dbo.Attachment (FromAvatarId, ToFileStoreId, IsGenerated, isDefault)
         private void ChangeFileStremInDB(Byte[] fstream, String xmlcontent, Int32 AFileStoreId)
         {
             const string updText = "UPDATE dbo.FileStore SET CreateDate = getdate(), LinkedText = @FileContent, FileContent = @FileImage WHERE Id = @FileStoreId";
-            SqlCommand sqlInitCommand = new SqlCommand(updText, this.Connection, this.Transaction);
-            sqlInitCommand.CommandTimeout = 9999;
-            sqlInitCommand.Parameters.Add("@FileImage", System.Data.SqlDbType.VarBinary);
-            sqlInitCommand.Parameters["@FileImage"].Value = fstream;
-            // A size of 0 leaves the length to be set from the value, so the text is not cut
-            // short.
-            sqlInitCommand.Parameters.Add("@FileContent", System.Data.SqlDbType.NVarChar, 0);
-            sqlInitCommand.Parameters["@FileContent"].Value = xmlcontent;
-            sqlInitCommand.Parameters.Add("@FileStoreId", System.Data.SqlDbType.Int);
-            sqlInitCommand.Parameters["@FileStoreId"].Value = AFileStoreId;
-            sqlInitCommand.ExecuteNonQuery();
+            using (SqlCommand sqlInitCommand = new SqlCommand(updText, this.Connection, this.Transaction))
+            {
+                sqlInitCommand.CommandTimeout = 9999;
+                sqlInitCommand.Parameters.Add("@FileImage", System.Data.SqlDbType.VarBinary);
+                sqlInitCommand.Parameters["@FileImage"].Value = fstream;
+                // A size of 0 leaves the length to be set from the value, so the text is not cut
+                // short.
+                sqlInitCommand.Parameters.Add("@FileContent", System.Data.SqlDbType.NVarChar, 0);
+                sqlInitCommand.Parameters["@FileContent"].Value = xmlcontent;
+                sqlInitCommand.Parameters.Add("@FileStoreId", System.Data.SqlDbType.Int);
+                sqlInitCommand.Parameters["@FileStoreId"].Value = AFileStoreId;
+                sqlInitCommand.ExecuteNonQuery();
+            }
         }
         #endregion
 
