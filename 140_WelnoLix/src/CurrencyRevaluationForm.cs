@@ -276,6 +276,8 @@ namespace WelnoLix
                 }
                 finally
                 {
+                    ts.Dispose();
+                    cn.Dispose();
                     cn = null;
                     ts = null;
                     // Runs on success and on failure, so the progress box always closes.
