@@ -1061,10 +1061,11 @@ namespace WelnoLix
             int ordinalNumber = 0;
             //
             DateTime serverTimestamp = ConnectionManager.GetServerTimeStamp(connection, transaction);
-            // The base currency and the exchange-rate type are read from the first row of the
-            // TaxYear table.
-            string baseCurrencyId = (string)defaultInterestChargeDataSet.TaxYear.Rows[0][defaultInterestChargeDataSet.TaxYear.CurrencyIdColumn];
-            int exchangeRateType = (int)defaultInterestChargeDataSet.TaxYear.Rows[0][defaultInterestChargeDataSet.TaxYear.BookingExchangeTypeColumn];
+            // The base currency and the exchange-rate type are read from the selected tax year's
+            // row of the TaxYear table.
+            DataRow taxYearRow = ((DataRowView)taxYearBindingSource.Current).Row;
+            string baseCurrencyId = (string)taxYearRow[defaultInterestChargeDataSet.TaxYear.CurrencyIdColumn];
+            int exchangeRateType = (int)taxYearRow[defaultInterestChargeDataSet.TaxYear.BookingExchangeTypeColumn];
             foreach (var partner in partnerList)
             {
                 // An abort stops at a partner boundary. Documents saved for earlier partners stay
