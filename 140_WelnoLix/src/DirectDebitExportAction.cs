@@ -429,7 +429,7 @@ namespace WelnoLix
 							recordCounter++;
 
 							// WaitBox
-							this.mWaitBox.Line = String.Format("{0} {1}/{2}", WaitBox.WaitMsgSave, this.directDebitExportDataSet.Receivables.Count, recordCounter);
+							this.mWaitBox.Line = String.Format("{0} {1}/{2}", WaitBox.WaitMsgSave, recordCounter, this.directDebitExportDataSet.Receivables.Count);
 
 							// When a completion date is set, it replaces each row's DueDate both
 							// in the file and in the inserted payment row. OnValidate checks
@@ -442,7 +442,7 @@ namespace WelnoLix
 							// The custom format rounds the amount to whole units and zero-pads to
 							// 10 digits, so 12345.67 is written as "0000012346".
 							writer.Write(String.Format("{0:0000000000}", r.ScheduledAmount));	// 10 ééééééÖÖ,ÖÖ	Összeg
-							amountSum += r.ScheduledAmount;							// + Összeg összesítése
+							amountSum += Decimal.Parse(String.Format("{0:0000000000}", r.ScheduledAmount));							// + Összeg összesítése
 							holdString = RxNonAlNum.Replace(r.DebtorBankAccountNumber, String.Empty).PadRight(24);
 							writer.Write(holdString);							// 24 PPPPPPPPPPPPPPPPPPPPPPPP	Fizető azonosítója
 							holdString = r.Identifier.PadRight(24);
@@ -465,7 +465,8 @@ namespace WelnoLix
 						}
 						// The trailer is "03", the 6-digit item count and the 16-digit total, so
 						// three items summing to 150000 give "030000030000000000150000". The total
-						// is formatted from amountSum, which holds the unrounded amounts.
+						// is formatted from amountSum, which holds the amounts as rounded in the
+						// item records.
 						writer.Write(String.Format("03{0:000000}{1:0000000000000000}", recordCounter, amountSum));	// 22 000000NÖÖÖÖÖÖÖÖÖÖÖÖÖÖÖÖ	Rekordok száma és összege
 						writer.WriteLine();							// záró karakter (CR+LF)
 						writer.Close();
