@@ -359,17 +359,17 @@ namespace WelnoLix {
 							null, sort, DataViewRowState.CurrentRows
 						);
 					// Rows are walked from the latest due date back. Each row is kept whole while
-					// the remaining balance still exceeds it. The row where the balance runs out
-					// takes the rest, and all earlier rows are deleted. Example: balance 300 over
-					// rows of 100, 150, 200 keeps 200, cuts the 150 row to 100 and deletes the 100
-					// row.
+					// the remaining balance still exceeds it. The row where the balance runs out,
+					// or else the earliest row, takes the rest, and all earlier rows are deleted.
+					// Example: balance 300 over rows of 100, 150, 200 keeps 200, cuts the 150 row
+					// to 100 and deletes the 100 row.
 					for (int i = rowxs.Length - 1; i >= 0; i--) {
 						FinanceReceivableDataSet.FinanceReceivableScheduleRow frsr
 							= (FinanceReceivableDataSet.FinanceReceivableScheduleRow)rowxs[i];
 						if (adjusting) {
 							if (frTo.FinanceReceivableRow.Total > Decimal.Zero) {
 								if (frsr.Amount > Decimal.Zero) {
-									if (toAmtLeft > frsr.Amount) {
+									if (toAmtLeft > frsr.Amount && i > 0) {
 										toAmtLeft -= frsr.Amount;
 									} else {
 										frsr.BeginEdit();
@@ -389,7 +389,7 @@ namespace WelnoLix {
 								// For a negative balance the same walk runs with the comparisons
 								// reversed, so amounts stay negative.
 								if (frsr.Amount < Decimal.Zero) {
-									if (toAmtLeft < frsr.Amount) {
+									if (toAmtLeft < frsr.Amount && i > 0) {
 										toAmtLeft -= frsr.Amount;
 									} else {
 										frsr.BeginEdit();
