@@ -234,6 +234,10 @@ namespace WelnoLix
                 catch (Exception)
                 {
                     tran.Rollback();
+                    if (MustBeClosed)
+                    {
+                        con.Close();
+                    }
                     throw;
                 }
             }
@@ -300,6 +304,10 @@ namespace WelnoLix
                 catch (Exception)
                 {
                     tran.Rollback();
+                    if (MustBeClosed)
+                    {
+                        con.Close();
+                    }
                     throw;
                 }
             }
@@ -568,10 +576,13 @@ namespace WelnoLix
 
                     switch (acquittanceKind)
                     {
-                        // Kind 56 deletes through the mixed record. Every other kind, including a
+                        // Kinds 6 to 9 delete through the mixed record. Every other kind, including a
                         // missing kind that was left at 0, deletes the FinanceAcquittance row
                         // directly.
-                        case 56:
+                        case 6:
+                        case 7:
+                        case 8:
+                        case 9:
                             {
                                 DeleteMixedAcquittance(acquittanceId);
                             }
