@@ -104,18 +104,20 @@ namespace WelnoLix
       // The connection is closed afterwards only if this method opened it, so a connection that
       // was already open stays open.
       bool closeConnection = false;
-      if (this.Connection.State.Equals(ConnectionState.Closed))
-      {
-        this.Connection.Open();
-        closeConnection = true;
-      }
-
-      // All ticked invoices are booked in this one transaction, so a failure on any of them rolls
-      // back every invoice already booked.
-      SqlTransaction transaction = this.Connection.BeginTransaction();
+      SqlTransaction transaction = null;
 
       try
       {
+        if (this.Connection.State.Equals(ConnectionState.Closed))
+        {
+          this.Connection.Open();
+          closeConnection = true;
+        }
+
+        // All ticked invoices are booked in this one transaction, so a failure on any of them rolls
+        // back every invoice already booked.
+        transaction = this.Connection.BeginTransaction();
+
         foreach (DataGridViewRow row in this.Browser.Rows)
         {
           if ((bool)row.Cells[0].Value)
@@ -137,7 +139,10 @@ namespace WelnoLix
       }
       catch (Exception ex)
       {
-        transaction.Rollback();
+        if (transaction != null)
+        {
+          transaction.Rollback();
+        }
         throw ex;
       }
       finally
