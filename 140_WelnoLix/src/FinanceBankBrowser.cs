@@ -640,12 +640,15 @@ namespace WelnoLix {
                 // reloaded rows.
                 while(result != RecResults.Cancelled && rowIndex < Browser.RowCount) {
                     result = InvokeDetailDialog((int)Browser.Rows[rowIndex].Cells[idColumn.Index].Value);
-                    rowIndex++;
+                    if (result != RecResults.Deleted) {
+                        rowIndex++;
+                    }
                 }
             }
         }
 
         private void Browser_RecRefreshCommand(object sender, EventArgs e) {
+            mId = Id;
             Browser.SuspendLayout();
             Refill();
             SetPrimaryKey();
