@@ -499,10 +499,12 @@ namespace WelnoLix
 					// The row is focused before the dialog opens, so Id and SetPrimaryKey point at
 					// it.
 					mainGridView.FocusedRowHandle = focusedRowHandle;
+					Id = rowId;
 					accept = InvokeDetailDialog(rowId);
 				}
-				// Lépés a következő sorra:
-				rowVisibleIndex = mainGridView.GetNextVisibleRow(rowVisibleIndex);
+				// Lépés a következő sorra; after a delete the next row has moved up into this index.
+				if (row == null || accept != RecResults.Deleted)
+					rowVisibleIndex = mainGridView.GetNextVisibleRow(rowVisibleIndex);
 				focusedRowHandle = mainGridView.GetVisibleRowHandle(rowVisibleIndex);
 			}
 		}
