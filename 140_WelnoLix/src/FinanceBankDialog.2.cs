@@ -568,7 +568,7 @@ namespace WelnoLix
 							this.UpdateTransactionCurrentRate(transactionRow.CompletionDate);
 							transactionRow.CurrentRate = this.mTransactionCurrentRate;
 						}
-						if (this.ForeignTaxCurrency)
+						if (this.ForeignTaxCurrency && !transactionRow.IsFulfilmentDateNull())
 						{
 							this.UpdateTransactionTaxRate(transactionRow.FulfilmentDate);
 							transactionRow.TaxRate = this.mTransactionTaxRate;
