@@ -661,10 +661,9 @@ namespace WelnoLix
                     {
                         if (irow.IsParallelAccountIdNull())
                         {
-                            // A missing parallel account replaces the row error text rather than
-                            // adding to it, so only the messages set after this point stay on the
-                            // row.
-                            trow.RowError = LocalText.MissingAccountCheck_ParallelAccountMissing + Environment.NewLine;
+                            // A missing parallel account is added to the row error text, so the
+                            // messages set before this point stay on the row.
+                            trow.RowError += LocalText.MissingAccountCheck_ParallelAccountMissing + Environment.NewLine;
                             if (id == 0) id = trow.Id;
                         }
 
