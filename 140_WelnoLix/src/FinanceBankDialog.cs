@@ -306,6 +306,9 @@ namespace WelnoLix
             SqlConnection conn = Connection;
             conn.Open();
             SqlTransaction transaction = conn.BeginTransaction();
+            FinanceBankDataSet.FinanceBankRow savedBankRow = bankRow;
+            var savedId = Id;
+            var savedAvatarId = AvatarId;
             try {
                 FinanceBankValidator finBankValidator = new FinanceBankValidator(financeBankDataSetCurrent, conn, transaction);
                 finBankValidator.Perform();
@@ -435,6 +438,9 @@ namespace WelnoLix
                 bankFileRow = (FinanceBankDataSet.FinanceBankFileRow)financeBankDataSet.FinanceBankFile.Rows[0];
             } catch (Exception ex) {
                 transaction.Rollback();
+                bankRow = savedBankRow;
+                Id = savedId;
+                AvatarId = savedAvatarId;
                 // This rethrow resets the stack trace to this method.
                 throw ex;
             } finally {
