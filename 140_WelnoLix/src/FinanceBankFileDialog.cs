@@ -353,6 +353,7 @@ namespace WelnoLix
 				{
 					transaction.Rollback();
 					System.Diagnostics.Debug.Print(exp.Message);
+					throw;
 				}
 				finally
 				{
@@ -369,7 +370,7 @@ namespace WelnoLix
 			catch (Exception exp)
 			{
 				System.Diagnostics.Debug.Print(exp.Message);
-				CMessageBox.NoRights();
+				CMessageBox.Warning(this, exp);
 			}
 			finally
 			{
