@@ -93,6 +93,7 @@ namespace WelnoLix
 			// Clear removes the rows but keeps the columns and primary key, so a repeated Load
 			// refills the same schema.
 			mBankItemTemplateDataTable.Clear();
+			mBankItemTemplateCollectorDataTable.Clear();
 			IdColumnIndex = 0;
 			DetailColumnIndex = 0;
 
@@ -2026,7 +2027,7 @@ namespace WelnoLix
 					if (!financeBankItemRow.IsPartnerCurrencyIdNull())
 					{
 						rate = ExchangeRate.Get(bankTransactionRow.CompletionDate, bankFileRow.CurrencyExchangeType,
-							financeBankItemRow.PartnerCurrencyId, financeBankItemRow.PartnerCurrencyId, Connection, Transaction);
+							financeBankItemRow.PartnerCurrencyId, bankFileRow.CurrencyId, Connection, Transaction);
 					}
 					if (rate != decimal.Zero)
 					{
@@ -2046,7 +2047,7 @@ namespace WelnoLix
 				finAcquittanceRow.DueDate = bankTransactionRow.CompletionDate;
 				finAcquittanceRow.Rate = decimal.One;
 				rate = ExchangeRate.Get(bankTransactionRow.CompletionDate, bankFileRow.CurrencyExchangeType,
-					financeBankItemRow.PartnerCurrencyId, bankFileRow.TaxYearCurrencyId, Connection, null);
+					financeBankItemRow.PartnerCurrencyId, bankFileRow.TaxYearCurrencyId, Connection, Transaction);
 				if (rate > decimal.Zero)
 				{
 					finAcquittanceRow.Rate = rate;
