@@ -470,11 +470,18 @@ namespace WelnoLix
                     getFinanceBankAddonOrdinalCommand.Connection.Open();
                 }
 
-                Object value = getFinanceBankAddonOrdinalCommand.ExecuteScalar();
+                Object value;
 
-                if (tempConnection)
+                try
                 {
-                    getFinanceBankAddonOrdinalCommand.Connection.Close();
+                    value = getFinanceBankAddonOrdinalCommand.ExecuteScalar();
+                }
+                finally
+                {
+                    if (tempConnection)
+                    {
+                        getFinanceBankAddonOrdinalCommand.Connection.Close();
+                    }
                 }
 
                 // MAX over no rows gives DBNull, which is not Int32, so ret stays 0.
