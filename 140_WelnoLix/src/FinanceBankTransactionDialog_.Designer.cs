@@ -615,7 +615,7 @@ namespace WelnoLix
             // transactionPartnerAmountDecimalEdit
             // 
             this.transactionPartnerAmountDecimalEdit.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Append;
-            this.transactionPartnerAmountDecimalEdit.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.financeBankTransactionBindingSource, "ChargeAmount", true));
+            this.transactionPartnerAmountDecimalEdit.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.financeBankTransactionBindingSource, "PartnerAmount", true));
             this.transactionPartnerAmountDecimalEdit.Location = new System.Drawing.Point(684, 60);
             this.transactionPartnerAmountDecimalEdit.Name = "transactionPartnerAmountDecimalEdit";
             this.transactionPartnerAmountDecimalEdit.Size = new System.Drawing.Size(100, 21);
