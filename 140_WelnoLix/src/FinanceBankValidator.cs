@@ -228,6 +228,9 @@ namespace WelnoLix
                     {
                         com.Connection.Close();
                     }
+
+                    if (flag)
+                        break;
                 }
             }
 
@@ -292,6 +295,7 @@ namespace WelnoLix
 
                     if (com.Connection.State != ConnectionState.Open)
                     {
+                        localOpen = true;
                         com.Connection.Open();
                     }
 
