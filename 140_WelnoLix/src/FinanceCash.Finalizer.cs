@@ -251,7 +251,7 @@ namespace WelnoLix
         }
 
         // The first separator is added again between the prefix and the formatted number.
-        this.financeCashDataSet.FinanceCash.Rows[0][this.financeCashDataSet.FinanceCash.VoucherNumColumn] = voucherNumType + taxYearRow.VoucherSepFirst + voucherNumber.ToString();
+        this.financeCashDataSet.FinanceCash.Rows[0][this.financeCashDataSet.FinanceCash.VoucherNumColumn] = voucherNumType + (taxYearRow.IsVoucherSepFirstNull() ? string.Empty : taxYearRow.VoucherSepFirst) + voucherNumber.ToString();
         financeCashTableAdapter.Update(this.financeCashDataSet.FinanceCash);
       }
 
