@@ -629,7 +629,7 @@ SELECT @FinanceCashFileId = FinanceCashFileId, @ActualOrdinal = OrdinalNumber, @
 
 SELECT @ParentCount = COUNT(*) FROM FinanceCashFile WHERE FinanceCashFileId = @FinanceCashFileId;
 
-SELECT @CashFileCurrencyId = FinanceCashFile.CurrencyId, @TaxYearCurrencyId = TaxYear.CurrencyId, @TaxYearId = TaxYear.Id, @CurrencyEvaluationMode = TaxYear.CurrencyEvaluationMode FROM FinanceCashFile INNER JOIN TaxYear ON FinanceCashFile.TaxYearId = TaxYear.Id WHERE FinanceCashFileId = @FinanceCashFileId;
+SELECT @CashFileCurrencyId = FinanceCashFile.CurrencyId, @TaxYearCurrencyId = TaxYear.CurrencyId, @TaxYearId = TaxYear.Id, @CurrencyEvaluationMode = TaxYear.CurrencyEvaluationMode FROM FinanceCashFile INNER JOIN TaxYear ON FinanceCashFile.TaxYearId = TaxYear.Id WHERE FinanceCashFile.Id = @FinanceCashFileId;
 
 SELECT @MaxOrdinal = MAX(OrdinalNumber) FROM FinanceCash WHERE FinanceCashFileId = @FinanceCashFileId AND TypeId IN (1, 2);
 IF @MaxOrdinal = @ActualOrdinal AND @ParentCount = 0 AND (@IsPrinted IS NULL OR @IsPrinted = 0)
