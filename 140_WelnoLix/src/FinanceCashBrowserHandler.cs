@@ -60,6 +60,7 @@ namespace WelnoLix
       FinanceCashBrowser dlg = new FinanceCashBrowser();
       dlg.TaxYearId = TaxYearId;
       dlg.FinanceCashFileId = FinanceCashFileId;
+      dlg.SideFilter = SideFilter;
       dlg.OrdinalNumber = OrdinalNumber;
 
       dlg.SafeShow(owner);
