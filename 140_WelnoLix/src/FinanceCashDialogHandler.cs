@@ -25,8 +25,8 @@ namespace WelnoLix
       get
       { return mAvatarId; }
       // The avatar is resolved to a voucher only while no voucher id is set. If it belongs to
-      // another table, the file id and avatar are cleared and the user is told there is no
-      // voucher.
+      // another table, the voucher id, file id and avatar are cleared and the user is told there
+      // is no voucher.
       set
       {
         mAvatarId = value;
@@ -36,6 +36,7 @@ namespace WelnoLix
           FinanceCashId = Avatar.GetTableIdByAvatarId(mAvatarId, out tt);
           if (tt != (int)TableType.FinanceCash)
           {
+            FinanceCashId = 0;
             FinanceCashFileId = 0;
             mAvatarId = 0;
             ContoMessageBox.NoVoucher();
