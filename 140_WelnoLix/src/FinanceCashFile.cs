@@ -118,6 +118,7 @@ namespace WelnoLix {
       SetupBindingSources();
 
       mId = FinanceCashFileRow.Id;
+      mTaxYearId = FinanceCashFileRow.TaxYearId;
       IsNewRec = (FinanceCashFileRow.Id <= 0);
     }
 
@@ -197,6 +198,7 @@ namespace WelnoLix {
       FinanceCashFileRow.SetAdded();
 
 
+      FinanceCashFileDataSet.FinanceCashFileEmployee.AcceptChanges();
       for (int i = 0; i < FinanceCashFileDataSet.FinanceCashFileEmployee.Rows.Count; i++) {
         // These rows must also be Unchanged for SetAdded to succeed. As inserts, the user list is
         // stored again with the new register.
@@ -294,7 +296,7 @@ namespace WelnoLix {
     /// BindingSource példányok beállítása
     /// </summary>
     private void SetupBindingSources() {
-      financeCashFileBindingSource.DataMember = "FianceCashFile";
+      financeCashFileBindingSource.DataMember = "FinanceCashFile";
       financeCashFileBindingSource.DataSource = FinanceCashFileDataSet;
 
       financeCashFileEmployeeBindingSource.DataMember = "fFinanceCashFileEmployeeFinanceCash";
