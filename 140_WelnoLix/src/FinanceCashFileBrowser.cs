@@ -431,11 +431,12 @@ namespace WelnoLix
                         }
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-                    // Errors are swallowed here. The only sign of failure is that executeOk stays
-                    // false.
+                    // Errors are reported to the user here, and executeOk stays false.
                     trans.Rollback();
+                    wait.Stop();
+                    CMessageBox.Error(this, CMessageBox.MsgErrSave, ex.Message);
                 }
                 finally
                 {
@@ -450,6 +451,7 @@ namespace WelnoLix
             if (executeOk)
             {
                 this.DialogResult = System.Windows.Forms.DialogResult.OK;
+                FinanceCashFileId = FinanceCashFileId;
                 Refill();
                 SetPrimaryKey();
             }
