@@ -605,10 +605,12 @@ namespace WelnoLix
 						}
 					}
 				}
-				catch (Exception)
+				catch (Exception exc)
 				{
-					// Failures are rolled back without any message to the user.
+					// Failures are rolled back and reported to the user.
 					transaction.Rollback();
+					waitBox.Stop();
+					CMessageBox.Error(this, CMessageBox.MsgErrSave, exc);
 				}
 				finally
 				{
