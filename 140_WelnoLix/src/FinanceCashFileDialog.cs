@@ -388,8 +388,9 @@ namespace WelnoLix {
                                         }
                                     } catch (Exception) {
                                         // On failure, cleared stays false, the dialog stays open
-                                        // and no message is shown.
+                                        // and the error goes on to the handler below.
                                         transaction.Rollback();
+                                        throw;
                                     }
                                 } finally {
                                     connection.Close();
@@ -405,8 +406,8 @@ namespace WelnoLix {
                     } else {
                         Jalsanex.Base.CMessageBox.NoRights();
                     }
-                } catch (Exception) {
-                    Jalsanex.Base.CMessageBox.NoRights();
+                } catch (Exception ex) {
+                    Jalsanex.Base.CMessageBox.Warning(ex.Message);
                 }
             } finally {
                 if (waitBox != null) {
