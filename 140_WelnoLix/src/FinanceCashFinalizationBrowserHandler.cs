@@ -48,9 +48,9 @@ namespace WelnoLix {
                 return dialogResult;
             }
 
-            // The modal path opens FinancePayableFinalizationBrowser, not the cash browser used by
-            // Show, and passes TaxYearId only here.
-            using (FinancePayableFinalizationBrowser browser = new FinancePayableFinalizationBrowser(deleteMode)) {
+            // The modal path opens the same cash browser used by Show, and passes TaxYearId only
+            // here.
+            using (FinanceCashFinalizationBrowser browser = new FinanceCashFinalizationBrowser(deleteMode)) {
                 browser.TaxYearId = this.TaxYearId;
                 dialogResult = browser.SafeShowDialog(owner);
             }
