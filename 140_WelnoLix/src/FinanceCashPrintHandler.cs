@@ -149,7 +149,8 @@ namespace WelnoLix
                            " VALUES (@CashAvatarId, getdate(), @AccessLevelId, 1, 0, 0, @VoucherNum , @VoucherNum, 'PDF', @FileContent, @FileImage)\n" +
                            "SET @FilestoreId = SCOPE_IDENTITY()\n" +
                            "UPDATE dbo.FinanceCash SET ImageFileStoreId = @FilestoreId WHERE Id = @CashId\n" +
-                           "INSERT INTO dbo.Attachment (FromAvatarId, ToFileStoreId, IsGenerated, isDefault)VALUES (@CashAvatarId, @FilestoreId, 1, 1)\n";
+                           "INSERT INTO dbo.Attachment (FromAvatarId, ToFileStoreId, IsGenerated, isDefault)VALUES (@CashAvatarId, @FilestoreId, 1, 1)\n" +
+                           "SELECT @FilestoreId\n";
             using (SqlCommand sqlCommand = CreateSqlCommand())
             {
                 sqlCommand.CommandText = query;
@@ -159,7 +160,12 @@ namespace WelnoLix
                 sqlCommand.Parameters.AddWithValue("@FileImage", fstream);
                 sqlCommand.Parameters.AddWithValue("@FileContent", xmlcontent);
                 sqlCommand.Parameters.AddWithValue("@VoucherNum", vouchernum);
-                sqlCommand.ExecuteNonQuery();
+                Object newFileStoreId = sqlCommand.ExecuteScalar();
+                if (newFileStoreId != null && !DBNull.Value.Equals(newFileStoreId))
+                {
+                    financeCashDataSet.FinanceCash.Rows[0][financeCashDataSet.FinanceCash.ImageFileStoreIdColumn] = Convert.ToInt32(newFileStoreId);
+                    financeCashDataSet.FinanceCash.Rows[0].AcceptChanges();
+                }
             }
         }
 
@@ -172,18 +178,20 @@ namespace WelnoLix
             )
         {
             String query = "UPDATE dbo.FileStore SET CreateDate = getdate(), LinkedText = @FileContent, FileContent = @FileImage WHERE Id = @FileStoreId";
-            SqlCommand command = new SqlCommand(query, Connection, Transaction);
-            command.CommandTimeout = 9999;
-            command.Parameters.Add("@FileImage", SqlDbType.VarBinary);
-            command.Parameters["@FileImage"].Value = fstream;
-            // A size of 0 is passed for this parameter; the length is left to the value that is
-            // set.
-            command.Parameters.Add("@FileContent", SqlDbType.NVarChar, 0);
-            command.Parameters["@FileContent"].Value = xmlcontent;
-            command.Parameters.Add("@FileStoreId", SqlDbType.Int);
-            command.Parameters["@FileStoreId"].Value = AFileStoreId;
+            using (SqlCommand command = new SqlCommand(query, Connection, Transaction))
+            {
+                command.CommandTimeout = 9999;
+                command.Parameters.Add("@FileImage", SqlDbType.VarBinary);
+                command.Parameters["@FileImage"].Value = fstream;
+                // A size of 0 is passed for this parameter; the length is left to the value that is
+                // set.
+                command.Parameters.Add("@FileContent", SqlDbType.NVarChar, 0);
+                command.Parameters["@FileContent"].Value = xmlcontent;
+                command.Parameters.Add("@FileStoreId", SqlDbType.Int);
+                command.Parameters["@FileStoreId"].Value = AFileStoreId;
 
-            command.ExecuteNonQuery();
+                command.ExecuteNonQuery();
+            }
         }
 
         /// <summary>
