@@ -173,8 +173,8 @@ namespace WelnoLix
         }
 
         /// <summary>
-        /// Both dates must be set. A file must be chosen in a group only when that group box is
-        /// enabled and its "Mind" box is unchecked.
+        /// Both dates must be set. A file must be chosen in a group only when that group box and
+        /// its "Mind" box are enabled and its "Mind" box is unchecked.
         /// </summary>
         private bool FilterError()
         {
@@ -183,11 +183,11 @@ namespace WelnoLix
             if (FromDateEdit.DataField.IsNull || ToDateEdit.DataField.IsNull) 
                 isIncorrect = true;
 
-            if (receivableGroupBox.Enabled && !allReceivableCheckBox.Checked &&
+            if (receivableGroupBox.Enabled && allReceivableCheckBox.Enabled && !allReceivableCheckBox.Checked &&
                     receivableFileCombo.SelectedValue == null)
                 isIncorrect = true;
 
-            if (payableGroupBox.Enabled && !allPayableCheckBox.Checked &&
+            if (payableGroupBox.Enabled && allPayableCheckBox.Enabled && !allPayableCheckBox.Checked &&
                 payableFileCombo.SelectedValue == null)
                 isIncorrect = true;
 
