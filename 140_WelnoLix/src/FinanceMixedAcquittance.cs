@@ -224,11 +224,13 @@ namespace WelnoLix
 			: base(AConnection, ATransaction)
 		{
 			IsNewRec = false;
-			// Draft is assumed and not read from the loaded row.
+			// Draft is assumed until the loaded row gives the TypeId.
 			IsDraft = true;
 			mId = id;
 			SrcAvatarId = ASrcAvatarId;
 			Load();
+			IsDraft = FinanceMixedRow.TypeId == 3;
+			IsTemplate = FinanceMixedRow.TypeId == 0;
 		}
 
 		public FinanceMixedAcquittance(FinanceMixedAcquittanceDataSet AFinanceMixedAcquittanceDataSet, SqlConnection AConnection, SqlTransaction ATransaction)
