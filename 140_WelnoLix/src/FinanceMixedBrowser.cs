@@ -429,8 +429,11 @@ namespace WelnoLix
 				// the last row or at the first cancel.
 				while (result != RecResults.Cancelled && index < Browser.RowCount)
 				{
-					result = InvokeDetailDialog((int)Browser.Rows[index].Cells[idColumn.Index].Value, true);
-					index++;
+					int lRowId = (int)Browser.Rows[index].Cells[idColumn.Index].Value;
+					result = InvokeDetailDialog(lRowId, true);
+					// After a delete the reload may shift the next row into this index.
+					if (result != RecResults.Deleted || (index < Browser.RowCount && (int)Browser.Rows[index].Cells[idColumn.Index].Value == lRowId))
+					{ index++; }
 				};
 			}
 		}
@@ -936,6 +939,7 @@ namespace WelnoLix
 			if (CancelationState > 0)
 			{
 				CMessageBox.Warning(LocalText.CantLockDeletedVoucher);
+				return;
 			}
 			
 			// The button toggles the lock: a locked item is unlocked and an unlocked one is
