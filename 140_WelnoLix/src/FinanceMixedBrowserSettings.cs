@@ -41,6 +41,7 @@ namespace WelnoLix
         public FinanceMixedBrowserSettings()
             : base()
         {
+            this.LayerFilter = -1;
         }
 
         #region PersistFinanceMixedBrowserSettings
