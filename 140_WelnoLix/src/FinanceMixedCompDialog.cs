@@ -408,7 +408,7 @@ namespace WelnoLix
                 id--;
                 acquittanceRow.SrcAvatarId = (int)row.Cells[pAvatarIdColumn.Index].Value;
                 acquittanceRow.DueDate = (DateTime)dateDateEdit.Value;
-                acquittanceRow.Amount = (decimal)row.Cells[rAmountColumn.Index].Value;
+                acquittanceRow.Amount = (decimal)row.Cells[pAmountColumn.Index].Value;
                 acquittanceRow.Rate = mixedRow.Rate;
                 acquittanceRow.IsPlan = IsPlan;
                 acquittanceRow.Reference = string.Empty;
@@ -473,7 +473,7 @@ namespace WelnoLix
 				{
 					// The counter is raised inside the same transaction, so a rollback also undoes
 					// the step and no number is consumed by a failed save.
-					mixedFileTableAdapter.Fill(financeMixedCompDialogDataSet.FinanceMixedFile, FinanceMixedFileId);
+					mixedFileTableAdapter.Fill(financeMixedCompDialogDataSet.FinanceMixedFile, this.mixedFileRow.Id);
 					// This local row is from the dialog's own dataset and hides the field of the
 					// same name, which belongs to the other dataset.
 					FinanceMixedCompDialogDataSet.FinanceMixedFileRow mixedFileRow = (FinanceMixedCompDialogDataSet.FinanceMixedFileRow)financeMixedCompDialogDataSet.FinanceMixedFile.Rows[0];
@@ -628,7 +628,7 @@ namespace WelnoLix
 			}
 			foreach (DataGridViewRow row in BrowserPayable.Rows)
 			{
-				FinanceMixedCompDialogDataSet.FinancePayableRow finPay = financeMixedCompDialogDataSet.FinancePayable.FindById((int)row.Cells[rIdColumn.Index].Value);
+				FinanceMixedCompDialogDataSet.FinancePayableRow finPay = financeMixedCompDialogDataSet.FinancePayable.FindById((int)row.Cells[pIdColumn.Index].Value);
 				if (finPay != null)
 				{
 					if (!finPay.IsAmountNull())
