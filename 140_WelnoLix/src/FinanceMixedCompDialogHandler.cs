@@ -68,11 +68,11 @@ namespace WelnoLix
             {
                 var form = new FinanceMixedCompDialog();
 
-                // DataSpaceName reads these ids, so the access check above must stay ahead of this
-                // reset.
-                TaxYearId = 0;
-                FinanceMixedFileId = 0;
-                FinanceMixedId = 0;
+                // DataSpaceName reads these ids, and the access check above uses them before they
+                // are passed to the dialog.
+                form.TaxYearId = TaxYearId;
+                form.FinanceMixedFileId = FinanceMixedFileId;
+                form.FinanceMixedId = FinanceMixedId;
 
                 form.SafeShow(owner);
             }
