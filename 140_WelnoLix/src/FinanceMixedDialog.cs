@@ -378,10 +378,10 @@ namespace WelnoLix
             switch ((MixedGenerated.Mode)mFinanceMixedRow.Generated)
             {
                 case MixedGenerated.Mode.AssetBooking:
-                    base.ReadOnly = !ContoUser.GetFuncRight("Ledger.FinanceMixed.AssetGenerated.AllowEdit");
+                    base.ReadOnly = base.ReadOnly || !ContoUser.GetFuncRight("Ledger.FinanceMixed.AssetGenerated.AllowEdit");
                     break;
                 case MixedGenerated.Mode.StockBooking:
-                    base.ReadOnly = !ContoUser.GetFuncRight("Ledger.FinanceMixed.StockMoveGenerated.AllowEdit");
+                    base.ReadOnly = base.ReadOnly || !ContoUser.GetFuncRight("Ledger.FinanceMixed.StockMoveGenerated.AllowEdit");
                     break;
                 case MixedGenerated.Mode.Normal:
                     break;
