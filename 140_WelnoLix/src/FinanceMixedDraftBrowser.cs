@@ -189,6 +189,9 @@ namespace WelnoLix
 			nameFilterTypeCombo.FilterType = NameFilterType;
 			nameFilterEdit.Value = NameFilter;
 
+			voucherNumFilterTypeCombo.FilterType = VoucherNumFilterType;
+			voucherNumFilterEdit.Value = VoucherNumFilter;
+
 			if (FromDateFilter.HasValue)
 				fromDateFilterEdit.Value = FromDateFilter;
 
@@ -306,8 +309,11 @@ namespace WelnoLix
 				// dialog returns NotChangedOverview or when the last row is reached.
 				while (res != RecResults.Initial &&  index < Browser.RowCount)
 				{
-					res = InvokeDetailDialog((int)Browser.Rows[index].Cells[idColumn.Index].Value, false);
-					++index;
+					int lRowId = (int)Browser.Rows[index].Cells[idColumn.Index].Value;
+					res = InvokeDetailDialog(lRowId, false);
+					// After a delete the reload may shift the next row into this index.
+					if (res != RecResults.Deleted || (index < Browser.RowCount && (int)Browser.Rows[index].Cells[idColumn.Index].Value == lRowId))
+					{ ++index; }
 				}
 			}
 		}
@@ -318,6 +324,7 @@ namespace WelnoLix
 			Browser.SuspendLayout();
 			try
 			{
+				this.Id = this.Id;
 				Refill();
 				SetPrimaryKey();
 			}
