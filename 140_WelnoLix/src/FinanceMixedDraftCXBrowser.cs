@@ -213,7 +213,7 @@ namespace WelnoLix
 
             // After load UpdateSettings stores 0 rather than null for an empty file lookup, so
             // this branch stops the fill with a no-file message.
-            if (Settings.FinanceMixedFileFilter != null && 
+            if (Settings.FinanceMixedFileFilter == null || 
                 Settings.FinanceMixedFileFilter.Value < 1)
             {
                 ContoMessageBox.NoFile(this);
@@ -228,7 +228,7 @@ namespace WelnoLix
                     financeMixedTableAdapter.Fill(
                         financeMixedDraftBrowserDataSet.FinanceMixed,
                         browserGrid.CurrentTopCount,
-                        Settings.TaxYearFilter.Value,
+                        Settings.TaxYearFilter.GetValueOrDefault(),
                         Settings.FinanceMixedFileFilter.Value,
                         Settings.LayerFilter,
                         mNameFilterValue,
@@ -708,9 +708,9 @@ namespace WelnoLix
 
         private void compensationBarButtonItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            // The compensation needs a chosen file. The tax year is taken from its lookup as it
-            // stands.
-            if (!(financeMixedFileFilterLookUpEdit.EditValue is int))
+            // The compensation needs a chosen file and tax year. The tax year is taken from its
+            // lookup as it stands.
+            if (!(financeMixedFileFilterLookUpEdit.EditValue is int) || !(taxYearFilterLookUpEdit.EditValue is int))
             {
                 ContoMessageBox.NoFile(this);
                 return;
