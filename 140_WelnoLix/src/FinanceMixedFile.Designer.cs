@@ -59,6 +59,7 @@ namespace WelnoLix
             SetupBindingSources();
 
             mId = FinanceMixedFileRow.Id;
+            mTaxYearId = FinanceMixedFileRow.TaxYearId;
             IsNewRec = FinanceMixedFileRow.Id <= 0;
 
         }
