@@ -365,6 +365,7 @@ namespace WelnoLix
                             catch (System.Exception)
                             {
                                 ATransaction.Rollback();
+                                throw;
                             }
                             finally
                             {
@@ -381,7 +382,7 @@ namespace WelnoLix
                 }
                 else CMessageBox.NoRights();
             }
-            catch (System.Exception) { CMessageBox.NoRights(); }
+            catch (System.Exception ex) { CMessageBox.Show(ex.Message, CMessageBox.CapInformation, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, string.Empty); }
             finally
             {
                 if (WB != null) WB.Stop();
@@ -392,6 +393,7 @@ namespace WelnoLix
         {
             voucherSignLayoutControlItem.Enabled = voucherNumberingCheck.Checked;
             voucherNumSampleTextLayoutControlItem.Enabled = voucherNumberingCheck.Checked;
+            this.UpdateVoucherNumSample();
         }
 
         private void voucherSignEdit_EditValueChanged(object sender, EventArgs e)
@@ -401,7 +403,7 @@ namespace WelnoLix
 
         /// <summary>
         /// The sample is built once when the form is shown, and again after each change to the
-        /// prefix.
+        /// prefix or to the numbering setting.
         /// </summary>
         private void FinanceMixedFileCXDialog_Shown(object sender, EventArgs e)
         {
