@@ -306,9 +306,9 @@ namespace WelnoLix
                 else
                     CMessageBox.NoRights();
             }
-            catch
+            catch (Exception ex)
             {
-                CMessageBox.NoRights();
+                CMessageBox.Warning(ex.Message);
             }
             finally
             {
