@@ -106,8 +106,8 @@ namespace WelnoLix
                     OpenConn = true;
                     Command.Connection.Open();
                 }
-                Command.ExecuteNonQuery();
-                if (OpenConn) { Command.Connection.Close(); }
+                try { Command.ExecuteNonQuery(); }
+                finally { if (OpenConn) { Command.Connection.Close(); } }
             }
         }
     }
