@@ -143,7 +143,7 @@ namespace WelnoLix
 			}
 			else
 			{
-				FinancePayableBrowserDataSet.FinancePayableRow row = financePayableBrowserDataSet.FinancePayable.FindById(Id);
+				FinancePayableBrowserDataSet.FinancePayableRow row = financePayableBrowserDataSet.FinancePayable.FindById(id);
 				if (row != null)
 				{
 					financePayableFileId = row.FinancePayableFileId;
