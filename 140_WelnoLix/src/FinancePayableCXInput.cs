@@ -87,8 +87,9 @@ namespace WelnoLix
             mGALREFENSettingsLoader.LoadGALREFENSettings();
             GALREFENInvoiceData invoiceData;
             string errorMsg;
-            // The query uses the numbers passed to the constructor, not the current text of the
-            // edit fields.
+            // The query uses the current text of the edit fields.
+            mInvoiceNumber = invoiceNumberEdit.Text;
+            mTaxNumber = taxNumberEdit.Text;
             var result = mGALREFENInvoiceManager.QueryInboundInvoiceData(mInvoiceNumber, mTaxNumber, out invoiceData, out errorMsg);
             if (result == true)
             {
