@@ -463,9 +463,8 @@ namespace WelnoLix
           }
 
           // The ordinal number is shown only after a successful finalize and only when the user
-          // profile turns this on. The value is parsed with bool.Parse, so any profile text other
-          // than true or false throws.
-          if (bool.Parse(ContoUser.GetProfileValue("ShowOrdinalOnNew.Payable", "false")))
+          // profile turns this on. Any profile text other than true or false counts as false.
+          if (ContoUser.GetProfileValueAsBool("ShowOrdinalOnNew.Payable", false))
           {
             System.Text.StringBuilder messageText = new System.Text.StringBuilder();
             messageText.AppendLine();
@@ -477,7 +476,8 @@ namespace WelnoLix
       }
       catch (Exception exception)
       {
-        tran.Rollback();
+        if (tran.Connection != null)
+          tran.Rollback();
         financeItemCollectorBindingSource.RaiseListChangedEvents = true;
         financeItemCollectorBindingSource.ResetBindings(false);
         financePayableItemBindingSource.RaiseListChangedEvents = true;
