@@ -189,7 +189,7 @@ namespace WelnoLix
         {
         }
 
-        if (!(fulfilmentDateDateEdit.Value is DateTime))
+        if (fulfilmentDateDateEdit.Value is DateTime)
         {
           fulfilmentDateDateEdit.Tag = true;
         }
@@ -208,7 +208,7 @@ namespace WelnoLix
             {
                 return;
             }
-      if (!(bookingDateDateEdit.Value is DateTime))
+      if (bookingDateDateEdit.Value is DateTime)
       {
         if (IsRateDate(5))
           SetRates();
