@@ -433,7 +433,7 @@ namespace WelnoLix
                 cmd0.Parameters.AddWithValue(
                     "@TaxYearId", taxYearId);
                 cmd0.Parameters.AddWithValue(
-                    "@VoucherNum", voucherNum);
+                    "@VoucherNum", voucherNum.Replace("[", "[[]").Replace("%", "[%]").Replace("_", "[_]"));
                 // The connection is opened only when closed and closed only if opened here, so a
                 // connection the caller already opened stays open.
                 if (cmd0.Connection.State == ConnectionState.Closed)
@@ -590,7 +590,7 @@ namespace WelnoLix
             {
                 // A collector already present in the control is not added again, so the existing
                 // row wins per CollectorId.
-                if (!avatarCollectorControl.AvatarCollectorDataSet.AvatarCollector.Any(x => x.CollectorId == acr.CollectorId))
+                if (!avatarCollectorControl.AvatarCollectorDataSet.AvatarCollector.Any(x => x.RowState != DataRowState.Deleted && x.CollectorId == acr.CollectorId))
                 {
                     RalbeRio.Firm.AvatarCollectorDataSet.AvatarCollectorRow newRow =
                         avatarCollectorControl.AvatarCollectorDataSet.AvatarCollector.
