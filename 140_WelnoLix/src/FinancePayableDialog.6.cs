@@ -119,6 +119,10 @@ namespace WelnoLix
         {
             foreach (var collectorRow in avatarCollectorControl.AvatarCollectorDataSet.AvatarCollector)
             {
+                if (collectorRow.RowState == DataRowState.Deleted)
+                {
+                    continue;
+                }
                 // Copies the record's collector rules into the automatic rules. A pair (source
                 // avatar, collector) that already exists is skipped, so existing amounts are never
                 // overwritten.
