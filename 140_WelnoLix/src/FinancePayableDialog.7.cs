@@ -75,6 +75,15 @@ namespace WelnoLix
                         return;
                     }
 
+                    // A deposit invoice already linked is not linked again.
+                    if (financePayableDataSet.FinancePayableLink.Select(string.Format(
+                        "Mode = {0} AND ToFinancePayableId = {1}",
+                        (int)FinancePayable.FinancePayableLinkModeEnum.DepositDeduction, deductedId), null,
+                        System.Data.DataViewRowState.CurrentRows).Length > 0)
+                    {
+                        return;
+                    }
+
                     //Összerendelés létrehozása
                     financePayableDataSet.FinancePayableLink.AddFinancePayableLinkRow(payableRow, deductedId, 
                         (int)FinancePayable.FinancePayableLinkModeEnum.DepositDeduction);
