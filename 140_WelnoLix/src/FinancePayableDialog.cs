@@ -53,6 +53,7 @@ namespace WelnoLix
 		private int mOriginalWithholdingType = 0;
 		private int mOriginalWithholdingId = 0;
 		private int mOriginalWithholdingScheduleId = 0;
+		private bool mSyncingSwitches = false;
 
 		private System.Windows.Forms.TabControl DetailTabControl;
 		private System.Windows.Forms.TabPage fFinancePayableItemTabPage;
@@ -345,7 +346,7 @@ namespace WelnoLix
 			this.accountToolStripMenuItem.Text = LocalText.AccountMenuItemName;
 			this.accountToolStripMenuItem.ToolTipText = LocalText.AccountMenuItemToolTip;
 			this.accountToolStripMenuItem.Click += new System.EventHandler(this.accountToolStripMenuItem_Click);
-			// The menu item and the check box share one handler. Every Click or CheckedChanged
+			// The menu item and the check box share one handler. Every user Click or CheckedChanged
 			// event flips the column once.
 			this.accountToolStripCheckBox.CheckedChanged += new System.EventHandler(this.accountToolStripMenuItem_Click);
 
@@ -406,10 +407,12 @@ namespace WelnoLix
 
 		/// <summary>
 		/// Flips the account column rather than reading the sender's Checked state. It runs for
-		/// both a menu click and a check box change, so each event means exactly one flip.
+		/// both a menu click and a check box change, so each user event means exactly one flip.
 		/// </summary>
 		private void accountToolStripMenuItem_Click(object sender, EventArgs e)
 		{
+			if (mSyncingSwitches)
+				return;
 			// Only the visibility change is guarded.
 			try
 			{
@@ -417,10 +420,19 @@ namespace WelnoLix
 			}
 			catch
 			{
-				// If the flip throws, both switches are set again from the column's actual
-				// visibility, so they show the real state.
+				// If the flip throws, the column keeps its state.
+			}
+			// Both switches are set again from the column's actual visibility, so they show
+			// the real state.
+			mSyncingSwitches = true;
+			try
+			{
 				this.accountToolStripMenuItem.Checked = accountIdColumn.Visible;
 				this.accountToolStripCheckBox.Checked = this.accountToolStripMenuItem.Checked;
+			}
+			finally
+			{
+				mSyncingSwitches = false;
 			}
 		}
 
@@ -430,16 +442,26 @@ namespace WelnoLix
 		/// </summary>
 		private void taxTypeToolStripMenuItem_Click(object sender, EventArgs e)
 		{
+			if (mSyncingSwitches)
+				return;
 			try
 			{
 				this.taxTypeColumn.Visible = !this.taxTypeColumn.Visible;
 			}
 			catch
 			{
-				// After a failed flip, both switches are set again from the column's actual
-				// visibility.
+				// After a failed flip, the column keeps its state.
+			}
+			// Both switches are set again from the column's actual visibility.
+			mSyncingSwitches = true;
+			try
+			{
 				this.taxTypeToolStripMenuItem.Checked = taxTypeColumn.Visible;
 				this.vatTypeToolStripCheckBox.Checked = this.taxTypeToolStripMenuItem.Checked;
+			}
+			finally
+			{
+				mSyncingSwitches = false;
 			}
 		}
 
@@ -449,16 +471,26 @@ namespace WelnoLix
 		/// </summary>
 		private void bruttoCalcToolStripMenuItem_Click(object sender, EventArgs e)
 		{
+			if (mSyncingSwitches)
+				return;
 			try
 			{
 				this.bruttoAmountColumn.Visible = !this.bruttoAmountColumn.Visible;
 			}
 			catch
 			{
-				// After a failed flip, both switches are set again from the column's actual
-				// visibility.
+				// After a failed flip, the column keeps its state.
+			}
+			// Both switches are set again from the column's actual visibility.
+			mSyncingSwitches = true;
+			try
+			{
 				this.bruttoCalcToolStripMenuItem.Checked = bruttoAmountColumn.Visible;
 				this.bruttoCalcToolStripCheckBox.Checked = this.bruttoCalcToolStripMenuItem.Checked;
+			}
+			finally
+			{
+				mSyncingSwitches = false;
 			}
 		}
 	}
