@@ -289,9 +289,8 @@ namespace WelnoLix {
 
 			RecResults recResults = RecResults.Initial;
 
-			// Only the voucher id is passed here, so the file id and TemplateMode set on this
-			// handler do not reach the form.
-			using(FinancePayableDialog frmFinancePayable = new FinancePayableDialog(FinancePayableId)) {
+			// The file id, voucher id and TemplateMode set on this handler are passed to the form.
+			using(FinancePayableDialog frmFinancePayable = new FinancePayableDialog(FinancePayableFileId, FinancePayableId, TemplateMode)) {
 				if(FinancePayableId > 0) {
 					// The form loads the record; a null timestamp for a positive id means the row
 					// no longer exists.
