@@ -394,7 +394,7 @@ namespace WelnoLix
                     dialog.TableTypeId = (int)RalbeRio.Data.TableType.FinancePayableFile;
                     if (dialog.SafeShowDialog() == DialogResult.OK)
                     {
-                        this.financeFileFilterCombo.SelectedValue = dialog.FinanceFileId;
+                        FillFileFilterCombo(dialog.FinanceFileId);
                         result = true;
                     }
                 }
