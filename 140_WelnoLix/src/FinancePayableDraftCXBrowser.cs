@@ -75,7 +75,7 @@ namespace WelnoLix
             }
             else
             {
-                var row = financePayableBrowserDataSet.FinancePayable.FindById(Id);
+                var row = financePayableBrowserDataSet.FinancePayable.FindById(id);
                 if (row != null)
                 {
                     // The row's file and timestamp go to the dialog. For a new entry the timestamp
