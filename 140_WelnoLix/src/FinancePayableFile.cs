@@ -73,6 +73,7 @@ namespace  WelnoLix
 			SetConnection();
 			SetupBindingSources();
 			mId = FinancePayableFileRow.Id;
+			mTaxYearId = FinancePayableFileRow.TaxYearId;
 			// Whether the record is new is taken from the row's own Id, not from a parameter.
 			IsNewRec = (mId < 1);
 		}
@@ -232,7 +233,7 @@ namespace  WelnoLix
 		}
 		private void SetupBindingSources()
 		{
-			financePayableFileBindingSource.DataMember = "FiancePayableFile";
+			financePayableFileBindingSource.DataMember = "FinancePayableFile";
 			financePayableFileBindingSource.DataSource = this.FinancePayableFileDataSet;
 		}
 

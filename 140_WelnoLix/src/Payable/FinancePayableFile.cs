@@ -54,6 +54,7 @@ namespace WelnoLix.Payable
             SetupBindingSources();
 
             mId = FinancePayableFileRow.Id;
+            mTaxYearId = FinancePayableFileRow.TaxYearId;
             IsNewRec = mId < 1;
         }
 
