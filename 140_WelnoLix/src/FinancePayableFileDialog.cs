@@ -185,6 +185,7 @@ namespace WelnoLix
             System.Data.SqlClient.SqlConnection cn = Connection;
             cn.Open();
             System.Data.SqlClient.SqlTransaction tr = cn.BeginTransaction();
+            System.Data.DataTable backup = financePayableFileDataSet.FinancePayableFile.Copy();
 
             try
             {
@@ -215,6 +216,8 @@ namespace WelnoLix
             catch (System.Exception x)
             {
                 tr.Rollback();
+                financePayableFileDataSet.FinancePayableFile.Clear();
+                financePayableFileDataSet.FinancePayableFile.Merge(backup);
                 throw x;
             }
             finally
@@ -454,9 +457,9 @@ namespace WelnoLix
                 }
 
             }//try
-            catch
+            catch (System.Exception x)
             {
-                Jalsanex.Base.CMessageBox.NoRights();
+                Jalsanex.Base.CMessageBox.Warning(x.Message);
             }//catch
             finally
             {
