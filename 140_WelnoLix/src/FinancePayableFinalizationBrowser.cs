@@ -537,9 +537,14 @@ namespace WelnoLix
 
                 // With nothing ticked no row is touched; the finally block still closes the
                 // connection and the wait box, but the Refill at the end is not reached.
-                if(total == 0) return;
+                if(total == 0)
+                {
+                    transaction.Rollback();
+                    return;
+                }
 
                 int act = 0;
+                RecResults res = RecResults.Undo;
 
                 // Rows are processed in grid order, and all of them share one transaction, so the
                 // whole batch is committed or rolled back together.
@@ -555,14 +560,15 @@ namespace WelnoLix
 
                     // Perform runs its commands on the shared transaction, so each row sees the
                     // changes made for earlier rows in the same run.
-                    if(Perform((int)row.Cells[idColumn.Index].Value, (int)row.Cells[avatarIdColumn.Index].Value, transaction) != RecResults.Update) break;
+                    res = Perform((int)row.Cells[idColumn.Index].Value, (int)row.Cells[avatarIdColumn.Index].Value, transaction);
+                    if(res != (deleteMode ? RecResults.Delete : RecResults.Update)) break;
 
                     waitBox.Line = string.Format("{0} / {1}", act, total);
                 }
 
-                // Commit happens only when the user has not aborted; an aborted run is rolled back
-                // without any message.
-                if(!waitBox.Aborted)
+                // Commit happens only when the user has not aborted and every ticked row succeeded;
+                // an aborted run is rolled back without any message.
+                if(!waitBox.Aborted && res == (deleteMode ? RecResults.Delete : RecResults.Update))
                 {
                     transaction.Commit();
                     waitBox.Stop();
@@ -571,6 +577,11 @@ namespace WelnoLix
                 else
                 {
                     transaction.Rollback();
+                    if(!waitBox.Aborted)
+                    {
+                        waitBox.Stop();
+                        ShowRecDetailResult(res);
+                    }
                 }
             }
             catch(SqlException ex)
