@@ -234,7 +234,7 @@ namespace WelnoLix
                         item.AccountId = fp.FinancePayableRow.AccountId;  
 
                     item.Amount = revaluation_amount;
-                    item.Name = name_text;
+                    item.Name = Jalsanex.Util.Developer.LeftString(name_text, 50);
                     
                     if(fp.FinancePayableRow.IsPartnerIdNull() == false)
                         item.PartnerId = fp.FinancePayableRow.PartnerId;
