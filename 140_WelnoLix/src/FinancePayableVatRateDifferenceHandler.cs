@@ -107,11 +107,14 @@ namespace WelnoLix
                         // tax at the booking rate, rounded to whole units. Example: ReturnTax
                         // 4000, VoucherTax 10, rate 390 gives 4000 - 3900 = 100.
                         decimal origTaxValue = taxRow.ReturnTax - Math.Round(taxRow.VoucherTax * currentRate);
+                        if (origTaxValue == decimal.Zero)
+                        {
+                            continue;
+                        }
 
                         int side;
                         // A positive Side × difference is treated as a gain (side 1); zero or
-                        // negative becomes a loss (-1). A zero difference therefore still produces
-                        // a pair of zero-amount loss lines.
+                        // negative becomes a loss (-1). A zero difference produces no lines.
                         if ((taxRow.Side * origTaxValue) > decimal.Zero)
                         {
                             side = 1;
