@@ -388,8 +388,10 @@ namespace WelnoLix
             wfp.FinancePayableRow.ContinuousFulfilment = fp.FinancePayableRow.ContinuousFulfilment;
             wfp.FinancePayableRow.Electronic = fp.FinancePayableRow.Electronic;
             // The retained payable falls due on the latest withholding date. With no current
-            // withholding items, Max on DateTime throws.
-            wfp.FinancePayableRow.DueDate = fp.FinancePayableDataSet.FinancePayableWithholdingItem.Select(null, null, DataViewRowState.CurrentRows).AsEnumerable().Max(x => x.Field<DateTime>(fp.FinancePayableDataSet.FinancePayableWithholdingItem.DueToColumn.ColumnName));
+            // withholding items, Max on DateTime throws, so the date is only taken from the items
+            // when at least one exists.
+            if (fp.FinancePayableDataSet.FinancePayableWithholdingItem.Select(null, null, DataViewRowState.CurrentRows).Length != 0)
+                wfp.FinancePayableRow.DueDate = fp.FinancePayableDataSet.FinancePayableWithholdingItem.Select(null, null, DataViewRowState.CurrentRows).AsEnumerable().Max(x => x.Field<DateTime>(fp.FinancePayableDataSet.FinancePayableWithholdingItem.DueToColumn.ColumnName));
 
 
             wfp.FinancePayableRow.PartnerId = fp.FinancePayableRow.PartnerId;
@@ -443,7 +445,7 @@ namespace WelnoLix
 
             // The existing withholding line is reused when present. Otherwise a new one is built
             // and added only after its fields are filled.
-            FinancePayableDataSet.FinancePayableItemRow fpi = wfp.FinancePayableDataSet.FinancePayableItem.FirstOrDefault(x => x.AutoAccountEventId == mWithholdingEventTypeId);
+            FinancePayableDataSet.FinancePayableItemRow fpi = wfp.FinancePayableDataSet.FinancePayableItem.FirstOrDefault(x => x.RowState != DataRowState.Deleted && !x.IsAutoAccountEventIdNull() && x.AutoAccountEventId == mWithholdingEventTypeId);
             if (fpi == null)
             {
                 fpi = wfp.FinancePayableDataSet.FinancePayableItem.NewFinancePayableItemRow();
@@ -651,7 +653,7 @@ namespace WelnoLix
             // One schedule line is made per distinct due date, holding the sum of that date's
             // items. For example, 100 and 50 due in March plus 200 due in June give two lines: 150
             // and 200.
-            var schedules = fp.FinancePayableDataSet.FinancePayableWithholdingItem.Cast<FinancePayableDataSet.FinancePayableWithholdingItemRow>().GroupBy(dr => new { dr.DueTo }).Select(drgroup => drgroup);
+            var schedules = fp.FinancePayableDataSet.FinancePayableWithholdingItem.Select(null, null, DataViewRowState.CurrentRows).Cast<FinancePayableDataSet.FinancePayableWithholdingItemRow>().GroupBy(dr => new { dr.DueTo }).Select(drgroup => drgroup);
             if (schedules.Any())
             {
                 foreach (var schedule in schedules)

@@ -536,7 +536,7 @@ namespace WelnoLix.Payable
             // One schedule row per distinct due date. Items that share a DueTo are summed, so two
             // items of 50 due on the same day make a single installment of 100.
             var dueToGroup = 
-                    fp.FinancePayableDataSet.FinancePayableWithholdingItem.
+                    fp.FinancePayableDataSet.FinancePayableWithholdingItem.Select().
                     Cast<FinancePayableDataSet.FinancePayableWithholdingItemRow>().GroupBy(dr => new { dr.DueTo }).
                     Select(drgroup => drgroup);
 
