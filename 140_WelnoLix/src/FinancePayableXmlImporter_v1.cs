@@ -1726,7 +1726,7 @@ AND c.Name = @ClientNoName";
                                                                                                     conn, trans);
                                             if (accountId is int)
                                             {
-                                                itemDataRow.ParallelAccountId = (int)accountId;
+                                                itemDataRow.SecondaryParallelAccountId = (int)accountId;
                                             }
                                             else
                                             {
@@ -2024,7 +2024,7 @@ AND c.Name = @ClientNoName";
                                                             HasError = true;
                                                             break;
                                                         case ImportPolicyType.EmptyDefault:
-                                                            dRow.Percent = 1;
+                                                            dRow.IsPercent = true;
                                                             break;
                                                         case ImportPolicyType.MustHaveData:
                                                             Log.MakeErrorLog(voucherId, "FinancePayableItemCollector.IsPercent", LocalText.EmptyValue, LocalText.DataNotFound);
@@ -2386,7 +2386,7 @@ AND c.Name = @ClientNoName";
                                                         HasError = true;
                                                         break;
                                                     case ImportPolicyType.EmptyDefault:
-                                                        dRow.Percent = 1;
+                                                        dRow.IsPercent = true;
                                                         break;
                                                     case ImportPolicyType.MustHaveData:
                                                         Log.MakeErrorLog(voucherId, "FinancePayableCollector.IsPercent", LocalText.EmptyValue, LocalText.DataNotFound);
