@@ -168,7 +168,8 @@ namespace WelnoLix
         FinanceReceivableCXBrowser lForm = new FinanceReceivableCXBrowser(Settings);
         // Preselects the last chosen receivable. This is 0 while nothing has been chosen.
         lForm.Id = this.FinanceReceivableId;
-        lForm.AutoFill = this.AutoFill;
+        lForm.DisableTaxYearFilter = this.DisableTaxYearFilter;
+        lForm.AutoFill = this.AutoFill || this.DisableTaxYearFilter;
 
         lForm.SafeShow(owner);
       }
