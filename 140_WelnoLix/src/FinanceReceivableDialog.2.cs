@@ -212,9 +212,9 @@ namespace WelnoLix
                         receivableRow = (FinanceReceivableDataSet.FinanceReceivableRow)financeReceivableDataSet.FinanceReceivable.Rows[0];
                         receivableFileRow = (FinanceReceivableDataSet.FinanceReceivableFileRow)financeReceivableDataSet.FinanceReceivableFile.Rows[0];
 
-                        // The profile value must parse as a boolean. Any other text makes
-                        // bool.Parse throw after the commit has already happened.
-                        if (bool.Parse(ContoUser.GetProfileValue("ShowOrdinalOnNew.Receivable", "false")))
+                        // The ordinal is shown only when the profile value parses as true. Any
+                        // other text counts as false.
+                        if (ContoUser.GetProfileValueAsBool("ShowOrdinalOnNew.Receivable", false))
                         {
                             StringBuilder sb = new StringBuilder();
                             sb.AppendLine();
@@ -227,7 +227,10 @@ namespace WelnoLix
             }
             catch (Exception ex)
             {
-                _sqlTransaction.Rollback();
+                if (_sqlTransaction.Connection != null)
+                {
+                    _sqlTransaction.Rollback();
+                }
 
                 financeItemCollectorBindingSource.RaiseListChangedEvents = true;
                 financeItemCollectorBindingSource.ResetBindings(false);
@@ -633,13 +636,18 @@ namespace WelnoLix
                     _cmd.Connection.Open();
                 }
 
-                object _result = _cmd.ExecuteScalar();
-                if (!DBNull.Value.Equals(_result))
+                try
                 {
-                    _res = (decimal)_result;
+                    object _result = _cmd.ExecuteScalar();
+                    if (!DBNull.Value.Equals(_result))
+                    {
+                        _res = (decimal)_result;
+                    }
                 }
-
-                _cmd.Connection.Close();
+                finally
+                {
+                    _cmd.Connection.Close();
+                }
             }
 
             return _res;
