@@ -223,11 +223,13 @@ namespace WelnoLix
 						if (!financeItemTemplate.FinanceItemTemplateRow.IsAmountNull())
 						{
 							itemGrid.CurrentRow.Cells[amountColumn.Index].Value = financeItemTemplate.FinanceItemTemplateRow.Amount;
+							netamount = financeItemTemplate.FinanceItemTemplateRow.Amount;
 							// Tax beallitasa
 							if (int.TryParse(itemGrid.Rows[e.RowIndex].Cells[taxIdColumn.Index].Value.ToString(),out taxid))
 							{						
 								// The tax is worked out from the template amount only when the
 								// row's tax id parses as an int.
+								tax = this.CalcTax(financeItemTemplate.FinanceItemTemplateRow.Amount, taxid, false);
 								itemGrid.CurrentRow.Cells[taxColumn.Index].Value = 
 									this.CalcTax(financeItemTemplate.FinanceItemTemplateRow.Amount, taxid, false);						   
 								
@@ -307,6 +309,8 @@ namespace WelnoLix
 			}
 			else if (e.ColumnIndex.Equals(amountColumn.Index))
             {
+				decimal.TryParse(itemGrid.CurrentRow.Cells[amountColumn.Index].FormattedValue.ToString(), out netamount);
+				decimal.TryParse(itemGrid.CurrentRow.Cells[taxColumn.Index].FormattedValue.ToString(), out tax);
 				// The tax is filled in from the net amount only while the tax cell is empty, so a
 				// tax the user typed is kept.
 				if (string.IsNullOrEmpty(itemGrid.CurrentRow.Cells[taxColumn.Index].FormattedValue.ToString()) 
@@ -332,6 +336,8 @@ namespace WelnoLix
               }
             else if (e.ColumnIndex.Equals(taxColumn.Index))
 			{
+				decimal.TryParse(itemGrid.CurrentRow.Cells[amountColumn.Index].FormattedValue.ToString(), out netamount);
+				decimal.TryParse(itemGrid.CurrentRow.Cells[taxColumn.Index].FormattedValue.ToString(), out tax);
 			}
 			else if (e.ColumnIndex.Equals(taxTypeColumn.Index))
 			{				
