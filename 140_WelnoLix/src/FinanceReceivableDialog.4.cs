@@ -55,6 +55,7 @@ namespace WelnoLix
                 partnerDirectDebitCombo.PartnerId = frReader.PartnerId.Value;
                 if (frReader.PartnerDirectDebitId.HasValue)
                 {
+                    receivableRow.PartnerDirectDebitId = frReader.PartnerDirectDebitId.Value;
                     partnerDirectDebitCombo.PartnerDirectDebitId = frReader.PartnerDirectDebitId;
                 }
                 else
@@ -651,6 +652,10 @@ namespace WelnoLix
         {
             foreach (AvatarCollectorDataSet.AvatarCollectorRow avtCollRow in avatarCollector.AvatarCollectorDataSet.AvatarCollector)
             {
+                if (avtCollRow.RowState == DataRowState.Deleted)
+                {
+                    continue;
+                }
                 AutoCollectorDataSet.AutoCollectorRow autoCollectorRow = this.autoCollectorControl.AutoCollectorDataSet.AutoCollector.FindBySrcAvatarIdCollectorId(avtCollRow.SrcAvatarId, avtCollRow.CollectorId);
 
                 if (autoCollectorRow == null)
