@@ -130,9 +130,9 @@ namespace WelnoLix
 
     private void AddWithholdingAvatarRelation(int toAvatarId, string projectName, string reference)
     {
-      // An existing relation of type 29 is updated in place, so repeated selections do not add a
+      // An existing relation of type 28 is updated in place, so repeated selections do not add a
       // second relation.
-      FinanceReceivableDataSet.AvatarRelationRow avatarRelationRow = ((IEnumerable<FinanceReceivableDataSet.AvatarRelationRow>) this.financeReceivableDataSet.AvatarRelation).FirstOrDefault<FinanceReceivableDataSet.AvatarRelationRow>((Func<FinanceReceivableDataSet.AvatarRelationRow, bool>) (x => x.TypeId == 29));
+      FinanceReceivableDataSet.AvatarRelationRow avatarRelationRow = ((IEnumerable<FinanceReceivableDataSet.AvatarRelationRow>) this.financeReceivableDataSet.AvatarRelation).FirstOrDefault<FinanceReceivableDataSet.AvatarRelationRow>((Func<FinanceReceivableDataSet.AvatarRelationRow, bool>) (x => x.RowState != DataRowState.Deleted && x.TypeId == 28));
       if (avatarRelationRow != null)
       {
         avatarRelationRow.ToAvatarId = toAvatarId;
@@ -170,7 +170,7 @@ namespace WelnoLix
       // New item rows take their TypeId from the combo, so the combo must have a selected value at
       // this point.
       this.financeReceivableDataSet.FinanceReceivableWithholdingItem.TypeIdColumn.DefaultValue = (object) (int) this.withholdingTypeIdComboBox.SelectedValue;
-      if (this.financeReceivableDataSet.AvatarRelation.Select(string.Format("TypeId = {0}", (object) 29)).Length != 0)
+      if (this.financeReceivableDataSet.AvatarRelation.Select(string.Format("TypeId = {0}", (object) 28)).Length != 0)
       {
         // The loop counts down so that deleting rows does not shift the indexes still to be
         // visited.
