@@ -59,26 +59,26 @@ namespace WelnoLix
         {
             try
             {
-                this.accountIdColumn.Visible = !this.accountIdColumn.Visible;
+                this.accountIdColumn.Visible = this.accountToolStripMenuItem.Checked != this.accountIdColumn.Visible ? this.accountToolStripMenuItem.Checked : this.accountToolStripCheckBox.Checked;
             }
             catch
             {
-                this.accountToolStripMenuItem.Checked = this.accountIdColumn.Visible;
-                this.accountToolStripCheckBox.Checked = this.accountToolStripMenuItem.Checked;
             }
+            this.accountToolStripMenuItem.Checked = this.accountIdColumn.Visible;
+            this.accountToolStripCheckBox.Checked = this.accountToolStripMenuItem.Checked;
         }
 
         private void taxTypeToolStripMenuItem_Click(object sender, EventArgs e)
         {
             try
             {
-                taxTypeColumn.Visible = !taxTypeColumn.Visible;
+                taxTypeColumn.Visible = this.taxTypeToolStripMenuItem.Checked != taxTypeColumn.Visible ? this.taxTypeToolStripMenuItem.Checked : this.vatTypeToolStripCheckBox.Checked;
             }
             catch
             {
-                this.taxTypeToolStripMenuItem.Checked = this.taxTypeColumn.Visible;
-                this.vatTypeToolStripCheckBox.Checked = this.taxTypeToolStripMenuItem.Checked;
             }
+            this.taxTypeToolStripMenuItem.Checked = this.taxTypeColumn.Visible;
+            this.vatTypeToolStripCheckBox.Checked = this.taxTypeToolStripMenuItem.Checked;
         }
 
       
@@ -93,9 +93,9 @@ namespace WelnoLix
             }
             catch
             {
-                this.bruttoCalcToolStripMenuItem.Checked = this.bruttoAmountColumn.Visible;
-                this.bruttoCalcToolStripCheckBox.Checked = this.bruttoCalcToolStripMenuItem.Checked;
             }
+            this.bruttoCalcToolStripMenuItem.Checked = this.bruttoAmountColumn.Visible;
+            this.bruttoCalcToolStripCheckBox.Checked = this.bruttoCalcToolStripMenuItem.Checked;
         }
         #region Designer
 
