@@ -241,7 +241,7 @@ namespace WelnoLix
 				case RecResults.ValidationError:
 					this.browserGrid.SuspendLayout();
 					this.Refill();
-					this.SetPrimaryKey(this.colId, this.Id);
+					this.SetPrimaryKey(this.colId, id);
 
 					this.browserGrid.ResumeLayout(false);
 					break;
@@ -267,7 +267,7 @@ namespace WelnoLix
 			{
 				int id = this.Id;
 				this.Refill();
-				this.SetPrimaryKey(this.colId, this.Id);
+				this.SetPrimaryKey(this.colId, id);
 			}
 			finally
 			{
