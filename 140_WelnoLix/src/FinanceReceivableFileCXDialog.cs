@@ -285,9 +285,10 @@ namespace WelnoLix
 									}
 								}
 							}
-							catch (Exception)
+							catch (Exception ex)
 							{
 								transaction.Rollback();
+								CMessageBox.Show(ex.Message, CMessageBox.CapInformation, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, helpKeyWord);
 							}
 							finally
 							{
