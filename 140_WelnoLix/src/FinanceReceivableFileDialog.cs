@@ -350,11 +350,12 @@ namespace WelnoLix
 									}
 								}
 							}
-							catch (Exception)
+							catch (Exception ex)
 							{
 								// On any error everything is rolled back and modified stays false,
 								// so the dialog stays open.
 								trans.Rollback();
+								CMessageBox.Show(ex.Message, CMessageBox.CapInformation, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, capTitle);
 							}
 							finally
 							{
