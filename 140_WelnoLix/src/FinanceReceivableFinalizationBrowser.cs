@@ -79,6 +79,7 @@ namespace WelnoLix
         
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FinanceReceivableFinalizationBrowser));
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
@@ -1093,16 +1094,30 @@ namespace WelnoLix
             waitBox = new WaitBox();
             waitBox.Start(deleteMode ? LocalText.FinalizationWaitBoxDeleteMsg : LocalText.FinalizationWaitBoxMsg, true);
             var connectionWasOpen = false;
-            if (Connection.State == ConnectionState.Closed)
+            SqlTransaction transaction;
+            try
             {
-                Connection.Open();
-                connectionWasOpen = true;
+                if (Connection.State == ConnectionState.Closed)
+                {
+                    Connection.Open();
+                    connectionWasOpen = true;
+                }
+
+                // All ticked invoices share this one transaction, so they are committed together or
+                // rolled back together.
+                transaction = Connection.BeginTransaction();
             }
-
-
-            // All ticked invoices share this one transaction, so they are committed together or
-            // rolled back together.
-            var transaction = Connection.BeginTransaction();
+            catch (Exception ex)
+            {
+                if (connectionWasOpen)
+                {
+                    Connection.Close();
+                }
+                waitBox.Stop();
+                waitBox = null;
+                CMessageBox.Error(this, CMessageBox.MsgErrSave, ex.Message);
+                return;
+            }
             try
             {
                 var rowsToFinalize = from DataGridViewRow row in Browser.Rows
@@ -1119,6 +1134,7 @@ namespace WelnoLix
                 }
 
                 var processed = 0;
+                var failedResult = RecResults.OK_Update;
             
                 // Rows are processed in the grid's display order.
                 foreach (var row in Browser.Rows)
@@ -1138,19 +1154,19 @@ namespace WelnoLix
                     Thread.Sleep(3);
 
                     // Both modes report success as OK_Update. Any other result stops the loop, and
-                    // the rows handled before it stay in the transaction for the commit check
-                    // below.
-                    if (Perform((int)((DataGridViewRow)row).Cells[idColumn.Index].Value, (int)((DataGridViewRow)row).Cells[avatarIdColumn.Index].Value, transaction) != RecResults.OK_Update)
+                    // the commit check below then rolls back every row.
+                    var rowResult = Perform((int)((DataGridViewRow)row).Cells[idColumn.Index].Value, (int)((DataGridViewRow)row).Cells[avatarIdColumn.Index].Value, transaction);
+                    if (rowResult != RecResults.OK_Update)
                     {
+                        failedResult = rowResult;
                         break;
                     }
 
                     waitBox.Line = $"{processed} / {total}";
                 }
 
-                // The commit depends only on the abort flag. An abort rolls back every row already
-                // processed, while a loop stopped by a failed Perform still commits.
-                if (!waitBox.Aborted)
+                // An abort or a failed Perform rolls back every row already processed.
+                if (!waitBox.Aborted && failedResult == RecResults.OK_Update)
                 {
                     transaction.Commit();
                     waitBox.Stop();
@@ -1159,6 +1175,11 @@ namespace WelnoLix
                 else
                 {
                     transaction.Rollback();
+                    if (failedResult != RecResults.OK_Update)
+                    {
+                        waitBox.Stop();
+                        ShowRecDetailResult(failedResult);
+                    }
                 }
             }
             catch (SqlException ex)
