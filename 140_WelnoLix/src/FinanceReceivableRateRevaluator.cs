@@ -243,7 +243,7 @@ namespace WelnoLix
                         fmIcounter.AccountId = this.fr.FinanceReceivableRow.AccountId;
                     }
                     fmIcounter.Amount = amount;
-                    fmIcounter.Name = itemName;
+                    fmIcounter.Name = Developer.LeftString(itemName, 50);
                     if (!this.fr.FinanceReceivableRow.IsPartnerIdNull())
                     {
                         fmIcounter.PartnerId = this.fr.FinanceReceivableRow.PartnerId;
