@@ -128,7 +128,7 @@ namespace WelnoLix
 
 				// Each non-zero tax line yields a pair of equal items on opposite sides: side -1
 				// on the tax type's output account, side 1 on the tax line's own account.
-				foreach (FinanceReceivableDataSet.FinanceTaxRow financeTax in receivable.FinanceReceivableDataSet.FinanceTax)
+				foreach (FinanceReceivableDataSet.FinanceTaxRow financeTax in receivable.FinanceReceivableDataSet.FinanceTax.Select(null, null, DataViewRowState.CurrentRows))
 				{	
 					// Ha az adó 0, akkor nem tesszük bele.
 					if (!financeTax.VoucherTax.Equals(decimal.Zero))
