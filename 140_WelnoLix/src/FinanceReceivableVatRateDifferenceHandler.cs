@@ -111,6 +111,7 @@ namespace WelnoLix
 						 * ÁFA KÜLÖNBÖZET: (normal - szerződéses)
 						 */						
 						decimal taxDifference = financeTax.ReturnTax - Math.Round(financeTax.VoucherTax * rate);
+						if (taxDifference == decimal.Zero) continue;
 
 
 						int sign;
