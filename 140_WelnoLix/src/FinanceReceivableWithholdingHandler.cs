@@ -341,9 +341,10 @@ namespace WelnoLix
             wfr.FinanceReceivableRow.Electronic = fr.FinanceReceivableRow.Electronic;
             wfr.FinanceReceivableRow.Deposit = fr.FinanceReceivableRow.Deposit;
 
-            // Max throws if there are no current withholding items. Perform only gets here when
-            // WithholdingType is not 0, and that check does not look at the item count.
-            wfr.FinanceReceivableRow.DueDate = (from x in fr.FinanceReceivableDataSet.FinanceReceivableWithholdingItem.Select(null, null, DataViewRowState.CurrentRows).AsEnumerable() select x.Field<DateTime>(fr.FinanceReceivableDataSet.FinanceReceivableWithholdingItem.DueToColumn.ColumnName)).Max();
+            // Max throws if there are no current withholding items, so the due date is only taken
+            // when at least one exists.
+            if (fr.FinanceReceivableDataSet.FinanceReceivableWithholdingItem.Select(null, null, DataViewRowState.CurrentRows).Length != 0)
+                wfr.FinanceReceivableRow.DueDate = (from x in fr.FinanceReceivableDataSet.FinanceReceivableWithholdingItem.Select(null, null, DataViewRowState.CurrentRows).AsEnumerable() select x.Field<DateTime>(fr.FinanceReceivableDataSet.FinanceReceivableWithholdingItem.DueToColumn.ColumnName)).Max();
 
             wfr.FinanceReceivableRow.PartnerId = fr.FinanceReceivableRow.PartnerId;
             wfr.FinanceReceivableRow.DepartmentId = fr.FinanceReceivableRow.DepartmentId;
@@ -382,7 +383,7 @@ namespace WelnoLix
             bool addRow = false;
             // Matching on the event type finds the item from an earlier run, so it is updated
             // rather than added twice.
-            FinanceReceivableDataSet.FinanceReceivableItemRow withholdingItem = wfr.FinanceReceivableDataSet.FinanceReceivableItem.FirstOrDefault(x => x.AutoAccountEventId == mWithholdingEventTypeId);
+            FinanceReceivableDataSet.FinanceReceivableItemRow withholdingItem = wfr.FinanceReceivableDataSet.FinanceReceivableItem.FirstOrDefault(x => x.RowState != DataRowState.Deleted && !x.IsAutoAccountEventIdNull() && x.AutoAccountEventId == mWithholdingEventTypeId);
             if (withholdingItem == null)
             {
                 withholdingItem = wfr.FinanceReceivableDataSet.FinanceReceivableItem.NewFinanceReceivableItemRow();
@@ -564,7 +565,7 @@ namespace WelnoLix
 
             // One schedule row is made per distinct DueTo, and amounts on the same date are
             // summed. Example: items of 100 and 50 due on the same day give one row of 150.
-            var withholdingGrouping = from dr in fr.FinanceReceivableDataSet.FinanceReceivableWithholdingItem.Cast<FinanceReceivableDataSet.FinanceReceivableWithholdingItemRow>()
+            var withholdingGrouping = from dr in fr.FinanceReceivableDataSet.FinanceReceivableWithholdingItem.Select(null, null, DataViewRowState.CurrentRows).Cast<FinanceReceivableDataSet.FinanceReceivableWithholdingItemRow>()
                                       group dr by new { dr.DueTo } into drgroup
                                       select drgroup;
 
