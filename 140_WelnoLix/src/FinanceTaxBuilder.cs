@@ -726,6 +726,7 @@ namespace WelnoLix
             }
             catch
             {
+                throw;
             }
         }//fill
 
@@ -734,6 +735,12 @@ namespace WelnoLix
         /// </summary>
         public void Fill(FinanceReceivableDataSet ds)
         {
+            // With no current receivable row there is nothing to calculate, and the dataset is
+            // left untouched.
+            if (ds.FinanceReceivable.Select(null, null, DataViewRowState.CurrentRows).Count() < 1)
+            {
+                return;
+            }
             try
             {
                 UseCashAccountingAutoAccount =
@@ -1209,6 +1216,7 @@ namespace WelnoLix
             }
             catch
             {
+                throw;
             }
         }//fill
 
