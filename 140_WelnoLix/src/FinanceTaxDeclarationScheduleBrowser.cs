@@ -170,6 +170,10 @@ namespace WelnoLix
 		private void Browser_RecInsertCommand(object sender, EventArgs e)
 		{
             int avatarId = 0;
+            if (!(taxYearCombo.SelectedValue is int))
+            {
+                return;
+            }
             // 0 means a new declaration, created in the tax year selected in the combo.
             using (FinanceTaxDeclarationMaintanceForm maintanceForm = new FinanceTaxDeclarationMaintanceForm(0, (int)taxYearCombo.SelectedValue))
             {
