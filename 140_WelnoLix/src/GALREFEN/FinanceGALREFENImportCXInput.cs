@@ -57,6 +57,8 @@ namespace WelnoLix.GALREFEN
     public int TaxYearId { get; private set; }
     public bool Payable { get; private set; }
 
+    private string loadedFileName;
+
     private FinanceGALREFENImportCXInput(int taxYearId, bool payable)
     {
       InitializeComponent();
@@ -108,11 +110,12 @@ namespace WelnoLix.GALREFEN
         ? FinanceGALREFENImportMode.Value.Item
         : FinanceGALREFENImportMode.Value.Summary;
 
-      // Covers a path typed by hand rather than browsed. Load errors here propagate out of
+      // Covers a path typed by hand or changed after browsing. Load errors here propagate out of
       // validation.
-      if (GalrefenInvoiceData == null)
+      string fileName = fileNameEdit.EditValue as string;
+      if (GalrefenInvoiceData == null || fileName != loadedFileName)
       {
-        string fileName = fileNameEdit.EditValue as string;
+        GalrefenInvoiceData = null;
         if (!string.IsNullOrEmpty(fileName))
         {
           PerformLoadFile(fileName);
@@ -190,6 +193,7 @@ namespace WelnoLix.GALREFEN
       }
 
       GalrefenInvoiceData = galrefenInvoiceData;
+      loadedFileName = fileName;
     }
 
 
