@@ -161,10 +161,15 @@ namespace WelnoLix.GALREFEN
         /// <summary>
         /// Joins the parts with hyphens and skips blank ones, e.g. taxpayerId 12345678, vatCode 2,
         /// countyCode 41 gives "12345678-2-41"; with only a taxpayerId the result is just that id.
-        /// A null taxNumber throws.
+        /// A null taxNumber gives null.
         /// </summary>
         private string CreateTaxNumber(TaxNumberType taxNumber)
         {
+            if (taxNumber == null)
+            {
+                return null;
+            }
+
             StringBuilder taxValue = new StringBuilder();
             taxValue.Append(taxNumber.taxpayerId);
 
