@@ -165,10 +165,15 @@ namespace WelnoLix.GALREFEN
 
         /// <summary>
         /// Joins the parts with hyphens and skips blank ones, e.g. 12345678, 2, 41 gives
-        /// "12345678-2-41". A null taxNumber throws.
+        /// "12345678-2-41". A null taxNumber gives null.
         /// </summary>
         private string CreateTaxNumber(TaxNumberType taxNumber)
         {
+            if (taxNumber == null)
+            {
+                return null;
+            }
+
             StringBuilder taxValue = new StringBuilder();
             taxValue.Append(taxNumber.taxpayerId);
 
