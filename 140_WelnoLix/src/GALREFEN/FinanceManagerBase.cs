@@ -73,7 +73,8 @@ namespace WelnoLix.GALREFEN
 						UNION ALL
 						SELECT fr.AvatarId, fr.VoucherNum, fr.CancellationState FROM dbo.FinanceReceivable fr
 					) v ON v.AvatarId = cb.AvatarId
-				WHERE cb.CBID = @CBID",
+				WHERE cb.CBID = @CBID
+				ORDER BY Verdict DESC",
                 Connection, Transaction))
             {
                 checkCmd.Parameters.Add("@CBID", System.Data.SqlDbType.Int).Value = cashBookId;
