@@ -113,7 +113,7 @@ namespace WelnoLix.GALREFEN
             if (String.IsNullOrEmpty(InvoiceDigest?.TransactionId))
                 return 0;
             else
-                return InvoiceDigest.TransactionId.GetHashCode();
+                return StringComparer.InvariantCultureIgnoreCase.GetHashCode(InvoiceDigest.TransactionId);
         }
 
         public static bool operator ==(FinancePayableDigest obj1, FinancePayableDigest obj2)
