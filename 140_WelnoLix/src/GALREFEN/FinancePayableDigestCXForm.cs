@@ -641,6 +641,7 @@ namespace WelnoLix.GALREFEN
 			// loop.
 			while (result != RecResults.Cancel && visible != int.MinValue)
 			{
+				bool rowRemoved = false;
 				object focused = digestMainView.GetRow(visible);
 				if (focused is FinancePayableDigest)
 				{
@@ -668,9 +669,18 @@ namespace WelnoLix.GALREFEN
 					{
 						result = InvokeDetailDialog(finalPayableDigest.InvoiceDigest);
 					}
+
+					// A refill may drop the opened row, so the next row then sits at the same index.
+					FinancePayableDigest current = digestMainView.GetRow(
+						digestMainView.GetVisibleRowHandle(visibleIndex)) as FinancePayableDigest;
+					if (current == null || current.InvoiceDigest == null
+						|| !string.Equals(current.InvoiceDigest.VoucherNum, finalPayableDigest.InvoiceDigest.VoucherNum)
+						|| !string.Equals(current.SupplierVatNumber, finalPayableDigest.SupplierVatNumber))
+						rowRemoved = true;
 				}
 
-				visibleIndex = digestMainView.GetNextVisibleRow(visibleIndex);
+				if (!rowRemoved)
+					visibleIndex = digestMainView.GetNextVisibleRow(visibleIndex);
 				visible = digestMainView.GetVisibleRowHandle(visibleIndex);
 			}
 		}
@@ -1358,7 +1368,7 @@ namespace WelnoLix.GALREFEN
             // 
             // colVATRegNo
             // 
-            this.colVATRegNo.FieldName = "InvoiceDigest";
+            this.colVATRegNo.FieldName = "VATRegNo";
             this.colVATRegNo.Name = "colVATRegNo";
             this.colVATRegNo.Width = 73;
             // 
