@@ -442,7 +442,7 @@ namespace WelnoLix.GALREFEN
 							{
 								// A null ValidUntil makes the validity range open-ended, so the
 								// tax row is valid from ValidFrom onwards.
-								cmd.CommandText = "SELECT TOP(1) Id, ShortName FROM dbo.Tax WHERE (IsBAFRate = 0) AND (IsExtraChargeRate = 0) AND (GALREFENType = @GALREFENType) AND (@ReferenceDate BETWEEN ValidFrom AND ISNULL(ValidUntil, @ReferenceDate));";
+								cmd.CommandText = "SELECT TOP(1) Id, ShortName FROM dbo.Tax WHERE (IsBAFRate = 0) AND (IsExtraChargeRate = 0) AND (GALREFENType = @GALREFENType) AND (ISNULL(GALREFENTypeCase, '') = ISNULL(@GALREFENTypeCase, '')) AND (@ReferenceDate BETWEEN ValidFrom AND ISNULL(ValidUntil, @ReferenceDate));";
 								cmd.Parameters.AddWithValue("@GALREFENType", (int)GALREFENVatType.Value.MarginSchemeIndicator);
 								cmd.Parameters.AddWithValue("@GALREFENTypeCase", ((MarginSchemeType)vatRate.Item).ToString());
 								break;
