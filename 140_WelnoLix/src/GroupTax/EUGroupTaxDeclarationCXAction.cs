@@ -373,6 +373,10 @@ namespace WelnoLix.GroupTax
             // Each row is checked and marked with a column error rather than thrown on, so every
             // bad row is flagged in the grid. One exception is then raised below. Rows marked
             // deleted are skipped.
+            foreach (DataRow row in taxDeclarationActionDataSet.DeclarationItem.Rows)
+            {
+                row.ClearErrors();
+            }
             ValidCountryCode validCountryCode = new ValidCountryCode();
             foreach (EUGroupTaxDeclarationActionDataSet.DeclarationItemRow declarationItemRow in taxDeclarationActionDataSet.DeclarationItem.Select(null, null, DataViewRowState.CurrentRows))
             {
