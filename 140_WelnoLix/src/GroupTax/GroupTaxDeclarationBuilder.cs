@@ -606,13 +606,13 @@ namespace WelnoLix.GroupTax
       // Only partners that have at least one payable row with a nonzero amount plus deposit get a
       // sheet from this list. A missing deposit counts as zero.
       var m = from d in mGroupTaxDeclarationActionDataSet.GroupTaxDeclarationPayable.Where(p => p.Amount + (p.IsDepositAmountNull() ? 0 : p.DepositAmount) != 0)
-              select new { d.PartnerName, d.VATRegNo };
+              select new Taxpayer { PartnerName = d.PartnerName, VATRegNo = d.VATRegNo };
 
       var mCorrection = from d in mGroupTaxDeclarationActionDataSet.GroupTaxDeclarationPayableCorrection
-                        select new { d.PartnerName, d.VATRegNo };
-      // A partner is identified by the pair of name and VAT number. A partner with only
-      // corrections still gets a sheet. Union also removes pairs that appear in both lists. The
-      // sheets are ordered by partner name.
+                        select new Taxpayer { PartnerName = d.PartnerName, VATRegNo = d.VATRegNo };
+      // A partner is identified by the pair of name and VAT number, ignoring case. A partner
+      // with only corrections still gets a sheet. Union also removes pairs that appear in both
+      // lists. The sheets are ordered by partner name.
       var partners = m.Distinct().Union(mCorrection.Distinct())
         .OrderBy(x => x.PartnerName);
 
@@ -667,9 +667,8 @@ namespace WelnoLix.GroupTax
 
     void AddPageM02(TaxDeclaration2065Form form, string vatRegNo, string partnerName)
     {
-      // Rows are matched to the partner by name and VAT number, ignoring case. This differs from
-      // the exact-match grouping used in AddAdditionalForms, so rows that differ only in case land
-      // on the same sheet.
+      // Rows are matched to the partner by name and VAT number, ignoring case, as the grouping
+      // in AddAdditionalForms does, so rows that differ only in case land on one sheet.
       var records = mGroupTaxDeclarationActionDataSet.GroupTaxDeclarationPayable.Where(x => string.Compare(x.PartnerName, partnerName, StringComparison.InvariantCultureIgnoreCase) == 0 && string.Compare(x.VATRegNo, vatRegNo, StringComparison.InvariantCultureIgnoreCase) == 0).ToList();
       if (!records.Any())
       {
