@@ -223,6 +223,7 @@ namespace WelnoLix.GroupTax
         /// confirms a new export.
         /// </summary>
         private bool Processed = false;
+        private int mRefilledSchedule = 0;
         private FirmData mFirmData = null;
         private readonly WaitBox mWaitBox = new WaitBox();
 
@@ -2652,6 +2653,7 @@ namespace WelnoLix.GroupTax
             {
                 this.mWaitBox.Line = WaitBox.WaitMsgProcess;
                 this.mWaitBox.Start(WaitBox.WaitCapProcess, false);
+                mRefilledSchedule = 0;
 
                 // All seven result lists are muted while their tables refill. The finally block
                 // below re-enables each one and resets it, even when a Fill throws.
@@ -2721,6 +2723,7 @@ namespace WelnoLix.GroupTax
                 // The flag is cleared only when every Fill succeeded, because an exception skips
                 // this line.
                 Processed = false;
+                mRefilledSchedule = Settings.Schedule;
             }
             finally
             {
@@ -2768,6 +2771,15 @@ namespace WelnoLix.GroupTax
         /// </summary>
         protected override void OnPerformAction()
         {
+            // The tables must hold the currently selected schedule before export.
+            if (mRefilledSchedule < 1 || mRefilledSchedule != Settings.Schedule)
+            {
+                Refill();
+                if (mRefilledSchedule < 1 || mRefilledSchedule != Settings.Schedule)
+                {
+                    return;
+                }
+            }
             // Processed stays true after a successful export, so a second run must be confirmed
             // first. Refill clears the flag, so fresh data exports without this question.
             if (Processed)
@@ -2853,9 +2865,8 @@ namespace WelnoLix.GroupTax
         }
 
         /// <summary>
-        /// The builders read the dataset tables as the last Refill left them. If the period changes
-        /// without a refresh, the export still holds the earlier period's rows, and before any
-        /// Refill those tables are empty.
+        /// The builders read the dataset tables as the last Refill left them. OnPerformAction
+        /// refills them first when they do not hold the selected schedule.
         /// </summary>
         private void PerformExport(string fileName)
         {
