@@ -1,6 +1,7 @@
 using TaxYear = RalbeRio.Firm.TaxYear;
 using System;
 using System.IO;
+using System.Linq;
 using System.Data;
 using System.Xml.XPath;
 using System.Data.SqlClient;
@@ -121,9 +122,9 @@ namespace WelnoLix.IXROTIX.Cash
                                             Object voucherNumObj = cmd.ExecuteScalar();
                                             if (voucherNumObj is Int32)
                                             {
-                                                // The imported number is used whenever the count is
-                                                // anything other than exactly 1.
-                                                if ((int)voucherNumObj != 1)
+                                                // The imported number is used only when no
+                                                // voucher carries it yet.
+                                                if ((int)voucherNumObj == 0)
                                                 {
                                                     fRow.FinanceCashRow.VoucherNum = rrow.VoucherNum;
                                                 }
@@ -280,8 +281,8 @@ namespace WelnoLix.IXROTIX.Cash
                                         }
                                     }
 
-                                    if (!rrow.IsOpeningBalanceNull())
-                                        fRow.FinanceCashRow.ClosingBalance = rrow.OpeningBalance;
+                                    if (!rrow.IsClosingBalanceNull())
+                                        fRow.FinanceCashRow.ClosingBalance = rrow.ClosingBalance;
                                     else
                                     {
                                         switch (policy)
@@ -454,7 +455,7 @@ namespace WelnoLix.IXROTIX.Cash
 
                                     // Items are processed in ascending ordinal order, so the
                                     // fallback numbering follows the order of the numbered items.
-                                    foreach (WelnoLix.IXROTIX.Cash.FinanceCashTransferDataSet.FinanceCashItemRow irow in dataset.FinanceCashItem.OrderBy(x => x.OrdinalNumber))
+                                    foreach (WelnoLix.IXROTIX.Cash.FinanceCashTransferDataSet.FinanceCashItemRow irow in dataset.FinanceCashItem.OrderBy(x => x.IsOrdinalNumberNull()).ThenBy(x => x.IsOrdinalNumberNull() ? 0 : x.OrdinalNumber))
                                     {
                                         WelnoLix.Cash.FinanceCashDataSet.FinanceCashItemRow item = fRow.FinanceCashItemDataTable.NewFinanceCashItemRow();
 
@@ -1254,7 +1255,7 @@ namespace WelnoLix.IXROTIX.Cash
                                                             HasError = true;
                                                             break;
                                                         case ImportPolicyType.Standard:
-                                                            collector.Percent = 1;
+                                                            collector.IsPercent = true;
                                                             break;
                                                         case ImportPolicyType.Last:
                                                             Log.MakeErrorLog(voucherId, "FinanceCashItemCollector.IsPercent", LocalText.EmptyValue, LocalText.DataNotFound);
@@ -1363,8 +1364,8 @@ namespace WelnoLix.IXROTIX.Cash
                                                                     // Table type 3 looks the settled voucher up among
                                                                     // receivables and type 4 among payables, by tax
                                                                     // year, file name and ordinal number. For any other
-                                                                    // type the command from the previous lookup is left
-                                                                    // unchanged.
+                                                                    // type no lookup runs and the source voucher is
+                                                                    // reported as not found.
                                                                     switch (tableTypeId)
                                                                     {
                                                                         case 3:
@@ -1389,7 +1390,7 @@ namespace WelnoLix.IXROTIX.Cash
                                                                             break;
                                                                     }
 
-                                                                    Object avaIdObj = cmd.ExecuteScalar();
+                                                                    Object avaIdObj = (tableTypeId == 3 || tableTypeId == 4) ? cmd.ExecuteScalar() : null;
                                                                     if (avaIdObj is Int32)
                                                                     {
                                                                         aqu.SrcAvatarId = (int)avaIdObj;
