@@ -2260,6 +2260,7 @@ namespace WelnoLix.IXROTIX.Receivable
                                                 {
                                                     case ImportPolicyType.Append:
                                                         Log.MakeErrorLog(voucherId, "FinanceReceivableItemCollector.CollectorName", collectorRow.CollectorName, LocalText.DataNotFound);
+                                                        HasError = true;
                                                         break;
                                                     case ImportPolicyType.Import:
                                                         Log.MakeErrorLog(voucherId, "FinanceReceivableItemCollector.CollectorName", collectorRow.CollectorName, LocalText.DataNotFound);
@@ -2382,7 +2383,7 @@ namespace WelnoLix.IXROTIX.Receivable
                                                     HasError = true;
                                                     break;
                                                 case ImportPolicyType.Correct:
-                                                    receivableItemCollectorRow.Percent =1;
+                                                    receivableItemCollectorRow.IsPercent = true;
                                                     break;
                                                 case ImportPolicyType.Strict:
                                                     Log.MakeErrorLog(voucherId, "FinanceReceivableItemCollector.IsPercent", LocalText.EmptyValue, LocalText.DataNotFound);
@@ -2802,7 +2803,7 @@ namespace WelnoLix.IXROTIX.Receivable
                                                 HasError = true;
                                                 break;
                                             case ImportPolicyType.Correct:
-                                                avatarCollectorRow.Percent = 1;
+                                                avatarCollectorRow.IsPercent = true;
                                                 break;
                                             case ImportPolicyType.Strict:
                                                 Log.MakeErrorLog(voucherId, "FinanceReceivableCollector.IsPercent", LocalText.EmptyValue, LocalText.DataNotFound);
@@ -3098,7 +3099,8 @@ namespace WelnoLix.IXROTIX.Receivable
 
                                 #region Acquittance fizetés
 
-                                // These values live outside the loop. A field missing from a later
+                                // These values live outside the loop. Apart from the account id,
+                                // which is reset for each row, a field missing from a later
                                 // acquittance row keeps the previous row's value, or these
                                 // defaults for the first row.
                                 decimal AquittanceAmount = 0;
@@ -3228,6 +3230,7 @@ namespace WelnoLix.IXROTIX.Receivable
                                     }
                                    
                                    
+                                    AquittanceAccountId = null;
                                     if (!receivableAcquittanceRow.IsAccountCodeNull())
                                     {
                                         // The account is taken from layer 1 in the voucher file's
