@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using System.Globalization;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
@@ -243,6 +244,7 @@ namespace WelnoLix
             // from the previous preview.
             iputxtFormDataSet.VoucherPreview.Clear();
             iputxtFormDataSet.TaxTypePairing.Clear();
+            iputxtFormDataSet.TaxPairing.Clear();
             if (mImportFile == null || mImportFile.Rows.Count == 0)
             {
                 return;
@@ -541,7 +543,7 @@ namespace WelnoLix
         {
             int result = 0;
 
-            var filterCondition = string.Format("taxRate = {0}", taxRate);
+            var filterCondition = string.Format(CultureInfo.InvariantCulture, "taxRate = {0}", taxRate);
             var filterResult = iputxtFormDataSet.TaxPairing.Select(filterCondition);
             if (filterResult.Length == 1)
             {
@@ -575,7 +577,7 @@ namespace WelnoLix
         /// </summary>
         public void AddCCWTaxRate(decimal ARate)
         {
-            var filterCondition = string.Format("taxRate = {0}", ARate);
+            var filterCondition = string.Format(CultureInfo.InvariantCulture, "taxRate = {0}", ARate);
             var filterResult = iputxtFormDataSet.TaxPairing.Select(filterCondition);
             if (filterResult.Length == 0)
             {
