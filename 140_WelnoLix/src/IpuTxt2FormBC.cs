@@ -11,6 +11,7 @@ using RalbeRio.Data;
 using RalbeRio.Firm;
 using RalbeRio.Partner;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 
 namespace WelnoLix
@@ -503,7 +504,7 @@ namespace WelnoLix
         {
             int ReturnValue = 0;
             
-            string filter = String.Format("taxRate = {0}", taxRate);
+            string filter = String.Format(CultureInfo.InvariantCulture, "taxRate = {0}", taxRate);
 
             DataRow[] TaxPairingRows = this.iputxtFormBCDataSet.TaxPairing.Select(filter, null, DataViewRowState.CurrentRows);
             if (TaxPairingRows.Length == 1)
@@ -541,7 +542,7 @@ namespace WelnoLix
         public void AddCCWTaxRate(decimal ARate)
         {
             // Van-e a beolvasott nézetben  ÁFA kulcs?
-            string filter = String.Format("taxRate = {0}", ARate);
+            string filter = String.Format(CultureInfo.InvariantCulture, "taxRate = {0}", ARate);
             DataRow[] TaxPairingRows = this.iputxtFormBCDataSet.TaxPairing.Select(filter, null, DataViewRowState.CurrentRows);
             // ha nem, felvisszük új sorként
             if (TaxPairingRows.Length == 0)
@@ -776,10 +777,10 @@ namespace WelnoLix
                             }
                             else if (itemRow.TypeId == 4)
                             {
-                                // The partner for the payable lookup is resolved from the
-                                // collector code. A result of 0 leaves GetPayable without a
+                                // The partner for the payable lookup is the partner of the
+                                // import row. A value of 0 leaves GetPayable without a
                                 // partner filter.
-                                v = GetPayable(item.AcquittedVoucherNum, TaxYearId, GetPartnerId(item.CollectorCode), workConnection, workTransaction);
+                                v = GetPayable(item.AcquittedVoucherNum, TaxYearId, row.PartnerId, workConnection, workTransaction);
                             }
                         } catch {}
 
@@ -1032,10 +1033,10 @@ namespace WelnoLix
                                     }
                                     else if (itemRow.TypeId == BankItemType.PayableAcquittance)
                                     {
-                                        // The partner for the payable lookup is resolved from the
-                                        // collector code. A result of 0 lets GetPayable match the
+                                        // The partner for the payable lookup is the partner of the
+                                        // import row. A value of 0 lets GetPayable match the
                                         // voucher number for any partner.
-                                        v = GetPayable(item.AcquittedVoucherNum, TaxYearId, GetPartnerId(item.CollectorCode), workConnection, workTransaction);
+                                        v = GetPayable(item.AcquittedVoucherNum, TaxYearId, row.PartnerId, workConnection, workTransaction);
                                     }
                                 }
                                 catch { }
