@@ -558,7 +558,7 @@ namespace WelnoLix
         public int GetTaxId(decimal taxRate)
         {
             int result = 0;
-            string getId = string.Format("taxRate = {0}", taxRate);
+            string getId = string.Format(System.Globalization.CultureInfo.InvariantCulture, "taxRate = {0}", taxRate);
             var rows = iputxtFormBCDataSet.TaxPairing.Select(getId, null, DataViewRowState.CurrentRows);
             if (rows.Length == 1)
             {
@@ -591,7 +591,7 @@ namespace WelnoLix
         /// </summary>
         public void AddCCWTaxRate(decimal ARate)
         {
-            string getId = string.Format("taxRate = {0}", ARate);
+            string getId = string.Format(System.Globalization.CultureInfo.InvariantCulture, "taxRate = {0}", ARate);
             var rows = iputxtFormBCDataSet.TaxPairing.Select(getId, null, DataViewRowState.CurrentRows);
             if (rows.Length == 0)
             {
@@ -831,7 +831,7 @@ namespace WelnoLix
                                 }
                                 else if (itemDataRow.TypeId == 4)
                                 {
-                                    voucherData = GetPayable(txt[0].Substring(txt[0].IndexOf("-") + 1), taxYearId, GetPartnerId(itemrow.CollectorCode), workConnection, workTransaction);
+                                    voucherData = GetPayable(txt[0].Substring(txt[0].IndexOf("-") + 1), taxYearId, dr.PartnerId, workConnection, workTransaction);
                                 }
                             }
                             catch { }
@@ -1065,7 +1065,7 @@ namespace WelnoLix
                                         }
                                         else if (bankDataRow.TypeId == BankItemType.PayableAcquittance)
                                         {
-                                            voucherData = GetPayable(txt[0].Substring(txt[0].IndexOf("-") + 1), taxYearId, GetPartnerId(itembank.CollectorCode), workConnection, workTransaction);
+                                            voucherData = GetPayable(txt[0].Substring(txt[0].IndexOf("-") + 1), taxYearId, itemrow.PartnerId, workConnection, workTransaction);
                                         }
                                     }
                                     catch { }
