@@ -310,12 +310,13 @@ namespace WelnoLix
                 }
 
                 // Gives IDs 1, 2, 3 … to lines whose first column is non-numeric. These can
-                // collide with real numeric IDs and then match the wrong listing row.
+                // collide with real numeric IDs, so such lines are not matched to listing rows.
                 int counter = 0;
                 foreach (string line in lines)
                 {
                     tokenList = line.Split(tokenSeparator).ToList();
                     IpuTxtRow newRow = new IpuTxtRow();
+                    bool generatedId = false;
 
                     //  ID
                     string bufferString = GetToken(tokenList, 0);
@@ -330,6 +331,7 @@ namespace WelnoLix
                         else
                         {
                             newRow.Id = ++counter;
+                            generatedId = true;
                         }
                     }
 
@@ -563,7 +565,7 @@ namespace WelnoLix
 
                     // Matches on the first listing row with the same Id, not on the voucher
                     // number. Without a match, PaidAmount stays 0.
-                    OrdinalListTxtRow ordinalListRow = OrdinalList.Find((ol) => ol.Id == newRow.Id);
+                    OrdinalListTxtRow ordinalListRow = generatedId ? null : OrdinalList.Find((ol) => ol.Id == newRow.Id);
                     if (ordinalListRow != null)
                     {
                         newRow.PaidAmount = ordinalListRow.PaidAmount;
