@@ -37,9 +37,12 @@ namespace WelnoLix.Liability
 
     protected override void DoPerform()
     {
-      // Null when the data set holds no tax year row, so the IsClosed check below would then throw
-      // a NullReferenceException.
+      // Null when the data set holds no tax year row; the booking date then lies in no tax year.
       FinanceLiabilityDataSet.TaxYearRow taxYear = this.TaxYearRow;
+      if (taxYear == null)
+      {
+        throw new InvalidValueException(LocalText.MsgWarBookingDateOutOfRange);
+      }
       if (taxYear.IsClosed)
       {
         throw new InvalidValueException(RalbeRio.Util.ContoMessageBox.WarningYearClosed);
