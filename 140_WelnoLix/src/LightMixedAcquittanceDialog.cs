@@ -238,7 +238,7 @@ namespace WelnoLix
 			this.mixedRow.BookingDate = DateTime.Today;
 			this.mixedRow.CompletionDate = DateTime.Today;
 			this.mixedRow.CurrencyId = this.voucherViewRow.CurrencyId;
-			decimal num = ExchangeRate.Get(this.mixedRow.BookingDate, this.taxYearRow.BookingExchangeType, this.currencyIdTextEdit.Value.ToString(), this.taxYearRow.CurrencyId, base.Connection, null);
+			decimal num = ExchangeRate.Get(this.mixedRow.BookingDate, this.taxYearRow.BookingExchangeType, this.mixedRow.CurrencyId, this.taxYearRow.CurrencyId, base.Connection, null);
 			// A rate of 0 from the lookup means none was found, and 1 is used instead.
 			// OnPreValidate rejects a zero rate, so a new record must never start with one.
 			this.mixedRow.Rate = ((num != 0m) ? num : 1m);
