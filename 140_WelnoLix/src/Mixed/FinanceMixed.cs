@@ -171,9 +171,11 @@ namespace WelnoLix.Mixed {
 				throw new ArgumentException("AFinanceMixedDataSet cannot be null.");
 
 			// Builds the adapters on this connection first; the dataset made here is then replaced
-			// by the given one, while the binding sources stay bound to the replaced dataset.
+			// by the given one, and the binding sources are bound to the given dataset.
 			InitializeDataSet();
 			this.FinanceMixedDataSet = AFinanceMixedDataSet;
+			this.financeMixedBindingSource.DataSource = AFinanceMixedDataSet;
+			this.financeMixedFileBindingSource.DataSource = AFinanceMixedDataSet;
 			this.mId = FinanceMixedRow.Id;
 			this.mFileId = FinanceMixedRow.FinanceMixedFileId;
 			// A row with Id 0 or below has never been stored.
