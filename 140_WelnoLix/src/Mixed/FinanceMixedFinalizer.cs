@@ -111,8 +111,8 @@ namespace WelnoLix.Mixed {
 			this.financeMixedDataSet.FinanceMixed.Rows[ 0 ][ this.financeMixedDataSet.FinanceMixed.OrdinalNumberColumn ] = ordinalNumber;
 
 			// Counter hochsetzen
-			this.financeMixedDataSet.FinanceMixedFile.Rows[ 0 ][ this.financeMixedDataSet.FinanceMixedFile.CurrentCounterColumn ] = ordinalNumber;
-			mf.Update(financeMixedDataSet.FinanceMixedFile);
+			file.CurrentCounter = ordinalNumber;
+			mf.Update(file);
 
 			// den Datensatz finalisieren
 			this.financeMixedDataSet.FinanceMixed.Rows[ 0 ][ this.financeMixedDataSet.FinanceMixed.TypeIdColumn ] = (int) this.FinalType;
