@@ -237,7 +237,16 @@ namespace WelnoLix.Notification
 
       var forOrderRow = mPANSettings.SettingDataSet.PartnerAccountNotificationSetting.FindById(filteredDataSet.FinanceReceivable[0].PANSettingId);
 
-      var reportLoader = PrepareReport(filteredDataSet, forOrderRow);
+      ReportLoader reportLoader;
+      try
+      {
+        reportLoader = PrepareReport(filteredDataSet, forOrderRow);
+      }
+      catch (Exception e)
+      {
+        Logger?.Log(LogEntryType.Error, filteredDataSet.FinanceReceivable[0].PartnerName + " számára a fizetés felszólítás küldése meghiúsult, mert a feldolgozása során hiba keletkezett: " + e.Message);
+        return false;
+      }
       int avatarId = 0;
       string reference = filteredDataSet.FinanceReceivable[0].ClientNo;
       string partnerName = filteredDataSet.FinanceReceivable[0].PartnerName;
@@ -246,7 +255,16 @@ namespace WelnoLix.Notification
       // The PDF is rendered before the connection opens, so a report failure leaves nothing in the
       // database. Because PrepareReport has already overwritten ClientNo on every filtered row,
       // reference below holds the built reference, not the raw client number.
-      var stream = reportLoader.ExportToStream(ExportFormatType.PortableDocFormat);
+      byte[] stream;
+      try
+      {
+        stream = reportLoader.ExportToStream(ExportFormatType.PortableDocFormat);
+      }
+      catch (Exception e)
+      {
+        Logger?.Log(LogEntryType.Error, partnerName + " számára a fizetés felszólítás küldése meghiúsult, mert a feldolgozása során hiba keletkezett: " + e.Message);
+        return false;
+      }
 
       // The connection is opened and closed here for each partner. Earlier reads, such as JobId on
       // its first use inside the transaction, run on the same connection and transaction.
@@ -370,9 +388,8 @@ namespace WelnoLix.Notification
 
           if (!forOrderRow.IsDelaySanctionDaysTresholdNull() && forOrderRow.DelaySanctionDaysTreshold > 0)
           {
-            // Max throws on an empty sequence, so if every row has a null Delay the whole partner
-            // transaction, including the notification, is rolled back.
-            var delayMax = filteredDataSet.FinanceReceivable.Where(x => x.IsDelayNull() == false).Max(x => x.Delay);
+            // If every row has a null Delay the maximum is the default value, so no delay sanction applies.
+            var delayMax = filteredDataSet.FinanceReceivable.Where(x => x.IsDelayNull() == false).Select(x => x.Delay).DefaultIfEmpty().Max();
 
             if (delayMax >= forOrderRow.DelaySanctionDaysTreshold)
             {
@@ -384,8 +401,8 @@ namespace WelnoLix.Notification
           if (!wasSanctioned && !forOrderRow.IsDelaySanctionNotificationCountTresholdNull() && forOrderRow.DelaySanctionNotificationCountTreshold > 0)
           {
 
-            // As with the delay check, all-null counts make Max throw and roll back the partner.
-            var notificationCntMax = filteredDataSet.FinanceReceivable.Where(x => x.IsNotificationCntNull() == false).Max(x => x.NotificationCnt);
+            // As with the delay check, all-null counts give the default value, so no count sanction applies.
+            var notificationCntMax = filteredDataSet.FinanceReceivable.Where(x => x.IsNotificationCntNull() == false).Select(x => x.NotificationCnt).DefaultIfEmpty().Max();
 
             if (notificationCntMax >= forOrderRow.DelaySanctionNotificationCountTreshold)
             {
