@@ -125,9 +125,9 @@ namespace WelnoLix.Notification
             if (rows.Length == 0)
             {
                 PartnerAccountNotificationDataSet.AvatarRemotePrintRow avatarRemotePrintRow = PartnerAccountNotificationDataSet.AvatarRemotePrint.NewAvatarRemotePrintRow();
-                // Needs an avatar row; for a loaded record the Avatar table is empty, AvatarRow
-                // returns null and this line throws.
-                avatarRemotePrintRow.SrcAvatarId = AvatarRow.Id;
+                // Taken from the notice row, since for a loaded record the Avatar table is empty and
+                // AvatarRow returns null.
+                avatarRemotePrintRow.SrcAvatarId = PartnerAccountNotificationRow.AvatarId;
                 avatarRemotePrintRow.State = (int)PartnerAccountNotificationDataSet.AvatarRemotePrintStateItem.NotCreated;
                 avatarRemotePrintRow.JalsanexStatus = (int)PartnerAccountNotificationDataSet.AvatarRemotePrintStatusItem.Success;
                 avatarRemotePrintRow.JalsanexStatusTime = DateTime.Today;
