@@ -249,8 +249,18 @@ namespace WelnoLix.Notification
 			string email = isRemoteprint ? filteredCallForPaymentDataSet.FinanceReceivable[0].RemotePrintEmail : filteredCallForPaymentDataSet.FinanceReceivable[0].Email;
 			PANSettingBrowserDataSet.PartnerAccountNotificationSettingRow settingRow = mPANSettings.SettingDataSet.PartnerAccountNotificationSetting.FindById(filteredCallForPaymentDataSet.FinanceReceivable[0].PANSettingId);
 			// The report is built and exported before the connection is opened. A missing letter
-			// setting throws outside the try, and the exception reaches Process.
-			ReportLoader letter = PrepareReport(filteredCallForPaymentDataSet, settingRow);
+			// setting is logged and only this partner is skipped.
+			ReportLoader letter;
+			try
+			{
+				letter = PrepareReport(filteredCallForPaymentDataSet, settingRow);
+			}
+			catch (Exception prepEx)
+			{
+				if (Logger != null)
+					Logger.Log(LogEntryType.Error, filteredCallForPaymentDataSet.FinanceReceivable[0].PartnerName + "  számára a fizetés emlékeztető küldése meghiúsult, mert a feldolgozása során hiba keletkezett: " + prepEx.Message);
+				return false;
+			}
 
 			int avatarId = 0;
 			string ClientNo = string.Empty;
@@ -289,8 +299,8 @@ namespace WelnoLix.Notification
 
 				foreach (CallForPaymentDataSet.FinanceReceivableRow row in filteredCallForPaymentDataSet.FinanceReceivable)
 				{
-					// Each row fills only two cells, though the header has three columns.
-					eventDetail += string.Format(@"<tr><td>{0}</td><td>{1} {2}</td></tr>", row.VoucherNum, row.OriginalAmount, row.CurrencyId);
+					// Each row fills the three cells of the header.
+					eventDetail += string.Format(@"<tr><td>{0}</td><td>{1} {2}</td><td>{3} {2}</td></tr>", row.VoucherNum, row.OriginalAmount, row.CurrencyId, row.IsRemainAmountNull() ? decimal.Zero : row.RemainAmount);
 
 					PartnerAccountNotificationDataSet.PartnerAccountNotificationItemRow newItemRow = notification1.PartnerAccountNotificationDataSet.PartnerAccountNotificationItem.NewPartnerAccountNotificationItemRow();
 					// The AvatarId is read before Save, so it holds whatever value the new row has
@@ -339,9 +349,8 @@ namespace WelnoLix.Notification
 					// then rolled back and nothing is sent.
 					callForPayment.PaymentNotice[0].Spreadsheet = string.Empty;
 
-					// The null check is on the CallForPayment template column, but the value taken
-					// is the PaymentReminder one.
-					int btype = !settingRow.IsCallForPaymentEmailTemplateIdNull() ? settingRow.PaymentReminderEmailTemplateId : 0;
+					// The null check and the value taken are both on the PaymentReminder template column.
+					int btype = !settingRow.IsPaymentReminderEmailTemplateIdNull() ? settingRow.PaymentReminderEmailTemplateId : 0;
 					if (btype == 0)
 						throw new InvalidValueException("A beállításokban nincs megadva email sablon.");
 
