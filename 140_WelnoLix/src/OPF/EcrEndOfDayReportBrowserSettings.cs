@@ -83,12 +83,12 @@ namespace WelnoLix.OPF
 		[DefaultValue(null)]
 		public bool? NoFinanceCashId { get; set; }
 
-		public bool ShouldSerialize()
+		public bool ShouldSerializeNoFinanceCashId()
 		{
 			return this.NoFinanceCashId.HasValue;
 		}
 
-		public void Reset()
+		public void ResetNoFinanceCashId()
 		{
 			this.NoFinanceCashId = null;
 		}
