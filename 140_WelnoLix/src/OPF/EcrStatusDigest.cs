@@ -47,7 +47,7 @@ namespace WelnoLix.OPF
         public override int GetHashCode()
         {
             // A null and an empty AP number both hash to 0.
-            return (string.IsNullOrEmpty(APNumber)) ? 0 : APNumber.GetHashCode();
+            return (string.IsNullOrEmpty(APNumber)) ? 0 : StringComparer.InvariantCultureIgnoreCase.GetHashCode(APNumber);
         }
         public static bool operator ==(EcrStatusDigest obj1, EcrStatusDigest obj2)
         {
