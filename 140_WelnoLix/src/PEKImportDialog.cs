@@ -212,7 +212,10 @@ namespace WelnoLix
 					PayerId.Parse(Transactoin.Identifier, out typeId, out payerId);
 				}
 				catch
-				{ }
+				{
+					typeId = 0;
+					payerId = 0;
+				}
 				row.TypeId = (int)typeId;
 				row.PayerId = payerId;
 				this.pEKImportDataSet.PEKImport.AddPEKImportRow(row);
@@ -317,6 +320,10 @@ namespace WelnoLix
 								break;
 
 							default:
+								// A replaced identifier comes here with type 0, so the link found for the old
+								// identifier is dropped before the new one is looked up.
+								row[this.pEKImportDataSet.PEKImport.FinanceReceivableIdColumn] = this.pEKImportDataSet.PEKImport.FinanceReceivableIdColumn.DefaultValue;
+								row[this.pEKImportDataSet.PEKImport.PartnerIdColumn] = this.pEKImportDataSet.PEKImport.PartnerIdColumn.DefaultValue;
 								// Voucher-number matching runs only when the profile setting is
 								// on; otherwise these rows stay unlinked.
 								if (FindReceivableByVoucherNum)
