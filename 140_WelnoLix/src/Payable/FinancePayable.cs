@@ -191,6 +191,7 @@ namespace WelnoLix.Payable
 		{
 			InitializeDataSet();
 			FinancePayableDataSet = financePayableDataSet ?? throw new ArgumentNullException(nameof(financePayableDataSet) + " cannot be null.");
+			this.financePayableBindingSource.DataSource = this.FinancePayableDataSet;
 			mId = FinancePayableRow.Id;
 			mFileId = FinancePayableRow.FinancePayableFileId;
 			// An Id of 0 or below marks a header that has not been stored yet.
