@@ -211,7 +211,7 @@ namespace WelnoLix.Payable
         {
             int? result = null;
             if (!financePayableFileRow.IsWithholdingFinancePayableFileIdNull())
-                result = FinanceUtils.GetFinancePayableFileIdByAncestor(financePayableFileRow.WithholdingFinancePayableFileId, 0, this.Connection, this.Transaction);
+                result = FinanceUtils.GetFinancePayableFileIdByAncestor(financePayableFileRow.WithholdingFinancePayableFileId, mTaxYearId, this.Connection, this.Transaction);
 
             return result;
         }
@@ -234,7 +234,7 @@ namespace WelnoLix.Payable
         private void SetupBindingSources()
         {
             // Binds the first table of the data set to the binding source by member name.
-            financePayableFileBindingSource.DataMember = "FiancePayableFile";
+            financePayableFileBindingSource.DataMember = "FinancePayableFile";
             financePayableFileBindingSource.DataSource = FinancePayableFileDataSet;
         }
     }
