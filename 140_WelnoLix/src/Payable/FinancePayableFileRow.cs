@@ -288,10 +288,10 @@ namespace WelnoLix.Payable
                         this.WithholdingFinancePayableFileId = row.WithholdingFinancePayableFileId;
                     }
 
-                    // row.AvatarId is read here without the null check used above. That getter
-                    // throws when the column is DBNull.
+                    // The owner is taken from the field set above, so a DBNull column is passed
+                    // as DBNull instead of reading the typed getter.
                     Dictionary<string, object> parameters = new Dictionary<string, object>();
-                    parameters.Add("@AvatarId", row.AvatarId);
+                    parameters.Add("@AvatarId", this.AvatarId.HasValue ? (object)this.AvatarId.Value : DBNull.Value);
                     parameters.Add("@TaxYearId", row.TaxYearId);
 
                     // The user sign is fetched with a separate query after the main load, using
