@@ -269,11 +269,11 @@ namespace WelnoLix.Payable
                                 where ab.tax.IsGroupTaxMember != mFinancePayableDataSet.FinanceTaxVoucherInfo[0].IsGroupTaxMember
                                 select string.Format("Megnevezés: [{0}] Hibás ÁFA kulcs: [{1}]", ab.item.Name, ab.tax.ShortName);
 
-            // The two checks are independent. If both fail, the tax-rate message overwrites the
-            // tax-type message, so only the later one is shown.
+            // The two checks are independent. If both fail, the tax-rate message is appended
+            // after the tax-type message, so both are shown.
             if (groupTaxCodeError.Any())
             {
-                groupTaxError = string.Format("{0}:\n{1}", "Hibás ÁFA csoporttag beállítású kulcsok miatt az alábbi tételek nem rögzíthetők", string.Join("\n", groupTaxCodeError));
+                groupTaxError += (groupTaxError.Length > 0 ? "\n" : string.Empty) + string.Format("{0}:\n{1}", "Hibás ÁFA csoporttag beállítású kulcsok miatt az alábbi tételek nem rögzíthetők", string.Join("\n", groupTaxCodeError));
                 lRetVal = false;
             }
 
