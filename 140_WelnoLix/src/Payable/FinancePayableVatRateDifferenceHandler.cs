@@ -79,6 +79,8 @@ namespace WelnoLix.Payable
                         // Example: ReturnTax 10050, VoucherTax 25 at rate 400 gives 10050 - 10000
                         // = 50.
                         decimal différence = financeTaxRow_.ReturnTax - System.Math.Round(financeTaxRow_.VoucherTax * rate);
+                        if (différence == decimal.Zero)
+                            continue;
 
                         // nyereseg: 1, veszteseg: -1 (ennek ellentettje könyvelve).
                         if (différence * (decimal)financeTaxRow_.Side > decimal.Zero)
