@@ -328,9 +328,10 @@ namespace WelnoLix.Payable
             else
                 wfp.FinancePayableRow.SetProjectIdNull();
 
-            // Max throws on an empty sequence, so this needs at least one withholding item.
-            // Perform only gets here when WithholdingType is non-zero.
-            wfp.FinancePayableRow.DueDate = fp.FinancePayableDataSet.FinancePayableWithholdingItem.Select().AsEnumerable().Max(x => x.Field<DateTime>(fp.FinancePayableDataSet.FinancePayableWithholdingItem.DueToColumn.ColumnName));
+            // Max throws on an empty sequence, so the due date is only taken from the items when
+            // at least one withholding item exists.
+            if (fp.FinancePayableDataSet.FinancePayableWithholdingItem.Select().Length != 0)
+                wfp.FinancePayableRow.DueDate = fp.FinancePayableDataSet.FinancePayableWithholdingItem.Select().AsEnumerable().Max(x => x.Field<DateTime>(fp.FinancePayableDataSet.FinancePayableWithholdingItem.DueToColumn.ColumnName));
 
             wfp.FinancePayableRow.PartnerId = fp.FinancePayableRow.PartnerId;
             wfp.FinancePayableRow.DepartmentId = fp.FinancePayableRow.DepartmentId;
@@ -362,7 +363,7 @@ namespace WelnoLix.Payable
             bool isNewItem = false;
             // Looks up the item kept by the delete above, so a rerun updates it instead of adding
             // a duplicate.
-            FinancePayableDataSet.FinancePayableItemRow fpir = wfp.FinancePayableDataSet.FinancePayableItem.FirstOrDefault(x => x.AutoAccountEventId == mWithholdingEventTypeId);
+            FinancePayableDataSet.FinancePayableItemRow fpir = wfp.FinancePayableDataSet.FinancePayableItem.FirstOrDefault(x => x.RowState != DataRowState.Deleted && !x.IsAutoAccountEventIdNull() && x.AutoAccountEventId == mWithholdingEventTypeId);
 
             if (fpir == null) 
             {
