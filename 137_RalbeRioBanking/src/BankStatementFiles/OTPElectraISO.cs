@@ -112,9 +112,9 @@ namespace RalbeRio.Banking.BankStatementFiles
             // Debit sums may appear signed in the file, so the absolute value keeps SumDebit
             // positive like the summed fallback.
             result.SumDebit = statement.TxsSummry?.TtlDbtNtries?.SumSpecified == true ? Math.Abs(statement.TxsSummry.TtlDbtNtries.Sum) : result.Transactions.Where(x => x.Side == -1).Sum(y => y.Amount);
-            // Without a ToDtTm the date falls back to the latest booking date; Max throws when no
-            // transaction was kept.
-            result.VoucherDate = statement.FrToDt?.ToDtTm ?? result.Transactions.Max(y => y.CompletionDate);
+            // Without a ToDtTm the date falls back to the latest booking date; it is
+            // DateTime.MinValue when no transaction was kept.
+            result.VoucherDate = statement.FrToDt?.ToDtTm ?? result.Transactions.Select(y => y.CompletionDate).DefaultIfEmpty(DateTime.MinValue).Max();
 
             return result;
         }
