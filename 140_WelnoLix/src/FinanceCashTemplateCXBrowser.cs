@@ -406,9 +406,8 @@ namespace WelnoLix
             {
                 int index = Id;
                 Refill();
-                // This refocuses the id stored in mId, set through the Id setter or the public
-                // field, not the row focused before the refill.
-                SetPrimaryKey(colFinanceCashId, mId);
+                // This refocuses the row focused before the refill.
+                SetPrimaryKey(colFinanceCashId, index);
             }
             finally
             {
