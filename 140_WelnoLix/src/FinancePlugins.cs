@@ -101,7 +101,7 @@ namespace WelnoLix
         /// <summary>
         /// Callers that already hold a connection or transaction use this directly, and exceptions
         /// reach them unhandled. If a load fails partway, the lists keep whatever plugins were
-        /// already added. The flag stays false, so the next call loads into those lists again.
+        /// already added. The flag stays false, so the next call clears those lists and loads them again.
         /// </summary>
         public static void Load(SqlConnection connection, SqlTransaction transaction = null)
         {
