@@ -189,9 +189,9 @@ namespace RalbeRio.Banking.BankTransferFiles
             {
                 String head = this.Value.Substring(0, positionIndex);
                 String tail = String.Empty;
-                if (this.Value.Length > position + length)
+                if (this.Value.Length > positionIndex + length)
                 {
-                    tail = this.Value.Substring(position + length);
+                    tail = this.Value.Substring(positionIndex + length);
                 }
                 this.Value = head + tempValue + tail;
             }
