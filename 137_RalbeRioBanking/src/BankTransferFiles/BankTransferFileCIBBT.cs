@@ -379,7 +379,7 @@ namespace RalbeRio.Banking.BankTransferFiles
 			TransferLine.AddString(BankAccountOwner, 71, 140);
 			TransferLine.AddString(bankTransfer.PartnerBankAccountNumber, 220, 47);
 			// Same flag rule for the partner account, written at position 267.
-			indicator = bankTransfer.PartnerBankAccountNumber.Substring(0, 2);
+			indicator = bankTransfer.PartnerBankAccountNumber.Left(2);
 			_counter = "9";
 			if (int.TryParse(indicator, out checkIfAccountNumberStartsWithNumber)) _counter = "0";
 			TransferLine.AddString(_counter, 267, 1);

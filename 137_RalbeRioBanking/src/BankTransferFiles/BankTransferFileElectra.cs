@@ -243,7 +243,7 @@ namespace RalbeRio.Banking.BankTransferFiles
 			TransferLine.AddString(BankAccountOwner, 71, 140);
 			TransferLine.AddString(bankTransfer.PartnerBankAccountNumber, 220, 47);
 			// The same 0/9 rule applied to the payee account number.
-			string partnerBankAccountNumberStart2 = bankTransfer.PartnerBankAccountNumber.Substring(0, 2);
+			string partnerBankAccountNumberStart2 = bankTransfer.PartnerBankAccountNumber.Left(2);
 			partnerRef = "9";
 			if (int.TryParse(partnerBankAccountNumberStart2, out temp))
 				partnerRef = "0";

@@ -316,7 +316,7 @@ namespace RalbeRio.Banking.BankTransferFiles
 			TransferLine.AddString(bankTransfer.PartnerBankAccountNumber, 220, 47);
 
 			// 10 tétel kedvezményezett számlatípusa (0 – magyar, 9 - nemzetközi)
-			string partnerCountryCode = bankTransfer.PartnerBankAccountNumber.Substring(0, 2);
+			string partnerCountryCode = bankTransfer.PartnerBankAccountNumber.Left(2);
 			aCountryCode = "9";
 			if (int.TryParse(partnerCountryCode, out tempInt))
 				aCountryCode = "0";
