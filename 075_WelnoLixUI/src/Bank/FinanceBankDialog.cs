@@ -714,7 +714,7 @@ namespace WelnoLix.UI.Bank
 
             if (partnerTreasuryAccountId > 0)
             {
-                var financeLinkId = bankReconciliation.FindLiability(bankFileRow.NumberOnStatement, bankTransactionRow.PartnerAmount, bankTransactionRow.PartnerCurrencyId, partnerTreasuryAccountId);
+                var financeLinkId = bankReconciliation.FindLiability(bankFileRow.NumberOnStatement, bankTransactionRow.IsPartnerAmountNull() ? bankTransactionRow.Amount : bankTransactionRow.PartnerAmount, bankTransactionRow.IsPartnerCurrencyIdNull() ? bankFileRow.CurrencyId : bankTransactionRow.PartnerCurrencyId, partnerTreasuryAccountId);
                 if (financeLinkId > 0)
                 {
                     bankReconciliation.CreateLiabilityItemRow(financeLinkId, bankFileRow, bankRow, bankTransactionRow);
@@ -740,7 +740,7 @@ namespace WelnoLix.UI.Bank
 
             if (partnerEmployeeId > 0)
             {
-                var financeLinkId = bankReconciliation.FindWageLiability(bankFileRow.NumberOnStatement, bankTransactionRow.PartnerAmount, bankTransactionRow.PartnerCurrencyId, partnerEmployeeId);
+                var financeLinkId = bankReconciliation.FindWageLiability(bankFileRow.NumberOnStatement, bankTransactionRow.IsPartnerAmountNull() ? bankTransactionRow.Amount : bankTransactionRow.PartnerAmount, bankTransactionRow.IsPartnerCurrencyIdNull() ? bankFileRow.CurrencyId : bankTransactionRow.PartnerCurrencyId, partnerEmployeeId);
                 if (financeLinkId > 0)
                 {
                     bankReconciliation.CreateLiabilityItemRow(financeLinkId, bankFileRow, bankRow, bankTransactionRow);
@@ -754,7 +754,7 @@ namespace WelnoLix.UI.Bank
 
             if (partnerId < 1)
             {
-                partnerId = bankReconciliation.FindPartner(partnerAccount);
+                partnerId = Math.Max(bankReconciliation.FindPartner(partnerAccount), 0);
                 // A partner found from the account number is written back to the row, so the later
                 // receivable lookups can use bankTransactionRow.PartnerId.
                 if (partnerId > 0) bankTransactionRow.PartnerId = partnerId;
