@@ -65,6 +65,7 @@ namespace WelnoLix
             SetupBindingSources();
 
             mId = FinanceBankFileRow.Id;
+            mTaxYearId = FinanceBankFileRow.TaxYearId;
             IsNewRec = FinanceBankFileRow.Id <= 0;
             //No load needed, since dataset is already filled
         }
@@ -109,6 +110,18 @@ namespace WelnoLix
             if (DestinationTaxYearId == mTaxYearId)
                 throw new InvalidValueException(LocalText.SameTaxYearError);
 
+            // A linked account must have a successor in the destination year. If it has none, this
+            // throws before anything is written.
+            if (!FinanceBankFileRow.IsAccountIdNull())
+            {
+                var accountId = AccountUtil.GetAccountIdByAncestor(DestinationTaxYearId, ((int)FinanceBankFileRow.AccountId), Connection, Transaction);
+                if (accountId != null)
+                    FinanceBankFileRow.AccountId = (int)accountId;
+                else {
+                    throw new InvalidValueException(LocalText.AccountContinuationMissing);
+                }
+            }
+
             // This is captured before the row is reset. It links the source record to the copy and
             // is where copied rights come from.
             int originalAvatarId = FinanceBankFileRow.AvatarId;
@@ -130,18 +143,6 @@ namespace WelnoLix
             FinanceBankFileRow.StartingRate = 0;
             FinanceBankFileRow.SetLockedUntilNull();
 
-            // A linked account must have a successor in the destination year. If it has none, this
-            // throws before anything is written.
-            if (!FinanceBankFileRow.IsAccountIdNull())
-            {
-                var accountId = AccountUtil.GetAccountIdByAncestor(DestinationTaxYearId, ((int)FinanceBankFileRow.AccountId), Connection, Transaction);
-                if (accountId != null)
-                    FinanceBankFileRow.AccountId = (int)accountId;
-                else {
-                    throw new InvalidValueException(LocalText.AccountContinuationMissing);
-                }
-            }
-             
             Store();
             // Read after Store, so this is whatever Update left in the row for the inserted
             // record.
