@@ -300,7 +300,8 @@ namespace WelnoLix.UI.Banking
       }
       // Statement ids are taken to be positive; 0 means nothing is selected or the edit value is
       // not an int.
-      if (bankStatementId > 0 && mBankStatementFile != null)
+      if (bankStatementId > 0 && mBankStatementFile != null
+        && StatementTable.Select("Id = " + bankStatementId).Length > 0)
       {
         Statement = mBankStatementFile.Statements.Find(x => x.Id == bankStatementId);
       }
