@@ -236,7 +236,7 @@ namespace WelnoLix.UI.Bank
 			if (fileNameEdit.DataField.IsNull)
 				throw new NoNullAllowedException(fileNameLabel.Text);
 
-			if (bankTransferLiabilityExportDataSet.Liabilities.Count < 1)
+			if (bankTransferLiabilityExportDataSet.Liabilities.Select("Selected = 1").Length < 1)
 				throw new InvalidValueException(CMessageBox.MsgWarTableEmpty);
 			
 			// Errors from the previous run are cleared first, so that only rows still lacking a
