@@ -877,12 +877,9 @@ namespace WelnoLix
 				bankAccountCombo.SelectedValue = newId;
 			}
 
-			// Fill replaced the account rows, but the derived account fields are recomputed only
-			// when the dialog returned a different id.
-			if (id != newId)
-			{
-				OnBankAccountChanged();
-			}
+			// Fill replaced the account rows, so the derived account fields are recomputed after
+			// every refill.
+			OnBankAccountChanged();
 		}
 
 		private void currencyLabel_Click(object sender, EventArgs e)

@@ -634,8 +634,8 @@ namespace WelnoLix.UI.Bank
 			try
 			{
 				// List-change events are suppressed during the refill so that the combo does not
-				// react to a half-filled table. The earlier selection is then restored, and if it
-				// changed, the change is applied the same way a user pick would be.
+				// react to a half-filled table. The earlier selection is then restored and, since
+				// the account's data may have changed, applied the same way a user pick would be.
 				bankAccountBindingSource.RaiseListChangedEvents = false;
 				bankAccountTableAdapter.Fill(bankTransferLiabilityExportDataSet.BankAccount);
 			}
@@ -648,10 +648,7 @@ namespace WelnoLix.UI.Bank
 				bankAccountCombo.SelectedValue = newId;
 			}
 			
-			if (id != newId)
-			{
-				OnBankAccountChanged();
-			}
+			OnBankAccountChanged();
 		}
 		
 		void currencyLabel_Click(object sender, System.EventArgs e)

@@ -476,8 +476,14 @@ namespace WelnoLix.UI.Bank
 				// Rollback undoes the acquittance inserts and DeleteOutput removes the transfer
 				// file, so a failure leaves neither a file without database records nor records
 				// without a file.
-				txHandle.Rollback();
-				mBankTransferFile.DeleteOutput();
+				try
+				{
+					txHandle.Rollback();
+				}
+				finally
+				{
+					mBankTransferFile.DeleteOutput();
+				}
 				throw;
 			}
 			finally
@@ -712,12 +718,9 @@ namespace WelnoLix.UI.Bank
 				this.bankAccountBindingSource.ResetBindings(false);
 				this.bankAccountCombo.SelectedValue = selectedBankAccountId;
 			}
-			// OnBankAccountChanged is called only when the browser returned a different account,
-			// since setting SelectedValue in code does not raise SelectionChangeCommitted.
-			if(currentBankAccountId != selectedBankAccountId)
-			{
-				this.OnBankAccountChanged();				
-			}
+			// OnBankAccountChanged is called after every refill, since setting SelectedValue in code
+			// does not raise SelectionChangeCommitted and the account's data may have changed.
+			this.OnBankAccountChanged();
 		}				
 
 		private void currencyLabel_Click(object sender, EventArgs e)
