@@ -408,7 +408,7 @@ namespace WelnoLix.UI.Banking
 							// "0000012346". A value above 10 digits is written in full rather than
 							// cut.
 							sw.Write(String.Format("{0:0000000000}", dRow.ScheduledAmount));	// beszedni kert osszeg: len 10
-							amount += dRow.ScheduledAmount;
+							amount += Decimal.Parse(String.Format("{0:0000000000}", dRow.ScheduledAmount));
 
 							// Debtor account numbers are cleaned the same way as the originator's
 							// before being padded to 24 characters.
@@ -430,8 +430,8 @@ namespace WelnoLix.UI.Banking
 						}
 
 						// The trailer holds the item count in 6 digits and the sum of the
-						// unrounded amounts in 16 digits. For example, 3 items totalling 1500 give
-						// "03000003" followed by "0000000000001500".
+						// amounts as rounded in the item records in 16 digits. For example, 3
+						// items totalling 1500 give "03000003" followed by "0000000000001500".
 						sw.Write(String.Format("03{0:000000}{1:0000000000000000}", nRecCount, amount));
 						sw.WriteLine();
 

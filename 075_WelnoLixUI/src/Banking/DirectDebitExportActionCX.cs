@@ -644,9 +644,9 @@ namespace WelnoLix.UI.Banking
                             swExport.Write(string.Format(@"{0:yyyyMMdd}", completionDate));
                             //000410. Tétel összege 10 Szöveg (10 számjegy, fillelve nullákkal)
                             swExport.Write(string.Format(@"{0:0000000000}", row.ScheduledAmount));
-                            // The sum is kept in full decimal precision and written to the
-                            // trailer.
-                            sumOfScheduledAmount += row.ScheduledAmount;
+                            // The sum adds the amounts as rounded in the item records and is
+                            // written to the trailer.
+                            sumOfScheduledAmount += decimal.Parse(string.Format(@"{0:0000000000}", row.ScheduledAmount));
                             //000524. Fizető számlaszám 24 Szöveg Kintlévőség számlaszáma
                             padded = RxNonAlNum.Replace(row.DebtorBankAccountNumber, String.Empty).PadRight(24);
                             swExport.Write(padded);
