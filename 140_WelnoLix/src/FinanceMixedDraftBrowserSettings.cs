@@ -19,7 +19,7 @@ namespace WelnoLix
 		}
 
 		[DefaultValue(1)]
-		public int LayerFilter { get; set; }
+		public int LayerFilter { get; set; } = 1;
 		public void ResetLayerFilter()
 		{
 			LayerFilter = 1;
