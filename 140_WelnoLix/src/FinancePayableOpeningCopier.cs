@@ -348,10 +348,11 @@ namespace WelnoLix
 				{
 					// Several target instalments are trimmed to the new Total, walking from the
 					// latest due date backwards. Rows are kept while they fit inside the remaining
-					// amount. The row where the amount runs out, or the first row of the opposite
-					// sign, absorbs the rest, and every earlier row is deleted. For example, Total
-					// 300 with instalments 100, 100, 200 (due ascending) keeps 200 and sets the
-					// middle one to 100. The earliest one is deleted.
+					// amount. The row where the amount runs out, the first row of the opposite
+					// sign, or else the earliest row, absorbs the rest, and every earlier row is
+					// deleted. For example, Total 300 with instalments 100, 100, 200 (due
+					// ascending) keeps 200 and sets the middle one to 100. The earliest one is
+					// deleted.
 					decimal save_amount = this.frTo.FinancePayableRow.Total;
 
 					// Reset.
@@ -373,7 +374,7 @@ namespace WelnoLix
                             {
 								if(scheduleRow.Amount > decimal.Zero)
 								{
-                                    if(save_amount > scheduleRow.Amount)
+                                    if(save_amount > scheduleRow.Amount && i > 0)
                                         save_amount -= scheduleRow.Amount;
 									else
 									{
@@ -397,7 +398,7 @@ namespace WelnoLix
 							{
 								if(scheduleRow.Amount < decimal.Zero)
 								{
-                                    if(save_amount < scheduleRow.Amount)
+                                    if(save_amount < scheduleRow.Amount && i > 0)
                                         save_amount -= scheduleRow.Amount;
 									else
 									{

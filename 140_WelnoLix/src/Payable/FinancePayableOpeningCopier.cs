@@ -374,7 +374,7 @@ namespace WelnoLix.Payable
                             {
                                 if (dr.Amount > 0)
                                 {
-                                    if (RemainAmount > dr.Amount)
+                                    if (RemainAmount > dr.Amount && i > 0)
                                         RemainAmount -= dr.Amount;
                                     else
                                     {
@@ -396,7 +396,7 @@ namespace WelnoLix.Payable
                             {
                                 if (dr.Amount < 0)
                                 {
-                                    if (RemainAmount < dr.Amount)
+                                    if (RemainAmount < dr.Amount && i > 0)
                                         RemainAmount -= dr.Amount;
                                     else
                                     {

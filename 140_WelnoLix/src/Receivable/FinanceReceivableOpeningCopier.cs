@@ -325,7 +325,7 @@ namespace WelnoLix.Receivable
 							{
 								if (financeReceivableScheduleItem.Amount > 0)
 								{
-									if (amount > financeReceivableScheduleItem.Amount)
+									if (amount > financeReceivableScheduleItem.Amount && i > 0)
 									{
 										amount = amount - financeReceivableScheduleItem.Amount;
 									}
@@ -352,7 +352,7 @@ namespace WelnoLix.Receivable
 								// negative than it.
 								if (financeReceivableScheduleItem.Amount < 0)
 								{
-									if (amount < financeReceivableScheduleItem.Amount)
+									if (amount < financeReceivableScheduleItem.Amount && i > 0)
 									{
 										amount = amount - financeReceivableScheduleItem.Amount;
 									}
