@@ -94,22 +94,22 @@ namespace WelnoLix.UI
             Base.WaitBox closeWaitBox = new Base.WaitBox();
             closeWaitBox.Start(LocalText.FinalizationWaitBoxMsg, false);
             bool connectionOpen = false;
-
-
-            // The connection is closed in finally only when it was opened here, so a connection
-            // already open beforehand stays open afterwards.
-            if (this.Connection.State == System.Data.ConnectionState.Closed)
-            {
-                this.Connection.Open();
-                connectionOpen = true;
-            }
-
-            // One transaction spans every selected voucher: any failure in Save, FinalizeIt or
-            // BookVoucher rolls back all vouchers, not just the current one.
-            System.Data.SqlClient.SqlTransaction transaction = this.Connection.BeginTransaction();
+            System.Data.SqlClient.SqlTransaction transaction = null;
 
             try
             {
+                // The connection is closed in finally only when it was opened here, so a connection
+                // already open beforehand stays open afterwards.
+                if (this.Connection.State == System.Data.ConnectionState.Closed)
+                {
+                    this.Connection.Open();
+                    connectionOpen = true;
+                }
+
+                // One transaction spans every selected voucher: any failure in Save, FinalizeIt or
+                // BookVoucher rolls back all vouchers, not just the current one.
+                transaction = this.Connection.BeginTransaction();
+
                 bool overrideBookingDateFlag = this.bookingDateOverrideCheckBox.Checked;
 
                 foreach (System.Windows.Forms.DataGridViewRow row in this.Browser.Rows)
@@ -151,7 +151,8 @@ namespace WelnoLix.UI
             }
             catch (System.Exception ex)
             {
-                transaction.Rollback();
+                if (transaction != null)
+                    transaction.Rollback();
                 throw ex;
             }
             finally
