@@ -518,9 +518,12 @@ namespace WelnoLix.UI.Bank
 				{
 					int id = financeBankRow.Id;
 					mainGridView.FocusedRowHandle = visibleRowHandle;
+					Id = id;
 					recResults = InvokeDetailDialog(id);
 				}
-				visibleIndex = mainGridView.GetNextVisibleRow(visibleIndex);
+				// After a delete the next row has moved up into this index.
+				if (financeBankRow == null || recResults != RecResults.Deleted)
+					visibleIndex = mainGridView.GetNextVisibleRow(visibleIndex);
 				visibleRowHandle = mainGridView.GetVisibleRowHandle(visibleIndex);
 			}
 		}
