@@ -313,6 +313,9 @@ namespace WelnoLix.UI.Bank
             SqlConnection conn = Connection;
             conn.Open();
             SqlTransaction transaction = conn.BeginTransaction();
+            FinanceBankDataSet.FinanceBankRow savedBankRow = bankRow;
+            var savedId = Id;
+            var savedAvatarId = AvatarId;
             try {
                 FinanceBankValidator finBankValidator = new FinanceBankValidator(financeBankDataSetCurrent, conn, transaction);
                 finBankValidator.Perform();
@@ -444,6 +447,9 @@ namespace WelnoLix.UI.Bank
                 financeBankDataSet.FinanceBankTransaction.FinanceBankIdColumn.DefaultValue = bankRow.Id;
             } catch (Exception ex) {
                 transaction.Rollback();
+                bankRow = savedBankRow;
+                Id = savedId;
+                AvatarId = savedAvatarId;
                 // This rethrow resets the stack trace to this method.
                 throw ex;
             } finally {
