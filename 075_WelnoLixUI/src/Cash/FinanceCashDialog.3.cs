@@ -209,7 +209,7 @@ namespace WelnoLix.UI.Cash {
 					if((int)type == 2 && (e.ColumnIndex.Equals(this.amountColumn.Index) || e.ColumnIndex.Equals(taxTypeIdColumn.Index) || e.ColumnIndex.Equals(taxIdColumn.Index))) {
 						if (!string.IsNullOrEmpty(this.itemGrid.CurrentRow.Cells[this.amountColumn.Index].FormattedValue.ToString())) {
 							if (decimal.TryParse(this.itemGrid.CurrentRow.Cells[this.amountColumn.Index].FormattedValue.ToString(), out newAmount)) {
-								if (int.TryParse(this.itemGrid.Rows[e.RowIndex].Cells[taxIdColumn.Index].Value.ToString(), out taxId) && int.TryParse(this.itemGrid.Rows[e.RowIndex].Cells[taxTypeIdColumn.Index].Value.ToString(), out taxTypeId)) {
+								if (int.TryParse(Convert.ToString(this.itemGrid.Rows[e.RowIndex].Cells[taxIdColumn.Index].Value), out taxId) && int.TryParse(Convert.ToString(this.itemGrid.Rows[e.RowIndex].Cells[taxTypeIdColumn.Index].Value), out taxTypeId)) {
 									taxAmount = CalcTax(newAmount, taxId, true);
 								}
 								netAmount = newAmount - taxAmount;
@@ -268,7 +268,7 @@ namespace WelnoLix.UI.Cash {
 									// values.
 									if (!string.IsNullOrEmpty(this.itemGrid.CurrentRow.Cells[this.amountColumn.Index].FormattedValue.ToString())) {
 										if (decimal.TryParse(this.itemGrid.CurrentRow.Cells[this.amountColumn.Index].FormattedValue.ToString(), out newAmount)) {
-											if (int.TryParse(this.itemGrid.Rows[e.RowIndex].Cells[taxIdColumn.Index].Value.ToString(), out taxId) && int.TryParse(this.itemGrid.Rows[e.RowIndex].Cells[taxTypeIdColumn.Index].Value.ToString(), out taxTypeId)) {
+											if (int.TryParse(Convert.ToString(this.itemGrid.Rows[e.RowIndex].Cells[taxIdColumn.Index].Value), out taxId) && int.TryParse(Convert.ToString(this.itemGrid.Rows[e.RowIndex].Cells[taxTypeIdColumn.Index].Value), out taxTypeId)) {
 												taxAmount = CalcTax(newAmount, taxId, true);
 											}
 											netAmount = newAmount - taxAmount;
@@ -339,8 +339,11 @@ namespace WelnoLix.UI.Cash {
 						}
 					}
 				}
-			} catch {
+			} catch (Exception ex) {
 				//csak azért, hogy ha az utolsó sor törlésekor, amikor nadgrid igy viselkedik, ne dialogoljon duplán
+				if (e.RowIndex >= 0 && e.RowIndex < this.itemGrid.Rows.Count && this.itemGrid.CurrentRow != null) {
+					CMessageBox.Warning(ex.Message);
+				}
 			}
 		}
 		#endregion
