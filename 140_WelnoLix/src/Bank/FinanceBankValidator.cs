@@ -232,9 +232,6 @@ namespace WelnoLix.Bank
                     cmd.Connection = this.Connection;
                     cmd.Transaction = this.Transaction;
 
-                    // Opens the connection if closed; LocalOpen below wraps the query as well.
-                    if (cmd.Connection.State != ConnectionState.Open) cmd.Connection.Open();
-
                     cmd.CommandText = @"SELECT
   ISNULL(cn.Value, 'Nincs a megadott nyelven elnevezve a gyűjtő') as CollectorName
 FROM
