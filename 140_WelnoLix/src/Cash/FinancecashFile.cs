@@ -167,6 +167,7 @@ namespace WelnoLix.Cash
       }
 
       // pénztár kezelő
+      FinanceCashFileDataSet.FinanceCashFileEmployee.AcceptChanges();
       for (int cnt = 0; cnt < FinanceCashFileDataSet.FinanceCashFileEmployee.Rows.Count; cnt++)
         FinanceCashFileDataSet.FinanceCashFileEmployee.Rows[cnt].SetAdded();
 
@@ -266,7 +267,7 @@ namespace WelnoLix.Cash
     /// </summary>
     private void SetupBindingSources()
     {
-      financeCashFileBindingSource.DataMember = "FianceCashFile";
+      financeCashFileBindingSource.DataMember = "FinanceCashFile";
       financeCashFileBindingSource.DataSource = this.FinanceCashFileDataSet;
       financeCashFileEmployeeBindingSource.DataMember = "fFinanceCashFileEmployeeFinanceCash";
       financeCashFileEmployeeBindingSource.DataSource = financeCashFileBindingSource;

@@ -195,7 +195,7 @@ namespace WelnoLix.Receivable {
         } 
 
         private void SetupBindingSources() {
-            financeReceivableFileBindingSource.DataMember = "FianceReceivableFile";
+            financeReceivableFileBindingSource.DataMember = "FinanceReceivableFile";
             financeReceivableFileBindingSource.DataSource = FinanceReceivableFileDataSet;
         }
         
