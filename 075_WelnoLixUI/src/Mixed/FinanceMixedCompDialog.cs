@@ -377,7 +377,7 @@ namespace WelnoLix.UI.Mixed
                 linkCounter--;
                 mAcquittanceRow.SrcAvatarId = (int)row.Cells[pAvatarIdColumn.Index].Value;
                 mAcquittanceRow.DueDate = (DateTime)bookingDateEdit.EditValue;
-                mAcquittanceRow.Amount = (decimal)row.Cells[rAmountColumn.Index].Value;
+                mAcquittanceRow.Amount = (decimal)row.Cells[pAmountColumn.Index].Value;
                 mAcquittanceRow.Rate = mMixedRow.Rate;
                 mAcquittanceRow.IsPlan = IsPlan;
                 mAcquittanceRow.Reference = string.Empty;
