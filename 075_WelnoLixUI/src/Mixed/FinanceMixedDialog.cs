@@ -367,14 +367,14 @@ namespace WelnoLix.UI.Mixed {
             }
 
             switch ((MixedGenerated.Mode)mFinanceMixedRow.Generated) {
-                // For asset and stock-move generated vouchers, the function right alone sets
-                // ReadOnly here, in both directions.
+                // For asset and stock-move generated vouchers, a missing function right also makes
+                // the voucher read-only; the right does not lift an earlier lock.
                 case MixedGenerated.Mode.AssetBooking: {
-                        ReadOnly = !ContoUser.GetFuncRight("Ledger.FinanceMixed.AssetGenerated.AllowEdit");
+                        ReadOnly = ReadOnly || !ContoUser.GetFuncRight("Ledger.FinanceMixed.AssetGenerated.AllowEdit");
                         break;
                     }
                 case MixedGenerated.Mode.StockBooking: {
-                        ReadOnly = !ContoUser.GetFuncRight("Ledger.FinanceMixed.StockMoveGenerated.AllowEdit");
+                        ReadOnly = ReadOnly || !ContoUser.GetFuncRight("Ledger.FinanceMixed.StockMoveGenerated.AllowEdit");
                         break;
                     }
             }
