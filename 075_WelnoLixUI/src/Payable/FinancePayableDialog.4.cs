@@ -194,7 +194,8 @@ namespace WelnoLix.UI.Payable
             }
             catch (Exception ex)
             {
-                transaction.Rollback();
+                if (transaction.Connection != null)
+                    transaction.Rollback();
                 this.financeItemCollectorBindingSource.RaiseListChangedEvents = true;
                 this.financeItemCollectorBindingSource.ResetBindings(false);
                 this.financePayableItemBindingSource.RaiseListChangedEvents = true;

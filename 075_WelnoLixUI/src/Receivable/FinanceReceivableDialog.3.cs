@@ -272,7 +272,8 @@ namespace WelnoLix.UI.Receivable
             }
             catch
             {
-                transaction.Rollback();
+                if (transaction.Connection != null)
+                    transaction.Rollback();
                 financeItemCollectorBindingSource.RaiseListChangedEvents = true;
                 financeItemCollectorBindingSource.ResetBindings(false);
                 financeReceivableItemBindingSource.RaiseListChangedEvents = true;
