@@ -56,6 +56,7 @@ namespace WelnoLix.Cash
       this.FinanceCashFileDataSet = AFinanceCashFileDataSet;
       SetupBindingSources();
       mId = this.FinanceCashFileRow.Id;
+      mTaxYearId = this.FinanceCashFileRow.TaxYearId;
       // An Id of zero or less counts as a new record.
       IsNewRec = (this.FinanceCashFileRow.Id <= 0);
     }

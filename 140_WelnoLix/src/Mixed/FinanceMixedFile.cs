@@ -46,6 +46,7 @@ namespace WelnoLix.Mixed
             SetConnection();
             this.SetupBindingSources();
             this.mId = this.FinanceMixedFileRow.Id;
+            this.mTaxYearId = this.FinanceMixedFileRow.TaxYearId;
             // A row id of zero or less counts as new, matching the id rule of the other
             // constructor.
             this.IsNewRec = this.FinanceMixedFileRow.Id <= 0;

@@ -54,6 +54,7 @@ namespace WelnoLix.Receivable {
             SetConnection();
             SetupBindingSources();
             mId = FinanceReceivableFileRow.Id;
+            mTaxYearId = FinanceReceivableFileRow.TaxYearId;
             IsNewRec = (FinanceReceivableFileRow.Id <= 0);
         }
 

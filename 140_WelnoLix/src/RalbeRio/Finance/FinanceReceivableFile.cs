@@ -64,6 +64,7 @@ namespace RalbeRio.Finance
       this.SetupBindingSources();
 
       this.mId = this.FinanceReceivableFileRow.Id;
+      this.mTaxYearId = this.FinanceReceivableFileRow.TaxYearId;
 
       if (this.FinanceReceivableFileRow.Id <= 0)
       {
