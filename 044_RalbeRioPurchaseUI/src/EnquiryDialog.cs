@@ -1164,6 +1164,10 @@ namespace RalbeRio.Purchase.UI
         {
             foreach (RalbeRio.Firm.AvatarCollectorDataSet.AvatarCollectorRow row in this.avatarCollector.AvatarCollectorDataSet.AvatarCollector)
             {
+                if (row.RowState == DataRowState.Deleted)
+                {
+                    continue;
+                }
                 // Voucher collectors are copied to the auto-collectors only when no row with the
                 // same source avatar and collector already exists. Existing auto rows are not
                 // overwritten.

@@ -1238,6 +1238,10 @@ namespace RalbeRio.Purchase.UI
 		{
 			foreach (var autoCollectorRow in this.avatarCollector.AvatarCollectorDataSet.AvatarCollector) 
 			{
+				if (autoCollectorRow.RowState == DataRowState.Deleted)
+				{
+					continue;
+				}
 				var autoCollectorCopied = this.autoCollectorControl.AutoCollectorDataSet.AutoCollector.FindBySrcAvatarIdCollectorId(autoCollectorRow.SrcAvatarId, autoCollectorRow.CollectorId);
 
 				if(autoCollectorCopied == null) 

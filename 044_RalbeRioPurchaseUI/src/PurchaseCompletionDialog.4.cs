@@ -268,6 +268,8 @@ namespace RalbeRio.Purchase.UI
 
             foreach (AvatarCollectorDataSet.AvatarCollectorRow avatarCollectorRow in avatarCollector.AvatarCollectorDataSet.AvatarCollector)
             {
+                if (avatarCollectorRow.RowState == DataRowState.Deleted)
+                    continue;
                 // Only source avatar and collector pairs not yet present are copied. Existing auto
                 // collector rows keep their own amounts and are not overwritten.
                 AutoCollectorDataSet.AutoCollectorRow addedRow = autoCollectorControl.AutoCollectorDataSet.AutoCollector.FindBySrcAvatarIdCollectorId(avatarCollectorRow.SrcAvatarId, avatarCollectorRow.CollectorId);

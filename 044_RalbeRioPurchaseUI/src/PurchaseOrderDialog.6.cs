@@ -195,6 +195,8 @@ namespace RalbeRio.Purchase.UI
 		{
 			foreach (RalbeRio.Firm.AvatarCollectorDataSet.AvatarCollectorRow ac_row in avatarCollector.AvatarCollectorDataSet.AvatarCollector)
 			{
+				if (ac_row.RowState == DataRowState.Deleted)
+					continue;
 				// Copies only collectors not already present for the same source and collector;
 				// existing auto-collector rows keep their own values.
 				RalbeRio.Firm.AutoCollectorDataSet.AutoCollectorRow ar_row = autoCollectorControl.AutoCollectorDataSet.AutoCollector.FindBySrcAvatarIdCollectorId(ac_row.SrcAvatarId, ac_row.CollectorId);

@@ -1153,6 +1153,10 @@ namespace RalbeRio.Purchase
             // CollectorId. Pairs that already exist are left unchanged.
             foreach (RalbeRio.Firm.AvatarCollectorDataSet.AvatarCollectorRow avatarCollectorRow in avatarCollector.AvatarCollectorDataSet.AvatarCollector)
             {
+                if (avatarCollectorRow.RowState == DataRowState.Deleted)
+                {
+                    continue;
+                }
                 RalbeRio.Firm.AutoCollectorDataSet.AutoCollectorRow autoCollectorRow = autoCollectorControl.AutoCollectorDataSet.AutoCollector.FindBySrcAvatarIdCollectorId(avatarCollectorRow.SrcAvatarId, avatarCollectorRow.CollectorId);
                 if (autoCollectorRow == null)
                 {

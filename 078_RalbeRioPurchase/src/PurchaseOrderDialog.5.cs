@@ -25,6 +25,8 @@ namespace RalbeRio.Purchase
 		{
 			foreach (RalbeRio.Firm.AvatarCollectorDataSet.AvatarCollectorRow avatarCollectorRow in avatarCollector.AvatarCollectorDataSet.AvatarCollector)
 			{
+				if (avatarCollectorRow.RowState == DataRowState.Deleted)
+					continue;
 				// Only missing (SrcAvatarId, CollectorId) pairs are copied. Existing auto
 				// collector rows keep their own values.
 				Firm.AutoCollectorDataSet.AutoCollectorRow autoCollectorRow = autoCollectorControl.AutoCollectorDataSet.AutoCollector.FindBySrcAvatarIdCollectorId(avatarCollectorRow.SrcAvatarId, avatarCollectorRow.CollectorId);

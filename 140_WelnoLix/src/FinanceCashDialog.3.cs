@@ -82,6 +82,8 @@ namespace WelnoLix
 		{
 			foreach (AvatarCollectorDataSet.AvatarCollectorRow avatarCollectorRow in avatarCollector.AvatarCollectorDataSet.AvatarCollector)
 			{
+				if (avatarCollectorRow.RowState == DataRowState.Deleted)
+					continue;
 				// Existing source/collector pairs are skipped, so copying again adds only missing
 				// rows and does not overwrite edited ones.
 				AutoCollectorDataSet.AutoCollectorRow autoCollectorRow = autoCollectorControl.AutoCollectorDataSet.AutoCollector.FindBySrcAvatarIdCollectorId(avatarCollectorRow.SrcAvatarId, avatarCollectorRow.CollectorId);

@@ -31,6 +31,8 @@ namespace RalbeRio.Sales
         {
             foreach (AvatarCollectorDataSet.AvatarCollectorRow avatarCollectorRow in avatarCollector.AvatarCollectorDataSet.AvatarCollector)
             {
+                if (avatarCollectorRow.RowState == DataRowState.Deleted)
+                    continue;
                 // A template is added only for a (SrcAvatarId, CollectorId) pair that is not yet
                 // in the list, so copying again never creates duplicates.
                 AutoCollectorDataSet.AutoCollectorRow autoCollectorRow = autoCollectorControl.AutoCollectorDataSet.AutoCollector.FindBySrcAvatarIdCollectorId(avatarCollectorRow.SrcAvatarId

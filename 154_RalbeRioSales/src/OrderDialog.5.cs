@@ -175,6 +175,10 @@ namespace RalbeRio.Sales
 
 			foreach (AvatarCollectorDataSet.AvatarCollectorRow acr in this.avatarCollector.AvatarCollectorDataSet.AvatarCollector)
 			{
+				if (acr.RowState == DataRowState.Deleted)
+				{
+					continue;
+				}
 				// Rows whose source avatar and collector pair already exist are skipped, so
 				// copying twice adds nothing new.
 				AutoCollectorDataSet.AutoCollectorRow existingAutoCollectorRow = this.autoCollectorControl.AutoCollectorDataSet.AutoCollector.FindBySrcAvatarIdCollectorId(acr.SrcAvatarId,

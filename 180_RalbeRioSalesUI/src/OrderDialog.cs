@@ -680,6 +680,10 @@ namespace RalbeRio.Sales.UI
             {
                 foreach (AvatarCollectorDataSet.AvatarCollectorRow acr in this.avatarCollector.AvatarCollectorDataSet.AvatarCollector)
                 {
+                    if (acr.RowState == DataRowState.Deleted)
+                    {
+                        continue;
+                    }
                     AutoCollectorDataSet.AutoCollectorRow dr = this.autoCollectorControl.AutoCollectorDataSet.AutoCollector.FindBySrcAvatarIdCollectorId(acr.SrcAvatarId, acr.CollectorId);
                     if (dr == null)
                     {

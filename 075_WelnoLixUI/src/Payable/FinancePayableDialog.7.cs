@@ -137,6 +137,7 @@ internal partial class FinancePayableDialog : XDialogBase {
 
     private void autoCollectorControl_CopyCommand(object sender, EventArgs e) {
         foreach(RalbeRio.Firm.AvatarCollectorDataSet.AvatarCollectorRow avatarCollectorRow in this.avatarCollectorControl.AvatarCollectorDataSet.AvatarCollector) {
+            if(avatarCollectorRow.RowState == System.Data.DataRowState.Deleted) continue;
             // The copy is keyed on source avatar and collector. Any pair that already exists in
             // the auto-collector table is skipped, so running the copy twice adds no duplicates
             // and overwrites no edited values.

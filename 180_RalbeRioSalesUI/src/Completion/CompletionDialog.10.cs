@@ -449,6 +449,10 @@ namespace RalbeRio.Sales.UI.Completion
             // overwritten.
             foreach (AvatarCollectorDataSet.AvatarCollectorRow avatarCollectorRow in avatarCollector.AvatarCollectorDataSet.AvatarCollector)
             {
+                if (avatarCollectorRow.RowState == DataRowState.Deleted)
+                {
+                    continue;
+                }
                 AutoCollectorDataSet.AutoCollectorRow autoCollectorRow = autoCollectorControl.AutoCollectorDataSet.AutoCollector.FindBySrcAvatarIdCollectorId(avatarCollectorRow.SrcAvatarId, avatarCollectorRow.CollectorId);
                 if (autoCollectorRow == null)
                 {

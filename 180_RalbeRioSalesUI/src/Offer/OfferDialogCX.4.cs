@@ -531,6 +531,10 @@ namespace RalbeRio.Sales.UI.Offer
             // Aktuális sorok, felvitel
             foreach (OfferDataSet.AvatarCollectorRow avatarCollectorRow in offerDataSet.AvatarCollector)
             {
+                if (avatarCollectorRow.RowState == DataRowState.Deleted)
+                {
+                    continue;
+                }
                 OfferDataSet.AutoCollectorRow autoCollectorRow = mOffer.OfferDataSet.AutoCollector.FindBySrcAvatarIdCollectorId (
                     avatarCollectorRow.SrcAvatarId, avatarCollectorRow.CollectorId);
 
