@@ -177,6 +177,7 @@ namespace WelnoLix.UI.Receivable {
 				}
 				this.partnerDirectDebitCombo.PartnerId = frReader.PartnerId.Value;
 				if( frReader.PartnerDirectDebitId.HasValue ) {
+					this.receivableRow.PartnerDirectDebitId = frReader.PartnerDirectDebitId.Value;
 					this.partnerDirectDebitCombo.PartnerDirectDebitId = frReader.PartnerDirectDebitId;
 				} else {
 					this.receivableRow.SetPartnerDirectDebitIdNull();
@@ -676,6 +677,7 @@ namespace WelnoLix.UI.Receivable {
 		/// </summary>
 		private void autoCollectorControl_CopyCommand( object sender, EventArgs e ) {
 			foreach( RalbeRio.Firm.AvatarCollectorDataSet.AvatarCollectorRow row in this.avatarCollector.AvatarCollectorDataSet.AvatarCollector ) {
+				if( row.RowState == DataRowState.Deleted ) continue;
 				RalbeRio.Firm.AutoCollectorDataSet.AutoCollectorRow ar = autoCollectorControl.AutoCollectorDataSet.AutoCollector.FindBySrcAvatarIdCollectorId( row.SrcAvatarId, row.CollectorId );
 				if( ar == null ) {
 					ar = autoCollectorControl.AutoCollectorDataSet.AutoCollector.NewAutoCollectorRow();
