@@ -278,6 +278,11 @@ namespace WelnoLix.UI.Payable
                     // terhelés levonása
                     int linkMode = FinancePayableLinkMode.DepositDeduction;
 
+                    // A deposit invoice already linked is not linked again.
+                    if (financePayableDataSet.FinancePayableLink.Select(String.Format("Mode = {0} AND ToFinancePayableId = {1}",
+                        linkMode, foundFinancePayableId), null, DataViewRowState.CurrentRows).Length > 0)
+                        return;
+
                     // hivatkozási sor felvitele ebben a formában
                     // és a memóriában lévő másik táblába
                     financePayableDataSet.FinancePayableLink.AddFinancePayableLinkRow(payableRow,
