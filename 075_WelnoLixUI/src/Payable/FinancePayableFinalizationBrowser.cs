@@ -613,6 +613,7 @@ namespace WelnoLix.UI.Payable
                 // progress line. For example, 40 ticked rows show "1 / 40" through "40 / 40".
                 int recordCount = Browser.Rows.Cast<DataGridViewRow>().Where(row => (bool)row.Cells["FinalizationNeededColumn"].Value).Count();
                 var actualRecordCount = 0;
+                var result = RecResults.Initial;
                 
                 //no record came
                 if (recordCount == 0)
@@ -635,10 +636,10 @@ namespace WelnoLix.UI.Payable
                         //waits some time, it helps to avoid duplicate generation, and it still acceptable time for the users
                         System.Threading.Thread.Sleep(3);
                         
-                        // The first row whose result is not Update stops the loop. Rows processed
-                        // before it are still committed below unless the user aborted, so a stale
-                        // or missing row ends the batch without undoing earlier work.
-                        if (Perform((int)row.Cells["idColumn"].Value, (int) row.Cells["avatarIdColumn"].Value, transaction) != RecResults.Success)
+                        // The first row whose result is not Success stops the loop, and the
+                        // batch is then rolled back below.
+                        result = Perform((int)row.Cells["idColumn"].Value, (int) row.Cells["avatarIdColumn"].Value, transaction);
+                        if (result != RecResults.Success)
                         {
                             break;
                         }
@@ -647,9 +648,9 @@ namespace WelnoLix.UI.Payable
                     }
                 }
 
-                // An abort from the wait box discards every change made in this run, including
-                // rows already counted in the progress line.
-                if (!waitBox.Aborted)
+                // An abort from the wait box or a row that did not succeed discards every change
+                // made in this run, including rows already counted in the progress line.
+                if (!waitBox.Aborted && result == RecResults.Success)
                 {
                     transaction.Commit();
                     waitBox.Stop();
@@ -658,6 +659,11 @@ namespace WelnoLix.UI.Payable
                 else
                 {
                     transaction.Rollback();
+                    if (!waitBox.Aborted)
+                    {
+                        waitBox.Stop();
+                        ShowRecDetailResult(result);
+                    }
                 }
             }
             catch (SqlException ex1)
