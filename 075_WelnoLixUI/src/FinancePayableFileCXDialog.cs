@@ -426,9 +426,9 @@ namespace WelnoLix.UI
                     CMessageBox.NoRights();
                 }
             }
-            catch
+            catch (Exception ex)
             {
-                CMessageBox.NoRights();
+                CMessageBox.Warning(ex.Message);
                 return;
             }
             finally
