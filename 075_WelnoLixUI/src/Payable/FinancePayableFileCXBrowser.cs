@@ -255,9 +255,8 @@ namespace WelnoLix.UI.Payable
             }
             FinancePayableFileDialogHandler dialogHandler = new FinancePayableFileDialogHandler();
             Base.RecResults res = dialogHandler.InvokeDialog(this, id, timestamp);
-            // After delete, conflict or edit the list is refilled. A conflict refocuses the row
-            // read through Id, and a successful edit refocuses the edited id. Other results such
-            // as cancel leave the grid as it is.
+            // After delete, conflict or edit the list is refilled. A conflict or a successful edit
+            // refocuses the edited id. Other results such as cancel leave the grid as it is.
             switch (res)
             {
                 case Base.RecResults.Aborted:    // Deleted or cancelled
@@ -269,7 +268,7 @@ namespace WelnoLix.UI.Payable
                 case Base.RecResults.Changed:    // Editing conflict
                     this.browserGrid.SuspendLayout();
                     this.Refill();
-                    this.SetPrimaryKey(this.colId, this.Id);
+                    this.SetPrimaryKey(this.colId, id);
                     this.browserGrid.ResumeLayout(false);
                     break;
                 case Base.RecResults.Success:       // Altered
