@@ -200,7 +200,7 @@ namespace WelnoLix.Payable
                 }
 
                 financeMixedItemRow2.Amount = amount;
-                financeMixedItemRow2.Name = name;
+                financeMixedItemRow2.Name = Developer.LeftString(name, 50);
                 if (!fp.FinancePayableRow.IsPartnerIdNull())
                 {
                     financeMixedItemRow2.PartnerId = fp.FinancePayableRow.PartnerId;

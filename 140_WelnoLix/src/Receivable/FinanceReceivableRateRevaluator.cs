@@ -226,7 +226,7 @@ namespace WelnoLix.Receivable
                     fmItem.AccountId = fr.FinanceReceivableRow.AccountId;
                 }
                 fmItem.Amount = amount;
-                fmItem.Name = finaceMixedItemName;
+                fmItem.Name = Developer.LeftString(finaceMixedItemName, 50);
                 if (!fr.FinanceReceivableRow.IsPartnerIdNull())
                 {
                     fmItem.PartnerId = fr.FinanceReceivableRow.PartnerId;
