@@ -116,6 +116,7 @@ namespace WelnoLix.Receivable
                     // Difference between the stored tax and the voucher tax at the rate, e.g. 4100
                     // - round(10 * 400) = 100.
                     decimal rateDifference = (ft.ReturnTax - Math.Round(ft.VoucherTax * curRate));
+                    if (rateDifference == decimal.Zero) continue;
                     // The row side times the difference picks the side: a positive result books as
                     // a gain (debit), otherwise as a loss (credit).
                     if (Math.Sign(Convert.ToDecimal(ft.Side) * rateDifference) > 0)
