@@ -611,7 +611,7 @@ namespace WelnoLix.Receivable
 
             // Withholding items with the same due date are merged into one schedule entry with
             // their summed amount.
-            var dueDates = fr.FinanceReceivableDataSet.FinanceReceivableWithholdingItem.Cast<FinanceReceivableDataSet.FinanceReceivableWithholdingItemRow>().GroupBy(dr => new { dr.DueTo }).Select(drgroup => drgroup);
+            var dueDates = fr.FinanceReceivableDataSet.FinanceReceivableWithholdingItem.Select(null, null, DataViewRowState.CurrentRows).Cast<FinanceReceivableDataSet.FinanceReceivableWithholdingItemRow>().GroupBy(dr => new { dr.DueTo }).Select(drgroup => drgroup);
 
             if (dueDates.Any())
             {
