@@ -35,7 +35,7 @@ namespace RalbeRio.Data {
             // before any voucher lookup. A document with no matching payable or receivable counts
             // as free (0), and only an uncancelled voucher (CancellationState = 0) blocks it (1).
             // TOP 1 is needed because the UNION ALL join can return several rows, one per payable
-            // or receivable sharing the avatar.
+            // or receivable sharing the avatar; the highest verdict wins.
             using (SqlCommand existCmd = new SqlCommand(@"SELECT TOP 1
 					CASE
 						WHEN cb.AvatarId IS NOT NULL THEN 2
@@ -51,7 +51,8 @@ namespace RalbeRio.Data {
 						UNION ALL
 						SELECT fr.AvatarId, fr.VoucherNum, fr.CancellationState FROM dbo.FinanceReceivable fr
 					) v ON v.AvatarId = fs.SrcAvatarId
-				WHERE cb.CBID = @CBID",
+				WHERE cb.CBID = @CBID
+				ORDER BY Verdict DESC",
                                                          connection, transaction)) {
                 // The lookup, insert and update all run on the caller's transaction. The existence
                 // check and the write are only consistent when that transaction keeps them
