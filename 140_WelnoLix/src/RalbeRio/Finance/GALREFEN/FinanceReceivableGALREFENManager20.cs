@@ -467,7 +467,7 @@ namespace RalbeRio.Finance.GALREFEN
                     switch (vatRate.ItemElementName)
                     {
                         case Jalsanex.GALREFEN.V20.ItemChoiceType1.marginSchemeIndicator:
-                            command.CommandText = "SELECT TOP(1) Id FROM dbo.Tax WHERE (IsBAFRate = 0) AND (IsExtraChargeRate = 0) AND (GALREFENType = @GALREFENType) AND (@ReferenceDate BETWEEN ValidFrom AND ISNULL(ValidUntil, @ReferenceDate));";
+                            command.CommandText = "SELECT TOP(1) Id FROM dbo.Tax WHERE (IsBAFRate = 0) AND (IsExtraChargeRate = 0) AND (GALREFENType = @GALREFENType) AND (ISNULL(GALREFENTypeCase, '') = ISNULL(@GALREFENTypeCase, '')) AND (@ReferenceDate BETWEEN ValidFrom AND ISNULL(ValidUntil, @ReferenceDate));";
                             command.Parameters.AddWithValue("@GALREFENType", 4);
                             command.Parameters.AddWithValue("@GALREFENTypeCase", ((Jalsanex.GALREFEN.V20.MarginSchemeType)vatRate.Item).ToString());
                             break;
