@@ -99,10 +99,9 @@ namespace WelnoLix.IXROTIX.Mixed
                                         object o = comm.ExecuteScalar();
                                         if (o is int)
                                         {
-                                            // Only a count of exactly 1 counts as a duplicate; 0
-                                            // and any count above 1 both let the imported number
-                                            // through.
-                                            if ((int) o != 1)
+                                            // The imported number is used only when no voucher
+                                            // carries it yet.
+                                            if ((int) o == 0)
                                                 mixed.FinanceMixedRow.VoucherNum = row.VoucherNum;
                                             else
                                             {
@@ -1144,8 +1143,8 @@ namespace WelnoLix.IXROTIX.Mixed
                                                             if (!aquittanceRow.IsOrdinalNumberNull())
                                                             {
                                                                 // Only table types 3 (receivable) and 4 (payable)
-                                                                // set a query; any other value runs whatever query
-                                                                // the command last held.
+                                                                // set a query; for any other value no lookup runs
+                                                                // and the source voucher is reported as not found.
                                                                 switch (tableTypeId)
                                                                 {
                                                                     case 3:
@@ -1174,7 +1173,7 @@ namespace WelnoLix.IXROTIX.Mixed
                                                                         break;
                                                                 }
 
-                                                                val = comm.ExecuteScalar();
+                                                                val = (tableTypeId == 3 || tableTypeId == 4) ? comm.ExecuteScalar() : null;
                                                                 if (val is int)
                                                                 {
                                                                     var avatarId = (int) val;
@@ -1221,7 +1220,7 @@ namespace WelnoLix.IXROTIX.Mixed
                                                                         break;
                                                                 }
 
-                                                                val = comm.ExecuteScalar();
+                                                                val = (tableTypeId == 3 || tableTypeId == 4) ? comm.ExecuteScalar() : null;
                                                                 if (val is int)
                                                                 {
                                                                     var avatarId = (int) val;
