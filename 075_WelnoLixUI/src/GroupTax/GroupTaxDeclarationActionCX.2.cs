@@ -109,6 +109,7 @@ namespace WelnoLix.UI.GroupTax
 
             using (new WaitOverlay(this, WaitBox.WaitMsgLoad))
             {
+                mRefilledSchedule = 0;
                 // Change notifications stay off during the fills so the bound grids do not redraw
                 // row by row. The finally block turns them back on even if a fill throws.
                 groupTaxDeclarationItemBindingSource.RaiseListChangedEvents = false;
@@ -164,6 +165,7 @@ namespace WelnoLix.UI.GroupTax
                 // New data makes any earlier export stale. Processed is cleared so the next action
                 // builds the file again without asking.
                 Processed = false;
+                mRefilledSchedule = Settings.Schedule;
             }
 
             // Both warning tabs start hidden and are shown only when they have rows. Members
@@ -195,6 +197,15 @@ namespace WelnoLix.UI.GroupTax
 
         protected override void OnPerformAction()
         {
+            // The tables must hold the currently selected schedule before export.
+            if (mRefilledSchedule < 1 || mRefilledSchedule != Settings.Schedule)
+            {
+                Refill();
+                if (mRefilledSchedule < 1 || mRefilledSchedule != Settings.Schedule)
+                {
+                    return;
+                }
+            }
             // A finished export is repeated only if the user confirms. The default button is No,
             // so pressing Enter keeps Processed set and the return below skips the export.
             if (Processed && CMessageBox.Show(this, WaitBox.WaitQueProcessDone, CMessageBox.CapWarning, MessageBoxButtons.YesNo,

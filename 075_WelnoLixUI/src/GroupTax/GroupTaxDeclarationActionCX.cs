@@ -28,6 +28,7 @@ namespace WelnoLix.UI.GroupTax {
     internal partial class GroupTaxDeclarationActionCX : TaxDeclarationActionCXBase
     {
         private bool Processed;
+        private int mRefilledSchedule;
         private FirmData mFirmData;
 
         #region Designer fields
