@@ -2128,7 +2128,7 @@ namespace WelnoLix.IXROTIX.Payable
                                                                 HasError = true;
                                                                 break;
                                                             case RalbeRio.Data.ImportPolicyType.CreateWarning:
-                                                                newCollectorRow.Percent = 1;
+                                                                newCollectorRow.IsPercent = true;
                                                                 break;
                                                             case RalbeRio.Data.ImportPolicyType.CreateError:
                                                                 Log.MakeErrorLog(voucherId, "FinancePayableItemCollector.IsPercent", LocalText.EmptyValue, LocalText.DataNotFound);
@@ -2558,7 +2558,7 @@ namespace WelnoLix.IXROTIX.Payable
                                                         HasError = true;
                                                         break;
                                                     case RalbeRio.Data.ImportPolicyType.CreateWarning:
-                                                        newRow.Percent = 1;
+                                                        newRow.IsPercent = true;
                                                         break;
                                                     case RalbeRio.Data.ImportPolicyType.CreateError:
                                                         Log.MakeErrorLog(voucherId, "FinancePayableCollector.IsPercent", LocalText.EmptyValue, LocalText.DataNotFound);
