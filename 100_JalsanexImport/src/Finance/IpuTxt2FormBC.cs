@@ -815,10 +815,10 @@ namespace Jalsanex.Import.Finance
                             }
                             else if (itemRow.TypeId == 4)
                             {
-                                // The partner for the payable lookup is resolved from the
-                                // collector code. A result of 0 leaves GetPayable without a
+                                // The partner for the payable lookup is the partner of the
+                                // import row. A value of 0 leaves GetPayable without a
                                 // partner filter.
-                                v = GetPayable(item.AcquittedVoucherNum, TaxYearId, GetPartnerId(item.CollectorCode), workConnection, workTransaction);
+                                v = GetPayable(item.AcquittedVoucherNum, TaxYearId, row.PartnerId, workConnection, workTransaction);
                             }
                         } catch {}
 
@@ -1066,10 +1066,10 @@ namespace Jalsanex.Import.Finance
                                     }
                                     else if (itemRow.TypeId == BankItemType.PayableAcquittance)
                                     {
-                                        // The partner for the payable lookup is resolved from the
-                                        // collector code. A result of 0 lets GetPayable match the
+                                        // The partner for the payable lookup is the partner of the
+                                        // import row. A value of 0 lets GetPayable match the
                                         // voucher number for any partner.
-                                        v = GetPayable(item.AcquittedVoucherNum, TaxYearId, GetPartnerId(item.CollectorCode), workConnection, workTransaction);
+                                        v = GetPayable(item.AcquittedVoucherNum, TaxYearId, row.PartnerId, workConnection, workTransaction);
                                     }
                                 }
                                 catch { }

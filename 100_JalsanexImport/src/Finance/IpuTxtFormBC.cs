@@ -867,10 +867,9 @@ namespace Jalsanex.Import.Finance
                                 }
                                 else if (fcir.TypeId == 4)
                                 {
-                                    // GetPartnerId is called here with the item's collector code,
-                                    // and an unresolved code gives 0, which GetPayable treats as
-                                    // any partner.
-                                    voucherNum = GetPayable(s[0].Substring(s[0].IndexOf("-") + 1), TaxYearId, GetPartnerId(irtr.CollectorCode),
+                                    // The partner is the import row's; 0 (none) GetPayable treats
+                                    // as any partner.
+                                    voucherNum = GetPayable(s[0].Substring(s[0].IndexOf("-") + 1), TaxYearId, mRow.PartnerId,
                                         workConnection, workTransaction);
                                 }
                             }
@@ -1130,9 +1129,8 @@ namespace Jalsanex.Import.Finance
                                         }
                                         else if (fbir.TypeId == 4)
                                         {
-                                            // As in the cash path, an unresolved collector code
-                                            // gives partner 0, matching any partner.
-                                            voucherNum = GetPayable(s1[0].Substring(s1[0].IndexOf("-") + 1), TaxYearId, GetPartnerId(irtr.CollectorCode),
+                                            // As in the cash path, partner 0 matches any partner.
+                                            voucherNum = GetPayable(s1[0].Substring(s1[0].IndexOf("-") + 1), TaxYearId, mRow.PartnerId,
                                                 workConnection, workTransaction);
 
 
