@@ -237,15 +237,16 @@ namespace WelnoLix.UI.Banking
 				importRow.Identifier     = transaction.Identifier;
 				importRow.Number         = transaction.Number;
 				
-				// A failed parse is swallowed on purpose. payerTypeId and payerId then keep the
-				// values left from the previous transaction, because they are declared outside the
-				// loop. Only the first row falls back to NOT_SPECIFIED and 0.
+				// A failed parse is swallowed on purpose; the row then falls back to NOT_SPECIFIED
+				// and 0.
 				try
 				{
 					PayerId.Parse(transaction.Identifier, out payerTypeId, out payerId);
 				}
 				catch
 				{
+					payerTypeId = PayerId.TypeId.NOT_SPECIFIED;
+					payerId = 0;
 				}
 				
 				importRow.TypeId  = (int)payerTypeId;
@@ -339,7 +340,10 @@ namespace WelnoLix.UI.Banking
 								// the replace button, is looked up as a voucher number. This
 								// lookup runs only when the profile switch is on. On a hit the row
 								// is turned into an INVOICE row and PayerId is reset to 0, so
-								// later passes do not look it up again.
+								// later passes do not look it up again. The link found for a
+								// replaced identifier is dropped first.
+								importRow.SetFinanceReceivableIdNull();
+								importRow.SetPartnerIdNull();
 								if (this.FindReceivableByVoucherNum)
 								{
 									localCmd.CommandText = @"SELECT
