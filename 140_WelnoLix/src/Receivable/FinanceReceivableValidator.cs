@@ -236,7 +236,7 @@ namespace WelnoLix.Receivable
                         .Select(a => string.Format("Megnevezés: [{0}] Hibás ÁFA kulcs: [{1}]", a.item.Name, a.tax.ShortName));
             if (tmpWrongTaxRule.Any())
             {
-                groupTaxError = string.Format("{0}:\n{1}", "Hibás ÁFA csoporttag beállítású kulcsok miatt az alábbi tételek nem rögzíthetők", string.Join("\n", tmpWrongTaxRule));
+                groupTaxError += (groupTaxError.Length > 0 ? "\n" : string.Empty) + string.Format("{0}:\n{1}", "Hibás ÁFA csoporttag beállítású kulcsok miatt az alábbi tételek nem rögzíthetők", string.Join("\n", tmpWrongTaxRule));
                 result = false;
             }
             return result;
