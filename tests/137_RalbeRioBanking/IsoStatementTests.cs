@@ -85,6 +85,42 @@ namespace Tests.Banking
 			Assert.Equal(0m, s.SumDebit);
 		}
 
+		/// <summary>
+		/// Without a period the OTP reader dates the statement by its latest booking; with no entries either it is
+		/// read empty.
+		/// </summary>
+		[Fact]
+		public void OtpStatementWithoutPeriodOrEntriesIsRead()
+		{
+			var text = System.Text.RegularExpressions.Regex.Replace(new CamtStatement().ToString(), "<FrToDt>.*?</FrToDt>|<Ntry>.*?</Ntry>", string.Empty);
+			var s = BankingPlugin.LoadStatement(31, text).Statements.Single();
+			Assert.Empty(s.Transactions);
+			Assert.Equal(DateTime.MinValue, s.VoucherDate);
+		}
+
+		/// <summary>
+		/// A MagNet v09 entry without entry details, such as a fee booking, is read from the entry alone.
+		/// </summary>
+		[Fact]
+		public void MagNetV09EntryWithoutDetailsIsRead()
+		{
+			var text = System.Text.RegularExpressions.Regex.Replace(new CamtStatement { Version = "09" }.ToString(), "<NtryDtls>.*?</NtryDtls>", string.Empty);
+			var s = BankingPlugin.LoadStatement(1002, text).Statements.Single();
+			Assert.Equal(2, s.Transactions.Count);
+			Assert.Equal(250.50m, s.Transactions.Sum(t => t.Amount));
+		}
+
+		/// <summary>
+		/// A MagNet v03 related-parties block may name the debtor without the debtor's account.
+		/// </summary>
+		[Fact]
+		public void MagNetV03PartyWithoutAccountIsRead()
+		{
+			var text = new CamtStatement { Version = "03" }.ToString().Replace("<DbtrAcct><Id><IBAN>HU93116000060000000012345676</IBAN></Id></DbtrAcct>", string.Empty);
+			var s = BankingPlugin.LoadStatement(1001, text).Statements.Single();
+			Assert.Equal("ACME Kft.", s.Transactions.Single(t => t.Side == BankTransactionSide.Credit).PartnerName);
+		}
+
 		[Theory]
 		[InlineData(34, "08")]
 		[InlineData(36, "12")]

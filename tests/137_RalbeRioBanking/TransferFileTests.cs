@@ -120,6 +120,15 @@ namespace Tests.Banking
 		}
 
 		[Fact]
+		public void TreasuryFileHeadCarriesTheCreationTimeInItsFourteenColumns()
+		{
+			var file = Writer(22, Transfer("INV-7", 1234m));
+			file.Save();
+			var head = File.ReadAllLines(Path.Combine(mFolder, "pay.HUF.txt"), Encoding.GetEncoding(1250))[0];
+			Assert.Matches("^[0-9]{14}$", Field(head, 11, 14));
+		}
+
+		[Fact]
 		public void BudapestBusinessTerminalWritesForintTransfersAsXml()
 		{
 			var file = Writer(9002, Transfer("INV-7", 1234.5m));

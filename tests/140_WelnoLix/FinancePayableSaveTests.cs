@@ -58,5 +58,18 @@ namespace Tests.WelnoLix
                 Assert.Empty(bound.Except(written));
             }
         }
+
+        [Fact]
+        public void PayableLedgerFromDataSetRefusesCopyIntoItsOwnYear()
+        {
+            var ds = new global::WelnoLix.Payable.FinancePayableFileDataSet();
+            var row = ds.FinancePayableFile.NewFinancePayableFileRow();
+            row.Id = 3;
+            row.TaxYearId = 7;
+            ds.FinancePayableFile.AddFinancePayableFileRow(row);
+            var file = new global::WelnoLix.FinancePayableFile(ds, null, null);
+
+            Assert.Throws<Jalsanex.Base.InvalidValueException>(() => file.SaveToNewYear(7, false));
+        }
     }
 }

@@ -278,5 +278,35 @@ namespace Tests.WelnoLix
             Assert.Equal(EUTrafficCategory.Value.ProductSelling, item.Category);
             Assert.Equal(700m, item.Amount);
         }
+
+        private static void AddPayable(GroupTaxDeclarationActionDataSet data, string partnerName, string voucherNum)
+        {
+            var row = data.GroupTaxDeclarationPayable.NewGroupTaxDeclarationPayableRow();
+            row.PartnerName = partnerName;
+            row.VATRegNo = "87654321-2-41";
+            row.VoucherNum = voucherNum;
+            row.Amount = 100000m;
+            row.Tax = 27000m;
+            row.CompletionDate = new DateTime(2024, 1, 10);
+            row.FulfilmentDate = new DateTime(2024, 1, 10);
+            data.GroupTaxDeclarationPayable.AddGroupTaxDeclarationPayableRow(row);
+        }
+
+        [Fact]
+        public void PayablesOfAPartnerWrittenInAnotherCaseAreDeclaredOnceOnOneSheet()
+        {
+            // The builder reads one system setting when it is made; with none read yet it comes out empty.
+            FieldInfo profileValues = typeof(SystemProfile).GetField("mValues", BindingFlags.Static | BindingFlags.NonPublic);
+            if (profileValues.GetValue(null) == null) profileValues.SetValue(null, new System.Collections.Generic.Dictionary<string, string>(StringComparer.OrdinalIgnoreCase));
+            var data = new GroupTaxDeclarationActionDataSet { EnforceConstraints = false };
+            AddPayable(data, "Beta Kft.", "B-1");
+            AddPayable(data, "BETA Kft.", "B-2");
+
+            var builder = new GroupTaxDeclarationBuilder(Firm(true), data, Settings());
+            builder.Build();
+
+            TaxDeclaration2065Form sheet = Assert.Single(builder.mTaxDeclaration.Forms, f => f.Info.Id == "2065M");
+            Assert.Equal(new[] { "B-1", "B-2" }, sheet.Fields.Where(f => f.Id.StartsWith("0B") && f.Id.EndsWith("AA")).Select(f => f.Value).OrderBy(v => v));
+        }
     }
 }
