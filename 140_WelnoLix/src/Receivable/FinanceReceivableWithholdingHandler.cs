@@ -359,8 +359,10 @@ namespace WelnoLix.Receivable
             {
                 wfr.FinanceReceivableRow.SetProjectIdNull();
             }
-            // The header due date is the latest due date among the withholding items.
-            wfr.FinanceReceivableRow.DueDate = fr.FinanceReceivableDataSet.FinanceReceivableWithholdingItem.Select(string.Empty, string.Empty, DataViewRowState.CurrentRows).AsEnumerable().Max(x => x.Field<DateTime>(fr.FinanceReceivableDataSet.FinanceReceivableWithholdingItem.DueToColumn.ColumnName));
+            // The header due date is the latest due date among the withholding items. Max throws
+            // on an empty sequence, so it is only taken when at least one item exists.
+            if (fr.FinanceReceivableDataSet.FinanceReceivableWithholdingItem.Select(string.Empty, string.Empty, DataViewRowState.CurrentRows).Length != 0)
+                wfr.FinanceReceivableRow.DueDate = fr.FinanceReceivableDataSet.FinanceReceivableWithholdingItem.Select(string.Empty, string.Empty, DataViewRowState.CurrentRows).AsEnumerable().Max(x => x.Field<DateTime>(fr.FinanceReceivableDataSet.FinanceReceivableWithholdingItem.DueToColumn.ColumnName));
             wfr.FinanceReceivableRow.PartnerId = fr.FinanceReceivableRow.PartnerId;
             wfr.FinanceReceivableRow.DepartmentId = fr.FinanceReceivableRow.DepartmentId;
             wfr.FinanceReceivableRow.TransactionTypeId = fr.FinanceReceivableRow.TransactionTypeId;
@@ -400,7 +402,7 @@ namespace WelnoLix.Receivable
 
             // An existing withholding item is reused, so repeated runs update one line instead of
             // adding more.
-            FinanceReceivableDataSet.FinanceReceivableItemRow itemRow = wfr.FinanceReceivableDataSet.FinanceReceivableItem.Where(x => x.AutoAccountEventId == this.mWithholdingEventTypeId).FirstOrDefault();
+            FinanceReceivableDataSet.FinanceReceivableItemRow itemRow = wfr.FinanceReceivableDataSet.FinanceReceivableItem.Where(x => x.RowState != DataRowState.Deleted && !x.IsAutoAccountEventIdNull() && x.AutoAccountEventId == this.mWithholdingEventTypeId).FirstOrDefault();
             if (itemRow == null)
             {
                 itemRow = wfr.FinanceReceivableDataSet.FinanceReceivableItem.NewFinanceReceivableItemRow();
