@@ -540,9 +540,9 @@ namespace WelnoLix.UI {
                         CMessageBox.Warning(this, exception);
                     }
                 }
-                // The profile value is parsed with bool.Parse, so it must hold "true" or "false";
-                // any other text throws.
-                if(this.IsNewRec && bool.Parse(ContoUser.GetProfileValue("ShowOrdinalOnNew.Prepayment", "false")) == true) {
+                // The ordinal shows only when the profile value parses as true; any other text
+                // counts as false.
+                if(this.IsNewRec && ContoUser.GetProfileValueAsBool("ShowOrdinalOnNew.Prepayment", false)) {
                     StringBuilder sb = new StringBuilder();
                     sb.AppendLine();
                     sb.Append(this.mPrepaymentRow.OrdinalNumber);

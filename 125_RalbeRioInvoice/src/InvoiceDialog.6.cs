@@ -351,9 +351,8 @@ namespace RalbeRio.Invoice
 				}
 			}
 			#endregion
-			// The profile value is parsed with Boolean.Parse, so any value other than "true" or
-			// "false" throws here, after everything has been saved.
-			if (IsDraft && finalizeCheckBox.Checked && Boolean.Parse(ContoUser.GetProfileValue("ShowOrdinalOnNew.Invoice", "false")))
+			// A profile value other than "true" or "false" counts as false.
+			if (IsDraft && finalizeCheckBox.Checked && ContoUser.GetProfileValueAsBool("ShowOrdinalOnNew.Invoice", false))
 			{
 				StringBuilder showOrdinalMessageBuilder = new StringBuilder();
 				showOrdinalMessageBuilder.AppendLine();

@@ -712,7 +712,7 @@ namespace WelnoLix
                 }
 
                 // sorszám ki
-                if (IsNewRec && bool.Parse(ContoUser.GetProfileValue("ShowOrdinalOnNew.Prepayment", "false")))
+                if (IsNewRec && ContoUser.GetProfileValueAsBool("ShowOrdinalOnNew.Prepayment", false))
                 {
                     StringBuilder sb = new StringBuilder();
                     sb.AppendLine();

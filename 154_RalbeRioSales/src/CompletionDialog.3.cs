@@ -278,11 +278,11 @@ namespace RalbeRio.Sales
             {
                 this.CompletionId = mCompletionRow.Id;
 
-                // bool.Parse throws for a profile value other than "true" or "false". The leading
+                // A profile value other than "true" or "false" counts as false. The leading
                 // empty line puts the ordinal number below the message start.
                 if (finalizeCheckBox.Visible
                     && this.IsDraft && finalizeCheckBox.Checked
-                    && bool.Parse(ContoUser.GetProfileValue("ShowOrdinalOnNew.Completion", "false")))
+                    && ContoUser.GetProfileValueAsBool("ShowOrdinalOnNew.Completion", false))
                 {
                     StringBuilder sb = new StringBuilder();
                     sb.AppendLine();

@@ -301,9 +301,9 @@ namespace RalbeRio.Sales
             if (mOfferRow != null)
             {
                 OfferId = mOfferRow.Id;
-                // The ordinal is shown only when the user profile value parses as true. bool.Parse
-                // throws on any text other than "true" or "false".
-                if (finalizeCheckBox.Visible && IsDraft && finalizeCheckBox.Checked && bool.Parse(ContoUser.GetProfileValue("ShowOrdinalOnNew.Offer", "false")))
+                // The ordinal is shown only when the user profile value parses as true; any
+                // other text counts as false.
+                if (finalizeCheckBox.Visible && IsDraft && finalizeCheckBox.Checked && ContoUser.GetProfileValueAsBool("ShowOrdinalOnNew.Offer", false))
                 {
                     StringBuilder lMessage = new StringBuilder();
 

@@ -319,8 +319,8 @@ using RalbeRio.Product.UI;
                 OrderId = mOrderRow.Id;
 
                 // The ordinal is shown only after a draft is finalized and the profile value is
-                // "true". bool.Parse throws on any text other than true or false.
-                if (finalizeCheckBox.Visible && IsDraft && finalizeCheckBox.Checked && bool.Parse(ContoUser.GetProfileValue("ShowOrdinalOnNew.Order", "false")))
+                // "true"; any other text counts as false.
+                if (finalizeCheckBox.Visible && IsDraft && finalizeCheckBox.Checked && ContoUser.GetProfileValueAsBool("ShowOrdinalOnNew.Order", false))
                 {
                     StringBuilder message = new StringBuilder();
                     message.AppendLine();

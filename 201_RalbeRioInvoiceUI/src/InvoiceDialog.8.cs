@@ -497,9 +497,8 @@ namespace RalbeRio.Invoice.UI
                     this.ProcessAcquittance();
                 }
 
-                // The profile value must be a valid bool string; anything else makes bool.Parse
-                // throw after the save has already been done.
-                if (bool.Parse(ContoUser.GetProfileValue("ShowOrdinalOnNew.Invoice", "false")) == true)
+                // A profile value that is not a valid bool string counts as false.
+                if (ContoUser.GetProfileValueAsBool("ShowOrdinalOnNew.Invoice", false) == true)
                 {
                     StringBuilder sb = new StringBuilder();
                     sb.AppendLine();

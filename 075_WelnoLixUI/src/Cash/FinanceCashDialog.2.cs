@@ -261,9 +261,9 @@ namespace WelnoLix.UI.Cash
 			this.FinanceCashId = i;
 
 			// The ordinal number exists only after finalizing, so it is shown only when a draft
-			// was finalized and the ShowOrdinalOnNew.Cash profile value is true. bool.Parse throws
-			// if that value is not "true" or "false".
-			if (IsDraft && this.finalizeCheckBox.Checked && bool.Parse(ContoUser.GetProfileValue("ShowOrdinalOnNew.Cash", "false")))
+			// was finalized and the ShowOrdinalOnNew.Cash profile value parses as true. Any other
+			// text counts as false.
+			if (IsDraft && this.finalizeCheckBox.Checked && ContoUser.GetProfileValueAsBool("ShowOrdinalOnNew.Cash", false))
 			{
 				StringBuilder sb = new StringBuilder();
 				sb.AppendLine();

@@ -181,9 +181,8 @@ namespace WelnoLix.UI.Payable
                         this.payableFileRow = (FinancePayableDataSet.FinancePayableFileRow)this.financePayableDataSet.FinancePayableFile.Rows[0];
                     }
                     // The ordinal number is shown only right after finalizing, and only when the
-                    // user's profile asks for it. The profile value must parse as a bool, or
-                    // bool.Parse throws.
-                    if (bool.Parse(ContoUser.GetProfileValue("ShowOrdinalOnNew.Payable", "false")))
+                    // user's profile value parses as true. Any other text counts as false.
+                    if (ContoUser.GetProfileValueAsBool("ShowOrdinalOnNew.Payable", false))
                     {
                         StringBuilder messageText = new StringBuilder();
                         messageText.AppendLine();

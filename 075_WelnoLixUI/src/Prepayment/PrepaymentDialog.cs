@@ -534,9 +534,9 @@ namespace WelnoLix.UI.Prepayment
 					}
 				}
 
-				// The profile value must parse as a bool. The default "false" keeps the ordinal
-				// popup off when the value is not set.
-				if(IsNewRec && bool.Parse(ContoUser.GetProfileValue("ShowOrdinalOnNew.Prepayment", "false")))
+				// The ordinal popup shows only when the profile value parses as true. A value not
+				// set, or any other text, keeps it off.
+				if(IsNewRec && ContoUser.GetProfileValueAsBool("ShowOrdinalOnNew.Prepayment", false))
 				{
 					StringBuilder msg = new StringBuilder();
 					msg.AppendLine();

@@ -475,7 +475,7 @@ namespace RalbeRio.Sales.UI.Completion
         private bool mIsEDIsysFunctionActive = RalbeRio.Data.LicenseReader.IsFunctionActive("Cobra.EDI.EDIsys");
         private bool mIsFormLoading = true;
         private readonly bool mProductIsMandatory = SystemProfile.GetValueAsBool("Sales.VoucherItem.Product.Mandatory");
-        private bool mShowOrdinalOnNew = bool.Parse(ContoUser.GetProfileValue("ShowOrdinalOnNew.Completion", "false"));
+        private bool mShowOrdinalOnNew = ContoUser.GetProfileValueAsBool("ShowOrdinalOnNew.Completion", false);
         private bool mUnitPriceEditable;
         private int rowIndexFromMouseDown;
         private int rowIndexOfItemUnderMouseToDrop;

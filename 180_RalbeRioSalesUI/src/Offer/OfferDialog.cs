@@ -32,10 +32,10 @@ namespace RalbeRio.Sales.UI.Offer
     int mDefaultStockId;
     readonly bool mDisplayPartNoColumn = SystemProfile.GetValueAsBool("Sales.VoucherItemGrid.DisplayPartNo");
     /// <summary>
-    /// The user's profile keeps this setting as text. bool.Parse throws a FormatException when the
-    /// stored value is neither "true" nor "false", whatever the case.
+    /// The user's profile keeps this setting as text; a stored value that is neither "true" nor
+    /// "false", whatever the case, counts as false.
     /// </summary>
-    bool mShowOrdinalOnNew = bool.Parse(ContoUser.GetProfileValue("ShowOrdinalOnNew.Offer","false"));
+    bool mShowOrdinalOnNew = ContoUser.GetProfileValueAsBool("ShowOrdinalOnNew.Offer", false);
     int mItemPluginCount = 0;
     bool IsFormLoading = true;
     ProductLookupDataSet.ProductItemRow ProductItemRow;

@@ -146,7 +146,7 @@ namespace RalbeRio.Sales.UI.Offer
 		private readonly ProductLookupDataSet mProductLookupDataSet = new ProductLookupDataSet();
 		private readonly RalbeRio.Sales.ProductLookupDataSetTableAdapters.ProductItemTableAdapter mProductItemTableAdapter = new RalbeRio.Sales.ProductLookupDataSetTableAdapters.ProductItemTableAdapter();
 
-		private bool mShowOrdinalOnNew = bool.Parse(ContoUser.GetProfileValue("ShowOrdinalOnNew.Offer", "false"));
+		private bool mShowOrdinalOnNew = ContoUser.GetProfileValueAsBool("ShowOrdinalOnNew.Offer", false);
 
 		private OfferDialogCX()
 		{

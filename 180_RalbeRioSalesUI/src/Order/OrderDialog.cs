@@ -354,10 +354,10 @@ namespace RalbeRio.Sales.UI.Order
 
         private SqlBinary mTimeStamp = SqlBinary.Null;
         /// <summary>
-        /// The profile stores this setting as text with "false" as the default. bool.Parse throws
-        /// when the stored value is anything other than true or false.
+        /// The profile stores this setting as text with "false" as the default. A stored value
+        /// other than true or false counts as false.
         /// </summary>
-        private bool mShowOrdinalOnNew = bool.Parse(ContoUser.GetProfileValue("ShowOrdinalOnNew.Order", "false"));
+        private bool mShowOrdinalOnNew = ContoUser.GetProfileValueAsBool("ShowOrdinalOnNew.Order", false);
 
         public SqlBinary TimeStamp { get { return mTimeStamp; } }
         /// <summary>

@@ -45,11 +45,10 @@ namespace RalbeRio.Sales.UI.Order
         private readonly string mDefaultLanguageId = SystemProfile.GetValueAsString("Data.Language.Default");
         private readonly bool mDisplayPartNoColumn = SystemProfile.GetValueAsBool("Sales.VoucherItemGrid.DisplayPartNo");
         /// <summary>
-        /// Per-user setting stored as text. bool.Parse throws FormatException if the stored value
-        /// is not "True" or "False" (case ignored); when the value is missing, the default
-        /// false.ToString() gives "False".
+        /// Per-user setting stored as text. A stored value other than "True" or "False" (case
+        /// ignored), or none, counts as false.
         /// </summary>
-        private bool mShowOrdinalOnNew = bool.Parse(ContoUser.GetProfileValue("ShowOrdinalOnNew.Order", false.ToString()));
+        private bool mShowOrdinalOnNew = ContoUser.GetProfileValueAsBool("ShowOrdinalOnNew.Order", false);
 
         private int mItemPluginCount;
         private int mClientPartNo;
