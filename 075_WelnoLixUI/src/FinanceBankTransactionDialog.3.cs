@@ -329,7 +329,7 @@ namespace WelnoLix.UI
         }
         /// <summary>
         /// Each settlement row becomes one item through the reconciliation helper; the progress
-        /// line shows the total before the current count.
+        /// line shows the current count before the total.
         /// </summary>
         private void PEKImport(PEKImportDataSet pekImportDataSet, FinanceBankDataSet.FinanceBankTransactionRow bankTransactionRow)
         {
@@ -339,7 +339,7 @@ namespace WelnoLix.UI
 
             foreach (PEKImportDataSet.PEKImportRow pekImportRow in pekImportDataSet.PEKImport.Rows)
             {
-                mWaitBox.Line = String.Format("{0} {1}/{2}", LocalText.FinanceBankDialog_Reconciliation, tPEKImportRowCount, ++PEKImportRowNum);
+                mWaitBox.Line = String.Format("{0} {1}/{2}", LocalText.FinanceBankDialog_Reconciliation, ++PEKImportRowNum, tPEKImportRowCount);
                 financeBankReconciliation.CreatePEKItemRow(pekImportRow, bankFileRow, bankRow, bankTransactionRow);
             }
         }

@@ -84,9 +84,9 @@ namespace WelnoLix
 
                             foreach (PEKImportDataSet.PEKImportRow pekImportRow in pekImportDialog.PEKImportDataSet.PEKImport)
                             {
-                                // The progress line shows the total first and then the running
-                                // index, e.g. "... 10/3" for the third of ten rows.
-                                mWaitBox.Line = string.Format("{0} {1}/{2}", LocalText.FinanceBankDialog_Reconciliation, total, ++cc);
+                                // The progress line shows the running index and then the total,
+                                // e.g. "... 3/10" for the third of ten rows.
+                                mWaitBox.Line = string.Format("{0} {1}/{2}", LocalText.FinanceBankDialog_Reconciliation, ++cc, total);
 
                                 // Each imported row becomes an item of the selected transaction.
                                 // An exception partway through leaves the rows created so far in
@@ -175,7 +175,7 @@ namespace WelnoLix
 
                             foreach (DirectDebitImportDataSet.DirectDebitImportRow directDebitImportRow in directDebitdialog.DirectDebitImportDataSet.DirectDebitImport.Rows)
                             {
-                                mWaitBox.Line = string.Format("{0} {1}/{2}", LocalText.FinanceBankDialog_Reconciliation, total, ++cc);
+                                mWaitBox.Line = string.Format("{0} {1}/{2}", LocalText.FinanceBankDialog_Reconciliation, ++cc, total);
 
                                 reconciliation.CreateDirectDebitItemRow(directDebitImportRow, bankFileRow, bankRow, bankTransactionRow);
                             }
@@ -265,7 +265,7 @@ namespace WelnoLix
 
                     foreach (VPOSImportDataSet.VPOSImportRow vposImportRow in vposImportDataSet.VPOSImport)
                     {
-                        mWaitBox.Line = string.Format("{0} {1}/{2}", LocalText.FinanceBankDialog_Reconciliation, total, ++cc);
+                        mWaitBox.Line = string.Format("{0} {1}/{2}", LocalText.FinanceBankDialog_Reconciliation, ++cc, total);
 
                         reconciliation.CreateVPOSItemRow(vposImportRow, bankFileRow, bankRow, bankTransactionRow);
                     }
@@ -339,7 +339,7 @@ namespace WelnoLix
 
                     foreach (GroupTransferResultImportDataSet.DETSTAImportRow gtrImportRow in gtrImportDataSet.DETSTAImport)
                     {
-                        mWaitBox.Line = string.Format("{0} {1}/{2}", LocalText.FinanceBankDialog_Reconciliation, total, ++cc);
+                        mWaitBox.Line = string.Format("{0} {1}/{2}", LocalText.FinanceBankDialog_Reconciliation, ++cc, total);
 
                         reconciliation.CreateGroupTransferDETSTAItemRow(gtrImportRow, bankFileRow, bankRow, bankTransactionRow);
                     }
@@ -513,7 +513,7 @@ namespace WelnoLix
 
                                 foreach (int salesInvoiceJournalId in customerBrowserHandler.SelectedIds)
                                 {
-                                    mWaitBox.Line = string.Format("{0} {1}/{2}", LocalText.FinanceBankDialog_Reconciliation, total, ++cc);
+                                    mWaitBox.Line = string.Format("{0} {1}/{2}", LocalText.FinanceBankDialog_Reconciliation, ++cc, total);
 
                                     reconciliation.CreateReceivableItemRow(salesInvoiceJournalId, bankFileRow, bankRow, bankTransactionRow);
                                 }
@@ -566,7 +566,7 @@ namespace WelnoLix
 
                                 foreach (int InvoiceJournalId in purchaseInvoiceBrowserHandler.SelectedIds)
                                 {
-                                    mWaitBox.Line = string.Format("{0} {1}/{2}", LocalText.FinanceBankDialog_Reconciliation, total, ++cc);
+                                    mWaitBox.Line = string.Format("{0} {1}/{2}", LocalText.FinanceBankDialog_Reconciliation, ++cc, total);
 
                                     reconciliation.CreatePayableItemRow(InvoiceJournalId, bankFileRow, bankRow, bankTransactionRow);
                                 }

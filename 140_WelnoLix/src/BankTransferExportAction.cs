@@ -533,7 +533,7 @@ namespace WelnoLix
 
 				int progressCounter = 0;
 				// COUNT(AvatarId) counts selected rows with a non-null AvatarId. It only feeds the
-				// progress text, which prints the total before the running count, e.g. "12/3".
+				// progress text, which prints the running count before the total, e.g. "3/12".
 				int payableRowCount = (int)bankTransferExportDataSet.Payables.Compute("COUNT(AvatarId)", "Selected = 1");
 				foreach (BankTransferExportDataSet.PayablesRow payablesRow in this.bankTransferExportDataSet.Payables)
 				{
@@ -542,7 +542,7 @@ namespace WelnoLix
 						continue;
 					}
 					progressCounter++;
-					mWaitBox.Line = string.Format("{0} {1}/{2}", WaitBox.WaitMsgProcess, payableRowCount, progressCounter);
+					mWaitBox.Line = string.Format("{0} {1}/{2}", WaitBox.WaitMsgProcess, progressCounter, payableRowCount);
 
 					BankTransfer bankTransfer = new BankTransfer();
 					bankTransfer.AvatarId = payablesRow.AvatarId;
@@ -623,7 +623,7 @@ namespace WelnoLix
 							continue;
 						}
 						progressCounter++;
-						mWaitBox.Line = string.Format("{0} {1}/{2}", WaitBox.WaitMsgProcess, payableRowCount, progressCounter);
+						mWaitBox.Line = string.Format("{0} {1}/{2}", WaitBox.WaitMsgProcess, progressCounter, payableRowCount);
 
 						insertCmd.Parameters["@SrcAvatarId"].Value = payablesRow.AvatarId;
 						insertCmd.Parameters["@DueDate"].Value = BankTransferFile.BankTransferDueDate(mBankTransferFile.CompletionDate, payablesRow.DueDate);

@@ -884,7 +884,7 @@ namespace WelnoLix {
 			mBankTransferFile.BankTransfers.Clear();
 			foreach (var row in GetSelectedPayables()) {
 				p++;
-				mWaitBox.Line = string.Format("{0} {1}/{2}", WaitBox.WaitMsgProcess, count, p);
+				mWaitBox.Line = string.Format("{0} {1}/{2}", WaitBox.WaitMsgProcess, p, count);
 
 				var transfer = new BankTransfer();
 				transfer.AvatarId = row.AvatarId;
@@ -930,7 +930,7 @@ namespace WelnoLix {
 			StringBuilder sb = new StringBuilder();
 			foreach (var row in GetSelectedPayables()) {
 				p++;
-				mWaitBox.Line = string.Format("{0} {1}/{2}", WaitBox.WaitMsgProcess, count, p);
+				mWaitBox.Line = string.Format("{0} {1}/{2}", WaitBox.WaitMsgProcess, p, count);
 
 				var atutalItem = new AtutalItem();
 				if (row.IsCurrentAmountNull()) {
@@ -1048,7 +1048,7 @@ namespace WelnoLix {
 				var firstTransfer = sameTransfer.First();
 
 				p++;
-				mWaitBox.Line = string.Format("{0} {1}/{2}", WaitBox.WaitMsgProcess, count, p);
+				mWaitBox.Line = string.Format("{0} {1}/{2}", WaitBox.WaitMsgProcess, p, count);
 
 				var transfer = new BankTransfer();
 				transfer.AvatarId = firstTransfer.AvatarId;
@@ -1106,7 +1106,7 @@ namespace WelnoLix {
 				var firstTransfer = sameTransfer.First();
 
 				p++;
-				mWaitBox.Line = string.Format("{0} {1}/{2}", WaitBox.WaitMsgProcess, count, p);
+				mWaitBox.Line = string.Format("{0} {1}/{2}", WaitBox.WaitMsgProcess, p, count);
 
 				var atutalItem = new AtutalItem();
 				atutalItem.Amount = sameTransfer.Sum(q => q.IsCurrentAmountNull() ? q.ScheduledAmount : q.CurrentAmount);
@@ -1246,7 +1246,7 @@ namespace WelnoLix {
 					var p = 0;
 					foreach (var row in GetSelectedPayables()) {
 						p++;
-						mWaitBox.Line = string.Format("{0} {1}/{2}", WaitBox.WaitMsgProcess, selectedRows, p);
+						mWaitBox.Line = string.Format("{0} {1}/{2}", WaitBox.WaitMsgProcess, p, selectedRows);
 						spSrcAvatarId.Value = row.AvatarId;
 						// In merged modes, row.DueDate already holds the adjusted date, because
 						// the merged exporters overwrite it. The helper is then applied to that

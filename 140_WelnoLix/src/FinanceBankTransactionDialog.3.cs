@@ -437,9 +437,9 @@ namespace WelnoLix
 
             foreach (PEKImportDataSet.PEKImportRow pekImportRow in pekImportDataSet.PEKImport.Rows)
             {
-                // The pre-increment makes the first row show 1. The text shows the total before
-                // the position, e.g. "10/1" up to "10/10".
-                mWaitBox.Line = string.Format("{0} {1}/{2}", LocalText.FinanceBankDialog_Reconciliation, allNum, ++actNum);
+                // The pre-increment makes the first row show 1. The text shows the position before
+                // the total, e.g. "1/10" up to "10/10".
+                mWaitBox.Line = string.Format("{0} {1}/{2}", LocalText.FinanceBankDialog_Reconciliation, ++actNum, allNum);
 
                 financeBankReconciliation.CreatePEKItemRow(pekImportRow, bankFileRow, bankRow, bankTransactionRow);
             }
