@@ -375,6 +375,9 @@ namespace WelnoLix {
 
             // store changelog
             ChangeLog.StoreRecordChangeLog(changeLog, PrepaymentRow.AvatarId, ContoUser.Id, Connection, Transaction);
+
+            // the voucher now exists in the database
+            IsNewRec = false;
         }
 
 		#region TableAdapter declaration
