@@ -117,7 +117,7 @@ namespace WelnoLix.Prepayment
                     // The bank rows are found by bank account, so their PrepaymentId is set to the
                     // voucher id to link them. The column is made writable first because assigning
                     // a read-only column throws.
-                    if (mVoucherId > 0 && prepaymentReportDataSet.PrepaymentFileBankAccount.Rows.Count > 0)
+                    if (prepaymentReportDataSet.PrepaymentFileBankAccount.Rows.Count > 0)
                     {
                         prepaymentReportDataSet.PrepaymentFileBankAccount.PrepaymentIdColumn.ReadOnly = false;
                         foreach (PrepaymentReportDataSet.PrepaymentFileBankAccountRow row in prepaymentReportDataSet.PrepaymentFileBankAccount)
@@ -338,9 +338,10 @@ namespace WelnoLix.Prepayment
 
                     AvatarPropertyDataSet.AvatarPropertyRow inAvatarPropertyRow = (AvatarPropertyDataSet.AvatarPropertyRow)rows[i];
                     string name; string printName;
-                    // Uses mLanguageId, which is still the default here because the voucher
-                    // language is applied only later in DoPerform.
-                    AvatarPropertyUtils.GetPropertyPrintName(inAvatarPropertyRow.PropertyId, mLanguageId,
+                    // Uses the voucher language when set, else the default mLanguageId, because
+                    // the voucher language is applied to mLanguageId only later in DoPerform.
+                    AvatarPropertyUtils.GetPropertyPrintName(inAvatarPropertyRow.PropertyId,
+                        inPrepaymentRow.IsLanguageIdNull() ? mLanguageId : inPrepaymentRow.LanguageId,
                         string.Empty, out name, out printName, Connection, null);
 
                     if (!string.IsNullOrEmpty(name))
