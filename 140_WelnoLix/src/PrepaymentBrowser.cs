@@ -560,10 +560,11 @@ namespace WelnoLix {
 								result = RecResults.Success;
 								Browser.SuspendLayout();
 								Refill();
-								// Id is set after Refill so that SetPrimaryKey can look up the
-								// saved record.
+								// Id is set after Refill and the saved record is looked up by
+								// that id.
 								Id = dlg.Id;
-								SetPrimaryKey();
+								prepaymentBindingSource.Position = prepaymentBindingSource.Find(idColumn.
+									DataPropertyName, dlg.Id);
 								Browser.ResumeLayout(false);
 							} else if (dialogResult == DialogResult.Abort) {
 								// Abort is kept apart from Cancel because it ends the open-multi
