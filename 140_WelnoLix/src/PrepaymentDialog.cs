@@ -1196,7 +1196,7 @@ namespace WelnoLix
                         "WHERE\r\n" +
                         "	p.Id = @PartnerId\r\n";
                     command.Parameters.AddWithValue("@PartnerId", voucherAddressControl.VoucherAddressRow.PartnerId);
-                    command.Parameters.AddWithValue("@DepartmentId", voucherAddressControl.VoucherAddressRow.DepartmentId);
+                    command.Parameters.AddWithValue("@DepartmentId", voucherAddressControl.VoucherAddressRow.IsDepartmentIdNull() ? (object)DBNull.Value : voucherAddressControl.VoucherAddressRow.DepartmentId);
 
                     // The LEFT JOIN returns a null language when the department is not the
                     // partner's, and the language then stays unchanged.
