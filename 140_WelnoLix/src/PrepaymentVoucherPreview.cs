@@ -124,6 +124,11 @@ namespace WelnoLix
                     if (!DBNull.Value.Equals(this.prepaymentDataSet.Prepayment.Rows[0][this.prepaymentDataSet.Prepayment.BankAccountIdColumn]))
                     {
                         this.prepaymentFileBankAccountTableAdapter.FillByBankAccountId(this.prepaymentReportDataSet.PrepaymentFileBankAccount, (int)this.prepaymentDataSet.Prepayment.Rows[0][this.prepaymentDataSet.Prepayment.BankAccountIdColumn]);
+                        this.prepaymentReportDataSet.PrepaymentFileBankAccount.PrepaymentIdColumn.ReadOnly = false;
+                        foreach (PrepaymentReportDataSet.PrepaymentFileBankAccountRow row in this.prepaymentReportDataSet.PrepaymentFileBankAccount)
+                        {
+                            row.PrepaymentId = this.mVoucherId;
+                        }
                     }
                 }
             }
@@ -251,6 +256,7 @@ namespace WelnoLix
             if (!dataSetPrepaymentRow.IsLanguageIdNull())
             {
                 prepaymentRow.LanguageId = dataSetPrepaymentRow.LanguageId;
+                this.mLanguageId = prepaymentRow.LanguageId;
             }
             if (!dataSetPrepaymentRow.IsHeadNoteNull())
             {
@@ -418,8 +424,8 @@ namespace WelnoLix
                     string propertyName;
                     string propertyItem;
 
-                    // Uses mLanguageId as it stands before DoPerform reads the voucher's language,
-                    // i.e. the profile default.
+                    // Uses mLanguageId, i.e. the voucher's language, or the profile default when
+                    // the voucher has none.
                     AvatarPropertyUtils.GetPropertyPrintName(row.PropertyId, this.mLanguageId, string.Empty, out propertyName, out propertyItem, this.Connection, null);
                     // Properties without a print name in that language are left out.
                     if (!string.IsNullOrEmpty(propertyName))
