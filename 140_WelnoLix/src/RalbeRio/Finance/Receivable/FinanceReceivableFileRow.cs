@@ -280,11 +280,14 @@ namespace RalbeRio.Finance.Receivable
                     }
                     this.CurrentCounter = fileRow.CurrentCounter;
                     // Built by formatting the ids into the SQL text; when AvatarId is null the
-                    // format places nothing after "AvatarId =". The 100 is passed through to
+                    // lookup is skipped and UserSign stays null. The 100 is passed through to
                     // Sql.GetString as given.
-                    this.UserSign = Sql.GetString( String.Format( "SELECT UserSign FROM dbo.AvatarFileAbbreviation WHERE AvatarId = {0} AND TaxYearId = {1}",
-                                                                    fileRow.AvatarId, fileRow.TaxYearId ),
-                                                   null, Connection, Transaction, 100 );
+                    if ( this.AvatarId.HasValue )
+                    {
+                        this.UserSign = Sql.GetString( String.Format( "SELECT UserSign FROM dbo.AvatarFileAbbreviation WHERE AvatarId = {0} AND TaxYearId = {1}",
+                                                                        this.AvatarId.Value, fileRow.TaxYearId ),
+                                                       null, Connection, Transaction, 100 );
+                    }
                 }
             }
         }
