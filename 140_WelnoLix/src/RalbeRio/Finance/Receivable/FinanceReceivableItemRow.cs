@@ -346,6 +346,10 @@ namespace RalbeRio.Finance.Receivable
                 {
                     row.Mass = (decimal)Mass;
                 }
+                if (ParallelAccountId != null)
+                {
+                    row.ParallelAccountId = (int)ParallelAccountId;
+                }
                 if ( this.ItemCompletionDate != null )
                 {
                     row.ItemCompletionDate = ( DateTime )ItemCompletionDate;
