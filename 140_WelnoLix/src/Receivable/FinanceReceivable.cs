@@ -211,6 +211,7 @@ namespace WelnoLix.Receivable
 
 			 this.InitializeDataSet();
 			 this.FinanceReceivableDataSet = financeReceivableDataSet;
+			 this.financeReceivableBindingSource.DataSource = this.financeReceivableDataSet;
 
 			 this.mId = this.FinanceReceivableRow.Id;
 			 this.mFileId = this.FinanceReceivableRow.FinanceReceivableFileId;
