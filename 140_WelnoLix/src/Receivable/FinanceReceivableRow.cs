@@ -26,8 +26,8 @@ namespace WelnoLix.Receivable
         protected internal void Clear()
         {
             // Clearing also switches the copy mode back to normal. A caller that wants a copy
-            // without identities must set the flag again after every Clear, including the Clear
-            // inside Fill.
+            // without identities must set the flag again after every Clear. Fill keeps the flag
+            // across its own Clear.
             this.FillWithoutFinanceReceivableId = false;
             // Writes the field directly. The Id setter would refuse to overwrite a positive Id, so
             // going through the setter could not reset a loaded object.
@@ -1117,7 +1117,7 @@ namespace WelnoLix.Receivable
         public FinanceReceivableFileRow FinanceReceivableFile { get; set; }
 
         /// <summary>
-        /// Set only by Fill, and only when a cash book link row exists. Clear does not touch it.
+        /// Set only by Fill, and null when no cash book link row exists. Clear does not touch it.
         /// </summary>
         public FinanceReceivableCashBookRegisterRow CashBookRegister { get; set; }
 
@@ -1172,7 +1172,9 @@ namespace WelnoLix.Receivable
         {
             // Clearing first means a repeated Fill replaces the lists instead of appending to the
             // previous load.
+            Boolean fillWithoutId = this.FillWithoutFinanceReceivableId;
             this.Clear();
+            this.FillWithoutFinanceReceivableId = fillWithoutId;
             using (FinanceReceivableDataSet ds = new FinanceReceivableDataSet())
             {
                 // Constraints are turned off because only some related tables are loaded. Child
@@ -1252,8 +1254,8 @@ namespace WelnoLix.Receivable
                     adapterCashBookRegister.Transaction = this.Transaction;
                     adapterCashBookRegister.ClearBeforeFill = true;
                     adapterCashBookRegister.Fill(ds.CashBookRegister, receivableId);
-                    // Only the first cash book row is used. With no rows, CashBookRegister keeps
-                    // whatever value it already had.
+                    // Only the first cash book row is used. With no rows, CashBookRegister is set
+                    // to null.
                     if (ds.CashBookRegister.Rows.Count > 0)
                     {
                         this.CashBookRegister = new FinanceReceivableCashBookRegisterRow()
@@ -1265,6 +1267,10 @@ namespace WelnoLix.Receivable
                             LastSyncDate = ds.CashBookRegister[0].LastSyncDate,
                             CashBookOriginated = ds.CashBookRegister[0].CashBookOriginated
                         };
+                    }
+                    else
+                    {
+                        this.CashBookRegister = null;
                     }
                     return;
                 }
