@@ -147,7 +147,7 @@ namespace WelnoLix.Reports
 
             // Example: 3 receivables and 1 payable give diff 2, so two blank payable rows with Nr
             // 1 and 2 are added. Each side then runs from Nr 0 to 2.
-            int diff = mixedCompPrintDataSet.FinanceReceivable.Rows.Count - mixedCompPrintDataSet.FinancePayable.Rows.Count;
+            int diff = receivableNr - payableNr;
 
             if (diff > 0)
             {
