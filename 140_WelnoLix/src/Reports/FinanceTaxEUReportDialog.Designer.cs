@@ -238,6 +238,7 @@ namespace WelnoLix.Reports
 				{
 					selectedFile = string.Empty;
 				}
+				brow.Dispose();
 			}
 		}
 
