@@ -384,6 +384,7 @@ namespace WelnoLix.Reports
 
             if (saveSuccess)
             {
+                Processed = true;
                 CMessageBox.Success(this);
             }
             else
