@@ -177,7 +177,14 @@ namespace WelnoLix.Reports
                 else
                 {
                     selectedFile = string.Empty;
+                    FileNames.Clear();
+                    financeVatEUDataSet.SelectedFiles.Clear();
+                    FinanceVatEUDataSet.SelectedFilesRow sfr =
+                            financeVatEUDataSet.SelectedFiles.NewSelectedFilesRow();
+                    sfr.FileName = LocalText.AllFileSelected;
+                    financeVatEUDataSet.SelectedFiles.Rows.Add(sfr);
                 }
+                fileSelectBrowser.Dispose();
             }
         }
 
