@@ -151,7 +151,7 @@ namespace WelnoLix.Reports
         private void SelectedFileRadioBtn_MouseClick(object sender, MouseEventArgs e)
         {
             // MouseClick fires on every click, even when already checked, so each click reopens
-            // the browser. Cancel leaves selectedFile empty.
+            // the browser. Cancel goes back to all files.
             if (SelectedFileRadioBtn.Checked) 
             {
                 selectedFile = string.Empty;
@@ -184,7 +184,9 @@ namespace WelnoLix.Reports
                 else
                 {
                     selectedFile = string.Empty;
+                    AllFileRadioBtn.Checked = true;
                 }
+                browser.Dispose();
             }
         }
 
