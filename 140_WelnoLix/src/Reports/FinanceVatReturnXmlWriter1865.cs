@@ -41,10 +41,10 @@ namespace WelnoLix.Reports
                         localConnectionOpenFlag = true;
                     } // if
 
-                    // The below-threshold total is queried only for periods ending before
+                    // The below-threshold total is queried only for periods ending on or before
                     // 2018-07-26; for later periods sumPayableLess stays 0 and the M06 override
                     // returns early anyway.
-                    if (DateTo < new DateTime(2018, 07, 26))
+                    if (DateTo <= new DateTime(2018, 07, 26))
                     {
                         using (SqlCommand selectCommand = CreateSqlCommand())
                         {
@@ -88,7 +88,7 @@ namespace WelnoLix.Reports
                             selectCommand.Parameters.Clear();
                             selectCommand.Parameters.AddWithValue("@ScheduleId", ScheduleId);
                             selectCommand.Parameters.AddWithValue("@PartnerId", partnerMRow.PartnerId);
-                            selectCommand.Parameters.AddWithValue("@VATRegNo", partnerMRow.VATRegNo);
+                            selectCommand.Parameters.AddWithValue("@VATRegNo", partnerMRow.IsVATRegNoNull() ? (object)DBNull.Value : partnerMRow.VATRegNo);
                             selectCommand.Parameters.AddWithValue("@PartnerName", partnerMRow.PartnerName);
                             selectCommand.Parameters.AddWithValue("@Threshold", Threshold);
                             object o = selectCommand.ExecuteScalar();
@@ -106,7 +106,7 @@ namespace WelnoLix.Reports
                     // previous partner never carry over.
                     VatReturnDataSet.FinancePartnerReceivableItem.Clear();
                     mFinancePartnerReceivableItemTableAdapter.Connection = Connection;
-                    mFinancePartnerReceivableItemTableAdapter.Fill(VatReturnDataSet.FinancePartnerReceivableItem, Threshold, ScheduleId, partnerMRow.PartnerId, partnerMRow.VATRegNo, partnerMRow.PartnerName);
+                    mFinancePartnerReceivableItemTableAdapter.Fill(VatReturnDataSet.FinancePartnerReceivableItem, Threshold, ScheduleId, partnerMRow.PartnerId, partnerMRow.IsVATRegNoNull() ? null : partnerMRow.VATRegNo, partnerMRow.PartnerName);
 
                     DateTime limitDate = new DateTime(2018, 7, 1);
                     // For periods ending on or after 2018-07-01, receivable rows dated before that
@@ -130,7 +130,7 @@ namespace WelnoLix.Reports
                         
                     VatReturnDataSet.FinancePartnerPayableItem.Clear();
                     mFinancePartnerPayableItemTableAdapter.Connection = Connection;
-                    mFinancePartnerPayableItemTableAdapter.Fill(VatReturnDataSet.FinancePartnerPayableItem, Threshold, ScheduleId, partnerMRow.PartnerId, partnerMRow.VATRegNo, partnerMRow.PartnerName);
+                    mFinancePartnerPayableItemTableAdapter.Fill(VatReturnDataSet.FinancePartnerPayableItem, Threshold, ScheduleId, partnerMRow.PartnerId, partnerMRow.IsVATRegNoNull() ? null : partnerMRow.VATRegNo, partnerMRow.PartnerName);
 
                 } // try
                 finally
