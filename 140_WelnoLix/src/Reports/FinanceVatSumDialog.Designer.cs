@@ -184,8 +184,14 @@ namespace WelnoLix.Reports
                 else
                 {
                     this.selectedFile = string.Empty;
+                    FileNames.Clear();
+                    this.financeVatSumDataSet.SelectedFiles.Clear();
+                    FinanceVatSumDataSet.SelectedFilesRow _allFilesRow = this.financeVatSumDataSet.SelectedFiles.NewSelectedFilesRow();
+                    _allFilesRow.FileName = LocalText.AllFileSelected;
+                    this.financeVatSumDataSet.SelectedFiles.Rows.Add(_allFilesRow);
                     
                 };
+                fileSelectBrowser.Dispose();
             }
         }
 
