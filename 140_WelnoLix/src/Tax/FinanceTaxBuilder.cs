@@ -153,8 +153,8 @@ namespace WelnoLix.Tax
             if (ds.FinancePayable.Select(null, null, DataViewRowState.CurrentRows).Count() < 1)
                 return;
 
-            // Any exception stops processing here without being reported. Changes already made to
-            // the dataset stay in place.
+            // Any exception stops processing here and is passed on to the caller. Changes already
+            // made to the dataset stay in place.
             try
             {
                 // Cash-accounting carry-over applies only when the file enables it and this
@@ -567,7 +567,7 @@ namespace WelnoLix.Tax
                     }
                 }
             }
-            catch { }
+            catch { throw; }
         }
         
         /// <summary>
@@ -934,7 +934,7 @@ namespace WelnoLix.Tax
                     }
                 }
             }
-            catch { }
+            catch { throw; }
         }
         
         /// <summary>
@@ -1461,7 +1461,7 @@ namespace WelnoLix.Tax
                     if (ftrRows.Length == 1)
                     {
                         FinanceBankDataSet.FinanceBankTransactionRow ftrRow = (FinanceBankDataSet.FinanceBankTransactionRow)ftrRows[0];
-                        DateTime transFulfDate = ftrRow.IsFulfilmentDateNull() ? ftrRow.CompletionDate : ftrRow.FulfilmentDate;
+                        DateTime transFulfDate = (ftrRow.IsFulfilmentDateNull() ? ftrRow.CompletionDate : ftrRow.FulfilmentDate).Date;
                         if (ftRow.IsFulfilmentDateNull() || (!ftRow.IsFulfilmentDateNull() && ftRow.FulfilmentDate.Date != transFulfDate))
                             ftRow.FulfilmentDate = transFulfDate;
                     }
@@ -1511,7 +1511,7 @@ namespace WelnoLix.Tax
                     if (ftrRows.Length == 1)
                     {
                         FinanceBankDataSet.FinanceBankTransactionRow ftRow = (FinanceBankDataSet.FinanceBankTransactionRow)ftrRows[0];
-                        DateTime transFulfDate = ftRow.IsFulfilmentDateNull() ? ftRow.CompletionDate : ftRow.FulfilmentDate;
+                        DateTime transFulfDate = (ftRow.IsFulfilmentDateNull() ? ftRow.CompletionDate : ftRow.FulfilmentDate).Date;
                         if (destFtRow.IsFulfilmentDateNull() || (!destFtRow.IsFulfilmentDateNull() && destFtRow.FulfilmentDate.Date != transFulfDate))
                             destFtRow.FulfilmentDate = transFulfDate;
                     }
