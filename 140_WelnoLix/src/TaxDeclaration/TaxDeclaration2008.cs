@@ -207,11 +207,11 @@ namespace WelnoLix.TaxDeclaration
         }
 
         /// <summary>
-        /// Uses Info's own hash code, or 0 when Info is null.
+        /// Uses the case-insensitive hash of Info.Id, or 0 when Info or its Id is null.
         /// </summary>
         public override int GetHashCode()
         {
-            return this.Info == null ? 0 : this.Info.GetHashCode();
+            return this.Info == null || this.Info.Id == null ? 0 : StringComparer.InvariantCultureIgnoreCase.GetHashCode(this.Info.Id);
         }
 
         /// <summary>
@@ -345,7 +345,7 @@ namespace WelnoLix.TaxDeclaration
 
         /// <summary>
         /// Name and UTR are joined, e.g. "Kis" and "123" give "Kis123". With both null the text is
-        /// "", which hashes to 0. The hash is case-sensitive while Equals ignores case.
+        /// "", which hashes to 0. The hash ignores case, as Equals does.
         /// </summary>
         public override int GetHashCode()
         {
@@ -354,7 +354,7 @@ namespace WelnoLix.TaxDeclaration
             {
                 return 0;
             }
-            return str.GetHashCode();
+            return StringComparer.InvariantCultureIgnoreCase.GetHashCode(str);
         }
 
         /// <summary>
@@ -449,7 +449,7 @@ namespace WelnoLix.TaxDeclaration
         }
 
         /// <summary>
-        /// A null or empty Id hashes to 0. Otherwise the hash is the case-sensitive hash of Id.
+        /// A null or empty Id hashes to 0. Otherwise the hash is the case-insensitive hash of Id.
         /// </summary>
         public override int GetHashCode()
         {
@@ -457,7 +457,7 @@ namespace WelnoLix.TaxDeclaration
             {
                 return 0;
             }
-            return this.Id.GetHashCode();
+            return StringComparer.InvariantCultureIgnoreCase.GetHashCode(this.Id);
         }
 
         /// <summary>
