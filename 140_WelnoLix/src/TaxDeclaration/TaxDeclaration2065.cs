@@ -176,11 +176,11 @@ namespace WelnoLix.TaxDeclaration
         }
 
         /// <summary>
-        /// Uses Info's own hash code, or 0 when Info is null.
+        /// Hashes Info.Id with case ignored, or 0 when Info or its Id is null.
         /// </summary>
         public override int GetHashCode()
         {
-            return this.Info == null ? 0 : this.Info.GetHashCode();
+            return this.Info == null || this.Info.Id == null ? 0 : StringComparer.InvariantCultureIgnoreCase.GetHashCode(this.Info.Id);
         }
 
         /// <summary>
@@ -319,7 +319,7 @@ namespace WelnoLix.TaxDeclaration
 
         /// <summary>
         /// Name and Id are joined, e.g. Name "A" and Id "1" give "A1". With both null the text is
-        /// "", which hashes to 0. The hash is case-sensitive while Equals ignores case.
+        /// "", which hashes to 0. The hash ignores case, as Equals does.
         /// </summary>
         public override int GetHashCode()
         {
@@ -328,7 +328,7 @@ namespace WelnoLix.TaxDeclaration
             {
                 return 0;
             }
-            return str.GetHashCode();
+            return StringComparer.InvariantCultureIgnoreCase.GetHashCode(str);
         }
 
         /// <summary>
@@ -423,7 +423,7 @@ namespace WelnoLix.TaxDeclaration
         }
 
         /// <summary>
-        /// A null or empty Id hashes to 0. Otherwise the hash is the case-sensitive hash of Id.
+        /// A null or empty Id hashes to 0. Otherwise the hash is the case-insensitive hash of Id.
         /// </summary>
         public override int GetHashCode()
         {
@@ -431,7 +431,7 @@ namespace WelnoLix.TaxDeclaration
             {
                 return 0;
             }
-            return this.Id.GetHashCode();
+            return StringComparer.InvariantCultureIgnoreCase.GetHashCode(this.Id);
         }
 
         /// <summary>
