@@ -122,11 +122,11 @@ namespace WelnoLix.TaxDeclaration
         }
 
         /// <summary>
-        /// Uses Info's own hash code, or 0 when Info is null.
+        /// Hashes Info.Id with case ignored, or 0 when Info or its Id is null.
         /// </summary>
         public override int GetHashCode()
         {
-            return this.Info == null ? 0 : this.Info.GetHashCode();
+            return this.Info == null || this.Info.Id == null ? 0 : StringComparer.InvariantCultureIgnoreCase.GetHashCode(this.Info.Id);
         }
 
         /// <summary>
@@ -277,7 +277,7 @@ namespace WelnoLix.TaxDeclaration
         }
 
         /// <summary>
-        /// The hash is case-sensitive while Equals ignores case. A null or empty Id hashes to 0.
+        /// The hash ignores case, as Equals does. A null or empty Id hashes to 0.
         /// </summary>
         public override int GetHashCode()
         {
@@ -285,7 +285,7 @@ namespace WelnoLix.TaxDeclaration
             {
                 return 0;
             }
-            return this.Id.GetHashCode();
+            return StringComparer.InvariantCultureIgnoreCase.GetHashCode(this.Id);
         }
 
         /// <summary>
