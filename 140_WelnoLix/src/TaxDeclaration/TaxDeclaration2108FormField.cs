@@ -51,8 +51,8 @@ namespace WelnoLix.TaxDeclaration
         }
 
         /// <summary>
-        /// Hashes the id as written, case and all. Ids that differ only in case compare equal but
-        /// may hash differently.
+        /// Hashes the id ignoring case, so ids that differ only in case compare equal and
+        /// hash alike.
         /// </summary>
         public override int GetHashCode()
         {
@@ -61,7 +61,7 @@ namespace WelnoLix.TaxDeclaration
                 return 0;
             }
 
-            return Id.GetHashCode();
+            return StringComparer.InvariantCultureIgnoreCase.GetHashCode(Id);
         }
         #endregion
 
