@@ -47,7 +47,7 @@ namespace WelnoLix.TaxDeclaration
         }
 
         /// <summary>
-        /// Hashes with case preserved, while equality ignores case.
+        /// Hashes ignoring case, consistent with equality.
         /// </summary>
         public override int GetHashCode()
         {
@@ -56,7 +56,7 @@ namespace WelnoLix.TaxDeclaration
                 return 0;
             }
 
-            return Id.GetHashCode();
+            return StringComparer.InvariantCultureIgnoreCase.GetHashCode(Id);
         }
         #endregion
 
