@@ -75,7 +75,7 @@ namespace WelnoLix.TaxDeclaration
                 return 0;
             }
 
-            return hash.GetHashCode();
+            return StringComparer.InvariantCultureIgnoreCase.GetHashCode(hash);
         }
         #endregion
 
