@@ -47,7 +47,7 @@ namespace WelnoLix.TaxDeclaration
         }
 
         /// <summary>
-        /// Case-sensitive hash paired with a case-insensitive equality.
+        /// Case-insensitive hash paired with a case-insensitive equality.
         /// </summary>
         public override int GetHashCode()
         {
@@ -56,7 +56,7 @@ namespace WelnoLix.TaxDeclaration
                 return 0;
             }
 
-            return Id.GetHashCode();
+            return StringComparer.InvariantCultureIgnoreCase.GetHashCode(Id);
         }
         #endregion
 
