@@ -836,7 +836,7 @@ namespace WelnoLix.TaxDeclaration
 				{
 					VoucherNum = partnerRow.VoucherNum,
 					CompletionDate = TaxReturnUseFulfilmentDate ? partnerRow.FulfilmentDate : partnerRow.CompletionDate,
-					Amount = partnerRow.Amount,
+					Amount = partnerRow.IsAmountNull() ? 0 : partnerRow.Amount,
 					Tax = partnerRow.Tax,
 				};
 
@@ -854,7 +854,7 @@ namespace WelnoLix.TaxDeclaration
 					{
 						VoucherNum = partnerRow.VoucherNum,
 						CompletionDate = TaxReturnUseFulfilmentDate ? partnerRow.FulfilmentDate : partnerRow.CompletionDate,
-						Amount = partnerRow.Amount + depositAmount,
+						Amount = (partnerRow.IsAmountNull() ? 0 : partnerRow.Amount) + depositAmount,
 						Tax = partnerRow.Tax + depositTax,
 					};
 
