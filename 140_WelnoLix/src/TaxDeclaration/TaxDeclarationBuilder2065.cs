@@ -605,7 +605,7 @@ namespace WelnoLix.TaxDeclaration
             // GroupTax.Taxpayer compares by value; the partners are ordered by name so the forms
             // come out in a stable order.
             var partners = TaxDeclarationActionDataSet.TaxDeclarationPayable
-                                                      .Where(p => (p.Amount + p.DepositAmount) != 0M)
+                                                      .Where(p => ((p.IsAmountNull() ? 0M : p.Amount) + (p.IsDepositAmountNull() ? 0M : p.DepositAmount)) != 0M)
                                                       .Select(d => new GroupTax.Taxpayer { PartnerName = d.PartnerName, VATRegNo = d.VATRegNo })
                                                       .Distinct()
                                                       .Union(TaxDeclarationActionDataSet.TaxDeclarationPayableCorrection
@@ -696,7 +696,7 @@ namespace WelnoLix.TaxDeclaration
                 {
                     VoucherNum = p.VoucherNum,
                     CompletionDate = TaxReturnUseFulfilmentDate ? p.FulfilmentDate : p.CompletionDate,
-                    Amount = p.Amount,
+                    Amount = amount,
                     Tax = p.Tax
                 };
                 lines.Add(line);
@@ -712,7 +712,7 @@ namespace WelnoLix.TaxDeclaration
                 {
                     VoucherNum = p.VoucherNum,
                     CompletionDate = TaxReturnUseFulfilmentDate ? p.FulfilmentDate : p.CompletionDate,
-                    Amount = p.Amount + deposit,
+                    Amount = amount + deposit,
                     Tax = p.Tax + depositTax
                 };
                 lines.Add(line);
