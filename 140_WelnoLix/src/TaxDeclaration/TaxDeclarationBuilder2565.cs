@@ -332,14 +332,14 @@ namespace WelnoLix.TaxDeclaration
                     retval = "Huzal vasból vagy ötvözetlen acélból";
                     break;
                 case "7304":
-                case "7304-ből":
+                case "7304-BŐL":
                     retval = "Varrat nélküli cső és üreges profil vasból vagy nem ötvözött acé...";
                     // The bare heading is rewritten to the suffixed form, and the suffixed form
                     // keeps itself.
                     cn = "7304-ből";
                     break;
                 case "7306":
-                case "7306-ból":
+                case "7306-BÓL":
                     retval = "Más cső és üreges profil vasból vagy nem ötvözött acélból (pl...";
                     cn = "7306-ból";
                     break;
