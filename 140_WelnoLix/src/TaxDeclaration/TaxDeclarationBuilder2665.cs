@@ -317,12 +317,12 @@ namespace WelnoLix.TaxDeclaration
                 // The plain code and the code with its Hungarian suffix both end up as the
                 // suffixed form.
                 case "7304":
-                case "7304-ből":
+                case "7304-BŐL":
                     result = "Varrat nélküli cső és üreges profil vasból vagy nem ötvözött acé...";
                     cn = "7304-ből";
                     break;
                 case "7306":
-                case "7306-ból":
+                case "7306-BÓL":
                     result = "Más cső és üreges profil vasból vagy nem ötvözött acélból (pl...";
                     cn = "7306-ból";
                     break;
