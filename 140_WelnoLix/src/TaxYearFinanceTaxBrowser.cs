@@ -303,7 +303,10 @@ namespace WelnoLix
                     int id = (int)Browser.Rows[rowIndex].Cells[taxYearIdColumn.Index].Value;
                     result = InvokeDetailDialog(id);
 
-                    rowIndex++;
+                    if (result != RecResults.Deleted)
+                    {
+                        rowIndex++;
+                    }
                 }
             }
         }
@@ -317,6 +320,8 @@ namespace WelnoLix
 
             try
             {
+                mId = Id;
+
                 Refill();
 
                 // Restore position
