@@ -267,6 +267,7 @@ namespace WelnoLix {
                     int id = (row as TaxYearFinanceTaxBrowserDataSet.TaxYearFinanceTaxRow).TaxYearId;
                     
                     mainGridView.FocusedRowHandle = actual;
+                    Id = id;
                     result = InvokeDetailDialog(id);
                 }
 
