@@ -777,7 +777,7 @@ namespace WelnoLix
 				startDate = (financeTaxDeclarationScheduleRows[0] as TaxYearFinanceTaxDataSet.FinanceTaxDeclarationScheduleRow).ToDate.Date.AddDays(1);
 			}
 
-			int quarterlyPeriod = 0;
+			int quarterlyPeriod = ((startDate.Year - taxYearRow.StartDate.Year) * 12 + startDate.Month - taxYearRow.StartDate.Month) / 3;
 
 			while (startDate < taxYearRow.EndDate)
 			{
@@ -866,7 +866,7 @@ namespace WelnoLix
 				startDate = (financeTaxEUDeclarationScheduleRows[0] as TaxYearFinanceTaxDataSet.FinanceTaxEUDeclarationScheduleRow).ToDate.Date.AddDays(1);
 			}
 
-			int quarterlyPeriod = 0;
+			int quarterlyPeriod = ((startDate.Year - taxYearRow.StartDate.Year) * 12 + startDate.Month - taxYearRow.StartDate.Month) / 3;
 
 			while (startDate < taxYearRow.EndDate)
 			{
