@@ -493,7 +493,7 @@ namespace WelnoLix
                 {
                     Boolean isEnd = false;
 
-                    DateTime startOfQuarter2 = StartOfQuarter(fromDate).Date;
+                    DateTime startOfQuarter2 = (i == 1 ? fromDate.Date : StartOfQuarter(fromDate).Date);
                     DateTime endOfQuarter2 = EndOfQuarter(fromDate).Date;
                     if (startOfQuarter2 > endOfQuarter2)
                     {
