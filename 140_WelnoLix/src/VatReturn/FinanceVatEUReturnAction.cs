@@ -354,6 +354,7 @@ namespace WelnoLix.VatReturn
 			// Only a completed export is reported as a success. Any other outcome removes whatever
 			// file is at the path, so no partly written XML is left to be filed.
 			if (saveSucceeded) {
+				this.Processed = true;
 				CMessageBox.Success(this);
 			}
 			else {
