@@ -57,6 +57,7 @@ namespace WelnoLix.VatReturn
 
                 vatReturnPageMLayoutGroup.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
                 financeVatReturnDataSet.VatReturnPageM.Clear();
+                vatReturnPageKLayoutGroup.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
                 financeVatReturnDataSet.VatReturnPageK.Clear();
 
                 // List-change events are off during Fill so the grid is not refreshed row by row.
