@@ -2486,9 +2486,10 @@ namespace WelnoLix.VatReturn
                     financeVatReturnDataSet.FinanceTaxDeclarationSchedule.LoadDataRow(dataRow.ItemArray, true);
                 }
             }
-            // This casts EditValue straight to int, so it throws when the year combo is cleared,
-            // before the null branch below is reached.
-            taxDeclarationInfoBindingSource.DataSource = new TaxDeclarationInfo((int)taxYearCombo.EditValue);
+            // The info is rebuilt for the selected year only while a year is set; a cleared year
+            // is handled by the branch below.
+            if (taxYearCombo.EditValue != null)
+                taxDeclarationInfoBindingSource.DataSource = new TaxDeclarationInfo((int)taxYearCombo.EditValue);
             taxDeclarationInfoBindingSource.ResetBindings(false);
 
             // Settings are stored before the tables are refreshed, so TaxYearRow and
@@ -2508,6 +2509,7 @@ namespace WelnoLix.VatReturn
                 RefreshTables();
 
                 taxDeclarationInfoBindingSource.ResetBindings(false);
+                HandleControlVisibility();
             }
             else
                 HandleControlVisibility();
@@ -2524,6 +2526,7 @@ namespace WelnoLix.VatReturn
                 RefreshTables();
 
                 taxDeclarationInfoBindingSource.ResetBindings(false);
+                HandleControlVisibility();
             }
             else
                 HandleControlVisibility();
@@ -2645,18 +2648,23 @@ namespace WelnoLix.VatReturn
             // Each editor is restored only when a value was saved, so a first run keeps the
             // designer defaults. Setting the year combo raises its change handler, which loads the
             // schedule list before the schedule value is restored.
+            var returnFormId = FinanceVatReturnSettings.ReturnFormId;
+            var schedule = FinanceVatReturnSettings.Schedule;
+            var fromDate = FinanceVatReturnSettings.FromDate;
+            var toDate = FinanceVatReturnSettings.ToDate;
+            var fileName = FinanceVatReturnSettings.FileName;
             if (FinanceVatReturnSettings.TaxYear != null)
                 taxYearCombo.EditValue = FinanceVatReturnSettings.TaxYear;
-            if (FinanceVatReturnSettings.ReturnFormId != null)
-                returnFormCombo.EditValue = FinanceVatReturnSettings.ReturnFormId;
-            if (FinanceVatReturnSettings.Schedule != null)
-                scheduleCombo.EditValue = FinanceVatReturnSettings.Schedule;
-            if (FinanceVatReturnSettings.FromDate != null)
-                fromDateEdit.EditValue = FinanceVatReturnSettings.FromDate;
-            if (FinanceVatReturnSettings.ToDate != null)
-                toDateEdit.EditValue = FinanceVatReturnSettings.ToDate;
-            if (FinanceVatReturnSettings.FileName != null)
-                fileNameEdit.EditValue = FinanceVatReturnSettings.FileName;
+            if (returnFormId != null)
+                returnFormCombo.EditValue = returnFormId;
+            if (fromDate != null)
+                fromDateEdit.EditValue = fromDate;
+            if (toDate != null)
+                toDateEdit.EditValue = toDate;
+            if (schedule != null)
+                scheduleCombo.EditValue = schedule;
+            if (fileName != null)
+                fileNameEdit.EditValue = fileName;
         }
 
         private void AssignSettings()
