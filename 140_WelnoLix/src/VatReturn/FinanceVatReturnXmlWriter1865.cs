@@ -35,8 +35,8 @@ namespace WelnoLix.VatReturn {
 					}
 
 					// The summed below-threshold return tax is only queried for periods ending
-					// before 2018-07-26; later periods keep a sum of zero.
-					if (DateTo < new DateTime(2018, 7, 26)) {
+					// on or before 2018-07-26; later periods keep a sum of zero.
+					if (DateTo <= new DateTime(2018, 7, 26)) {
 						using (SqlCommand cmd = this.CreateSqlCommand()) {
 							cmd.CommandText = @"WITH FinancePartnerPayable AS
 								(
@@ -73,7 +73,7 @@ namespace WelnoLix.VatReturn {
 							cmd.Parameters.Clear();
 							cmd.Parameters.AddWithValue("@ScheduleId", this.ScheduleId);
 							cmd.Parameters.AddWithValue("@PartnerId", partnerMRow.PartnerId);
-							cmd.Parameters.AddWithValue("@VATRegNo", partnerMRow.VATRegNo);
+							cmd.Parameters.AddWithValue("@VATRegNo", partnerMRow.IsVATRegNoNull() ? (object)DBNull.Value : partnerMRow.VATRegNo);
 							cmd.Parameters.AddWithValue("@PartnerName", partnerMRow.PartnerName);
 							cmd.Parameters.AddWithValue("@Threshold", this.Threshold);
 
@@ -87,7 +87,7 @@ namespace WelnoLix.VatReturn {
 
 					this.VatReturnDataSet.FinancePartnerReceivableItem.Clear();
 					this.mFinancePartnerReceivableItemTableAdapter.Connection = this.Connection;
-					this.mFinancePartnerReceivableItemTableAdapter.Fill(this.VatReturnDataSet.FinancePartnerReceivableItem, this.Threshold, this.ScheduleId, partnerMRow.PartnerId, partnerMRow.VATRegNo, partnerMRow.PartnerName);
+					this.mFinancePartnerReceivableItemTableAdapter.Fill(this.VatReturnDataSet.FinancePartnerReceivableItem, this.Threshold, this.ScheduleId, partnerMRow.PartnerId, partnerMRow.IsVATRegNoNull() ? null : partnerMRow.VATRegNo, partnerMRow.PartnerName);
 
 					// Azon cégeknek, akiktől érkezett be 2018. 07. 01-ig, azokra ez nem vonatkozott, azok 1 millió forint alatt is beléphettek, és az is 3 évre elég, ezt kiszedjük
 					DateTime newRuleBeginDate = new DateTime(2018, 7, 1);
@@ -111,7 +111,7 @@ namespace WelnoLix.VatReturn {
 
 					this.VatReturnDataSet.FinancePartnerPayableItem.Clear();
 					this.mFinancePartnerPayableItemTableAdapter.Connection = this.Connection;
-					this.mFinancePartnerPayableItemTableAdapter.Fill(this.VatReturnDataSet.FinancePartnerPayableItem, this.Threshold, this.ScheduleId, partnerMRow.PartnerId, partnerMRow.VATRegNo, partnerMRow.PartnerName);
+					this.mFinancePartnerPayableItemTableAdapter.Fill(this.VatReturnDataSet.FinancePartnerPayableItem, this.Threshold, this.ScheduleId, partnerMRow.PartnerId, partnerMRow.IsVATRegNoNull() ? null : partnerMRow.VATRegNo, partnerMRow.PartnerName);
 				}
 				finally { 
 					if (mustCloseConnection) {
