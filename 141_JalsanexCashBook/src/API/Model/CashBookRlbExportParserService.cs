@@ -232,9 +232,10 @@ namespace Jalsanex.CashBook.API.Model
         {
             s = Clean(s);
             if (s == null) return null;
-            // The invariant culture expects '.' as the decimal point, so a Hungarian value such as
-            // 12,5 is read as 125, because NumberStyles.Any allows ',' as a group separator.
-            return decimal.TryParse(s, NumberStyles.Any, CultureInfo.InvariantCulture, out var d) ? d : (decimal?)null;
+            // The Hungarian culture is tried first, so a value such as 12,5 is read as 12.5; values
+            // it rejects, such as 12.5, are then read with the invariant culture.
+            return decimal.TryParse(s, NumberStyles.Any, HunCulture, out var d)
+                || decimal.TryParse(s, NumberStyles.Any, CultureInfo.InvariantCulture, out d) ? d : (decimal?)null;
         }
 
         private static long? ParseLong(string s)
