@@ -162,12 +162,12 @@ namespace Jalsanex.CashBook.API.Model
                 // Without ToDate the interval is empty, even when FromDate is set.
                 if (!ToDate.HasValue) return string.Empty;
 
-                // The format uses the current culture's calendar, so the digits depend on the
-                // thread culture.
+                // The format uses the invariant culture's calendar, so the digits do not depend on
+                // the thread culture.
                 string from = FromDate.HasValue
-                    ? FromDate.Value.ToString("yyyyMMdd")
+                    ? FromDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture)
                     : "00000000";
-                string to = ToDate.Value.ToString("yyyyMMdd");
+                string to = ToDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture);
 
                 return from + "-" + to;
             }
@@ -212,9 +212,9 @@ namespace Jalsanex.CashBook.API.Model
                 if (!ToDate.HasValue) return string.Empty;
 
                 string from = FromDate.HasValue
-                    ? FromDate.Value.ToString("yyyyMMdd")
+                    ? FromDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture)
                     : "00000000";
-                string to = ToDate.Value.ToString("yyyyMMdd");
+                string to = ToDate.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture);
 
                 return from + "-" + to;
             }
