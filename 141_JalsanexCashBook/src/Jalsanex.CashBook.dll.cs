@@ -85,7 +85,7 @@ namespace Jalsanex.CashBook
             {
                 return null;
             }
-            if (value == "1970-01-06")
+            if (value == "1970-01-01")
             {
                 return null;
             }
@@ -132,9 +132,14 @@ namespace Jalsanex.CashBook
             {
                 throw new InvalidOperationException("Az XML-ben nem található invoiceDetail elem.");
             }
-            if (!detailElement.Elements(ns + "additionalInvoiceData").Any<XElement>(x =>
+            XElement typeElement = detailElement.Elements(ns + "additionalInvoiceData").FirstOrDefault<XElement>(x =>
                 (((string) x.Element(ns + "dataName")) == "C00010_INVOICE_TYPE") ||
-                (((string) x.Element(ns + "dataName")) == "INVOICE_TYPE")))
+                (((string) x.Element(ns + "dataName")) == "INVOICE_TYPE"));
+            if (typeElement != null)
+            {
+                typeElement.SetElementValue(ns + "dataValue", "expense");
+            }
+            else
             {
                 detailElement.Add(new XElement(ns + "additionalInvoiceData", new object[] {
                     new XElement(ns + "dataName", "C00010_INVOICE_TYPE"),
@@ -482,7 +487,7 @@ namespace Jalsanex.CashBook
             foreach (CashbookOsaPaymentData payment in payments)
             {
                 XElement element2 = new XElement(ns + "payment", new object[] {
-                    new XElement(ns + "paymentDate", payment.Date.ToString("yyyy-MM-dd")),
+                    new XElement(ns + "paymentDate", payment.Date.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture)),
                     new XElement(ns + "paymentAmount",
                         payment.Amount.ToString("0.00", CultureInfo.InvariantCulture))
                 });

@@ -51,7 +51,7 @@ namespace Tests.CashBook
         {
             Assert.Equal(new DateTime(2024, 2, 29), "2024-02-29".ToCashbookDate());
             Assert.Null("0000-00-00".ToCashbookDate());
-            Assert.Null("1970-01-06".ToCashbookDate());
+            Assert.Null("1970-01-01".ToCashbookDate());
             Assert.Null("2024.02.29".ToCashbookDate());
             Assert.Equal("2024-02-29", ((DateTime?)new DateTime(2024, 2, 29)).ToCashbookDateString());
             Assert.Equal(string.Empty, ((DateTime?)null).ToCashbookDateString());
