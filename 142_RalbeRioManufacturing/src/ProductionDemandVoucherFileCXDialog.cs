@@ -194,7 +194,7 @@ namespace RalbeRio.Manufacturing {
 
 
                 //  change log has to be executed before any changes to be monitored - deleted rows are lost with acceptchanges
-                productionDemandVoucherFileTableAdapter.Update(copyProductionDemandVoucherDataSet.ProductionDemandVoucherFile.Select(null, null, DataViewRowState.Deleted));
+                productionDemandVoucherFileTableAdapter.Update(copyProductionDemandVoucherDataSet.ProductionDemandVoucherFile.Copy().Select(null, null, DataViewRowState.Deleted));
                 // remove the avatars of deleted rows
                 DataRow[] removedRows = copyProductionDemandVoucherDataSet.ProductionDemandVoucherFile.Select(null, null, DataViewRowState.Deleted);
                 using (SqlCommand command = new SqlCommand()) {
