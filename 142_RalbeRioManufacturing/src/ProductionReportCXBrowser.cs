@@ -242,6 +242,7 @@ namespace RalbeRio.Manufacturing
                 case RecResults.Save:
                     browserGrid.SuspendLayout();
                     Refill();
+                    Id = id;
                     SetPrimaryKey(colId, mId);
                     browserGrid.ResumeLayout(false);
                     break;
