@@ -1724,7 +1724,7 @@ namespace RalbeRio.Manufacturing
             // reportIdentifierTools
             // 
             this.reportIdentifierTools.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(249)))), ((int)(((byte)(247)))), ((int)(((byte)(242)))));
-            this.reportIdentifierTools.DataGrid = this.moveGrid;
+            this.reportIdentifierTools.DataGrid = this.reportIdentifierGrid;
             this.reportIdentifierTools.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.reportIdentifierTools.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
             this.reportIdentifierTools.ImagesOnly = true;
@@ -1781,7 +1781,7 @@ namespace RalbeRio.Manufacturing
             // byProductTools
             // 
             this.byProductTools.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(249)))), ((int)(((byte)(247)))), ((int)(((byte)(242)))));
-            this.byProductTools.DataGrid = this.moveGrid;
+            this.byProductTools.DataGrid = this.byProductGrid;
             this.byProductTools.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.byProductTools.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
             this.byProductTools.ImagesOnly = true;
