@@ -692,6 +692,7 @@ namespace RalbeRio.Manufacturing
         case RecResults.Modified:
           browserGrid.SuspendLayout();
           Refill();
+          Id = id;
           SetPrimaryKey(colId, mId);
           browserGrid.ResumeLayout(false);
           break;
