@@ -152,6 +152,8 @@ namespace RalbeRio.Manufacturing
             SqlConnection conn = Connection;
             conn.Open();
             SqlTransaction trans = conn.BeginTransaction();
+            // Copy of all rows with their pending states, restored when the save is rolled back.
+            DataSet backup = productionUnitDataSet.Copy();
 
             try
             {
@@ -212,6 +214,8 @@ namespace RalbeRio.Manufacturing
             catch (Exception ex)
             {
                 trans.Rollback();
+                productionUnitDataSet.Clear();
+                productionUnitDataSet.Merge(backup);
                 throw ex;
             }
             finally
