@@ -87,7 +87,7 @@ namespace RalbeRio.Manufacturing
             productionUnitStockProductDetailDialogDataSet.ProductionUnitStockProduct.ProductionUnitIdColumn.DefaultValue = productionUnitDataSet.ProductionUnit[0].Id;
             foreach (ProductionUnitDataSet.ProductionUnitStockProductRow productionUnitStockProductRow in productionUnitDataSet.ProductionUnitStockProduct)
             {
-                if (productionUnitStockProductRow.StockId == mStockId)
+                if (productionUnitStockProductRow.RowState != DataRowState.Deleted && productionUnitStockProductRow.StockId == mStockId)
                 {
                     productionUnitStockProductDetailDialogDataSet.ProductionUnitStockProduct.ImportRow(productionUnitStockProductRow);
                 }
