@@ -85,6 +85,7 @@ namespace RalbeRio.Manufacturing
             SqlConnection conn = base.Connection;
             conn.Open();
             SqlTransaction trans = conn.BeginTransaction();
+            DataSet backup = this.productionUnitStockProductDialogDataSet.Copy();
 
             try
             {
@@ -92,6 +93,8 @@ namespace RalbeRio.Manufacturing
                 // transaction, so a failure anywhere rolls them all back together.
                 productionUnitStockProductTableAdapter.Connection = conn;
                 productionUnitStockProductTableAdapter.Transaction = trans;
+                productionUnitTableAdapter.Connection = conn;
+                productionUnitTableAdapter.Transaction = trans;
 
                 //calcola il changelog da salvare 
                 string LogData = ChangeLog.MakeRecordChangeLog(
@@ -128,6 +131,8 @@ namespace RalbeRio.Manufacturing
                 // Rollback also undoes any rows already sent to the database by the earlier
                 // updates.
                 trans.Rollback();
+                this.productionUnitStockProductDialogDataSet.Clear();
+                this.productionUnitStockProductDialogDataSet.Merge(backup);
                 throw ex;
             }
 
