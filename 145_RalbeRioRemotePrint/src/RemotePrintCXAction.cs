@@ -44,22 +44,27 @@ namespace RalbeRio.RemotePrint
                 Connection.Open();
             }
 
-            mVoucher = new RemotePrintVoucher(mVoucherAvatarId, Connection, null);
-
-            // Recipients are copied into the grid's data set, so edits stay there until
-            // OnPerformAction writes them back to the voucher.
-            foreach (var recipient in mVoucher.Recipients)
+            try
             {
-                var row = mActionDataSet.Recipient.NewRecipientRow();
-                row.Address = recipient.Address;
-                mActionDataSet.Recipient.AddRecipientRow(row);
+                mVoucher = new RemotePrintVoucher(mVoucherAvatarId, Connection, null);
+
+                // Recipients are copied into the grid's data set, so edits stay there until
+                // OnPerformAction writes them back to the voucher.
+                foreach (var recipient in mVoucher.Recipients)
+                {
+                    var row = mActionDataSet.Recipient.NewRecipientRow();
+                    row.Address = recipient.Address;
+                    mActionDataSet.Recipient.AddRecipientRow(row);
+                }
+
+                recipientsDataGrid.DataSource = mActionDataSet.Recipient;
             }
-
-            recipientsDataGrid.DataSource = mActionDataSet.Recipient;
-
-            if (wasConnectionClosed)
+            finally
             {
-                Connection.Close();
+                if (wasConnectionClosed)
+                {
+                    Connection.Close();
+                }
             }
         }
 
