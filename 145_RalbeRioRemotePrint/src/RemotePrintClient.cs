@@ -338,6 +338,7 @@ namespace RalbeRio.RemotePrint
             }
             catch (Exception ex)
             {
+                UnlockVoucher(voucher.AvatarId);
                 throw ProcessException(voucher.AvatarId, "RemotePrintClient.StoreVoucher", url, ex);
             }
             finally
@@ -360,6 +361,7 @@ namespace RalbeRio.RemotePrint
             }
             catch (Exception ex)
             {
+                UnlockVoucher(voucherAvatarId);
                 throw ProcessException(voucherAvatarId, "RemotePrintClient.ClearVoucher", url, ex);
             }
             finally
@@ -389,6 +391,7 @@ namespace RalbeRio.RemotePrint
             }
             catch (Exception ex)
             {
+                UnlockVoucher(voucher.AvatarId);
                 throw ProcessException(voucher.AvatarId, "RemotePrintClient.SendLink", url, ex);
             }
             finally
@@ -416,6 +419,7 @@ namespace RalbeRio.RemotePrint
                 }
                 catch (Exception ex)
                 {
+                    UnlockVoucher(voucher.AvatarId);
                     throw ProcessException(voucher.AvatarId, "RemotePrintClient.RevokeVoucher", url, ex);
                 }
                 finally
