@@ -665,7 +665,7 @@ WHERE
             // are fetched again. The hash type and value from LoadFile are not stored on the item.
             foreach (var attachment in Attachments)
             {
-                RemotePrintUtils.LoadFile(
+                if (!RemotePrintUtils.LoadFile(
                     attachment.Id,
                     Connection,
                     Transaction,
@@ -674,7 +674,10 @@ WHERE
                     out string originalName,
                     out string storeName,
                     out HashType hashType,
-                    out string hashValue);
+                    out string hashValue))
+                {
+                    throw new ApplicationException(string.Format("Attachment load error. FileStoreId: {0}", attachment.Id));
+                }
 
                 attachment.Content = content;
                 attachment.FileExtension = extension;
@@ -737,7 +740,7 @@ WHERE
             // hash data is not stored.
             foreach (var attachment in Attachments)
             {
-                RemotePrintUtils.LoadFile(
+                if (!RemotePrintUtils.LoadFile(
                     attachment.Id,
                     Connection,
                     Transaction,
@@ -746,7 +749,10 @@ WHERE
                     out string originalName,
                     out string storeName,
                     out HashType hashType,
-                    out string hashValue);
+                    out string hashValue))
+                {
+                    throw new ApplicationException(string.Format("Attachment load error. FileStoreId: {0}", attachment.Id));
+                }
 
                 attachment.Content = content;
                 attachment.FileExtension = extension;
