@@ -150,7 +150,8 @@ namespace Jalsanex.AC440M.Library
 
 			cashRegisterForReceipt.SerializeCashRegister(ecrConfig.LogPath);
 
-			ecrDbInterface.SaveReceipt(cashRegisterForReceipt);
+			int ecrVoucherId = ecrDbInterface.SaveReceipt(cashRegisterForReceipt);
+			SaveStockMoveIn(ecrVoucherId);
 			
 		}
 
@@ -189,6 +190,8 @@ namespace Jalsanex.AC440M.Library
 				cashRegisterForWaste.ECRVoucherItemList.Sum(a => a.Amount);
 
 			cashRegisterForWaste.SerializeCashRegister(ecrConfig.LogPath);
+
+			ecrDbInterface.SaveReceipt(cashRegisterForWaste);
 		}
 
 		private void AC420_OnWaste(object sender, IAC420Events_OnWasteEvent e)
@@ -239,9 +242,11 @@ namespace Jalsanex.AC440M.Library
 			}
 			else if (ecrConfig.PriceTypeSwich && (custId.Length < 3))
 			{
-				// Convert.ToInt32 throws on a non-numeric code of one or two characters.
-				cashRegister.PartnerInfo.PriceTypeID = Convert.ToInt32(custId);
-				if (ecrDbInterface.GetPriceTypeData(cashRegister.PartnerInfo.PriceTypeID, out text) == false)
+				// A non-numeric code of one or two characters is treated as a wrong price type.
+				int priceTypeId;
+				bool parsed = Int32.TryParse(custId, out priceTypeId);
+				cashRegister.PartnerInfo.PriceTypeID = priceTypeId;
+				if (!parsed || ecrDbInterface.GetPriceTypeData(cashRegister.PartnerInfo.PriceTypeID, out text) == false)
 				{
 					cashRegister.PartnerInfo.PriceTypeID = ecrConfig.DefPriceTypeId;
 					text = LocalText.CustAnswerWrongPriceType;
