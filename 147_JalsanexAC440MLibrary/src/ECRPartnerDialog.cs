@@ -220,8 +220,8 @@ namespace Jalsanex.AC440M.Library
                 if (!row.IsRealDoorNumberNull())
                     mPartnerInfo.DepartmentInfo.DoorNumber = row.RealDoorNumber;
 
-                if (!row.IsRealDistrictNull())
-                    mPartnerInfo.DepartmentInfo.District = row.RealDistrict;
+                if (!row.IsRealBuildingNull())
+                    mPartnerInfo.DepartmentInfo.Building = row.RealBuilding;
             }
             else
                 mPartnerInfo.DepartmentInfo.Street = row.RealStreet;
