@@ -305,7 +305,7 @@ namespace Jalsanex.AC440M.Library
                                 case 2:
                                     {
                                         var query = from a in ((DataTable)stockMove.MoveDataTable).Rows.OfType<StockMoveDataSet.MoveRow>()
-                                                    where a.ProductId == ecrVoucherItemRow.ProductId && a.Quantity == ecrVoucherItemRow.Quantity
+                                                    where a.ProductId == ecrVoucherItemRow.ProductId && a.Quantity == Math.Abs(ecrVoucherItemRow.Quantity)
                                                     select a;
                                         (query.First() as DataRow).Delete();
                                         break;
