@@ -96,6 +96,7 @@ namespace Jalsanex.Notification.Logging
 			String filePathNow = FormatFilePath(this.FilePathFormat);
 			if (this.mFilePath != filePathNow) {
 				Close();
+				this.mFilePath = filePathNow;
 				Open();
 			}
 
@@ -115,7 +116,7 @@ namespace Jalsanex.Notification.Logging
 			// kept line ends the header row and later lines start with a tab, so "a\r\n\r\nb"
 			// gives "...\ta" and then "\tb".
 			string[] messageLines = entry.Message.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
-			if (messageLines.Length > 0) {
+			if (Array.Exists(messageLines, l => string.IsNullOrWhiteSpace(l) == false)) {
 				for (int i = 0; i < messageLines.Length; i++) {
 					if (string.IsNullOrWhiteSpace(messageLines[i]) == false) {
 						this.mStringBuilder.Append('\t');
