@@ -159,7 +159,7 @@ namespace Jalsanex.Notification.Logging
 
 			for (int rowIndex = 0; rowIndex < table.Rows.Count; rowIndex++) {
 				sb.Append('\t', level);
-				sb.Append(rowIndex.ToString(new string(' ', indexWidth - 1) + "0") + " | ");
+				sb.Append(rowIndex.ToString().PadLeft(indexWidth) + " | ");
 				for (int columnIndex = 0; columnIndex < table.Columns.Count; columnIndex++) {
 					sb.Append(values[rowIndex, columnIndex]);
 					sb.Append(' ', columnWidths[columnIndex] - values[rowIndex, columnIndex].Length);
@@ -216,13 +216,13 @@ namespace Jalsanex.Notification.Logging
 						// implements IList.
 						if (valueArray != null) {
 							sb.AppendLine(": ");
-							AppendArray(sb, 0, Message, valueArray);
+							AppendArray(sb, level + 1, Message, valueArray);
 						} else {
 							// If not an array try a .NET collection
 							IList valueCollection = propertyValue as IList;
 							if (valueCollection != null) {
 								sb.AppendLine(": ");
-								AppendList(sb, 0, Message, valueCollection);
+								AppendList(sb, level + 1, Message, valueCollection);
 							} else {
 								// Finally use ToString() if all else fails
 								sb.Append(": ");
@@ -253,6 +253,8 @@ namespace Jalsanex.Notification.Logging
 				object valueLine = value.GetValue(i);
 				if (valueLine == null) {
 					sb.AppendLine("(null)");
+				} else if (valueLine is string || valueLine.GetType().IsPrimitive) {
+					sb.AppendLine(valueLine.ToString());
 				} else {
 					AppendObject(sb, level + 1, valueLine, valueLine.GetType());
 				}
@@ -274,6 +276,8 @@ namespace Jalsanex.Notification.Logging
 				object valueLine = value[i];
 				if (valueLine == null) {
 					sb.AppendLine("(null)");
+				} else if (valueLine is string || valueLine.GetType().IsPrimitive) {
+					sb.AppendLine(valueLine.ToString());
 				} else {
 					AppendObject(sb, level + 1, valueLine, valueLine.GetType());
 				}
