@@ -17,8 +17,6 @@ namespace Jalsanex.Notification.Logging
     {
         public static void Start()
         {
-            mWorkerThread.Name = "Logger.WorkerThread";
-
             // A running worker is stopped and joined before the flag and event are reset.
             if (mWorkerThread.IsAlive)
             {
@@ -30,6 +28,8 @@ namespace Jalsanex.Notification.Logging
             mStopSignal = false;
             mWakeupEvent.Reset();
 
+            mWorkerThread = new Thread(WorkerThread);
+            mWorkerThread.Name = "Logger.WorkerThread";
             mWorkerThread.Start();
         }
 
@@ -172,7 +172,7 @@ namespace Jalsanex.Notification.Logging
         /// <summary>
         /// Entries are consumed only by this thread, so before Start they pile up in mEntries.
         /// </summary>
-        private static readonly Thread mWorkerThread = new Thread(WorkerThread);
+        private static Thread mWorkerThread = new Thread(WorkerThread);
         private static readonly string mProcessName = Process.GetCurrentProcess().ProcessName;
 
         private static readonly List<LogRule> mRules = new List<LogRule>();
@@ -362,6 +362,11 @@ namespace Jalsanex.Notification.Logging
                     waitTimeout = false;
                 }
 
+            }
+            while (mEntries.TryDequeue(out LogEntry remaining))
+            {
+                remaining.ProcessObject();
+                WorkerWrite(remaining);
             }
             WorkerEnd();
         }
