@@ -6,6 +6,8 @@ namespace Jalsanex.Notification.Logging
 
         private int mIndex;
 
+        private readonly object mLock = new object();
+
         /// <summary>
         /// Setting this discards stored entries. It must be at least 1, since 0 makes every write
         /// fail.
@@ -18,8 +20,11 @@ namespace Jalsanex.Notification.Logging
             }
             set
             {
-                mEntries = new LogEntry[value];
-                mIndex = 0;
+                lock(mLock)
+                {
+                    mEntries = new LogEntry[value];
+                    mIndex = 0;
+                }
             }
         }
 
@@ -38,7 +43,7 @@ namespace Jalsanex.Notification.Logging
 
         protected override void DoWrite(LogEntry entry)
         {
-            lock(mEntries)
+            lock(mLock)
             {
                 mEntries[mIndex] = entry;
                 // Wraps around: with 1000 slots the 1001st entry overwrites slot 0.
