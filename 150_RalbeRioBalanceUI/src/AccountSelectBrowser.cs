@@ -37,8 +37,7 @@ namespace RalbeRio.Balance.UI
         public int TaxYearId { get; set; }
 
         /// <summary>
-        /// Filled only by the OK click, which appends to the existing list, so ids ticked in an
-        /// earlier confirmation remain and can repeat.
+        /// Filled only by the OK click, which replaces the list with the ids ticked at that time.
         /// </summary>
         public List<int> SelectedAccounts { get; private set; } = new List<int>();
 
@@ -122,6 +121,7 @@ namespace RalbeRio.Balance.UI
 
         private void OkBtn_Click_1(object sender, EventArgs e)
         {
+            SelectedAccounts.Clear();
             for (int i = 0; i < Browser.RowCount; i++)
             {
                 if ((bool)Browser.Rows[i].Cells[signedColumn.Index].Value)
