@@ -144,6 +144,7 @@ namespace RalbeRio.Balance.UI
             System.Data.SqlClient.SqlConnection sqlc = taxYearTableAdapter.Connection;
             sqlc.Open();
             System.Data.SqlClient.SqlTransaction sqlt = sqlc.BeginTransaction();
+            bool committed = false;
             WaitBox wb = new WaitBox();
             wb.Line = LocalText.YearOpeningProcess;
             wb.Start(LocalText.LongTimeOperation, false);
@@ -163,6 +164,7 @@ namespace RalbeRio.Balance.UI
                     }
                 }
                 sqlt.Commit();
+                committed = true;
                 wb.Stop();
                 CMessageBox.Success();
                 // Refill runs after the commit so the grid shows the state after opening; it
@@ -175,7 +177,7 @@ namespace RalbeRio.Balance.UI
                 CMessageBox.Warning(ex.Message);
                 // Rollback comes after the warning and Close runs in finally, so the connection is
                 // released on both paths.
-                sqlt.Rollback();
+                if (!committed) sqlt.Rollback();
             }
             finally
             {
