@@ -412,16 +412,17 @@ namespace RalbeRio.Balance.UI
 
         /// <summary>
         /// Changing the year reloads the balances for that year and clears the balance choice.
-        /// Items are not refilled here, so the grid keeps the earlier balance's rows until a
-        /// refresh.
+        /// The earlier balance's rows are cleared from the grid as well.
         /// </summary>
         private void taxYearCombo_SelectionChangeCommitted(object sender, EventArgs e)
         {
             int taxYearId = 0;
             if (taxYearCombo.SelectedValue != null)
                 taxYearId = (int)taxYearCombo.SelectedValue;
-            ledgerBalanceTableAdapter.Fill(ledgerBalanceItemBrowserDataSet.LedgerBalance, taxYearId);
+            if (ContoUser.HasAccessRight("LedgerBalance"))
+                ledgerBalanceTableAdapter.Fill(ledgerBalanceItemBrowserDataSet.LedgerBalance, taxYearId);
             ledgerBalanceCombo.SelectedIndex = -1;
+            ledgerBalanceItemBrowserDataSet.LedgerBalanceItemBrowser.Clear();
         }
        
         private void formManager_FormChangeLog(object sender, EventArgs e)
@@ -443,8 +444,8 @@ namespace RalbeRio.Balance.UI
             {
                 if (Browser.CurrentRow.Index == Browser.RowCount - 1)
                 {
-                    // On the last row, the dialog opens with ordinal -1, the same value used for
-                    // opening an existing item.
+                    // On the last row, the dialog opens with ordinal -1, which its save turns
+                    // into the next free number.
                     InvokeDetailDialog(-1, -1, LedgerBalancePeriod.Value.Undefined);
                 }
                 else
