@@ -217,7 +217,7 @@ namespace RalbeRio.Balance.UI
                 {
                     case LedgerBalanceItemType.Value.AccountSummary:
                         #region Link törlése
-                        foreach (DataRow row in ledgerBalanceItemDataSet.LedgerBalanceItemLink.Rows)
+                        foreach (DataRow row in ledgerBalanceItemDataSet.LedgerBalanceItemLink.Select())
                         {
                             row.Delete();
                         }
@@ -225,7 +225,7 @@ namespace RalbeRio.Balance.UI
                         break;
                     case LedgerBalanceItemType.Value.LineSummary:
                         #region Account törlése
-                        foreach (DataRow row in ledgerBalanceItemDataSet.LedgerBalanceItemAccount.Rows)
+                        foreach (DataRow row in ledgerBalanceItemDataSet.LedgerBalanceItemAccount.Select())
                         {
                             row.Delete();
                         }
