@@ -145,9 +145,9 @@ namespace RalbeRio.Balance.UI
             if (node == null)
                 return DragDropEffects.None;
 
-            // Dropping onto itself or onto its current parent would change nothing, so it is
-            // refused.
-            return dragNode != node && dragNode.ParentNode != node
+            // Dropping onto itself or onto its current parent would change nothing, and onto one
+            // of its own descendants would make a cycle, so these are refused.
+            return dragNode != node && dragNode.ParentNode != node && !node.HasAsParent(dragNode)
                 ? DragDropEffects.Move
                 : DragDropEffects.None;
         }
