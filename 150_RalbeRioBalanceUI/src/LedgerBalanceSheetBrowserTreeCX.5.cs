@@ -88,7 +88,7 @@ namespace RalbeRio.Balance.UI {
             // colParent_November_Amount_plan
             //
             resources.ApplyResources(this.colParent_November_Amount_plan, "colParent_November_Amount_plan");
-            colParent_November_Amount_plan.ColumnEdit = colNovember_Amount_baseRepositoryItem;
+            colParent_November_Amount_plan.ColumnEdit = colNovember_Amount_planRepositoryItem;
             colParent_November_Amount_plan.FieldName = "Parent_November_Amount_plan";
             colParent_November_Amount_plan.Name = "colParent_November_Amount_plan";
             colParent_November_Amount_plan.OptionsColumn.AllowSort = false;
@@ -256,7 +256,7 @@ namespace RalbeRio.Balance.UI {
             // colParent_Q2_Amount_base
             //
             resources.ApplyResources(this.colParent_Q2_Amount_base, "colParent_Q2_Amount_base");
-            colParent_Q2_Amount_base.ColumnEdit = colQ3_Amount_baseRepositoryItem;
+            colParent_Q2_Amount_base.ColumnEdit = colQ2_Amount_baseRepositoryItem;
             colParent_Q2_Amount_base.FieldName = "Parent_Q2_Amount_base";
             colParent_Q2_Amount_base.Name = "colParent_Q2_Amount_base";
             colParent_Q2_Amount_base.OptionsColumn.AllowSort = false;
