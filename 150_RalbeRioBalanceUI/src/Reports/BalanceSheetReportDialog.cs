@@ -165,16 +165,15 @@ namespace RalbeRio.Balance.UI.Reports
 
 			if( !DBNull.Value.Equals( fromDateDateEdit.Value ) )
 			{
-				// Takes the first ten characters of the current culture's date text as the printed
-				// date. This assumes the date part of that text is ten characters long, for
-				// example "31.12.2023".
-				string paramFromDate = fromDateDateEdit.Value.ToString().Substring( 0, 10 );
+				// Uses the current culture's short date text as the printed date, for example
+				// "31.12.2023".
+				string paramFromDate = ( (DateTime)fromDateDateEdit.Value ).ToShortDateString();
 				Conto.Report.Reports.ReplaceReportFormula.Text( mReportLoader.ReportDoc, "param_fromdate", paramFromDate );
 			}
 
 			if( !DBNull.Value.Equals( toDateDateEdit.Value ) )
 			{
-				string paramToDate = toDateDateEdit.Value.ToString().Substring( 0, 10 );
+				string paramToDate = ( (DateTime)toDateDateEdit.Value ).ToShortDateString();
 				Conto.Report.Reports.ReplaceReportFormula.Text( mReportLoader.ReportDoc, "param_todate", paramToDate );
 			}
 
@@ -269,6 +268,7 @@ namespace RalbeRio.Balance.UI.Reports
 				{
 					this.FromOrdinalEdit.Value = ledgerBalanceItemBrowser.OrdinalNumber;
 				}
+				ledgerBalanceItemBrowser.Dispose();
 			}
 		}
 
@@ -282,6 +282,7 @@ namespace RalbeRio.Balance.UI.Reports
 				{
 					this.ToOrdinalEdit.Value = ledgerBalanceItemBrowser.OrdinalNumber;
 				}
+				ledgerBalanceItemBrowser.Dispose();
 			}
 		}
 		#endregion
