@@ -44,11 +44,13 @@ namespace RalbeRio.Firm.UI
     {
       // A single row becomes the default on its own. Otherwise exactly one row must be default,
       // and none or several throw.
-      if ( aPMDataSet.APM.Count == 1 )
+      DataRow[] currentRows = aPMDataSet.APM.Select( null, null, DataViewRowState.CurrentRows );
+      if ( currentRows.Length == 1 )
       {
-        if ( !aPMDataSet.APM[0].IsDefault )
+        APMRow singleRow = ( APMRow ) currentRows[0];
+        if ( !singleRow.IsDefault )
         {
-          aPMDataSet.APM[0].IsDefault = true;
+          singleRow.IsDefault = true;
         }
       }
       else
