@@ -612,6 +612,7 @@ namespace RalbeRio.Firm.UI
                     // Focus follows each opened row so the grid shows which record the dialog
                     // belongs to.
                     mainGridView.FocusedRowHandle = rowHandle;
+                    EventTypeId = eventTypeId;
                     result = InvokeDetailDialog(taxYearId, eventTypeId);
                 }
                 rowIndex = mainGridView.GetNextVisibleRow(rowIndex);
