@@ -49,13 +49,25 @@ namespace RalbeRio.Firm.UI
         protected override void AcceptChanges()
         {
             this.Validate();
+            // The row focused before saving becomes the picked channel; its place among the kept
+            // rows is noted first, as saving reloads the table. With no focused row Id stays 0.
+            int pos = -1;
+            DataRow focused = mainGridView.GetFocusedDataRow();
+            if (focused != null)
+            {
+                pos = 0;
+                foreach (DataRow r in channelDataSet.Channel.Rows)
+                {
+                    if (r == focused)
+                        break;
+                    if (r.RowState != DataRowState.Deleted)
+                        pos++;
+                }
+            }
             UpdateAll();
             Id = 0;
-            // The focused row after saving becomes the picked channel; with no focused row Id
-            // stays 0.
-            ChannelsDataSet.ChannelRow row = mainGridView.GetFocusedDataRow() as ChannelsDataSet.ChannelRow;
-            if (row != null)
-                Id = row.Id;
+            if (pos >= 0 && pos < channelDataSet.Channel.Rows.Count)
+                Id = ((ChannelsDataSet.ChannelRow)channelDataSet.Channel.Rows[pos]).Id;
         }
 
         private void UpdateAll()
