@@ -137,13 +137,13 @@ namespace RalbeRio.Firm.UI
         {
             object obj = this.employeeEdit.EditValue;
             int employeeId;
-            if (obj is Int32)
+            if (obj is Int32 && (int)obj > 0)
             {
                 employeeId = (int)obj;
             }
             else
             {
-                // No employee is selected, because EditValue is not an Int32.
+                // No employee is selected, because EditValue is not a positive Int32.
                 throw new NoNullAllowedException();
             }
             // Id is stored before the license and confirmation checks, so it keeps the choice even
