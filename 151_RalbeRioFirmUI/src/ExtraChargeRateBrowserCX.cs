@@ -233,6 +233,7 @@ namespace RalbeRio.Firm.UI
                     // The row is focused before its dialog opens, so after a refill SetPrimaryKey
                     // keeps the grid on the last record the user worked on.
                     mainGridView.FocusedRowHandle = handleOfRow;
+                    mId = currentId;
                     res = InvokeDetailDialog(currentId);
                 }
                 selectedIndex = mainGridView.GetNextVisibleRow(selectedIndex);
