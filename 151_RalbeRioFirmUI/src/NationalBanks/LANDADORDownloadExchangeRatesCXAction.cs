@@ -198,7 +198,7 @@ namespace RalbeRio.Firm.UI.NationalBanks
 				// A failed save keeps the dialog open and re-enables the action for a retry.
 				CMessageBox.Warning(this, CMessageBox.MsgErrSave, exception);
 				ActionBtn.Enabled = true;
-				DialogResult = DialogResult.Cancel;
+				DialogResult = DialogResult.None;
 			}
 		}
 
