@@ -58,7 +58,7 @@ namespace RalbeRio.Firm.UI
         {
             // A single row is made the default automatically. An empty table falls to the else
             // branch and fails, since its default count is 0.
-            if (priceTypeDataSet.PriceType.Count == 1)
+            if (priceTypeDataSet.PriceType.Count == 1 && priceTypeDataSet.PriceType[0].RowState != DataRowState.Deleted)
             {
                 if (!priceTypeDataSet.PriceType[0].IsDefault)
                 {
