@@ -143,6 +143,8 @@ namespace RalbeRio.Firm.UI
             BindingSourceHelper.EndEditBinding(this.stockVoucherFileBindingSource);
 
             //檢核
+            if (this.mStockVoucherFileRow.IsTaxYearIdNull())
+                throw new InvalidValueException(ContoMessageBox.WarningNoTaxYear);
             string filterLvl = string.Format("Id <> {0} AND TaxYearId = {1}", this.mStockVoucherFileRow.Id, this.mStockVoucherFileRow.TaxYearId);
             if (this.stockDataSet.StockVoucherFile.Select(filterLvl, null, DataViewRowState.CurrentRows).Length != 0)
                 throw new InvalidValueException(ContoMessageBox.MsgWarVoucherFileDuplicate);
