@@ -158,6 +158,7 @@ namespace RalbeRio.Firm.UI
             // start unchecked.
             systemDefaultDataSet.SystemDefault.DefaultTaskEmailNoticeColumn.DefaultValue = false;
             systemDefaultDataSet.SystemDefault.DefaultTaskResponsibleEmailNoticeColumn.DefaultValue = false;
+            systemDefaultDataSet.SystemDefault.DefaultTaskOperatorEmailNoticeColumn.DefaultValue = false;
 
             // The lookup tables are filled before SystemDefault, so the bound id values can be
             // shown against loaded lookup rows.
