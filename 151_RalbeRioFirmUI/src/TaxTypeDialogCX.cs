@@ -204,6 +204,10 @@ namespace RalbeRio.Firm.UI
             }
 
             //--- Tax exports ---
+            foreach (DataRow deletedRow in taxTypeDataSet.TaxExport.Select(null, null, DataViewRowState.Deleted))
+            {
+                deletedRow.RowError = string.Empty; //Deleted rows are not checked, so drop their old error
+            }
             foreach (var row in taxTypeDataSet.TaxExport.Select().Cast<TaxTypeDataSet.TaxExportRow>())
             {
                 row.RowError = string.Empty; //Clear previous error, if any
