@@ -166,7 +166,7 @@ namespace RalbeRio.Firm.UI
       {
         // When vouchers already exist in this year, the numbering groups and the year number are
         // locked, so already issued numbers keep their format.
-        mHasVoucher = GetVoucherCount(Id, Connection, null) > 1;
+        mHasVoucher = GetVoucherCount(Id, Connection, null) > 0;
         mHasCurrencyRevaluation = HasCurrencyRevaluation(Id, Connection, null);
 
         if (mHasVoucher)
