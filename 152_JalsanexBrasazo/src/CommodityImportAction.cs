@@ -118,8 +118,8 @@ namespace Jalsanex.Brasazo
     protected override void SafeLoad()
     {
       ContoPluginParam.ReadXml(productOperationParamDataSet, paramGUID, Connection, null);
-      // If no settings row was loaded, reading Rows[0] throws instead of returning null.
-      if( ProductOperationParamRow == null )
+      // If no settings row was loaded, reading Rows[0] would throw, so the row count is checked.
+      if( productOperationParamDataSet.ProductOperationParam.Rows.Count == 0 )
       {
         CMessageBox.Warning(LocalText.MsgMissingImportSettings);
         return;
@@ -384,9 +384,9 @@ namespace Jalsanex.Brasazo
         row.Partner = parts[11].Trim();
         row.Reference = parts[3].Trim();
         // A header row is added only when the reference differs from the previous line's, so lines
-        // of one document must be consecutive. If a reference reappears after another one, a
-        // second header row with the same reference is added.
-        if (!row.Reference.Equals(lastReference))
+        // of one document are grouped. If a reference reappears after another one, the existing
+        // header row is reused.
+        if (!row.Reference.Equals(lastReference) && !commodityImportActionDataSet.StockMoveImport.Any(h => h.Reference.Equals(row.Reference)))
         {
           commodityImportActionDataSet.StockMoveImport.AddStockMoveImportRow(row);
           lastReference = row.Reference;
@@ -470,7 +470,7 @@ namespace Jalsanex.Brasazo
           {
             StockMoveDataSet.MoveRow moveRow = stockMove.MoveDataTable.NewMoveRow();
             moveRow.ProductId = moveImportRow.ProductId;
-            moveRow.Quantity = Convert.ToDecimal(moveImportRow.Quantity);
+            moveRow.Quantity = Convert.ToDecimal(moveImportRow.Quantity, System.Globalization.CultureInfo.InvariantCulture);
             // Dots are turned into commas before conversion, so "12.50" becomes "12,50". This
             // assumes a culture with a decimal comma. Quantity on the line above gets no such
             // replacement.
