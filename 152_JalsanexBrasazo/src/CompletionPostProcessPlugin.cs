@@ -132,13 +132,18 @@ namespace Jalsanex.Brasazo
                 // currentTransaction, so its writes commit or roll back together with this
                 // method's transaction.
                 var parentCompletion = new PlannedStockMoveManufacturing(completionId, settingsDataSet, connection, currentTransaction);
+                if (weOwnTheTransaction)
+                {
+                    currentTransaction.Commit();
+                }
+
                 if (parentCompletion.Processed)
                 {
                     using (SqlConnection cnBinding = BrasazoUtil.GetConnection(rowSettings.BindingCatalog))
                     {
                         // This insert runs on a separate connection to the binding catalog, not
-                        // inside currentTransaction, so it stays in place even if the later Commit
-                        // fails or the catch block rolls back.
+                        // inside currentTransaction, so it is made only after a transaction begun
+                        // here has been committed.
                         using (SqlCommand cmd = new SqlCommand("INSERT INTO CompletionBinding (MTId, HFId) VALUES (@MTId, @HFId)", cnBinding))
                         {
                             cmd.CommandTimeout = 1000;
@@ -156,11 +161,6 @@ namespace Jalsanex.Brasazo
                 else
                 {
                     result = false;
-                }
-
-                if (weOwnTheTransaction)
-                {
-                    currentTransaction.Commit();
                 }
             }
             catch (Exception ex)
@@ -276,8 +276,7 @@ namespace Jalsanex.Brasazo
                 }
 
                 var parentCompletion = new PlannedStockMoveManufacturing(completionId, settingsDataSet, connection, transaction);
-                // result is never set to true in this method, so it returns false even after a
-                // successful run and never shows the success message.
+                // result becomes true only when the completion was processed and its binding stored.
                 if (parentCompletion.Processed)
                 {
                     using (SqlConnection cnBinding = BrasazoUtil.GetConnection(rowSettings.BindingCatalog))
@@ -293,6 +292,7 @@ namespace Jalsanex.Brasazo
                             cnBinding.Close();
                         }
                     }
+                    result = true;
                 }
             }
             catch (Exception ex)
@@ -495,9 +495,9 @@ namespace Jalsanex.Brasazo
                     cnBinding = BrasazoUtil.GetConnection(sMtGuid);
                     cnBinding.Open();
 
-                    // All HF side writes go through trBinding, which is committed only after the
-                    // completion binding row is inserted, so a failure rolls back the HF stock
-                    // move and completion together.
+                    // All HF side writes go through trBinding, so a failure rolls back the HF stock
+                    // move and completion together; the completion binding row is inserted only
+                    // after it is committed.
                     SqlTransaction trBinding = cnBinding.BeginTransaction();
                     try
                     {
@@ -627,10 +627,9 @@ namespace Jalsanex.Brasazo
                                 {
                                     rowMove.Rate = 1;
                                 }
-                                // Unlike the identifier branch, the identification mode is looked
-                                // up with the MT product id rather than the mapped HF id
-                                // rowMove.ProductId.
-                                int? nIdentification = InvoiceUtil.ProductIdentificationMode(rowItem.ProductId, cnBinding, trBinding);
+                                // Like the identifier branch, the identification mode is looked
+                                // up with the mapped HF id rowMove.ProductId.
+                                int? nIdentification = InvoiceUtil.ProductIdentificationMode(rowMove.ProductId, cnBinding, trBinding);
                                 if (nIdentification.HasValue)
                                 {
                                     rowMove.Identification = nIdentification.Value;
@@ -762,9 +761,9 @@ namespace Jalsanex.Brasazo
 
                         foreach (RalbeRio.Sales.CompletionDataSet.CompletionItemPropertyRow rowCic in cmplDataSetOrigin.CompletionItemProperty)
                         {
-                            // This lookup goes from HFId to MTId, the reverse of every other
-                            // mapping in this block.
-                            rowCic.PropertyId = bindingDataSet.PropertyBinding.First(x => x.HFId == rowCic.PropertyId).MTId;
+                            // This lookup goes from MTId to HFId, like every other mapping in
+                            // this block.
+                            rowCic.PropertyId = bindingDataSet.PropertyBinding.First(x => x.MTId == rowCic.PropertyId).HFId;
                         }
 
                         #endregion
@@ -781,10 +780,10 @@ namespace Jalsanex.Brasazo
                             cmplNew.Save(false);
                             cmplNew.FinanlizeIt();
                             brasazoVoucherNum = cmplNew.CompletionRow.VoucherNum;
+                            trBinding.Commit();
 
-                            // The binding row is inserted on its own connection outside trBinding;
-                            // if the later Commit fails, the row stays while the HF completion is
-                            // rolled back.
+                            // The binding row is inserted on its own connection outside trBinding,
+                            // after the HF completion has been committed.
                             using (SqlConnection cnTableBinding = BrasazoUtil.GetConnection(rowSettings.BindingCatalog))
                             {
                                 using (SqlCommand cmd = new SqlCommand("INSERT INTO CompletionBinding (MTId, HFId) VALUES (@MTId, @HFId)", cnTableBinding))
@@ -800,12 +799,14 @@ namespace Jalsanex.Brasazo
                             }
                         }
 
-                        trBinding.Commit();
                         result = true;
                     }
                     catch (Exception ex)
                     {
-                        trBinding.Rollback();
+                        if (trBinding.Connection != null)
+                        {
+                            trBinding.Rollback();
+                        }
                         // Rethrowing with throw ex resets the stack trace; the outer catch then
                         // shows the error when a message box is allowed.
                         throw ex;
