@@ -190,6 +190,7 @@ namespace Jalsanex.Brasazo
             bool blockMessage = false;
             bool closeConnection = false;
             bool transferSavedMessage = false;
+            bool robotModeOn = false;
 
             // Messages appear only when a window owner is given and no caller transaction is open,
             // so a save running inside a wider transaction does not block on a dialog.
@@ -296,10 +297,10 @@ namespace Jalsanex.Brasazo
                         }
                     }
 
-                    // Robot mode is switched off again only in the inner finally block, so every
-                    // return or exception between here and the transport try leaves it switched
-                    // on.
+                    // Robot mode is switched off again in the inner finally block, and also in the
+                    // outer finally block for a return or exception before the transport try.
                     ContoUser.RobotMode(true);
+                    robotModeOn = true;
 
                     OrderDataSet newOrderDataSet = (OrderDataSet)original.OrderDataSet.Copy();
 
@@ -391,6 +392,7 @@ namespace Jalsanex.Brasazo
                         // The partner mapping is loaded only when the source address has a
                         // partner, so PartnerBinding can stay empty and the target address is then
                         // left without partner data.
+                        bindingDataSet.PartnerBinding.Clear();
                         if (!original.VoucherAddress.VoucherAddressRow.IsPartnerIdNull())
                         {
                             BindingDataSetTableAdapters.PartnerBindingTableAdapter partnerBindingTableAdapter =
@@ -457,6 +459,7 @@ namespace Jalsanex.Brasazo
                     SqlConnection transportConnection = BrasazoUtil.GetConnection(catalogBinding);
                     transportConnection.Open();
                     SqlTransaction transportTransaction = transportConnection.BeginTransaction();
+                    bool bindingWritten = false;
                     try
                     {
                         // The order is saved in the target catalog inside its own transaction,
@@ -551,9 +554,8 @@ namespace Jalsanex.Brasazo
                         ChangeLog.StoreRecordChangeLog(lastLog, rOrder.OrderRow.AvatarId, ContoUser.Id, transportConnection, transportTransaction);
 
                         // The binding rows are written on a separate connection outside the
-                        // transport transaction. If the commit fails after they are written, the
-                        // bindings are kept while the order is rolled back, and a later save of
-                        // the same order is then treated as already copied.
+                        // transport transaction. If a later step or the commit fails after they
+                        // are written, they are removed again while the order is rolled back.
                         using (SqlConnection bindingConnection = BrasazoUtil.GetConnection(settingsDataConfigRow.BindingCatalog))
                         {
                             using (SqlCommand addOrderBindingCommand = new SqlCommand("INSERT INTO OrderBinding (MTId, HFId) VALUES (@MTId, @HFId)", bindingConnection))
@@ -563,6 +565,7 @@ namespace Jalsanex.Brasazo
                                 addOrderBindingCommand.Parameters.AddWithValue("@MTId", rOrder.OrderRow.Id);
                                 bindingConnection.Open();
                                 addOrderBindingCommand.ExecuteNonQuery();
+                                bindingWritten = true;
                                 bindingConnection.Close();
                             }
 
@@ -606,6 +609,8 @@ namespace Jalsanex.Brasazo
                     {
                         // Rolls back the target order and rethrows so the outer handler can warn
                         // the user; the source order is never touched by this rollback.
+                        if (bindingWritten)
+                            RemoveBindings(settingsDataConfigRow.BindingCatalog, orderId, original.OrderDataSet);
                         transportTransaction.Rollback();
                         throw ex;
                     }
@@ -625,6 +630,9 @@ namespace Jalsanex.Brasazo
             }
             finally
             {
+                if (robotModeOn)
+                    ContoUser.RobotMode(false);
+
                 if (closeConnection)
                     connection.Close();
 
@@ -636,6 +644,29 @@ namespace Jalsanex.Brasazo
 
 
             return result;
+        }
+
+        private static void RemoveBindings(string bindingCatalog, int orderId, OrderDataSet sourceOrderDataSet)
+        {
+            using (SqlConnection bindingConnection = BrasazoUtil.GetConnection(bindingCatalog))
+            {
+                bindingConnection.Open();
+                using (SqlCommand removeCommand = new SqlCommand("DELETE FROM OrderItemBinding WHERE HFOrderId = @HFId; DELETE FROM OrderBinding WHERE HFId = @HFId", bindingConnection))
+                {
+                    removeCommand.CommandTimeout = 1000;
+                    removeCommand.Parameters.AddWithValue("@HFId", orderId);
+                    removeCommand.ExecuteNonQuery();
+                }
+                foreach (OrderDataSet.OrderItemScheduleRow sourceSchedule in sourceOrderDataSet.OrderItemSchedule)
+                {
+                    using (SqlCommand removeScheduleCommand = new SqlCommand("DELETE FROM OrderItemScheduleBinding WHERE HFId = @HFId", bindingConnection))
+                    {
+                        removeScheduleCommand.CommandTimeout = 1000;
+                        removeScheduleCommand.Parameters.AddWithValue("@HFId", sourceSchedule.Id);
+                        removeScheduleCommand.ExecuteNonQuery();
+                    }
+                }
+            }
         }
     }
 }
