@@ -335,6 +335,13 @@ namespace RalbeRio.Sales
 			// hold a Completion row. A row Id of 0 or less counts as new. TypeId 2 is a draft and
 			// 0 a template. For any other TypeId, both flags stay false.
 			this.CompletionDataSet = completionDataSet ?? throw new System.ArgumentNullException("completionDataSet");
+			this.completionBindingSource.DataSource = this.completionDataSet;
+			this.completionTemplateNameBindingSource.DataSource = this.completionDataSet;
+			this.completionDataSet.CompletionItem.IsDiscountPercentColumn.DefaultValue = false;
+			this.completionDataSet.CompletionItemCollector.StockRelatedColumn.DefaultValue = true;
+			this.completionDataSet.CompletionItemCollector.LedgerRelatedColumn.DefaultValue = true;
+			this.completionDataSet.CompletionItem.MeasuredColumn.DefaultValue = false;
+			this.completionDataSet.CompletionItem.DRSTypeColumn.DefaultValue = 0x0;
 			this.Id = this.CompletionRow.Id;
 			this.FileId = this.CompletionRow.CompletionFileId;
 			this.IsNewRec = (this.CompletionRow.Id <= 0);
@@ -703,13 +710,16 @@ namespace RalbeRio.Sales
 				this.completionItemPropertyTableAdapter.Fill(this.completionDataSet.CompletionItemProperty, Id);
 				this.orderItemScheduleCompletionItemTableAdapter.Fill(this.completionDataSet.OrderItemScheduleCompletionItem, Id);
 				this.completionItemCollectorTableAdapter.Fill(this.completionDataSet.CompletionItemCollector, Id);
-				this.avatarVehicleTableAdapter.Fill(this.completionDataSet.AvatarVehicle, this.completionDataSet.Completion[0].AvatarId);
+				if (!this.completionDataSet.Completion[0].IsAvatarIdNull())
+				{
+					this.avatarVehicleTableAdapter.Fill(this.completionDataSet.AvatarVehicle, this.completionDataSet.Completion[0].AvatarId);
+				}
 				this.affectedMoveTableAdapter.Fill(this.completionDataSet.AffectedMove, Id);
 				this.affectedInvoiceItemTableAdapter.Fill(this.completionDataSet.AffectedInvoiceItem, Id);
 			}
 
 			// When AvatarId is null, -1 is used to look up addresses.
-			int avatarIdForVoucherAddress = CompletionRow.IsAvatarIdNull() ? -1 : CompletionRow.AvatarId;
+			int avatarIdForVoucherAddress = (CompletionRow == null || CompletionRow.IsAvatarIdNull()) ? -1 : CompletionRow.AvatarId;
 			// Without address control, addresses are kept in this data set and are loaded only for
 			// existing completions. Otherwise a separate VoucherAddress object of type 1 is
 			// loaded.
@@ -729,7 +739,7 @@ namespace RalbeRio.Sales
 			this.systemDefaultTableAdapter.Fill(this.completionDataSet.SystemDefault);
 
 			// Trade cards are loaded only for a completion that has an AvatarId.
-			if (!CompletionRow.IsAvatarIdNull())
+			if (CompletionRow != null && !CompletionRow.IsAvatarIdNull())
 			{
 				eKAERTradeCardTableAdapter.Fill(CompletionDataSet.EKAERTradeCard, CompletionRow.AvatarId);
 			}
