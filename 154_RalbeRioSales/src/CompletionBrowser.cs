@@ -892,7 +892,7 @@ namespace RalbeRio.Sales
 
             bool plugInLoaded = SalesPlugins.TryLoad(this, true);
 
-            if (!plugInLoaded)
+            if (plugInLoaded)
             {
                 foreach (CompletionPackingPlugin plugin in SalesPlugins.CompletionPackingPlugins)
                 {
