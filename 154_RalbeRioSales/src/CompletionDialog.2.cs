@@ -49,7 +49,8 @@ namespace RalbeRio.Sales
 
             foreach (DataGridViewColumn col in itemGrid.Columns)
             {
-                col.SortMode = DataGridViewColumnSortMode.NotSortable;
+                if (col != itemNrColumn)
+                    col.SortMode = DataGridViewColumnSortMode.NotSortable;
             }
 
             if (!mSystemDefaultRow.IsSalesPartNoIdNull())
