@@ -599,7 +599,7 @@ namespace RalbeRio.Sales
         /// <summary>
         /// The grid row's Tag holds the product picked for the row. When it is present, the
         /// product's default note, collectors and properties replace the item's. The Tag is cleared
-        /// afterwards so they are applied only once. Any exception is swallowed.
+        /// afterwards so they are applied only once. Any exception is shown to the user as a warning.
         /// </summary>
         private void itemGrid_RowValidated(object sender, DataGridViewCellEventArgs e)
         {
@@ -695,8 +695,10 @@ namespace RalbeRio.Sales
                 }
                 itemGrid.Rows[e.RowIndex].Tag = null;
             }
-            catch
-            { }
+            catch (System.Exception ex)
+            {
+                CMessageBox.Show(this, ex.Message, CMessageBox.CapWarning, MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
+            }
 
         }
 
