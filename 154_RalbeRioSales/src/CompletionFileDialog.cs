@@ -300,6 +300,7 @@ namespace RalbeRio.Sales
 			// row, notes, currencies and collectors are saved all or nothing.
 			conn.Open();
 			SqlTransaction trans = conn.BeginTransaction();
+			CompletionFileDataSet backup = (CompletionFileDataSet)this.completionFileDataSet.Copy();
 			try
 			{
 				this.completionFileTableAdapter.Connection = conn; this.completionFileTableAdapter.Transaction = trans;
@@ -358,6 +359,8 @@ namespace RalbeRio.Sales
 			catch (Exception ex)
 			{
 				trans.Rollback();
+				this.completionFileDataSet.Clear();
+				this.completionFileDataSet.Merge(backup);
 				throw ex;
 			}
 			finally
@@ -458,6 +461,7 @@ namespace RalbeRio.Sales
 								// Any failure rolls back and leaves clear false, so the dialog
 								// stays open.
 								trans.Rollback();
+								throw;
 							}
 							finally
 							{
@@ -478,9 +482,9 @@ namespace RalbeRio.Sales
 					CMessageBox.NoRights();
 				}
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
-				CMessageBox.NoRights();
+				CMessageBox.Warning(ex.Message);
 			}
 			finally
 			{
