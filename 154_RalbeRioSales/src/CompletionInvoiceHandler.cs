@@ -286,7 +286,7 @@ namespace RalbeRio.Sales
 				}
 				else
 				{
-					invoice.InvoiceAddressRow.SetContactIdNull();
+					invoice.InvoiceAddressRow.SetCountryIdNull();
 				}
 
 				if (!voucherAddressRow.IsStreetNull())
@@ -415,7 +415,7 @@ namespace RalbeRio.Sales
 				}
 				else
 				{
-					invoice.InvoicePostalAddressRow.SetContactIdNull();
+					invoice.InvoicePostalAddressRow.SetCountryIdNull();
 				}
 
 				if (!voucherAddressRow.IsStreetNull())
@@ -1829,6 +1829,8 @@ namespace RalbeRio.Sales
 						decimal priceCollector = Math.Round(avatarCollectorRow.Amount * priceRate,
 							2, MidpointRounding.AwayFromZero);
 
+						invoiceAvatarCollectorRow.Amount = priceCollector;
+
 						if (invoice.InvoiceDataSet.Invoice[0].Total == 0)
 						{
 							if (priceCollector != 0)
@@ -1860,9 +1862,9 @@ namespace RalbeRio.Sales
 		/// <summary>
 		/// Removes earlier draft invoices of this record, one batch per invoice id. The SQL checks
 		/// the type again and deletes only if the invoice is still a draft. Child rows are deleted
-		/// before the invoice and its avatar. The in-memory affected items and
+		/// before the invoice and its avatar. The in-memory draft affected items and
 		/// completion-to-invoice relations are dropped as well, so the creation check in DoPerform
-		/// sees none left.
+		/// sees only non-draft items left.
 		/// </summary>
 		private void DeleteDraftInvoice()
 		{
@@ -1923,7 +1925,12 @@ namespace RalbeRio.Sales
 					}
 				}
 
-				completionDataSet.AffectedInvoiceItem.Clear();
+				foreach (CompletionDataSet.AffectedInvoiceItemRow affectedRow in completionDataSet.AffectedInvoiceItem
+					.Select().Cast<CompletionDataSet.AffectedInvoiceItemRow>()
+					.Where(dr => dr.InvoiceTypeId == (int)RalbeRio.Invoice.InvoiceUtil.InvoiceTypes.Draft).ToArray())
+				{
+					completionDataSet.AffectedInvoiceItem.Rows.Remove(affectedRow);
+				}
 
 				foreach (CompletionDataSet.AvatarRelationRow avatarRelationRow
 					in completionDataSet.AvatarRelation.Select().Cast<CompletionDataSet.AvatarRelationRow>()
