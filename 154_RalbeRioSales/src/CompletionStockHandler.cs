@@ -741,11 +741,18 @@ namespace RalbeRio.Sales
                             // In mode 2 a failed finalization is only recorded. The transaction
                             // returns to the point just before FinalizeIt, so the saved but
                             // unfinalized move and the rest of the completion still commit. In any
-                            // other finalizing mode the exception propagates. The reservation
-                            // restore runs before the rollback, so it is undone in mode 2 as well.
+                            // other finalizing mode the exception propagates. In mode 2 the
+                            // reservations are restored again after the rollback.
                             if (mInventoryReductionMode == 2)
                             {
                                 Transaction.Rollback(savePointName);
+                                if (mHasReservation)
+                                {
+                                    Sql.ExecuteNonQuery(mRestoreReservationMove, new Dictionary<string, object>
+                                                        {
+                                                            {"@CompletionId", completionRow.Id}
+                                                        }, Connection, Transaction, 100);
+                                }
                             }
                             else
                             {
@@ -960,6 +967,13 @@ namespace RalbeRio.Sales
                             if (mInventoryReductionMode == 2)
                             {
                                 Transaction.Rollback(savePointName);
+                                if (mHasReservation)
+                                {
+                                    Sql.ExecuteNonQuery(mRestoreReservationMove, new Dictionary<string, object>
+                                                        {
+                                                            {"@CompletionId", completionRow.Id}
+                                                        }, Connection, Transaction, 100);
+                                }
                             }
                             else
                             {
@@ -1356,6 +1370,13 @@ namespace RalbeRio.Sales
 							if (mInventoryReductionMode == 2)
 							{
 								Transaction.Rollback(savePointName);
+								if (mHasReservation)
+								{
+									Sql.ExecuteNonQuery(mRestoreReservationMove, new Dictionary<string, object>
+														{
+															{"@CompletionId", completionRow.Id}
+														}, Connection, Transaction, 100);
+								}
 							}
 							else
 							{
@@ -1616,7 +1637,7 @@ namespace RalbeRio.Sales
                     // and both sides have partner and department set. It is also re-addressed when
                     // neither side has a partner and the name or address text differs. Any null
                     // among the compared fields makes that branch false.
-                    bool isChanged = ca.VoucherAddressRow.SrcAvatarId == completion.CompletionRow.AvatarId &&
+                    bool isChanged = completion.VoucherAddress != null && ca.VoucherAddressRow.SrcAvatarId == completion.CompletionRow.AvatarId &&
                                                           (!(ca.VoucherAddressRow.IsPartnerIdNull()) &&
                                                            !(completion.VoucherAddress.VoucherAddressRow.IsPartnerIdNull()) &&
                                                            !(ca.VoucherAddressRow.IsDepartmentIdNull()) &&
@@ -1904,6 +1925,13 @@ namespace RalbeRio.Sales
                             if (mInventoryReductionMode == 2)
                             {
                                 Transaction.Rollback(savePointName);
+                                if (mHasReservation)
+                                {
+                                    Sql.ExecuteNonQuery(mRestoreReservationMove, new Dictionary<string, object>
+                                                        {
+                                                            {"@CompletionId", completionRow.Id}
+                                                        }, Connection, Transaction, 100);
+                                }
                             }
                             else
                             {
