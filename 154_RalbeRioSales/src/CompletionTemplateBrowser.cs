@@ -164,6 +164,7 @@ namespace RalbeRio.Sales
 			FillCompletionFileComboBox();
 
 			// Kitöltjük a gridet
+			Refill();
 			nameColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
 
 			BrowserPluginRegister.Load(Browser, Connection, null);
