@@ -228,7 +228,7 @@ namespace RalbeRio.Sales
 					this.browserGrid.SuspendLayout();
 					Refill();
 					this.browserGrid.ResumeLayout(false);
-					SetPrimaryKey(this.colId, mCompletionId);
+					SetPrimaryKey(this.colId, detailForm.CompletionId);
 				}
 			}
 			else {
