@@ -420,9 +420,8 @@ namespace RalbeRio.Sales.EDI.EANCOM
             string quantityText = Edifact.GetComponent(parts[1], 1);
             string unitCode = Edifact.GetComponent(parts[1], 2);
             // A failed parse leaves quantity at 0 with no error. NumberStyles.Any with the
-            // invariant culture accepts "." as the decimal point, and also signs and thousands
-            // separators.
-            decimal.TryParse(quantityText, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out decimal quantity);
+            // invariant culture accepts "." or "," as the decimal point, and also signs.
+            decimal.TryParse(quantityText?.Replace(',', '.'), System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out decimal quantity);
 
             var item = new AldiQuantity
             {
@@ -455,7 +454,7 @@ namespace RalbeRio.Sales.EDI.EANCOM
 
             string qualifier = Edifact.GetComponent(parts[1], 0);
             // Totals whose value is not numeric are skipped rather than stored as 0.
-            if (decimal.TryParse(Edifact.GetComponent(parts[1], 1), System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out decimal quantity))
+            if (decimal.TryParse(Edifact.GetComponent(parts[1], 1)?.Replace(',', '.'), System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out decimal quantity))
             {
                 order.ControlTotals[qualifier] = quantity;
             }
