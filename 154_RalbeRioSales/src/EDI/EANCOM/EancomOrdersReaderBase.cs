@@ -312,7 +312,7 @@ namespace RalbeRio.Sales.EDI.EANCOM
             string rawValue = segment.Component(0, 1);
             string unitCode = segment.Component(0, 2);
             // A value that fails parsing is stored as 0 rather than skipped, unlike PRI and CNT.
-            decimal.TryParse(rawValue, NumberStyles.Any, CultureInfo.InvariantCulture, out decimal value);
+            decimal.TryParse(rawValue?.Replace(',', '.'), NumberStyles.Any, CultureInfo.InvariantCulture, out decimal value);
 
             line.Quantities[qualifier] = new EdiQuantity
             {
@@ -343,7 +343,7 @@ namespace RalbeRio.Sales.EDI.EANCOM
             string qualifier = segment.Component(0, 0);
             string rawValue = segment.Component(0, 1);
             // An unparsable price leaves the previous price and qualifier unchanged.
-            if (!decimal.TryParse(rawValue, NumberStyles.Any, CultureInfo.InvariantCulture, out decimal value))
+            if (!decimal.TryParse(rawValue?.Replace(',', '.'), NumberStyles.Any, CultureInfo.InvariantCulture, out decimal value))
             {
                 return;
             }
@@ -355,7 +355,7 @@ namespace RalbeRio.Sales.EDI.EANCOM
         private static void ParseCnt(EdiOrder order, Segment segment)
         {
             string control = segment.Component(0, 0);
-            if (decimal.TryParse(segment.Component(0, 1), NumberStyles.Any, CultureInfo.InvariantCulture, out decimal value))
+            if (decimal.TryParse(segment.Component(0, 1)?.Replace(',', '.'), NumberStyles.Any, CultureInfo.InvariantCulture, out decimal value))
             {
                 order.ControlTotals[control] = value;
             }
