@@ -73,6 +73,10 @@ namespace RalbeRio.Sales.EKAER
             var items = new List<Jalsanex.EKAER.V21.TradeCardItemType>();
             foreach (CompletionDataSet.CompletionItemRow completionItemRow in salesCompletion.CompletionDataSet.CompletionItem)
             {
+                if (!completionItemRow.IsStockIdNull() && completionItemRow.StockId != stockId)
+                {
+                    continue;
+                }
                 var tradeCardItem = CreateDeliveryItem(salesCompletion.CompletionRow.CompletionDate, exchangeRateType, completionItemRow, tradeReason, salesCompletion.CompletionRow.CurrencyId);
                 // Null items are products outside EKAER scope and are left out of the plan.
                 if (tradeCardItem != null)
