@@ -125,10 +125,14 @@ namespace RalbeRio.Sales.EKAER
             var exchangeType = (int)salesCompletion.CompletionDataSet.TaxYear.Rows[0][
                 salesCompletion.CompletionDataSet.TaxYear.BookingExchangeTypeColumn];
             var items = new List<TradeCardItemType>();
-            // Every completion item is added to every warehouse's plan, regardless of its own
-            // stock id; only the load location differs per warehouse.
+            // Only items of this warehouse are added to its plan; items without a stock id are
+            // added as before.
             foreach (var row in salesCompletion.CompletionDataSet.CompletionItem)
             {
+                if (!row.IsStockIdNull() && row.StockId != stockId)
+                {
+                    continue;
+                }
                 var item = CreateDeliveryItem(
                     salesCompletion.CompletionRow.CompletionDate,
                     exchangeType,
