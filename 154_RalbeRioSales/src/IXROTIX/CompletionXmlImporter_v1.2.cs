@@ -363,7 +363,7 @@ namespace RalbeRio.Sales.IXROTIX
 
 		private void ProcessAvatarCollectorRow_IsPercent(SqlCommand cmd)
 		{
-			if (!mImportCompletionCollectorRow.IsPercentNull())
+			if (!mImportCompletionCollectorRow.IsIsPercentNull())
 				mWorkAvatarCollectorRow.IsPercent = mImportCompletionCollectorRow.IsPercent;
 			else
 				switch (mImportPolicy)
