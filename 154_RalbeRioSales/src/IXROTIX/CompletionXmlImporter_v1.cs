@@ -287,6 +287,39 @@ namespace RalbeRio.Sales.IXROTIX
                     }
                 }
             }
+            else
+            {
+                switch ((Int32)mImportPolicy)
+                {
+                    case (Int32)ImportPolicyType.PGW:
+                        {
+                            mLog.MakeErrorLog(mVoucherId, "ItemNr", LocalText.EmptyValue, LocalText.ValueNotFound); HasError = true;
+                            break;
+                        }
+                    case (Int32)ImportPolicyType.RequireNew:
+                        {
+                            mLog.MakeErrorLog(mVoucherId, "ItemNr", LocalText.EmptyValue, LocalText.ValueNotFound); HasError = true;
+                            break;
+                        }
+                    case (Int32)ImportPolicyType.Guess:
+                        {
+                            IEnumerable<Int32> px = mWorkCompletion.CompletionDataSet.CompletionItem.Where((CompletionDataSet.CompletionItemRow II) => II.ItemNr == mWorkCompletionItemCollectorNr).Select((CompletionDataSet.CompletionItemRow II) => II.Id);
+
+                            if (px.Count() > 0)
+                            {
+                                mWorkCompletionItemCollectorRow.CompletionItemId = px.First();
+                                mWorkCompletionItemCollectorNr++;
+                            }
+                            else { mLog.MakeErrorLog(mVoucherId, "ItemNr", LocalText.EmptyValue, LocalText.DefaultNotFound); HasError = true; }
+                            break;
+                        }
+                    case (Int32)ImportPolicyType.FailSilent:
+                        {
+                            mLog.MakeErrorLog(mVoucherId, "ItemNr", LocalText.EmptyValue, LocalText.ValueNotFound); HasError = true;
+                            break;
+                        }
+                }
+            }
         }
 
         private void ProcessCompletionItemCollectorRow_CollectorId(SqlCommand cmd)
@@ -501,9 +534,8 @@ namespace RalbeRio.Sales.IXROTIX
                     case (Int32)ImportPolicyType.Guess:
                         {
                             // The Guess default for Amount is the Total of the item the import row
-                            // names by ItemNr. This path reads that ItemNr directly, so it assumes
-                            // the import row carries one.
-                            IEnumerable<Object> tx = mWorkCompletion.CompletionDataSet.CompletionItem.Where((CompletionDataSet.CompletionItemRow II) => II.ItemNr == mImportCompletionItemCollectorRow.ItemNr).Select((CompletionDataSet.CompletionItemRow II) => (Object)II.Total);
+                            // names by ItemNr. A row without an ItemNr matches no item.
+                            IEnumerable<Object> tx = mWorkCompletion.CompletionDataSet.CompletionItem.Where((CompletionDataSet.CompletionItemRow II) => !mImportCompletionItemCollectorRow.IsItemNrNull() && II.ItemNr == mImportCompletionItemCollectorRow.ItemNr).Select((CompletionDataSet.CompletionItemRow II) => (Object)II.Total);
 
                             if (tx.Count() > 0)
                             {
