@@ -449,7 +449,7 @@ namespace RalbeRio.Sales
             if (!mWithoutAvatarData)
             {
                 // -1 is passed when the offer row has no AvatarId.
-                var avatarId = OfferRow.IsAvatarIdNull() ? -1 : OfferRow.AvatarId;
+                var avatarId = OfferRow == null || OfferRow.IsAvatarIdNull() ? -1 : OfferRow.AvatarId;
                 VoucherAddress = new VoucherAddress(avatarId, 1, Connection, Transaction);
                 AvatarProperty = new AvatarProperty(avatarId, 233, Connection, Transaction);
             }
@@ -728,7 +728,8 @@ WHERE
             if (!mWithoutAvatarData && AvatarProperty != null)
                 AvatarProperty.Save(OfferRow.AvatarId);
 
-            RalbeRio.Data.ChangeLog.StoreRecordChangeLog(ChangeLog, OfferRow.AvatarId, ContoUser.Id, Connection, Transaction);
+            if (!OfferRow.IsAvatarIdNull())
+                RalbeRio.Data.ChangeLog.StoreRecordChangeLog(ChangeLog, OfferRow.AvatarId, ContoUser.Id, Connection, Transaction);
         }
     }
 }
