@@ -391,7 +391,7 @@ namespace RalbeRio.Sales
                 ReadOnly = true;
                 FolderName = mOfferFileRow.Name + " " + string.Format(LocalText.FileLockedUntil, mOfferFileRow.LockedUntil);
             }
-            else
+            else if (mOfferRow.TypeId != (int)OfferDataSet.OfferTypeDB.ChangeRequest)
             {
                 FolderName = mOfferFileRow.Name;
             }
@@ -558,7 +558,10 @@ namespace RalbeRio.Sales
                 voucherAddress.RaiseListChangedEvents(false);
                 deliveryVoucherAddress.RaiseListChangedEvents(false);
 
-                OfferDataSet offerDataSetCopy = (OfferDataSet)offerDataSet.Copy();
+                OfferDataSet offerDataSetCopy = null;
+                try
+                {
+                offerDataSetCopy = (OfferDataSet)offerDataSet.Copy();
                 VoucherAddressDataSet voucherAddressCopy = (VoucherAddressDataSet)voucherAddress.VoucherAddressDataSet.Copy();
                 VoucherAddressDataSet deliveryVoucherAddressCopy = (VoucherAddressDataSet)deliveryVoucherAddress.VoucherAddressDataSet.Copy();
                 AvatarPropertyDataSet avatarPropertyDataSetCopy = (AvatarPropertyDataSet)avatarProperty.AvatarPropertyDataSet.Copy();
@@ -579,7 +582,10 @@ namespace RalbeRio.Sales
                     avatarProperty.AvatarPropertyDataSet.Merge(avatarPropertyDataSetCopy);
                     IsUpdating = false;
                 }
-
+                }
+                finally
+                {
+                IsUpdating = false;
                 offerItemPropertyBindingSource.RaiseListChangedEvents = true;
                 offerItemPropertyBindingSource.ResetBindings(false);
                 fOfferItemCollectorOfferItemBindingSource.RaiseListChangedEvents = true;
@@ -600,6 +606,7 @@ namespace RalbeRio.Sales
                 voucherAddress.ResetBinding();
                 deliveryVoucherAddress.RaiseListChangedEvents(true);
                 deliveryVoucherAddress.ResetBinding();
+                }
 
                 // The value does not change, but the assignment still raises the table's
                 // RowChanged event. This way the handler attached in SafeLoad runs once for every
