@@ -351,6 +351,7 @@ namespace RalbeRio.Sales
             // The offer and every subordinate save below share this one transaction. Either all of
             // them commit or none do.
             SqlTransaction transaction = connection.BeginTransaction();
+            bool lCommitted = false;
 
             try
             {
@@ -383,6 +384,7 @@ namespace RalbeRio.Sales
                 attachments.SaveAttachments(updater.OfferRow.AvatarId, connection, transaction);
 
                 transaction.Commit();
+                lCommitted = true;
                 updater = null;
 
                 lOfferDataSet.AcceptChanges();
@@ -398,7 +400,7 @@ namespace RalbeRio.Sales
             }
             catch (Exception exc)
             {
-                transaction.Rollback();
+                if (!lCommitted) transaction.Rollback();
                 throw exc;
             }
             finally
@@ -820,9 +822,11 @@ namespace RalbeRio.Sales
                 // Cleared, so a later validation of the same row does not apply the product again.
                 ProductItemRow = null;
             }
-            catch
+            catch (Exception exc)
             {
                 System.Diagnostics.Debug.Print("OfferDialog RowValidated Error");
+                CMessageBox.Show(this, exc.Message, this.Text,
+                    MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, string.Empty);
             }
             finally
             {
