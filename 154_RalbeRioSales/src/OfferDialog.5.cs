@@ -44,7 +44,7 @@ namespace RalbeRio.Sales
                     .GroupBy(dr => dr[offerDataSet.OfferItem.OfferVersionGroupIdColumn], drgroup => drgroup);
 
                 // A group with no qualifying items (all options, or a required amount missing)
-                // keeps the totals it already had. They are not reset to zero or null.
+                // has all of its totals reset to zero.
                 if (offerItemGroupByOffer.Any())
                 {
                     // Items are filtered to this group's id before grouping, so this loop runs at
@@ -92,6 +92,18 @@ namespace RalbeRio.Sales
                         if (total != null) ovgRow.Total = total.Value;
                         else ovgRow.SetTotalNull();
                     }
+                }
+                else
+                {
+                    ovgRow.BaseAmount = 0;
+                    ovgRow.BaseTax = 0;
+                    ovgRow.BaseTotal = 0;
+                    ovgRow.OffAmount = 0;
+                    ovgRow.OffTax = 0;
+                    ovgRow.OffTotal = 0;
+                    ovgRow.Amount = 0;
+                    ovgRow.Tax = 0;
+                    ovgRow.Total = 0;
                 }
             }
         }
