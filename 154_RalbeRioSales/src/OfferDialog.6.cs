@@ -37,12 +37,11 @@ namespace RalbeRio.Sales
 			// With no current version group there is nowhere to put the item, so nothing is added.
 			if (this.offerVersionGroupBindingSource.Current != null)
 			{
-				// If the group has no currency, the tax year currency is used and
-				// OfferVersionGroupId stays 0.
+				// If the group has no currency, the tax year currency is used.
+				OfferVersionGroupId = ((OfferDataSet.OfferVersionGroupRow)((DataRowView)this.offerVersionGroupBindingSource.Current).Row).Id;
 				if (!((OfferDataSet.OfferVersionGroupRow)((DataRowView)this.offerVersionGroupBindingSource.Current).Row).IsCurrencyIdNull())
 				{
 					CurrencyId = ((OfferDataSet.OfferVersionGroupRow)((DataRowView)this.offerVersionGroupBindingSource.Current).Row).CurrencyId;
-					OfferVersionGroupId = ((OfferDataSet.OfferVersionGroupRow)((DataRowView)this.offerVersionGroupBindingSource.Current).Row).Id;
 				}
 			}
 			else
@@ -203,7 +202,7 @@ namespace RalbeRio.Sales
 
 					// Bundle calls keep the quantity so every component of the bundle uses the
 					// same multiplier. Only a single product resets it to 1.
-					if (productBundleId == 0)
+					if (productBundleId <= 0)
 					{
 						this.NewRowQuanityDecimalEdit.Value = 1;
 					}
