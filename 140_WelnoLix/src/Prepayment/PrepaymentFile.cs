@@ -59,10 +59,17 @@ namespace WelnoLix.Prepayment
                     wasOpenConnection = true;
                     cmd.Connection.Open();
                 }
-                var scalarResult = cmd.ExecuteScalar();
-                if (wasOpenConnection)
+                object scalarResult;
+                try
                 {
-                    cmd.Connection.Close();
+                    scalarResult = cmd.ExecuteScalar();
+                }
+                finally
+                {
+                    if (wasOpenConnection)
+                    {
+                        cmd.Connection.Close();
+                    }
                 }
 
                 // ExecuteScalar returns null when no row matches, or DBNull for a null Id. Neither
