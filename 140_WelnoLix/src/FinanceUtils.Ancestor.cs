@@ -20,10 +20,10 @@ namespace WelnoLix
             return GetFileIdByAncestor("FinancePayableFile", true, ancestorFileId, taxYearId, connection, transaction);
         }
 
-        /// <summary>The same for a receivable file (a receivable file has no tax year column).</summary>
+        /// <summary>The same for a receivable file.</summary>
         public static int? GetFinanceReceivableFileIdByAncestor(int ancestorFileId, int taxYearId, SqlConnection connection, SqlTransaction transaction)
         {
-            return GetFileIdByAncestor("FinanceReceivableFile", false, ancestorFileId, taxYearId, connection, transaction);
+            return GetFileIdByAncestor("FinanceReceivableFile", true, ancestorFileId, taxYearId, connection, transaction);
         }
 
         // The table name is one of the constants above, never user input.

@@ -176,7 +176,7 @@ namespace WelnoLix.Receivable {
             FinanceReceivableFileDataSet.FinanceReceivableFileRow financeReceivableFileRow) {
             int? id = null;
             if (!FinanceReceivableFileRow.IsWithholdingFinanceReceivableFileIdNull()) {
-                id = FinanceUtils.GetFinanceReceivableFileIdByAncestor(FinanceReceivableFileRow.WithholdingFinanceReceivableFileId, 0,Connection,Transaction);
+                id = FinanceUtils.GetFinanceReceivableFileIdByAncestor(FinanceReceivableFileRow.WithholdingFinanceReceivableFileId, mTaxYearId,Connection,Transaction);
             }
 
             return id;
