@@ -377,9 +377,12 @@ namespace WelnoLix.Receivable
             }
             childReceivable.Save();
 
-            // The child is booked without the ledger lock check that the parent goes through.
+            // The child is booked only while its avatar's ledger is unlocked, as the parent is.
             childReceivable.FinalizeIt(false);
-            childReceivable.BookVoucher();
+            if (!FinanceUtils.IsLedgerLocked(childReceivable.FinanceReceivableRow.AvatarId, this.Connection, this.Transaction))
+            {
+                childReceivable.BookVoucher();
+            }
         }
     }
 }
