@@ -562,10 +562,10 @@ namespace WelnoLix.Receivable
                     // Amounts are summed per category. Example: two collectors in one category at
                     // 300 and 700, with a withholding of 200, get 60 and 140, or 30 and 70
                     // percent.
-                    Decimal collectorAmountSum = fr.FinanceItemCollectorDataTable.Cast<FinanceReceivableDataSet.FinanceItemCollectorRow>().Where(i => i.CategoryId == fric.CategoryId).Select(i => i.Amount).Sum();
+                    Decimal collectorAmountSum = fr.FinanceItemCollectorDataTable.Cast<FinanceReceivableDataSet.FinanceItemCollectorRow>().Where(i => i.IsCategoryIdNull() ? fric.IsCategoryIdNull() : (!fric.IsCategoryIdNull() && i.CategoryId == fric.CategoryId)).Select(i => i.Amount).Sum();
 
-                    Decimal newCollectorAmount = fric.Amount / collectorAmountSum * this.mWithholdingAmount;
-                    Decimal newCollectorPercent = fric.Amount / collectorAmountSum * 100;
+                    Decimal newCollectorAmount = collectorAmountSum != 0 ? fric.Amount / collectorAmountSum * this.mWithholdingAmount : 0.0M;
+                    Decimal newCollectorPercent = collectorAmountSum != 0 ? fric.Amount / collectorAmountSum * 100 : 0.0M;
 
                     FinanceReceivableDataSet.FinanceItemCollectorRow fic = wfr.FinanceReceivableDataSet.FinanceItemCollector.FindBySrcFinanceLinkIdCollectorId(
                      itemRow.FinanceLinkId,
