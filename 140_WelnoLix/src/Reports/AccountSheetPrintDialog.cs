@@ -591,7 +591,9 @@ namespace WelnoLix.Reports
         }
         else {
           selectedFiles = string.Empty;
+          AllFileRadioBtn.Checked = true;
         }
+        fileListBrowser.Dispose();
       }
     }
 
