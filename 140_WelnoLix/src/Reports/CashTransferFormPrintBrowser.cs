@@ -112,6 +112,14 @@ namespace WelnoLix.Reports
                             row.DueDate = rowNew.DueDate;
                         }
                         row.PartnerName = rowNew.PartnerName;
+                        if (!rowNew.IsPartnerName_1Null())
+                        {
+                            row.PartnerName_1 = rowNew.PartnerName_1;
+                        }
+                        if (!rowNew.IsPartnerName_2Null())
+                        {
+                            row.PartnerName_2 = rowNew.PartnerName_2;
+                        }
                         if (!rowNew.IsSumValueNull())
                         {
                             row.SumValue = rowNew.SumValue;
@@ -166,12 +174,12 @@ namespace WelnoLix.Reports
         {
             using (FinancePayableBrowserHandler dialog = new FinancePayableBrowserHandler())
             {
+                if (taxYearCombo.SelectedValue != null)
+                {
+                    dialog.TaxYearId = (int)taxYearCombo.SelectedValue;
+                }
                 if (dialog.ShowDialog() == DialogResult.OK)
                 {
-                    if (taxYearCombo.SelectedValue != null)
-                    {
-                        dialog.TaxYearId = (int)taxYearCombo.SelectedValue;
-                    }
                     financePayableNewTableAdapter.Fill(cashTransferFormPrintBrowserDataSet.FinancePayableNew, dialog.FinancePayableId);
 
                     if (cashTransferFormPrintBrowserDataSet.FinancePayableNew.Rows.Count == 0)
@@ -360,7 +368,7 @@ namespace WelnoLix.Reports
         private string ParseToGIRO(string Text, bool PrePrinted)
         {
             Regex SimpleRegEx = new Regex("[- ]");
-            Regex rx = new Regex(@"\A[0-9]{16}|[0-9]{24}\z");
+            Regex rx = new Regex(@"\A(?:[0-9]{16}|[0-9]{24})\z");
 
             // Null or empty input is returned unchanged and is not counted as an error.
             if (String.IsNullOrEmpty(Text))
