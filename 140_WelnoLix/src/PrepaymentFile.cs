@@ -53,11 +53,14 @@ namespace WelnoLix {
                     selectCommand.Connection.Open();
                 }
 
-                object scalar = selectCommand.ExecuteScalar();
-
-                // close command
-                if (mustOpenCommand) {
-                    selectCommand.Connection.Close();
+                object scalar;
+                try {
+                    scalar = selectCommand.ExecuteScalar();
+                } finally {
+                    // close command
+                    if (mustOpenCommand) {
+                        selectCommand.Connection.Close();
+                    }
                 }
 
                 // ExecuteScalar gives null when no row matches and DBNull for a NULL Id, and both
