@@ -247,6 +247,8 @@ namespace WelnoLix.Cash {
             this.InitializeDataSet();
 			
 			this.FinanceCashDataSet = AFinanceCashDataSet;
+			this.financeCashBindingSource.DataSource = this.financeCashDataSet;
+			this.financeTaxBindingSource.DataSource = this.financeCashDataSet;
 			// FinanceCash must hold at least one row here, because FinanceCashRow is null when the
 			// table is empty.
 			VoucherSide = FinanceCashRow.Side;
