@@ -385,7 +385,10 @@ namespace WelnoLix
             }
             childReceivable.Save();
             childReceivable.FinalizeIt(false);
-            childReceivable.BookVoucher();
+            if (!FinanceUtils.IsLedgerLocked(childReceivable.FinanceReceivableRow.AvatarId, this.Connection, this.Transaction))
+            {
+                childReceivable.BookVoucher();
+            }
         }
     }
 }
