@@ -613,9 +613,9 @@ namespace WelnoLix
                 // The share is taken within the collector's own category, so every category
                 // spreads the full withheld amount. For example, if A has 600 and B has 400 in one
                 // category and 250 is withheld, A gets 150 (60%) and B gets 100 (40%). A category
-                // whose amounts sum to zero makes the decimal division throw.
-                var collectorAmount = ((financeItemCollectorRow.Amount / (categoryTotal)) * mWithholdingAmount);
-                var collectorPercent = ((financeItemCollectorRow.Amount / (categoryTotal)) * 100.0M);
+                // whose amounts sum to zero gives no share.
+                var collectorAmount = categoryTotal != 0 ? ((financeItemCollectorRow.Amount / (categoryTotal)) * mWithholdingAmount) : 0.0M;
+                var collectorPercent = categoryTotal != 0 ? ((financeItemCollectorRow.Amount / (categoryTotal)) * 100.0M) : 0.0M;
 
                 fpic = wfp.FinancePayableDataSet.FinanceItemCollector.FindBySrcFinanceLinkIdCollectorId(fpi.FinanceLinkId, financeItemCollectorRow.CollectorId);
 

@@ -525,10 +525,10 @@ namespace WelnoLix
                     decimal categoryAmountSum = fr.FinanceItemCollectorDataTable.Cast<FinanceReceivableDataSet.FinanceItemCollectorRow>().Where(i => i.CategoryId == fsOld.CategoryId).Select(i => i.Amount).Sum();
                     // Each non-withholding collector gets its share of its own category, scaled to
                     // the withheld amount. Example: a collector with 30 in a category summing to
-                    // 120 gets 30/120 = 25%, so 25 of a 100 withholding. If the category sums to
-                    // zero, the decimal division throws.
-                    decimal newFinanceCollectorAmount = fsOld.Amount / categoryAmountSum * mWithholdingAmount;
-                    decimal newFinanceCollectorPercent = fsOld.Amount / categoryAmountSum * 100;
+                    // 120 gets 30/120 = 25%, so 25 of a 100 withholding. A category summing to
+                    // zero gives no share.
+                    decimal newFinanceCollectorAmount = categoryAmountSum != 0 ? fsOld.Amount / categoryAmountSum * mWithholdingAmount : 0;
+                    decimal newFinanceCollectorPercent = categoryAmountSum != 0 ? fsOld.Amount / categoryAmountSum * 100 : 0;
 
                     fic = wfr.FinanceReceivableDataSet.FinanceItemCollector.FindBySrcFinanceLinkIdCollectorId(withholdingItem.FinanceLinkId, fsOld.CollectorId);
                     if (fic != null)

@@ -498,8 +498,8 @@ namespace WelnoLix.Payable
                     // rows with the same category, applied to the withheld sum. For example, 300
                     // out of a category total of 1200 with 400 withheld gives 100 here and 25 as
                     // the percent.
-                    decimal amountInWithholdingFinancePayable = (fpic.Amount / otherItemAmount) * mWithholdingAmount;
-                    decimal amountInPercentageInWithholdingFinancePayable = (fpic.Amount / otherItemAmount) * 100m;
+                    decimal amountInWithholdingFinancePayable = otherItemAmount != 0 ? (fpic.Amount / otherItemAmount) * mWithholdingAmount : 0m;
+                    decimal amountInPercentageInWithholdingFinancePayable = otherItemAmount != 0 ? (fpic.Amount / otherItemAmount) * 100m : 0m;
 
                     FinancePayableDataSet.FinanceItemCollectorRow newFinanceItemCollectorRow = wfp.FinancePayableDataSet.FinanceItemCollector.FindBySrcFinanceLinkIdCollectorId(fpir.FinanceLinkId, fpic.CollectorId);
                     if (newFinanceItemCollectorRow != null)
