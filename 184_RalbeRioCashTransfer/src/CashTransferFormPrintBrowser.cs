@@ -146,6 +146,14 @@ namespace RalbeRio.CashTransfer
                         payableRow.DueDate = fnew.DueDate;
                     }
                     payableRow.PartnerName = fnew.PartnerName;
+                    if (!fnew.IsPartnerName_1Null())
+                    {
+                        payableRow.PartnerName_1 = fnew.PartnerName_1;
+                    }
+                    if (!fnew.IsPartnerName_2Null())
+                    {
+                        payableRow.PartnerName_2 = fnew.PartnerName_2;
+                    }
                     if (!fnew.IsSumValueNull())
                     {
                         payableRow.SumValue = fnew.SumValue;
