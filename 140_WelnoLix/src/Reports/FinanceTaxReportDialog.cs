@@ -105,7 +105,7 @@ namespace WelnoLix.Reports
                 // The range-out fill always gets the schedule id and both dates, whichever filter
                 // mode is chosen.
                 this.vatReportTableAdapter.FillByVatOut(financeTaxReportDataSet.VatReport,
-                    (int)financeTaxDeclarationCombo.SelectedValue, selectedFile,
+                    Convert.ToInt32(financeTaxDeclarationCombo.SelectedValue), selectedFile,
                     DateUtils.StartOfDay(FromDateEdit.Value),
                     DateUtils.EndOfDay(ToDateEdit.Value));
                 ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_vatoutdate", "1");
@@ -188,10 +188,16 @@ namespace WelnoLix.Reports
                 }
                 else
                 {
-                    // On cancel only the filter string is cleared. FilesList and the SelectedFiles
-                    // rows keep the previous pick.
+                    // On cancel the filter string is cleared and the header lists all files.
+                    // FilesList keeps the previous pick.
                     selectedFile = string.Empty;
+                    FileNames.Clear();
+                    financeTaxReportDataSet.SelectedFiles.Clear();
+                    FinanceTaxReportDataSet.SelectedFilesRow row = financeTaxReportDataSet.SelectedFiles.NewSelectedFilesRow();
+                    row.FileName = LocalText.AllFileSelected;
+                    financeTaxReportDataSet.SelectedFiles.Rows.Add(row);
                 }
+                select.Dispose();
             }
         }
 
