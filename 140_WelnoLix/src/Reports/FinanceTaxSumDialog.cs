@@ -141,7 +141,13 @@ namespace WelnoLix.Reports {
                     }
                 } else {
                     selectedFile = string.Empty;
+                    FileNames.Clear();
+                    financeTaxSumDataSet.SelectedFiles.Clear();
+                    var mAllFilesRow = financeTaxSumDataSet.SelectedFiles.NewSelectedFilesRow();
+                    mAllFilesRow.FileName = LocalText.AllFileSelected;
+                    financeTaxSumDataSet.SelectedFiles.Rows.Add(mAllFilesRow);
                 }
+                mFileBrowser.Dispose();
             }
         }
 
