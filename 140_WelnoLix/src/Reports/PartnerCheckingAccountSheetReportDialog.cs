@@ -50,7 +50,7 @@ namespace WelnoLix.Reports
       firmName = firmData.ShortName;
 
       // pName must be set before loading for the partner to appear in the title.
-      this.Name = this.Name + ": " + pName;
+      this.Text = this.Text + ": " + pName;
     }
 
     public string pName { get; set; }
