@@ -1898,7 +1898,7 @@ namespace WelnoLix
                     {
                         var tRow = (FinanceBankDataSet.FinanceBankTransactionRow)trRows[0];
                         // The completion date is used when the transaction has no fulfilment date.
-                        var fulfilmentDate = tRow.IsFulfilmentDateNull() ? tRow.CompletionDate : tRow.FulfilmentDate;
+                        var fulfilmentDate = (tRow.IsFulfilmentDateNull() ? tRow.CompletionDate : tRow.FulfilmentDate).Date;
 
                         if (row.IsFulfilmentDateNull() || !row.FulfilmentDate.Date.Equals(fulfilmentDate))
                         {
@@ -1967,7 +1967,7 @@ namespace WelnoLix
                     if (trRows.Length == 1)
                     {
                         var tRow = (FinanceBankDataSet.FinanceBankTransactionRow)trRows[0];
-                        var fulfilmentDate = tRow.IsFulfilmentDateNull() ? tRow.CompletionDate : tRow.FulfilmentDate;
+                        var fulfilmentDate = (tRow.IsFulfilmentDateNull() ? tRow.CompletionDate : tRow.FulfilmentDate).Date;
 
                         if (newRow.IsFulfilmentDateNull() || !newRow.FulfilmentDate.Date.Equals(fulfilmentDate))
                         {
