@@ -114,7 +114,7 @@ namespace Jalsanex.ANYK
         {
             if (this.Info != null)
             {
-                return this.Info.GetHashCode();
+                return this.Info.Id == null ? 0 : StringComparer.InvariantCultureIgnoreCase.GetHashCode(this.Info.Id);
             }
 
             return 0;

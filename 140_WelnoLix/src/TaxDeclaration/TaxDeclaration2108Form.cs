@@ -165,11 +165,11 @@ namespace WelnoLix.TaxDeclaration
         }
 
         /// <summary>
-        /// Hashes the info object, which does not override GetHashCode in the shown code.
+        /// Hashes Info.Id with case ignored, or 0 when Info or its Id is null.
         /// </summary>
         public override int GetHashCode()
         {
-            return Info == null ? 0 : Info.GetHashCode();
+            return Info == null || Info.Id == null ? 0 : StringComparer.InvariantCultureIgnoreCase.GetHashCode(Info.Id);
         }
         #endregion
 

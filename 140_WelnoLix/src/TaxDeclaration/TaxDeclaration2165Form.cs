@@ -133,7 +133,7 @@ namespace WelnoLix.TaxDeclaration
 
         public override int GetHashCode()
         {
-            return Info == null ? 0 : Info.GetHashCode();
+            return Info == null || Info.Id == null ? 0 : StringComparer.InvariantCultureIgnoreCase.GetHashCode(Info.Id);
         }
         #endregion
 

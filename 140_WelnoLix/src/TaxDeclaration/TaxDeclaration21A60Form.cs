@@ -99,11 +99,11 @@ namespace WelnoLix.TaxDeclaration
         }
 
         /// <summary>
-        /// Hashes the info object rather than the id that equality uses.
+        /// Hashes Info.Id with case ignored, as equality compares it.
         /// </summary>
         public override int GetHashCode()
         {
-            return Info == null ? 0 : Info.GetHashCode();
+            return Info == null || Info.Id == null ? 0 : StringComparer.InvariantCultureIgnoreCase.GetHashCode(Info.Id);
         }
         #endregion
 
