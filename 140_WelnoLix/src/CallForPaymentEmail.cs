@@ -595,6 +595,7 @@ namespace WelnoLix
                 // file filter, while FilesList still holds the earlier picks.
                 selectedFile = string.Empty;
             }
+            handler.Dispose();
         }
 
     }
