@@ -438,7 +438,7 @@ EXECUTE (@Script);
                     cmd.Parameters.AddWithValue("@CategoryId", this.categoryLookUpEdit.EditValue is int i ? i  : (object)DBNull.Value);
                     // The collector names are matched on this language id, so collectors without a
                     // name in that language get no columns.
-                    cmd.Parameters.AddWithValue("@LanguageId", "hu");
+                    cmd.Parameters.AddWithValue("@LanguageId", this.mDefaultLanguageId);
 
                     using (SqlDataAdapter da = new SqlDataAdapter(cmd))
                     {
