@@ -188,10 +188,10 @@ namespace RalbeRio.Ledger.Reports
 				ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_image", "0");
 			}
 
-			// Prints the first ten characters of the value's default string form.
-			string printfrom = FromDateVar.HasValue ? (FromDateVar.Value.ToString()).Substring(0, 10) : String.Empty;
+			// Prints the date in the current culture's short date format.
+			string printfrom = FromDateVar.HasValue ? FromDateVar.Value.ToShortDateString() : String.Empty;
 			ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_fromdate", printfrom);
-			printfrom = ToDateVar.HasValue ? (ToDateVar.Value.ToString()).Substring(0, 10) : String.Empty;
+			printfrom = ToDateVar.HasValue ? ToDateVar.Value.ToShortDateString() : String.Empty;
 			ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_todate", printfrom);
 			ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_taxyear", TaxYearCombo.Text);
 			ReplaceReportFormula.Text(mReportLoader.ReportDoc, "param_acode", AccountEdit.AccountCode);
