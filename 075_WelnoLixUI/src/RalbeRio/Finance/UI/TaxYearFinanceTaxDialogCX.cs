@@ -846,9 +846,7 @@ namespace RalbeRio.Finance.UI
                 nextFromDate = ((TaxYearFinanceTaxDataSet.FinanceTaxDeclarationScheduleRow)foundRows[0]).ToDate.Date.AddDays(1);
             }
 
-            // The quarter number counts only quarters made in this call, so a run that continues
-            // an existing schedule starts again at 1.
-            int quarterCount = 0;
+            int quarterCount = ((nextFromDate.Year - taxYearRow.StartDate.Year) * 12 + nextFromDate.Month - taxYearRow.StartDate.Month) / 3;
             // Loops while the next start lies before the year end. Quarterly from 1 Jan gives 1
             // Jan–31 Mar, 1 Apr–30 Jun, 1 Jul–30 Sep and 1 Oct–31 Dec, then stops at 1 Jan of the
             // next year.
@@ -950,7 +948,7 @@ namespace RalbeRio.Finance.UI
                 nextFromDate = ((TaxYearFinanceTaxDataSet.FinanceTaxEUDeclarationScheduleRow)foundRows[0]).ToDate.Date.AddDays(1);
             }
 
-            int quarterCount = 0;
+            int quarterCount = ((nextFromDate.Year - taxYearRow.StartDate.Year) * 12 + nextFromDate.Month - taxYearRow.StartDate.Month) / 3;
             while (nextFromDate < taxYearRow.EndDate)
             {
                 DateTime fromDate = new DateTime(nextFromDate.Year, nextFromDate.Month, 1);
