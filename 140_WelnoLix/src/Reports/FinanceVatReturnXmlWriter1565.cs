@@ -809,7 +809,7 @@ namespace WelnoLix.Reports
                         command.Parameters.Clear();
                         command.Parameters.AddWithValue("@ScheduleId", ScheduleId);
                         command.Parameters.AddWithValue("@PartnerId", partnerMRow.PartnerId);
-                        command.Parameters.AddWithValue("@VATRegNo", partnerMRow.VATRegNo);
+                        command.Parameters.AddWithValue("@VATRegNo", partnerMRow.IsVATRegNoNull() ? (object)DBNull.Value : partnerMRow.VATRegNo);
                         command.Parameters.AddWithValue("@PartnerName", partnerMRow.PartnerName);
                         command.Parameters.AddWithValue("@Threshold", Threshold);
 
@@ -955,7 +955,7 @@ namespace WelnoLix.Reports
 
             mFinancePartnerReceivableItemTableAdapter.Fill(VatReturnDataSet.FinancePartnerReceivableItem,
                 Threshold,
-                ScheduleId, partnerMRow.PartnerId, partnerMRow.VATRegNo, partnerMRow.PartnerName);
+                ScheduleId, partnerMRow.PartnerId, partnerMRow.IsVATRegNoNull() ? null : partnerMRow.VATRegNo, partnerMRow.PartnerName);
 
             if (VatReturnDataSet.FinancePartnerReceivableItem.Count < 1)
             {
@@ -1039,7 +1039,7 @@ namespace WelnoLix.Reports
 
             mFinancePartnerPayableItemTableAdapter.Fill(VatReturnDataSet.FinancePartnerPayableItem,
                 Threshold,
-                ScheduleId, partnerMRow.PartnerId, partnerMRow.VATRegNo, partnerMRow.PartnerName);
+                ScheduleId, partnerMRow.PartnerId, partnerMRow.IsVATRegNoNull() ? null : partnerMRow.VATRegNo, partnerMRow.PartnerName);
 
             if (VatReturnDataSet.FinancePartnerPayableItem.Count < 1)
             {
