@@ -354,7 +354,10 @@ namespace RalbeRio.Link
         // record being opened.
         propertyBindingSource.Position = propertyBindingSource.Find(idColumn.DataPropertyName, Id);
         rrRes = InvokeDetailDialog(Id);
-        rowIndex++;
+        if (rrRes != Jalsanex.Base.RecResults.Deleted)
+        {
+          rowIndex++;
+        }
       }
     }
 
@@ -363,6 +366,7 @@ namespace RalbeRio.Link
       Browser.SuspendLayout();
       try
       {
+        mId = Id;
         Refill();
         SetPrimaryKey();
       }

@@ -495,6 +495,7 @@ namespace WelnoLix
 
         private void Browser_RecRefreshCommand(object sender, EventArgs e)
         {
+            mId = Id;
             Refill();
             SetPrimaryKey();
         }

@@ -662,7 +662,10 @@ namespace WelnoLix
                 this.financeBankFileBindingSource.Position = this.financeBankFileBindingSource.Find(this.idColumn.DataPropertyName, currentId);
 
                 result = this.InvokeDetailDialog(currentId);
-                rowIndex++;
+                if (result != Jalsanex.Base.RecResults.Deleted)
+                {
+                    rowIndex++;
+                }
             }
         }
 
@@ -671,6 +674,7 @@ namespace WelnoLix
             this.Browser.SuspendLayout();
             try
             {
+                this.mId = this.Id;
                 this.Refill();
                 this.SetPrimaryKey();
             }

@@ -448,6 +448,7 @@ namespace WelnoLix
 			Browser.SuspendLayout();
 			try
 			{
+				mId = Id;
 				Refill();
 				SetPrimaryKey();
 			}

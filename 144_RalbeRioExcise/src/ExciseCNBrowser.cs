@@ -387,7 +387,7 @@ namespace RalbeRio.Excise
                 // Aborted.
                 for (RecResults detailResult = RecResults.Success;
                         detailResult != RecResults.Aborted && rowIndex < this.Browser.RowCount; 
-                        rowIndex++)
+                        rowIndex += detailResult == RecResults.Deleted ? 0 : 1)
                 {
                     int currId = (int)this.Browser.Rows[rowIndex].Cells[this.idColumn.Index].Value;
 

@@ -402,6 +402,7 @@ namespace WelnoLix.UI.Mixed
             this.Browser.SuspendLayout();
             try
             {
+                this.mId = this.Id;
                 this.Refill();
                 this.SetPrimaryKey();
             }
