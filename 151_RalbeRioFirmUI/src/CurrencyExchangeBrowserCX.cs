@@ -381,6 +381,8 @@ using BindingSourceHelper = Jalsanex.Custom.BindingSourceHelper;
       browserGrid.SuspendLayout();
       try
       {
+        // Reading the key stores the focused row's key, which SetPrimaryKey refocuses after Refill.
+        _ = CurrencyExchangeKey;
         Refill();
         SetPrimaryKey();
       }
