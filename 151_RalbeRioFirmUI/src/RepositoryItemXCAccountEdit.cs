@@ -51,7 +51,8 @@ namespace RalbeRio.Firm.UI
 
 		/// <summary>
 		/// Change notifications are batched into one. The base settings are copied, then the
-		/// account settings below (tax year, layer, placeholder, secondary) are taken from the source.
+		/// account settings below (tax year, layer, placeholder, secondary, suspend query) are
+		/// taken from the source.
 		/// </summary>
 		public override void Assign(RepositoryItem item)
 		{
@@ -65,6 +66,7 @@ namespace RalbeRio.Firm.UI
 				LayerId = source.LayerId;
 				AllowPlaceholder = source.AllowPlaceholder;
 				SecondaryAccount = source.SecondaryAccount;
+				SuspendQuery = source.SuspendQuery;
 			}
 			finally
 			{
