@@ -267,8 +267,8 @@ namespace RalbeRio.Firm.UI
 		/// <summary>Szerkesztő tulajdonosa ez a cella</summary>
 		private Boolean OwnsEditingEditBox(Int32 rowIndex)
 		{
-			// A shared cell (-1) never owns the editor. Otherwise only the row number is compared,
-			// since the grid has one editing control at a time.
+			// A shared cell (-1) never owns the editor. Otherwise the row number and the current
+			// cell's column are compared, since the grid has one editing control at a time.
 			if ((rowIndex == -1) || (DataGridView == null))
 			{
 				return false;
