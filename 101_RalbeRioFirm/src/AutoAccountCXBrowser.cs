@@ -326,6 +326,7 @@ namespace RalbeRio.Firm
 					int eventTypeId = (trow as AutoAccountBrowserDataSet.AutoAccountRow).EventTypeId;
 					//A kurzort a rekordra állítjuk, és meghívjuk a dialógust.
 					mainGridView.FocusedRowHandle = rowHandle;
+					EventTypeId = eventTypeId;
 					recResult = InvokeDetailDialog(taxYearId, eventTypeId);
 				}
 				//Léptetjük a rekord indexét

@@ -281,6 +281,7 @@ namespace RalbeRio.Firm.UI
                     var rowTaxYearId = row.TaxYearId;
                     var rowEventTypeId = row.EventTypeId;
                     mainGridView.FocusedRowHandle = rowHandle;
+                    EventTypeId = rowEventTypeId;
                     // Other results, such as Deleted or OutDated, continue with the next row.
                     // Because of the refill, the next visible index is computed against the new
                     // row set.

@@ -218,6 +218,7 @@ namespace RalbeRio.Firm.UI {
                 if (rw != null) {
                     int id = rw.Id;
                     mainGridView.FocusedRowHandle = rowHandle; // Látszódjon mely sorra fut az eljárás.
+                    Id = id;
                     result = InvokeDetailDialog(id);
                 }
                 itemHandle = mainGridView.GetNextVisibleRow(itemHandle);

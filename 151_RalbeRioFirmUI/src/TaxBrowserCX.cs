@@ -280,6 +280,7 @@ namespace RalbeRio.Firm.UI
           int id = (dataRow as TaxBrowserDataSet.TaxRow).Id;
           // Focuses the row first so the grid shows which record is open in the dialog.
           mainGridView.FocusedRowHandle = rowHandle;
+          Id = id;
           result = InvokeDetailDialog(id);
         }
         // Steps by visible index, so rows hidden by the auto filter row are never opened.
