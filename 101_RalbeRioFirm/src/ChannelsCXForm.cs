@@ -85,15 +85,27 @@ namespace RalbeRio.Firm
 			// Validate first so the value still open in an editor is written to the dataset before
 			// saving.
 			Validate();	
+			// The row focused before saving becomes the picked channel; its place among the kept
+			// rows is noted first, as saving reloads the table. Id stays 0 when no row is focused,
+			// for example when the grid is empty.
+			int pos = -1;
+			DataRow xRow = mainGridView.GetFocusedDataRow();
+			if (xRow != null)
+			{
+				pos = 0;
+				foreach (DataRow r in channelDataSet.Channel.Rows)
+				{
+					if (r == xRow)
+						break;
+					if (r.RowState != DataRowState.Deleted)
+						pos++;
+				}
+			}
 			UpdateAll();
 			
 			Id = 0;
-			// Id stays 0 when no ChannelRow is focused, for example when the grid is empty.
-			DataRow xRow = mainGridView.GetFocusedDataRow();
-			if (xRow is ChannelsDataSet.ChannelRow)
-			{
-				Id = (xRow as ChannelsDataSet.ChannelRow).Id;
-			}
+			if (pos >= 0 && pos < channelDataSet.Channel.Rows.Count)
+				Id = ((ChannelsDataSet.ChannelRow)channelDataSet.Channel.Rows[pos]).Id;
 		}
 		
 		/// <summary>
