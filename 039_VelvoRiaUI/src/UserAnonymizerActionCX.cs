@@ -70,8 +70,8 @@ namespace VelvoRia.UI
     {
       object tem = userEdit.EditValue;
       int tempId;
-      // A null or non-integer selection is rejected before any licence or confirmation prompt.
-      if (tem is int) { tempId = (int)tem; }
+      // A null, zero or non-integer selection is rejected before any licence or confirmation prompt.
+      if (tem is int && (int)tem > 0) { tempId = (int)tem; }
       else { throw new NoNullAllowedException(); }
       Id = tempId;
 

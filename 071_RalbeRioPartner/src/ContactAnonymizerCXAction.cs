@@ -45,9 +45,9 @@ namespace RalbeRio.Partner {
         }
 
         protected override void OnValidate() {
-            // EditValue must be an int. Any other value, including an empty editor, throws before
-            // the license check or the confirmations run.
-            if(!(contactEdit.EditValue is int)) {
+            // EditValue must be a positive int. Any other value, including an empty editor, throws
+            // before the license check or the confirmations run.
+            if(!(contactEdit.EditValue is int) || (int)contactEdit.EditValue < 1) {
                 throw new NoNullAllowedException();
             }
             Id = (int)contactEdit.EditValue;

@@ -61,9 +61,9 @@ namespace RalbeRio.Partner
 
         protected override void OnValidate()
         {
-            // An empty or non-integer editor value fails validation before the licence is checked.
+            // An empty, zero or non-integer editor value fails validation before the licence is checked.
             object tmp = partnerEdit.EditValue;
-            if (tmp is int)
+            if (tmp is int && (int)tmp > 0)
             {
                 Id = (int)tmp;
             }

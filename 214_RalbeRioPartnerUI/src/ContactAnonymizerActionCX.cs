@@ -58,13 +58,13 @@ namespace RalbeRio.Partner.UI
         protected override void OnValidate()
         {
             int contactId;
-            if (contactEdit.EditValue is int i)
+            if (contactEdit.EditValue is int i && i > 0)
             {
                 contactId = i;
             }
             else
             {
-                // No contact is chosen, because the editor value is null or not an int.
+                // No contact is chosen, because the editor value is null or not a positive int.
                 throw new NoNullAllowedException();
             }
 

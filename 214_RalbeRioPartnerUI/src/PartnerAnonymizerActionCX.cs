@@ -67,8 +67,8 @@ namespace RalbeRio.Partner.UI
         {
             int partnerId;
             var tmp = this.partnerEdit.EditValue;
-            // An empty or non-int selection aborts before any licence check or confirmation.
-            if (tmp is int)
+            // An empty, zero or non-int selection aborts before any licence check or confirmation.
+            if (tmp is int && (int)tmp > 0)
             {
                 partnerId = (int)tmp;
             }

@@ -56,8 +56,8 @@ namespace QuaraTor.Partner
         {
             int id;
 
-            // A null or non-int editor value aborts validation.
-            if (partnerEdit.EditValue is int)
+            // A null, zero or non-int editor value aborts validation.
+            if (partnerEdit.EditValue is int && (int)partnerEdit.EditValue > 0)
                 id = (int)partnerEdit.EditValue;
             else
                 throw new NoNullAllowedException();
