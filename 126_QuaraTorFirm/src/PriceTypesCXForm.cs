@@ -42,7 +42,7 @@ namespace QuaraTor.Firm
         {
             // A lone row becomes the default by itself. Otherwise exactly one row must be the
             // default. An empty list or two defaults fails.
-            if (priceTypeDataSet.PriceType.Count == 1)
+            if (priceTypeDataSet.PriceType.Count == 1 && priceTypeDataSet.PriceType.Rows[0].RowState != DataRowState.Deleted)
                 ((PriceTypeDataSet.PriceTypeRow)priceTypeDataSet.PriceType.Rows[0]).IsDefault = true;
             else if (priceTypeDataSet.PriceType.Select("IsDefault = True").Length != 1)
                 throw new InvalidValueException(LocalText.DefaultValueMissing);
