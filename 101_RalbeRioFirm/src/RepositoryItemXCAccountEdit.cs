@@ -81,13 +81,14 @@ namespace RalbeRio.Firm
             {
                 base.Assign(item);
                 // The base settings are copied, then the lookup settings kept in mDataField (tax
-                // year, layer, placeholder, secondary) are taken from the source.
+                // year, layer, placeholder, secondary, suspend query) are taken from the source.
                 if (!(item is RepositoryItemXCAccountEdit source))
                     return;
                 TaxYearId = source.TaxYearId;
                 LayerId = source.LayerId;
                 AllowPlaceholder = source.AllowPlaceholder;
                 SecondaryAccount = source.SecondaryAccount;
+                SuspendQuery = source.SuspendQuery;
             }
             finally
             {
