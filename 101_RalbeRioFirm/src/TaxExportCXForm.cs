@@ -175,7 +175,9 @@ namespace RalbeRio.Firm
         protected override void OnValidate()
         {
             // Current rows only, so deleted rows are not checked. Each row's error is cleared
-            // first, so a corrected row loses its old message.
+            // first, so a corrected row loses its old message, and a deleted row drops its old one.
+            foreach (DataRow deletedRow in taxExportDataSet.TaxExport.Select(null, null, DataViewRowState.Deleted))
+                deletedRow.RowError = string.Empty;
             foreach (TaxExportDataSet.TaxExportRow taxExportRow in taxExportDataSet.TaxExport.Select(null, null, DataViewRowState.CurrentRows))
             {
                 taxExportRow.RowError = string.Empty;

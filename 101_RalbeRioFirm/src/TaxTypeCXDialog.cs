@@ -210,7 +210,10 @@ namespace RalbeRio.Firm
                 row.SetOutputAccountId2Null();
             }
 
-            // CurrentRows leaves out deleted rows, so they are not checked.
+            // CurrentRows leaves out deleted rows, so they are not checked; they only drop their old
+            // error.
+            foreach (DataRow deletedRow in taxTypeDataSet.TaxExport.Select(null, null, DataViewRowState.Deleted))
+                deletedRow.RowError = string.Empty;
             TaxTypeDataSet.TaxExportRow[] taxExportRows = (TaxTypeDataSet.TaxExportRow[]) taxTypeDataSet.TaxExport.Select(null, null, DataViewRowState.CurrentRows);
             foreach (TaxTypeDataSet.TaxExportRow taxExportRow in taxExportRows) {
                 taxExportRow.RowError = string.Empty;

@@ -243,7 +243,10 @@ namespace RalbeRio.Firm.UI
                 if (!row.IsOutputAccountId2Null())
                     row.SetOutputAccountId2Null();
 
-            // CurrentRows leaves out deleted rows, which are not checked.
+            // CurrentRows leaves out deleted rows, which are not checked; they only drop their old
+            // error.
+            foreach (DataRow deletedRow in taxTypeDataSet.TaxExport.Select(null, null, DataViewRowState.Deleted))
+                deletedRow.RowError = string.Empty;
             foreach (TaxTypeDataSet.TaxExportRow taxExportRow in taxTypeDataSet.TaxExport.Select(null, null, DataViewRowState.CurrentRows))
             {
                 // Clears errors from earlier validation runs so rows that were corrected do not

@@ -147,6 +147,8 @@ namespace RalbeRio.Firm.UI {
                 taxTypeRow.SetOutputAccountId2Null();
 
             //TaxExport
+            foreach( DataRow deletedRow in taxTypeDataSet.TaxExport.Select(null, null, DataViewRowState.Deleted) )
+                deletedRow.RowError = string.Empty; // deleted rows are not checked, so they drop their old error
             foreach( TaxTypeDataSet.TaxExportRow tr in taxTypeDataSet.TaxExport.Select(null, null, DataViewRowState.CurrentRows).Cast<TaxTypeDataSet.TaxExportRow>() ) {
                 tr.RowError = string.Empty;
                 // Only the first character of the column text counts; null and empty both become

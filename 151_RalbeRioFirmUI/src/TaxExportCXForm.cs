@@ -198,7 +198,10 @@ namespace RalbeRio.Firm.UI
         protected override void OnValidate()
         {
             // Every current row is checked, not only the filtered year, so rows with errors are
-            // found in years that are not on screen.
+            // found in years that are not on screen. Deleted rows are not checked and drop their old
+            // error.
+            foreach (DataRow deletedRow in taxExportDataSet.TaxExport.Select(null, null, DataViewRowState.Deleted))
+                deletedRow.RowError = null;
             foreach (TaxExportDataSet.TaxExportRow r in taxExportDataSet.TaxExport.Select(null, null, DataViewRowState.CurrentRows))
             {
                 r.RowError = null;

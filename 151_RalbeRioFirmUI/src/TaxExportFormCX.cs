@@ -144,6 +144,9 @@ namespace RalbeRio.Firm.UI {
         }
 
         protected override void OnValidate() {
+            // Deleted rows are not checked, so they drop their old error
+            foreach (DataRow deletedRow in this.taxExportDataSet.TaxExport.Select(null, null, DataViewRowState.Deleted))
+                deletedRow.RowError = null;
             // Check rows for TaxColumn and TaxColumn2 values
             foreach (TaxExportDataSet.TaxExportRow row in 
                 this.taxExportDataSet.TaxExport.Select(null, null, DataViewRowState.CurrentRows).Cast<TaxExportDataSet.TaxExportRow>().ToList()) {
