@@ -140,9 +140,8 @@ namespace RalbeRio.Firm
 			}
 			else {
 				// This is the highest CurrentCounter in InvoiceFile for the year, or 0 when there
-				// are none. Numbering settings and the year number are locked only when it is
-				// above 1.
-				this.mHasVoucher = this.GetVoucherCount(this.Id, this.Connection, null) > 1;
+				// are none. Numbering settings and the year number are locked once it is above 0.
+				this.mHasVoucher = this.GetVoucherCount(this.Id, this.Connection, null) > 0;
         this.mHasCurrencyRevaluation = this.HasCurrencyRevaluation(this.Id, this.Connection, null);
         if (this.mHasVoucher) {
           this.voucherGroup.Enabled = false;
