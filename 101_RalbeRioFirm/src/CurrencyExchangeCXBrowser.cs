@@ -358,6 +358,8 @@ namespace RalbeRio.Firm
 			browserGrid.SuspendLayout();
 			try
 			{
+				// Reading the key stores the focused row's key, which SetPrimaryKey refocuses after Refill.
+				_ = CurrencyExchangeKey;
 				Refill();
 				SetPrimaryKey();
 			}

@@ -328,6 +328,8 @@ namespace QuaraTor.Firm
 			this.browserGrid.SuspendLayout();
 			try
 			{
+				// Reading the key stores the focused row's key, which SetPrimaryKey refocuses after Refill.
+				_ = this.CurrencyExchangeKey;
 				this.Refill();
 				this.SetPrimaryKey();
 			}
