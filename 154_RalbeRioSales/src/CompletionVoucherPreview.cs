@@ -1006,7 +1006,7 @@ namespace RalbeRio.Sales
 								else
 								{
 									// Tetszőleges mennyiséség felírható, a tömeget osztani kell megfelelően a mennyiségi egységgel.
-									if ((decimal)productRows[0]["MassQty"] != 0)
+									if (productRows[0]["MassQty"] is decimal && (decimal)productRows[0]["MassQty"] != 0)
 									{
 										// Product masses are given per MassQty units, so they are
 										// scaled to the planned quantity. For example, NetMass 5
@@ -1436,7 +1436,7 @@ namespace RalbeRio.Sales
 
 					if (!dr.IsNull("MassQty") && !dr.IsNull("NetMass"))
 					{
-						decimal massQty = (decimal)dr["MassQty"];
+						decimal massQty = ((decimal)dr["MassQty"] != 0) ? (decimal)dr["MassQty"] : 1;
 						decimal netMass = (decimal)dr["NetMass"];
 						decimal quantity = completionItemRow.PlannedQuantity;
 
