@@ -252,7 +252,9 @@ namespace RalbeRio.Sales
 					return returnResult;
 				}
 			}
-			using (var dlg = new CompletionDialog(CompletionId))
+			using (var dlg = CompletionId > 0
+				? new CompletionDialog(CompletionId)
+				: new CompletionDialog(CompletionFileId, TemplateMode))
 			{
 				SetProperties(dlg);
 				// The stored timestamp is checked only for an existing voucher. A null timestamp
