@@ -262,9 +262,9 @@ namespace RalbeRio.Sales.UI.Completion
             
             if (modal)
             {
-                // The dialog is always built from CompletionId, even when it is 0. The timestamp
-                // check below runs only for an existing record (id > 0).
-                using (CompletionDialog dlg = new CompletionDialog(CompletionId))
+                // A new record (id 0) gets the file's new-voucher dialog. The timestamp check
+                // below runs only for an existing record (id > 0).
+                using (CompletionDialog dlg = CompletionId > 0 ? new CompletionDialog(CompletionId) : new CompletionDialog(this.CompletionFileId, TemplateMode))
             	{
 					this.SetProperties(dlg);
 					
@@ -301,7 +301,7 @@ namespace RalbeRio.Sales.UI.Completion
             }
             else
             {
-                CompletionDialog dlg = new CompletionDialog(CompletionId);
+                CompletionDialog dlg = CompletionId > 0 ? new CompletionDialog(CompletionId) : new CompletionDialog(this.CompletionFileId, TemplateMode);
             	this.SetProperties(dlg);
             	
             	// Validity check
