@@ -264,7 +264,7 @@ namespace RalbeRio.Sales
 					browserGrid.SuspendLayout();
 					Refill();
 					browserGrid.ResumeLayout(false);
-					SetPrimaryKey(colId, this.mOfferId);
+					SetPrimaryKey(colId, offerDialogHandler.OfferId);
 				}
 			}
 			else

@@ -251,8 +251,8 @@ namespace RalbeRio.Sales
                     Refill();
                     this.browserGrid.ResumeLayout(false);
 
-                    // After the reload, focus is restored to the row whose id is in mOrderId.
-                    SetPrimaryKey(colId, mOrderId);
+                    // After the reload, focus moves to the new order's row.
+                    SetPrimaryKey(colId, dialog.OrderId);
                 }
             }
             else
