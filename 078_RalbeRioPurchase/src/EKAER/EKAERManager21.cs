@@ -111,6 +111,7 @@ namespace RalbeRio.Purchase.EKAER
 			List<TradeCardItemType> items = new List<TradeCardItemType>();
 			foreach (PurchaseCompletionDataSet.PurchaseCompletionItemRow purchaseCompletionItemRow in purchaseCompletion.PurchaseCompletionDataSet.PurchaseCompletionItem)
 			{
+				if (!purchaseCompletionItemRow.IsStockIdNull() && purchaseCompletionItemRow.StockId != stockId) continue;
 				TradeCardItemType item = CreateDeliveryItem(purchaseCompletion.PurchaseCompletionRow.CompletionDate, taxYearExchangeType,
 					purchaseCompletionItemRow, tradeReason, purchaseCompletion.PurchaseCompletionRow.CurrencyId);
 
