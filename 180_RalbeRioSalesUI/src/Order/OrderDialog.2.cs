@@ -521,33 +521,40 @@ namespace RalbeRio.Sales.UI.Order
                 // Collector items are written into the copy before the plugin runs, so the plugin
                 // sees the current collector state.
                 UpdateCollectorItems(ods);
-                if (plugin.Process(this, ods, vads, aprs))
+                try
                 {
-                    // IsUpdating brackets Clear and Merge so handlers that check it can skip their
-                    // work while the tables are empty or being refilled.
-                    IsUpdating = true;
-                    orderDataSet.Clear();
-                    orderDataSet.Merge(ods);
-                    // Only the voucher address copy is merged back; dvads is passed to nothing and
-                    // merged nowhere.
-                    voucherAddress.VoucherAddressDataSet.Merge(vads);                    
-                    avatarProperty.AvatarPropertyDataSet.Merge(aprs);
-                    IsUpdating = false;
+                    if (plugin.Process(this, ods, vads, aprs))
+                    {
+                        // IsUpdating brackets Clear and Merge so handlers that check it can skip their
+                        // work while the tables are empty or being refilled.
+                        IsUpdating = true;
+                        orderDataSet.Clear();
+                        orderDataSet.Merge(ods);
+                        // Only the voucher address copy is merged back; dvads is passed to nothing and
+                        // merged nowhere.
+                        voucherAddress.VoucherAddressDataSet.Merge(vads);                    
+                        avatarProperty.AvatarPropertyDataSet.Merge(aprs);
+                        IsUpdating = false;
+                    }
                 }
-                orderItemScheduleBindingSource.RaiseListChangedEvents = true;
-                orderItemScheduleBindingSource.ResetBindings(false);
-                orderItemBindingSource.RaiseListChangedEvents = true;
-                orderItemBindingSource.ResetBindings(false);
-                orderBindingSource.RaiseListChangedEvents = true;
-                orderBindingSource.ResetBindings(false);
-                reportBindingSource.RaiseListChangedEvents = true;
-                reportBindingSource.ResetBindings(false);
-                voucherAddress.RaiseListChangedEvents(true);
-                voucherAddress.ResetBinding();
-                voucherAddress.RefreshVoucherAddressClientNo();
-                deliveryVoucherAddress.RaiseListChangedEvents(true);
-                deliveryVoucherAddress.ResetBinding();
-                deliveryVoucherAddress.RefreshVoucherAddressClientNo();
+                finally
+                {
+                    IsUpdating = false;
+                    orderItemScheduleBindingSource.RaiseListChangedEvents = true;
+                    orderItemScheduleBindingSource.ResetBindings(false);
+                    orderItemBindingSource.RaiseListChangedEvents = true;
+                    orderItemBindingSource.ResetBindings(false);
+                    orderBindingSource.RaiseListChangedEvents = true;
+                    orderBindingSource.ResetBindings(false);
+                    reportBindingSource.RaiseListChangedEvents = true;
+                    reportBindingSource.ResetBindings(false);
+                    voucherAddress.RaiseListChangedEvents(true);
+                    voucherAddress.ResetBinding();
+                    voucherAddress.RefreshVoucherAddressClientNo();
+                    deliveryVoucherAddress.RaiseListChangedEvents(true);
+                    deliveryVoucherAddress.ResetBinding();
+                    deliveryVoucherAddress.RefreshVoucherAddressClientNo();
+                }
 
                 // Assigning IsDiscountPercent to itself marks each current item row as changed,
                 // which fires RowChanged for the imported rows.
