@@ -463,7 +463,7 @@ namespace RalbeRio.Sales
                 .GroupBy(dr => dr[workDataSet.OfferItem.OfferVersionGroupIdColumn])
                 .Select(drgroup => drgroup);
 
-            // With no qualifying items the group cells keep their previous values.
+            // With no qualifying items the group cells are set to zero.
             if (ovgGroup.Any())
             {
                 foreach (IGrouping<object, DataRow> group in ovgGroup)
@@ -525,6 +525,18 @@ namespace RalbeRio.Sales
                             groupBrowser.CurrentRow.Cells[totalOVGColumn.Index].Value = DBNull.Value;
                     }
                 }
+            }
+            else
+            {
+                groupBrowser.CurrentRow.Cells[baseAmountOVGColumn.Index].Value = 0m;
+                groupBrowser.CurrentRow.Cells[baseTaxOVGColumn.Index].Value = 0m;
+                groupBrowser.CurrentRow.Cells[baseTotalOVGColumn.Index].Value = 0m;
+                groupBrowser.CurrentRow.Cells[offAmountOVGColumn.Index].Value = 0m;
+                groupBrowser.CurrentRow.Cells[offTaxOVGColumn.Index].Value = 0m;
+                groupBrowser.CurrentRow.Cells[offTotalOVGColumn.Index].Value = 0m;
+                groupBrowser.CurrentRow.Cells[amountOVGColumn.Index].Value = 0m;
+                groupBrowser.CurrentRow.Cells[taxOVGColumn.Index].Value = 0m;
+                groupBrowser.CurrentRow.Cells[totalOVGColumn.Index].Value = 0m;
             }
 
             // The mode checkbox is counted over all groups: gross or net mode can change only
