@@ -392,6 +392,7 @@ namespace RalbeRio.Sales.UI.Offer
             SqlConnection conn = Connection;
             conn.Open();
             SqlTransaction trans = conn.BeginTransaction();
+            bool committed = false;
             try
             {
                 // Every save below shares one connection and transaction, so the offer, avatar
@@ -420,6 +421,7 @@ namespace RalbeRio.Sales.UI.Offer
                 // The commit happens before AcceptChanges and before the CommitSave calls, so on a
                 // rollback the rows keep their pending state and the user can save again.
                 trans.Commit();
+                committed = true;
                 da = null;
                 updDs.AcceptChanges();
 
@@ -447,7 +449,7 @@ namespace RalbeRio.Sales.UI.Offer
             }
             catch
             {
-                trans.Rollback();
+                if (!committed) trans.Rollback();
                 throw;
             }
             finally
