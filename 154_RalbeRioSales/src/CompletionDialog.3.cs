@@ -323,6 +323,7 @@ namespace RalbeRio.Sales
             SqlConnection sqlConnection = Connection;
             sqlConnection.Open();
             SqlTransaction sqlTransaction = sqlConnection.BeginTransaction();
+            bool committed = false;
             try
             {
                 Completion completion = new Completion(ds_new, voucherAddress.VoucherAddressDataSet, true, sqlConnection, sqlTransaction);
@@ -331,6 +332,7 @@ namespace RalbeRio.Sales
                 // The bound dataset is refilled from the copy only after a successful commit. The
                 // copy is what the save wrote to.
                 sqlTransaction.Commit();
+                committed = true;
 
                 //refill dataset
                 completion = null;
@@ -339,7 +341,7 @@ namespace RalbeRio.Sales
             }
             catch (System.Exception ex)
             {
-                sqlTransaction.Rollback();
+                if (!committed) sqlTransaction.Rollback();
                 throw ex;
             }
             finally
@@ -351,6 +353,7 @@ namespace RalbeRio.Sales
             sqlConnection = Connection;
             sqlConnection.Open();
             sqlTransaction = sqlConnection.BeginTransaction();
+            committed = false;
             // This second transaction runs only after the first commit, so the completion itself
             // stays saved if anything below rolls back. Attachments, properties, addresses,
             // collectors, tasks and event logs are keyed by the AvatarId of the row that was just
@@ -387,6 +390,7 @@ namespace RalbeRio.Sales
                 completion.SetOrderCompletionStatus();
 
                 sqlTransaction.Commit();
+                committed = true;
 
                 completion = null;
 
@@ -410,6 +414,7 @@ namespace RalbeRio.Sales
                 // Only the address controls are restored, from the snapshots taken before saving.
                 // The completion dataset already holds the result of the first commit and is left
                 // as it is.
+                if (committed) throw ex;
                 sqlTransaction.Rollback();
                 ds_new = null;
 

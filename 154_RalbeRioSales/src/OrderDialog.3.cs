@@ -367,6 +367,7 @@ using RalbeRio.Product.UI;
             connection = Connection;
             connection.Open();
             transaction = connection.BeginTransaction();
+            bool committed = false;
 
             try
             {
@@ -393,6 +394,7 @@ using RalbeRio.Product.UI;
                 order = null;
 
                 transaction.Commit();
+                committed = true;
                 // This runs after the commit, so the merged rows arrive unchanged and HasChanges
                 // on orderDataSet reports false afterwards.
                 saveDataSet.AcceptChanges();
@@ -410,7 +412,7 @@ using RalbeRio.Product.UI;
             }
             catch (Exception e)
             {
-                transaction.Rollback();
+                if (!committed) transaction.Rollback();
                 throw e;
             }
             finally 
@@ -426,6 +428,7 @@ using RalbeRio.Product.UI;
                 connection = Connection;
                 connection.Open();
                 transaction = connection.BeginTransaction();
+                committed = false;
 
                 try
                 {
@@ -437,6 +440,7 @@ using RalbeRio.Product.UI;
                     order = null;
 
                     transaction.Commit();
+                    committed = true;
                     saveDataSet.AcceptChanges();
                     orderDataSet.Clear();
                     orderDataSet.Merge(saveDataSet);
@@ -444,7 +448,7 @@ using RalbeRio.Product.UI;
                 }
                 catch (Exception e)
                 {
-                    transaction.Rollback();
+                    if (!committed) transaction.Rollback();
                     throw e;
                 }
                 finally

@@ -67,6 +67,7 @@ namespace RalbeRio.Sales.UI.Completion
             SqlConnection connection = this.Connection;
             connection.Open();
             SqlTransaction transaction = connection.BeginTransaction();
+            bool committed = false;
 
             // Lets the child controls mark their own changes as saved. It runs only after a
             // commit, and only once per save: after the first commit for non-delivery types, after
@@ -117,6 +118,7 @@ namespace RalbeRio.Sales.UI.Completion
                 if (!isPrintVoucherWenSaveSS)
                 {
                     transaction.Commit();
+                    committed = true;
 
                     this.completionDataSet.Clear();
                     this.completionDataSet.Merge(workDataSet);
@@ -127,7 +129,7 @@ namespace RalbeRio.Sales.UI.Completion
             }
             catch
             {
-                transaction.Rollback();
+                if (!committed) transaction.Rollback();
                 // In delivery-note mode the finally block leaves the connection open for the
                 // second phase, so it has to be closed here on failure.
                 if (isPrintVoucherWenSaveSS)
@@ -151,6 +153,7 @@ namespace RalbeRio.Sales.UI.Completion
                 connection = this.Connection;
                 connection.Open();
                 transaction = connection.BeginTransaction();
+                committed = false;
             }
             try
             {
@@ -185,6 +188,7 @@ namespace RalbeRio.Sales.UI.Completion
                 completion.SetOrderCompletionStatus();
 
                 transaction.Commit();
+                committed = true;
                 completion = null;
 
                 // AcceptChanges comes before the merge, so the bound dataset receives unchanged
@@ -200,7 +204,7 @@ namespace RalbeRio.Sales.UI.Completion
             }
             catch
             {
-                transaction.Rollback();
+                if (!committed) transaction.Rollback();
                 workDataSet = null;
                 throw;
             }

@@ -223,6 +223,7 @@ namespace RalbeRio.Sales.UI.Completion
             SqlConnection connection = Connection;
             connection.Open();
             SqlTransaction transaction = connection.BeginTransaction();
+            bool committed = false;
             try 
             {
                 CompletionFile completionFile = CompletionFile.Load(completionFileDataSet, connection,
@@ -231,6 +232,7 @@ namespace RalbeRio.Sales.UI.Completion
 	            completionFile.Save();
 	            
 	            transaction.Commit();
+	            committed = true;
 
 	            // Changes are accepted only after the commit; accepting them first would lose the
 	            // pending rows if Commit threw.
@@ -253,7 +255,7 @@ namespace RalbeRio.Sales.UI.Completion
 	        {
 		        // Any failure rolls back and rethrows so the caller sees the error; the connection
 		        // is closed either way.
-		        transaction.Rollback();
+		        if (!committed) transaction.Rollback();
                 throw;
             }
             finally 

@@ -258,6 +258,7 @@ namespace RalbeRio.Sales.UI.Completion
             SqlConnection cn = Connection;
             cn.Open();
             SqlTransaction transaction = cn.BeginTransaction();
+            bool committed = false;
 
             try
             {
@@ -267,6 +268,7 @@ namespace RalbeRio.Sales.UI.Completion
 
 
                 transaction.Commit();
+                committed = true;
                 // AcceptChanges runs only after Commit, so the rows stay marked as changed if the
                 // commit throws.
                 workingDataSet.AcceptChanges();
@@ -287,7 +289,7 @@ namespace RalbeRio.Sales.UI.Completion
             {
                 // Every failure rolls back the transaction and is rethrown, so the caller keeps
                 // the dialog open.
-                transaction.Rollback();
+                if (!committed) transaction.Rollback();
                 throw;
             }
             finally
