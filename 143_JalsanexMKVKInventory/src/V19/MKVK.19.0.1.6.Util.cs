@@ -133,11 +133,10 @@ namespace Jalsanex.MKVK.Inventory.V19
 		[XmlText]
         public string ValueString
         {
-            // Goes through double, so a decimal with more than about 15 to 17 significant digits
-            // loses precision, and trailing zeros are dropped (2.500m is written as 2.5); very
-            // large or small values may use exponent form such as 1E+20.
-            get { return Convert.ToDouble(Value).ToString("G", System.Globalization.CultureInfo.InvariantCulture); }
-            // NumberStyles.Float accepts exponent forms, matching what the getter can write.
+            // Written from the decimal itself with all its significant digits; trailing zeros are
+            // dropped (2.500m is written as 2.5) and no exponent form is used.
+            get { return Value.ToString("0.############################", System.Globalization.CultureInfo.InvariantCulture); }
+            // NumberStyles.Float also accepts exponent forms.
             set { decimal newValue; if (decimal.TryParse(value, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out newValue)) Value = newValue; }
         }
 
