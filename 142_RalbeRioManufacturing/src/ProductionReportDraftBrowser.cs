@@ -559,6 +559,7 @@ namespace RalbeRio.Manufacturing
 
     private void Browser_RecRefreshCommand(object sender, EventArgs e)
     {
+      mId = Id;
       Browser.SuspendLayout();
       try
       {
