@@ -626,11 +626,10 @@ namespace Jalsanex.Eldavo
                     Id = 0;
                     browserGrid.ResumeLayout(false);
                     break;
-                // mId still holds the Id captured before the dialog opened, so the edited record
-                // is refocused.
                 case RecResults.Success:
                     browserGrid.SuspendLayout();
                     Refill();
+                    Id = id;
                     SetPrimaryKey(colId, mId);
                     browserGrid.ResumeLayout(false);
                     break;
