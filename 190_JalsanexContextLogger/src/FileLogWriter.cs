@@ -84,7 +84,7 @@ namespace Jalsanex.Context.Logger {
 			mStream.Write(entry.FormatTag());
 			// message (each non-blank line prefixed with "\t")
 			var lines = entry.Message.Split(new string[]{ "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
-			if (lines.Length != 0) {
+			if (Array.Exists(lines, l => !string.IsNullOrWhiteSpace(l))) {
 				for (int ix = 0; ix < lines.Length; ix += 1) {
 					if (!string.IsNullOrWhiteSpace(lines[ix])) {
 						mStream.Write('\t');

@@ -160,9 +160,7 @@ namespace Jalsanex.Context.Logger {
 			for (int ixRow = 0; ixRow < table.Rows.Count; ixRow += 1) {
 				DataRow row = table.Rows[ixRow];
 				sb.Append('\t', level);
-				// The index is written after prefixChars - 1 literal spaces, because spaces in a
-				// custom numeric format are copied as they are.
-				sb.Append((ixRow).ToString(new string(' ', prefixChars - 1) + "0") + " | ");
+				sb.Append((ixRow).ToString().PadLeft(prefixChars) + " | ");
 				for (int ixColumn = 0; ixColumn < table.Columns.Count; ixColumn += 1) {
 					sb.Append(rowStrings[ixRow, ixColumn]);
 					sb.Append(' ', columWidth[ixColumn] - rowStrings[ixRow, ixColumn].Length);

@@ -184,6 +184,11 @@ namespace Jalsanex.Context.Logger {
 					foundAny = false;
 				}
 			}
+			LogEntry remaining;
+			while (mEntries.TryDequeue(out remaining)) {
+				remaining.ProcessObject();
+				WorkerWrite(remaining);
+			}
 			WorkerEnd();
 		}
 	}
