@@ -359,6 +359,7 @@ namespace RalbeRio.Stock
             Browser.SuspendLayout();
             try
             {
+                mId = Id;
                 Refill();
                 SetPrimaryKey();
             }

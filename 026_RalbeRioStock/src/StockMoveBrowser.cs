@@ -1553,6 +1553,7 @@ namespace RalbeRio.Stock
 			Browser.SuspendLayout();
 			try
 			{
+				mId = Id;
 				Refill();
 				SetPrimaryKey();
 			}

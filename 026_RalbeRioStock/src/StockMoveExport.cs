@@ -412,6 +412,7 @@ namespace RalbeRio.Stock
 
         private void Browser_RecRefreshCommand(object sender, EventArgs e)
         {
+            mId = Id;
             Refill();
         }
 

@@ -830,6 +830,7 @@ namespace RalbeRio.Product
       Browser.SuspendLayout();
       try
       {
+        mId = Id;
         Refill();
         SetPrimaryKey();
       }

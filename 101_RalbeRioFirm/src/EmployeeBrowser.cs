@@ -365,6 +365,7 @@ namespace RalbeRio.Firm
 			Browser.SuspendLayout();
 			try
 			{
+				this.mId = this.Id;
 				this.Refill();
 				this.SetPrimaryKey();
 			}

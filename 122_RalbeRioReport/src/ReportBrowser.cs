@@ -244,6 +244,7 @@ namespace RalbeRio.Report
 		private void Browser_RecRefreshCommand(object sender, EventArgs e)
 		{
 			Browser.SuspendLayout();
+			mId = Id;
 			Refill();
 			SetPrimaryKey();
 			Browser.ResumeLayout();

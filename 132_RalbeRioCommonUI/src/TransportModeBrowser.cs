@@ -399,6 +399,7 @@ namespace RalbeRio.Common.UI
 			Browser.SuspendLayout();
 			try
 			{
+				mId = Id;
 				Refill();
 				SetPrimaryKey();
 			}

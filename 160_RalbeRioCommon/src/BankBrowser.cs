@@ -269,6 +269,7 @@ namespace RalbeRio.Common {
         private void Browser_RecRefreshCommand(object sender, System.EventArgs e) {
             Browser.SuspendLayout();
             try {
+                mId = Id;
                 Refill();
                 SetPrimaryKey();
             } finally {

@@ -360,6 +360,7 @@ namespace RalbeRio.Intrastat
 			Browser.SuspendLayout();
 			try
 			{
+				mId = Id;
 				Refill();
 				SetPrimaryKey();
 			}

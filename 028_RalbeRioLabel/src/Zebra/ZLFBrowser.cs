@@ -153,6 +153,7 @@ namespace RalbeRio.Label.Zebra
             browser.SuspendLayout();
             try
             {
+                mId = Id;
                 Refill();
                 SetPrimaryKey();
             }

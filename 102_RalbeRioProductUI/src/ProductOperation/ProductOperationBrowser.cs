@@ -495,7 +495,7 @@ namespace RalbeRio.Product.UI.ProductOperation {
 
 		private void Browser_RecRefreshCommand( object sender, EventArgs e ) {
 			SuspendLayout();
-			try { Refill(); SetPrimaryKey(); }
+			try { mId = Id; Refill(); SetPrimaryKey(); }
 			finally { ResumeLayout( false ); }
 		}
 

@@ -359,6 +359,7 @@ namespace RalbeRio.Stock.UI.Inventory {
         private void Browser_RecRefreshCommand (object sender, EventArgs e) {
             browser.SuspendLayout(); // browser graphics off 
             try {
+                mId = Id;
                 Refill();
                 SetPrimaryKey();
             } finally {

@@ -471,6 +471,7 @@ namespace RalbeRio.Ledger.UI.Maintenance.Opening
             Browser.SuspendLayout();
             try
             {
+                mId = Id;
                 Refill();
                 SetPrimaryKey();
             }

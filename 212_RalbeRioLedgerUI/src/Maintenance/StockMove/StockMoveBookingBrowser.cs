@@ -228,6 +228,7 @@ namespace RalbeRio.Ledger.UI.Maintenance.StockMove
             Browser.SuspendLayout();
             try
             {
+                mId = Id;
                 Refill();
                 // Restores the selection by the stored id after reloading, since the fill clears
                 // the table first.
