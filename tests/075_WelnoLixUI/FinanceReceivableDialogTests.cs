@@ -132,5 +132,15 @@ namespace Tests.WelnoLixUI
 			Assert.Equal(502, relation.ToAvatarId);
 			Assert.Equal("Bridge, W-2", relation.Name);
 		}
+
+		[Fact]
+		public void AnItemCopiedFromAStoredReceivableKeepsItsParallelAccount()
+		{
+			var item = new RalbeRio.Finance.Receivable.FinanceReceivableItemRow { FinanceReceivableId = 1, ParallelAccountId = 7 };
+			FinanceReceivableDataSet.FinanceReceivableItemRow row = new FinanceReceivableDataSet().FinanceReceivableItem.NewFinanceReceivableItemRow();
+
+			Assert.True(item.FillDataRow(row, false));
+			Assert.Equal(7, row.ParallelAccountId);
+		}
 	}
 }

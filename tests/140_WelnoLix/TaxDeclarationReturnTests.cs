@@ -279,6 +279,44 @@ namespace Tests.WelnoLix
             Assert.Equal(700m, item.Amount);
         }
 
+        [Fact]
+        public void Return2665NamesTheSuffixedSteelPipeCode()
+        {
+            // The builder reads two system settings when it is made; with none read yet they come out empty.
+            FieldInfo profileValues = typeof(SystemProfile).GetField("mValues", BindingFlags.Static | BindingFlags.NonPublic);
+            if (profileValues.GetValue(null) == null) profileValues.SetValue(null, new System.Collections.Generic.Dictionary<string, string>(StringComparer.OrdinalIgnoreCase));
+            var value = new TaxDeclarationValue();
+            value.BAFReceivables.Add(new BAFReceivable { VATRegNo = "87654321", CN = "7304-ből", Mass = 120m, TaxCurrencyAmount = 27000m });
+            var builder = new TaxDeclarationBuilder2665(Firm(true), value, Settings());
+
+            builder.Build();
+
+            Assert.Equal("Varrat nélküli cső és üreges profil vasból vagy nem ötvözött acé...", builder.MainForm.GetField("0L0001C0001CA").Value);
+            Assert.Equal("7304-ből", builder.MainForm.GetField("0L0001C0001DA").Value);
+        }
+
+        [Fact]
+        public void Return2065ListsADepositOnlyPayableOnThePartnerSheet()
+        {
+            FieldInfo profileValues = typeof(SystemProfile).GetField("mValues", BindingFlags.Static | BindingFlags.NonPublic);
+            if (profileValues.GetValue(null) == null) profileValues.SetValue(null, new System.Collections.Generic.Dictionary<string, string>(StringComparer.OrdinalIgnoreCase));
+            var data = new TaxDeclarationActionDataSet { EnforceConstraints = false };
+            var payable = data.TaxDeclarationPayable.NewTaxDeclarationPayableRow();
+            payable.PartnerName = "Beta Kft.";
+            payable.VATRegNo = "87654321-2-41";
+            payable.VoucherNum = "E-1";
+            payable.DepositAmount = 50000m;
+            payable.Tax = 0m;
+            payable.CompletionDate = new DateTime(2024, 1, 10);
+            data.TaxDeclarationPayable.AddTaxDeclarationPayableRow(payable);
+            var builder = new TaxDeclarationBuilder2065(Firm(true), data, Settings());
+
+            builder.Build();
+
+            TaxDeclaration2065Form sheet = Assert.Single(builder.TaxDeclaration.Forms, f => f.Info.Id == "2065M");
+            Assert.Equal(new[] { "E-1", "E-1" }, sheet.Fields.Where(f => f.Id.StartsWith("0B") && f.Id.EndsWith("AA")).Select(f => f.Value));
+        }
+
         private static void AddPayable(GroupTaxDeclarationActionDataSet data, string partnerName, string voucherNum)
         {
             var row = data.GroupTaxDeclarationPayable.NewGroupTaxDeclarationPayableRow();

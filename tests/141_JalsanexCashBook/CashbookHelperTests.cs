@@ -40,6 +40,16 @@ namespace Tests.CashBook
         }
 
         [Fact]
+        public void SetInvoiceTypeAsFinancePayable_TurnsAnIncomeEntryIntoExpense()
+        {
+            var xml = InvoiceXml.Replace("</invoiceDetail>",
+                "<additionalInvoiceData><dataName>INVOICE_TYPE</dataName><dataDescription>x</dataDescription><dataValue>income</dataValue></additionalInvoiceData></invoiceDetail>");
+            xml = CashbookOsaXmlHelper.SetInvoiceTypeAsFinancePayable(xml);
+            Assert.Equal(new[] { "expense" }, Values(xml, "INVOICE_TYPE"));
+            Assert.Empty(Values(xml, "C00010_INVOICE_TYPE"));
+        }
+
+        [Fact]
         public void XmlHelpers_RejectEmptyXml_AndXmlWithoutInvoiceDetail()
         {
             Assert.Throws<ArgumentException>(() => CashbookOsaXmlHelper.SetInvoiceWorkNumber(" ", "1"));

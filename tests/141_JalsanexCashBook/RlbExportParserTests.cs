@@ -86,5 +86,14 @@ namespace Tests.CashBook
             Assert.Null(invoice.CbId);
             Assert.Null(invoice.CbNettoOsszeg);
         }
+
+        [Fact]
+        public void Parse_ReadsAmountsWrittenWithADecimalComma()
+        {
+            var csv = Header + "\n" + Row((0, "VF"), (15, "388,5"), (29, "1000,50"));
+            var invoice = Assert.Single(new CashBookRlbExportParserService().Parse(csv));
+            Assert.Equal(388.5m, invoice.Arfolyam);
+            Assert.Equal(1000.50m, invoice.CbNettoOsszeg);
+        }
     }
 }

@@ -91,6 +91,14 @@ namespace Tests.NotificationLogging
 		}
 
 		[Fact]
+		public void ArrayPropertyIsExpandedWithItsValuesBelowTheProperty()
+		{
+			var entry = Entry(LogLevel.Info, "Codes", new { Codes = new[] { 7, 8 } });
+			entry.ProcessObject();
+			Assert.Contains("Codes: \r\n\t[0] : 7\r\n\t[1] : 8\r\n", entry.Message.Replace(Environment.NewLine, "\r\n"));
+		}
+
+		[Fact]
 		public void XmlTimeSpanReadsIsoDurationsAndRejectsOthers()
 		{
 			var span = new XmlTimeSpan { Value = "PT1M30S" };

@@ -70,5 +70,18 @@ namespace Tests.RalbeRioFirmUI
 				Assert.False(ok.HasErrors);
 			}
 		}
+
+		[Fact]
+		public void DeletedFaultyRow_NoLongerStopsTheSave()
+		{
+			using (var form = new TaxExportFormCX())
+			{
+				var row = Row(form, null, null, "c");
+				row.Table.AcceptChanges();
+				Assert.Throws<InvalidValueException>(() => Validate(form));
+				row.Delete();
+				Validate(form);
+			}
+		}
 	}
 }

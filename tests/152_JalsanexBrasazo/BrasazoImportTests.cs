@@ -53,6 +53,26 @@ namespace Tests.Brasazo
         }
 
         [Fact]
+        public void RawMaterialFileKeepsOneDocumentWhenAReferenceComesBack()
+        {
+            if ((Jalsanex.Profile.ClientProfile.UILanguageId ?? "").Length < 2) Jalsanex.Profile.ClientProfile.UILanguageId = "en-US";
+            string path = Path.GetTempFileName();
+            File.WriteAllLines(path, new[] {
+                Tabbed("2026.01.05", "SZ-1", "P01", "A100", "2", "10.5"),
+                Tabbed("2026.01.06", "SZ-2", "", "A100", "1", "7"),
+                Tabbed("2026.01.05", "SZ-1", "P01", "A200", "3", "1") }, Encoding.GetEncoding(1250));
+            using (var form = new CommodityImportAction())
+            {
+                LoadFile(form, path);
+                var data = Field<CommodityImportActionDataSet>(form, "commodityImportActionDataSet");
+
+                Assert.Equal(2, data.StockMoveImport.Count);
+                Assert.Equal(2, data.StockMoveImport[0].GetChildRows("StockMoveImport_MoveImport").Length);
+            }
+            File.Delete(path);
+        }
+
+        [Fact]
         public void RecipeFileReadsFixedColumnsAndSkipsShortLines()
         {
             if ((Jalsanex.Profile.ClientProfile.UILanguageId ?? "").Length < 2) Jalsanex.Profile.ClientProfile.UILanguageId = "en-US";

@@ -75,6 +75,15 @@ namespace Tests.RalbeRioSales
         }
 
         [Fact]
+        public void ACommaDecimalMarkIsReadAsTheDecimalPoint()
+        {
+            EdiOrder order = new RalbeRio.Sales.EDI.EANCOM.Lidl.LidlOrdersReader().Parse(Orders.Replace("12.5", "12,5").Replace("3.25", "3,25"));
+
+            Assert.Equal(12.5m, order.Lines[0].OrderedQuantity);
+            Assert.Equal(3.25m, order.Lines[0].UnitPrice);
+        }
+
+        [Fact]
         public void AnEmptyTextOrAMissingPathIsRefused()
         {
             Assert.Throws<ArgumentException>(() => new RalbeRio.Sales.EDI.EANCOM.ALDI.AldiOrdersReader().Parse("  "));
