@@ -161,6 +161,7 @@ namespace RalbeRio.Firm.UI {
 				if (dataRow is TaxBrowserDataSet.TaxRow) {
 					int taxId = (dataRow as TaxBrowserDataSet.TaxRow).Id;
 					mainGridView.FocusedRowHandle = rowHandle;
+					Id = taxId;
 					result = InvokeDetailDialog(taxId);
 				}
 				visibleIndex = mainGridView.GetNextVisibleRow(visibleIndex);
