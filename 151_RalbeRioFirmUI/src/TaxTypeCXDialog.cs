@@ -227,7 +227,10 @@ namespace RalbeRio.Firm.UI
             }
 
             // Only current rows are checked; deleted export rows are skipped. RowError is cleared
-            // first so that errors from an earlier attempt do not block this one.
+            // first so that errors from an earlier attempt do not block this one; a deleted row
+            // drops its old error too.
+            foreach (DataRow deletedRow in taxTypeDataSet.TaxExport.Select(null, null, DataViewRowState.Deleted))
+                deletedRow.RowError = string.Empty;
             foreach (TaxTypeDataSet.TaxExportRow row in taxTypeDataSet.TaxExport.Select(null, null, DataViewRowState.CurrentRows))
             {
                 row.RowError = string.Empty;
