@@ -583,33 +583,33 @@ namespace RalbeRio.Sales
 
                 try
                 {
-                    if (cip.Process(this, newDataSet, newVADataSet, newAPDataSet))
-                    {
-                        IsUpdating = true;
-                        // The form's data set is cleared and refilled wholesale from the plugin's
-                        // copy; IsUpdating is raised around this.
-                        completionDataSet.Clear();
-                        completionDataSet.Merge(newDataSet);
-                        voucherAddress.VoucherAddressDataSet.Merge(newVADataSet);
-                        avatarProperty.AvatarPropertyDataSet.Merge(newAPDataSet);
-                        IsUpdating = false;
-                    }
+                if (cip.Process(this, newDataSet, newVADataSet, newAPDataSet))
+                {
+                    IsUpdating = true;
+                    // The form's data set is cleared and refilled wholesale from the plugin's
+                    // copy; IsUpdating is raised around this.
+                    completionDataSet.Clear();
+                    completionDataSet.Merge(newDataSet);
+                    voucherAddress.VoucherAddressDataSet.Merge(newVADataSet);
+                    avatarProperty.AvatarPropertyDataSet.Merge(newAPDataSet);
+                    IsUpdating = false;
+                }
                 }
                 finally
                 {
-                    IsUpdating = false;
-                    completionItemIdentifierBindingSource.RaiseListChangedEvents = true;
-                    completionItemIdentifierBindingSource.ResetBindings(false);
-                    completionItemBindingSource.RaiseListChangedEvents = true;
+                IsUpdating = false;
+                completionItemIdentifierBindingSource.RaiseListChangedEvents = true;
+                completionItemIdentifierBindingSource.ResetBindings(false);
+                completionItemBindingSource.RaiseListChangedEvents = true;
 
-                    completionItemBindingSource.ResetBindings(false);
-                    completionBindingSource.RaiseListChangedEvents = true;
-                    completionBindingSource.ResetBindings(false);
-                    reportBindingSource.RaiseListChangedEvents = true;
-                    voucherAddress.RaiseListChangedEvents(true);
-                    voucherAddress.ResetBinding();
-                    deliveryVoucherAddress.RaiseListChangedEvents(true);
-                    deliveryVoucherAddress.ResetBinding();
+                completionItemBindingSource.ResetBindings(false);
+                completionBindingSource.RaiseListChangedEvents = true;
+                completionBindingSource.ResetBindings(false);
+                reportBindingSource.RaiseListChangedEvents = true;
+                voucherAddress.RaiseListChangedEvents(true);
+                voucherAddress.ResetBinding();
+                deliveryVoucherAddress.RaiseListChangedEvents(true);
+                deliveryVoucherAddress.ResetBinding();
                 }
                 foreach (CompletionItem ci in
                     completionDataSet.CompletionItem.Select(null, null, DataViewRowState.CurrentRows))

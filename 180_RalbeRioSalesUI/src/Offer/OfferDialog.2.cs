@@ -501,46 +501,46 @@ namespace RalbeRio.Sales.UI.Offer
 
                 try
                 {
-                    if (offerImportPlugin.Process(this, offerDataSet2, voucherAddressDataSet, avatarPropertyDataSet2))
-                    {
-                        IsUpdating = true;
+                if (offerImportPlugin.Process(this, offerDataSet2, voucherAddressDataSet, avatarPropertyDataSet2))
+                {
+                    IsUpdating = true;
 
-                        // The whole data set is cleared and refilled from the plugin's copy, with
-                        // IsUpdating set around it so change handlers can tell this is a bulk reload
-                        // and not a user edit.
-                        offerDataSet.Clear();
-                        offerDataSet.Merge(offerDataSet2);
-                        voucherAddress.VoucherAddressDataSet.Merge(voucherAddressDataSet);
-                        avatarProperty.AvatarPropertyDataSet.Merge(avatarPropertyDataSet2);
+                    // The whole data set is cleared and refilled from the plugin's copy, with
+                    // IsUpdating set around it so change handlers can tell this is a bulk reload
+                    // and not a user edit.
+                    offerDataSet.Clear();
+                    offerDataSet.Merge(offerDataSet2);
+                    voucherAddress.VoucherAddressDataSet.Merge(voucherAddressDataSet);
+                    avatarProperty.AvatarPropertyDataSet.Merge(avatarPropertyDataSet2);
 
-                        IsUpdating = false;
-                    }
+                    IsUpdating = false;
+                }
                 }
                 finally
                 {
-                    IsUpdating = false;
-                    offerItemPropertyBindingSource.RaiseListChangedEvents = true;
-                    offerItemPropertyBindingSource.ResetBindings(false);
-                    fOfferItemCollectorOfferItemBindingSource.RaiseListChangedEvents = true;
-                    fOfferItemCollectorOfferItemBindingSource.ResetBindings(false);
-                    fOfferItemScheduleOfferItemBindingSource.RaiseListChangedEvents = true;
-                    fOfferItemScheduleOfferItemBindingSource.ResetBindings(false);
-                    offerItemBindingSource.RaiseListChangedEvents = true;
-                    offerItemBindingSource.ResetBindings(false);
-                    offerVersionGroupBindingSource.RaiseListChangedEvents = true;
-                    offerVersionGroupBindingSource.ResetBindings(false);
-                    offerVersionBindingSource.RaiseListChangedEvents = true;
-                    offerVersionBindingSource.ResetBindings(false);
-                    offerBindingSource.RaiseListChangedEvents = true;
-                    offerBindingSource.ResetBindings(false);
-                    reportBindingSource.RaiseListChangedEvents = true;
-                    reportBindingSource.ResetBindings(false);
-                    voucherAddress.RaiseListChangedEvents(true);
-                    voucherAddress.ResetBinding();
-                    voucherAddress.RefreshVoucherAddressClientNo();
-                    deliveryVoucherAddress.RaiseListChangedEvents(true);
-                    deliveryVoucherAddress.ResetBinding();
-                    deliveryVoucherAddress.RefreshVoucherAddressClientNo();
+                IsUpdating = false;
+                offerItemPropertyBindingSource.RaiseListChangedEvents = true;
+                offerItemPropertyBindingSource.ResetBindings(false);
+                fOfferItemCollectorOfferItemBindingSource.RaiseListChangedEvents = true;
+                fOfferItemCollectorOfferItemBindingSource.ResetBindings(false);
+                fOfferItemScheduleOfferItemBindingSource.RaiseListChangedEvents = true;
+                fOfferItemScheduleOfferItemBindingSource.ResetBindings(false);
+                offerItemBindingSource.RaiseListChangedEvents = true;
+                offerItemBindingSource.ResetBindings(false);
+                offerVersionGroupBindingSource.RaiseListChangedEvents = true;
+                offerVersionGroupBindingSource.ResetBindings(false);
+                offerVersionBindingSource.RaiseListChangedEvents = true;
+                offerVersionBindingSource.ResetBindings(false);
+                offerBindingSource.RaiseListChangedEvents = true;
+                offerBindingSource.ResetBindings(false);
+                reportBindingSource.RaiseListChangedEvents = true;
+                reportBindingSource.ResetBindings(false);
+                voucherAddress.RaiseListChangedEvents(true);
+                voucherAddress.ResetBinding();
+                voucherAddress.RefreshVoucherAddressClientNo();
+                deliveryVoucherAddress.RaiseListChangedEvents(true);
+                deliveryVoucherAddress.ResetBinding();
+                deliveryVoucherAddress.RefreshVoucherAddressClientNo();
                 }
 
                 foreach (DataRow dataRow in offerDataSet.OfferItem.Select(null, null, DataViewRowState.CurrentRows))

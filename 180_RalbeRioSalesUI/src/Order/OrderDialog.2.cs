@@ -523,37 +523,37 @@ namespace RalbeRio.Sales.UI.Order
                 UpdateCollectorItems(ods);
                 try
                 {
-                    if (plugin.Process(this, ods, vads, aprs))
-                    {
-                        // IsUpdating brackets Clear and Merge so handlers that check it can skip their
-                        // work while the tables are empty or being refilled.
-                        IsUpdating = true;
-                        orderDataSet.Clear();
-                        orderDataSet.Merge(ods);
-                        // Only the voucher address copy is merged back; dvads is passed to nothing and
-                        // merged nowhere.
-                        voucherAddress.VoucherAddressDataSet.Merge(vads);                    
-                        avatarProperty.AvatarPropertyDataSet.Merge(aprs);
-                        IsUpdating = false;
-                    }
+                if (plugin.Process(this, ods, vads, aprs))
+                {
+                    // IsUpdating brackets Clear and Merge so handlers that check it can skip their
+                    // work while the tables are empty or being refilled.
+                    IsUpdating = true;
+                    orderDataSet.Clear();
+                    orderDataSet.Merge(ods);
+                    // Only the voucher address copy is merged back; dvads is passed to nothing and
+                    // merged nowhere.
+                    voucherAddress.VoucherAddressDataSet.Merge(vads);                    
+                    avatarProperty.AvatarPropertyDataSet.Merge(aprs);
+                    IsUpdating = false;
+                }
                 }
                 finally
                 {
-                    IsUpdating = false;
-                    orderItemScheduleBindingSource.RaiseListChangedEvents = true;
-                    orderItemScheduleBindingSource.ResetBindings(false);
-                    orderItemBindingSource.RaiseListChangedEvents = true;
-                    orderItemBindingSource.ResetBindings(false);
-                    orderBindingSource.RaiseListChangedEvents = true;
-                    orderBindingSource.ResetBindings(false);
-                    reportBindingSource.RaiseListChangedEvents = true;
-                    reportBindingSource.ResetBindings(false);
-                    voucherAddress.RaiseListChangedEvents(true);
-                    voucherAddress.ResetBinding();
-                    voucherAddress.RefreshVoucherAddressClientNo();
-                    deliveryVoucherAddress.RaiseListChangedEvents(true);
-                    deliveryVoucherAddress.ResetBinding();
-                    deliveryVoucherAddress.RefreshVoucherAddressClientNo();
+                IsUpdating = false;
+                orderItemScheduleBindingSource.RaiseListChangedEvents = true;
+                orderItemScheduleBindingSource.ResetBindings(false);
+                orderItemBindingSource.RaiseListChangedEvents = true;
+                orderItemBindingSource.ResetBindings(false);
+                orderBindingSource.RaiseListChangedEvents = true;
+                orderBindingSource.ResetBindings(false);
+                reportBindingSource.RaiseListChangedEvents = true;
+                reportBindingSource.ResetBindings(false);
+                voucherAddress.RaiseListChangedEvents(true);
+                voucherAddress.ResetBinding();
+                voucherAddress.RefreshVoucherAddressClientNo();
+                deliveryVoucherAddress.RaiseListChangedEvents(true);
+                deliveryVoucherAddress.ResetBinding();
+                deliveryVoucherAddress.RefreshVoucherAddressClientNo();
                 }
 
                 // Assigning IsDiscountPercent to itself marks each current item row as changed,
