@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views;
 
@@ -88,19 +89,8 @@ namespace RalbeRio.Firm
 			// The row focused before saving becomes the picked channel; its place among the kept
 			// rows is noted first, as saving reloads the table. Id stays 0 when no row is focused,
 			// for example when the grid is empty.
-			int pos = -1;
 			DataRow xRow = mainGridView.GetFocusedDataRow();
-			if (xRow != null)
-			{
-				pos = 0;
-				foreach (DataRow r in channelDataSet.Channel.Rows)
-				{
-					if (r == xRow)
-						break;
-					if (r.RowState != DataRowState.Deleted)
-						pos++;
-				}
-			}
+			int pos = xRow == null ? -1 : channelDataSet.Channel.Rows.Cast<DataRow>().TakeWhile(r => r != xRow).Count(r => r.RowState != DataRowState.Deleted);
 			UpdateAll();
 			
 			Id = 0;

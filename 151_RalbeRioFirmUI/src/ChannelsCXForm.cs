@@ -1,6 +1,7 @@
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data;
+using System.Linq;
 
 using Jalsanex.Base;
 using RalbeRio.Data;
@@ -51,19 +52,8 @@ namespace RalbeRio.Firm.UI
             this.Validate();
             // The row focused before saving becomes the picked channel; its place among the kept
             // rows is noted first, as saving reloads the table. With no focused row Id stays 0.
-            int pos = -1;
             DataRow focused = mainGridView.GetFocusedDataRow();
-            if (focused != null)
-            {
-                pos = 0;
-                foreach (DataRow r in channelDataSet.Channel.Rows)
-                {
-                    if (r == focused)
-                        break;
-                    if (r.RowState != DataRowState.Deleted)
-                        pos++;
-                }
-            }
+            int pos = focused == null ? -1 : channelDataSet.Channel.Rows.Cast<DataRow>().TakeWhile(r => r != focused).Count(r => r.RowState != DataRowState.Deleted);
             UpdateAll();
             Id = 0;
             if (pos >= 0 && pos < channelDataSet.Channel.Rows.Count)
