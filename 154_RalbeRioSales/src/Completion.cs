@@ -337,11 +337,7 @@ namespace RalbeRio.Sales
 			this.CompletionDataSet = completionDataSet ?? throw new System.ArgumentNullException("completionDataSet");
 			this.completionBindingSource.DataSource = this.completionDataSet;
 			this.completionTemplateNameBindingSource.DataSource = this.completionDataSet;
-			this.completionDataSet.CompletionItem.IsDiscountPercentColumn.DefaultValue = false;
-			this.completionDataSet.CompletionItemCollector.StockRelatedColumn.DefaultValue = true;
-			this.completionDataSet.CompletionItemCollector.LedgerRelatedColumn.DefaultValue = true;
-			this.completionDataSet.CompletionItem.MeasuredColumn.DefaultValue = false;
-			this.completionDataSet.CompletionItem.DRSTypeColumn.DefaultValue = 0x0;
+			SetFieldValues();
 			this.Id = this.CompletionRow.Id;
 			this.FileId = this.CompletionRow.CompletionFileId;
 			this.IsNewRec = (this.CompletionRow.Id <= 0);
@@ -602,7 +598,12 @@ namespace RalbeRio.Sales
 			this.mVoucherAddressChannelTableAdapter.Transaction = base.Transaction;
 			ConnectionManager.SetCommandCollectionTimeout(this.mVoucherAddressChannelTableAdapter, 1000);
 
-			// Field values
+			SetFieldValues();
+		}
+
+		// Field values
+		private void SetFieldValues()
+		{
 			completionDataSet.CompletionItem.IsDiscountPercentColumn.DefaultValue = false;
 			completionDataSet.CompletionItemCollector.StockRelatedColumn.DefaultValue = true;
 			completionDataSet.CompletionItemCollector.LedgerRelatedColumn.DefaultValue = true;
