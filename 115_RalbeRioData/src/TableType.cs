@@ -625,7 +625,7 @@ namespace RalbeRio.Data
         /// </summary>
         SalesSystemDefault = 571,
         /// <summary>
-        /// The category and property browsers of the frame's settings menu (183 ContoFrame.2) open on
+        /// The category and property browsers of the frame's settings menu (183 ContoFrame.SettingsAndRootMenus) open on
         /// Normal; the contract categories (183 ContoFrame.Main) on Partner_Contract. No source of the
         /// stored codes was found: 572-573 are assigned here.
         /// </summary>
