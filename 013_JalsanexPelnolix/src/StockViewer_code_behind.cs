@@ -19,7 +19,7 @@ namespace Jalsanex.Pelnolix
     {
         #region Fields
         private System.ComponentModel.IContainer components;
-        // The other fields are declared with the layout in StockViewer.2.cs.
+        // The other fields are declared with the layout in StockViewer.Designer.cs.
         #endregion
 
         #region Ctor and dtor
