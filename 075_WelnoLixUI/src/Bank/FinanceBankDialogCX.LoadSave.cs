@@ -15,7 +15,7 @@ namespace WelnoLix.UI.Bank
 {
     /// <summary>
     /// Loading, checking and saving the statement of the bank statement dialog, which no file of
-    /// the first commit holds; written after the old dialog's (FinanceBankDialog.5.cs): one
+    /// the first commit holds; written after the old dialog's (FinanceBankDialog.LoadSave.cs): one
     /// statement with its transactions, items, collectors, acquittances and taxes, saved in one SQL
     /// transaction.
     /// </summary>

@@ -10,7 +10,8 @@ namespace WelnoLix.UI.Cash
 {
 	/// <summary>
 	/// The cash voucher dialog's balance labels, finalize switch, print preview and closing; the
-	/// other parts are FinanceCashDialog.cs to .5.cs and .Designer.cs.
+	/// other parts are FinanceCashDialog.cs, .LoadSave.cs, .ItemCells.cs, .ItemRows.cs, .Collectors.cs
+	/// and .Designer.cs.
 	/// </summary>
 	internal partial class FinanceCashDialog
 	{

@@ -1,5 +1,5 @@
 // Part of the cash voucher dialog that the first commit holds only in 140_WelnoLix/src/FinanceCashDialog.2.cs (an older copy of the
-// dialog, left out of part 140); its other parts are FinanceCashDialog.cs, .2.cs and .Designer.cs here.
+// dialog, left out of part 140); its other parts are FinanceCashDialog.cs, .LoadSave.cs and .Designer.cs here.
 using ChangeLog = RalbeRio.Data.UI.ChangeLog;
 using WelnoLix.Cash;
 using System;
