@@ -156,7 +156,7 @@ namespace Tests.AdminProgram
 		}
 
 		/// <summary>
-		/// The tables whose rows own an avatar (issue 36): each table that RalbeRio.Data.TableType names and whose AvatarId
+		/// The tables whose rows own an avatar: each table that RalbeRio.Data.TableType names and whose AvatarId
 		/// is the row's own, not another record's (the Avatar... tables, CashBookRegister, EKAERTradeCardLink,
 		/// EventlogAvatarRelation, EventLogCollector, EventLogEmployee, FinanceTaxDeclarationItem,
 		/// FinanceTaxDeclarationSchedule, TaskTemplate and VoucherAddress hold another record's), by table name; the
