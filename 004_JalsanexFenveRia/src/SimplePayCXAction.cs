@@ -73,18 +73,18 @@ namespace Jalsanex.FenveRia
 
         private void importFileTextEdit_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            string text = string.Empty;
+            string fileName = string.Empty;
             using (OpenFileDialog dialog = new OpenFileDialog())
             {
                 dialog.Filter = string.Format("{0}|*.csv", "Szöveges dokumentum (csv)");
                 if (dialog.ShowDialog(this) == DialogResult.OK)
                 {
-                    this.importFileTextEdit.Text = text = dialog.FileName;
+                    this.importFileTextEdit.Text = fileName = dialog.FileName;
                 }
             }
-            // This also covers a cancelled dialog, because text stays empty then and the "no file"
+            // This also covers a cancelled dialog, because fileName stays empty then and the "no file"
             // message is shown.
-            if (string.IsNullOrEmpty(text) || !File.Exists(text))
+            if (string.IsNullOrEmpty(fileName) || !File.Exists(fileName))
             {
                 ContoMessageBox.NoFile(this);
             }
@@ -100,7 +100,7 @@ namespace Jalsanex.FenveRia
                     // The previous import is cleared before reading, so choosing a new file
                     // replaces the grid contents rather than appending to them.
                     this.simplePayReportDataSet.ImportItem.Clear();
-                    this.ReadImportFile(text);
+                    this.ReadImportFile(fileName);
                 }
                 catch (Exception exception)
                 {
@@ -136,46 +136,46 @@ namespace Jalsanex.FenveRia
 
         private void ReadImportFile(string fileName)
         {
-            bool flag = true;
+            bool isHeaderLine = true;
             string[] separator = new string[] { ";" };
             // Each line is read whole as UTF-8, and the first line is always treated as the header
-            // and dropped by the flag below, even if it holds data.
-            foreach (string str in File.ReadAllLines(fileName, Encoding.GetEncoding(Encoding.UTF8.WebName)))
+            // and dropped by the isHeaderLine flag below, even if it holds data.
+            foreach (string line in File.ReadAllLines(fileName, Encoding.GetEncoding(Encoding.UTF8.WebName)))
             {
-                if (!flag)
+                if (!isHeaderLine)
                 {
                     // Splits on the semicolon only, with no quote handling: a field that itself
                     // contains a semicolon shifts every later index. A line with fewer than 15
                     // fields is skipped.
-                    string[] strArray2 = str.Split(separator[0].ToCharArray());
-                    if (strArray2.Length < 15)
+                    string[] fields = line.Split(separator[0].ToCharArray());
+                    if (fields.Length < 15)
                         continue;
-                    string transactionStatus = strArray2[0];
-                    string paymentType = strArray2[1];
+                    string transactionStatus = fields[0];
+                    string paymentType = fields[1];
                     int transactionId = 0;
-                    int.TryParse(strArray2[2], out transactionId);
-                    string merchantTransactionId = strArray2[3];
-                    DateTime minValue = DateTime.MinValue;
+                    int.TryParse(fields[2], out transactionId);
+                    string merchantTransactionId = fields[3];
+                    DateTime transactionDate = DateTime.MinValue;
                     // TryParse uses the current culture, so date and decimal formats in the file
                     // must match the workstation's regional settings; otherwise dates fall to
                     // MinValue and amounts to zero.
-                    DateTime.TryParse(strArray2[4], out minValue);
-                    DateTime time2 = DateTime.MinValue;
-                    DateTime.TryParse(strArray2[5], out time2);
-                    string currency = strArray2[6];
+                    DateTime.TryParse(fields[4], out transactionDate);
+                    DateTime completionDate = DateTime.MinValue;
+                    DateTime.TryParse(fields[5], out completionDate);
+                    string currency = fields[6];
                     decimal comission = 0M;
-                    decimal.TryParse(strArray2[7], out comission);
+                    decimal.TryParse(fields[7], out comission);
                     decimal chargedAmount = 0M;
-                    decimal.TryParse(strArray2[8], out chargedAmount);
+                    decimal.TryParse(fields[8], out chargedAmount);
                     decimal remainingAmount = 0M;
-                    decimal.TryParse(strArray2[9], out remainingAmount);
-                    string customer = strArray2[13];
-                    string email = strArray2[14];
+                    decimal.TryParse(fields[9], out remainingAmount);
+                    string customer = fields[13];
+                    string email = fields[14];
                     // A row is skipped unless it has a positive transaction id, a parsable
                     // transaction date and a non-zero charged amount. Negative amounts are kept;
                     // only exactly zero is dropped. A failed TryParse leaves 0 or MinValue, so bad
                     // fields land here.
-                    if ((((transactionId <= 0) || minValue.Equals(DateTime.MinValue)) || !(chargedAmount != decimal.Zero)))
+                    if ((((transactionId <= 0) || transactionDate.Equals(DateTime.MinValue)) || !(chargedAmount != decimal.Zero)))
                         continue;
 
                     SimplePayReportDataSet.ImportItemRow row = simplePayReportDataSet.ImportItem.NewImportItemRow();
@@ -183,8 +183,8 @@ namespace Jalsanex.FenveRia
                     row.TransactionStatus = transactionStatus;
                     row.PaymentType = paymentType;
                     row.MerchantTransactionId = merchantTransactionId;
-                    row.TransactionDate = minValue;
-                    row.CompletionDate = time2;
+                    row.TransactionDate = transactionDate;
+                    row.CompletionDate = completionDate;
                     row.Currency = currency;
                     row.Comission = comission;
                     row.ChargedAmount = chargedAmount;
@@ -204,14 +204,14 @@ namespace Jalsanex.FenveRia
                 }
                 else
                 {
-                    flag = false;
+                    isHeaderLine = false;
                 }
             }
         }
 
         private bool IsTransactionAlreadyImported(int transactionId)
         {
-            bool flag = false;
+            bool alreadyImported = false;
             using (SqlConnection connection = new SqlConnection(this.mExternalConnectionString))
             {
                 connection.Open();
@@ -221,15 +221,15 @@ namespace Jalsanex.FenveRia
                     command.CommandTimeout = 0x64;
                     command.CommandText = "SELECT COUNT(*) cnt FROM SimplePayReportItem WHERE SimplePayTransactionId = @transactionId;";
                     command.Parameters.AddWithValue("@transactionId", transactionId);
-                    object obj2 = command.ExecuteScalar();
+                    object count = command.ExecuteScalar();
                     // Any count of 1 or more marks the row as a duplicate.
-                    if ((obj2 is int) && (((int)obj2) >= 1))
+                    if ((count is int) && (((int)count) >= 1))
                     {
-                        flag = true;
+                        alreadyImported = true;
                     }
                 }
             }
-            return flag;
+            return alreadyImported;
         }
 
         protected override void OnPerformAction()
