@@ -165,7 +165,7 @@ namespace Belvirel
     private void MakeBelvirelLine(int row, int nr, bool firstLine)
     {
       string clientNo = string.Empty;
-      string text1 = string.Empty;
+      string footNoteSecondLine = string.Empty;
       if (!(System.DBNull.Value.Equals(this.belvirelExportDataSet.InvoiceBelvirel.Rows[row]["FootNoteDefault"])))
       {
         string s = ((string)(this.belvirelExportDataSet.InvoiceBelvirel.Rows[row]["FootNoteDefault"]));
@@ -178,7 +178,7 @@ namespace Belvirel
         else if ((stringParts.Length > 1))
         {
           clientNo = stringParts[0];
-          text1 = stringParts[1];
+          footNoteSecondLine = stringParts[1];
         }
       }
       
@@ -259,11 +259,11 @@ namespace Belvirel
         }
       }
       
-      string text = this.ObjectToString(this.belvirelExportDataSet.InvoiceBelvirel.Rows[row]["VoucherNum"]) + " " + description + " " + text1;
+      string bookingText = this.ObjectToString(this.belvirelExportDataSet.InvoiceBelvirel.Rows[row]["VoucherNum"]) + " " + description + " " + footNoteSecondLine;
       
-      if ((text.Length > 48))
+      if ((bookingText.Length > 48))
       {
-        text = text.Substring(0, 48);
+        bookingText = bookingText.Substring(0, 48);
       }
       
       string bookingId = this.ObjectToString(this.belvirelExportDataSet.InvoiceBelvirel.Rows[row]["VoucherNum"]);
@@ -276,19 +276,19 @@ namespace Belvirel
       
       if ((firstLine == true))
       {
-        this.belvirelString = this.belvirelString + libanasString + costCode + "\t" + (-1 * ((decimal)(this.belvirelExportDataSet.InvoiceBelvirel.Rows[row]["InvoiceTotal"]))).ToString() + "\t" + currencyId + "\t" + tBookingKey + "\t" + text + "\t" + dueDate + "\t" + ledgerDate + "\t\t" + rate + "\t\t" + bookingId + "\t" + clientNo + "\t" + completionDate + "\t\t\t\t\r\n";
+        this.belvirelString = this.belvirelString + libanasString + costCode + "\t" + (-1 * ((decimal)(this.belvirelExportDataSet.InvoiceBelvirel.Rows[row]["InvoiceTotal"]))).ToString() + "\t" + currencyId + "\t" + tBookingKey + "\t" + bookingText + "\t" + dueDate + "\t" + ledgerDate + "\t\t" + rate + "\t\t" + bookingId + "\t" + clientNo + "\t" + completionDate + "\t\t\t\t\r\n";
         this.totalLines++;
       }
       
       // ÁFA
       if ((((decimal)(this.belvirelExportDataSet.InvoiceBelvirel.Rows[row]["Tax"])) != 0))
       {
-        this.belvirelString = this.belvirelString + libanasString + taxAccCode + "\t" + ((decimal)(this.belvirelExportDataSet.InvoiceBelvirel.Rows[row]["Tax"])).ToString() + "\t" + currencyId + "\t\t" + text + "\t\t" + ledgerDate + "\t\t" + rate + "\t\t" + bookingId + "\t" + clientNo + "\t" + completionDate + "\t\t\t\t\r\n";
+        this.belvirelString = this.belvirelString + libanasString + taxAccCode + "\t" + ((decimal)(this.belvirelExportDataSet.InvoiceBelvirel.Rows[row]["Tax"])).ToString() + "\t" + currencyId + "\t\t" + bookingText + "\t\t" + ledgerDate + "\t\t" + rate + "\t\t" + bookingId + "\t" + clientNo + "\t" + completionDate + "\t\t\t\t\r\n";
         this.totalLines++;
       }
       
       // tétel
-      this.belvirelString = this.belvirelString + libanasString + itemAccCode + "\t" + ((decimal)(this.belvirelExportDataSet.InvoiceBelvirel.Rows[row]["Amount"])).ToString() + "\t" + currencyId + "\t\t" + text + "\t\t" + ledgerDate + "\t" + tBillId + "\t" + rate + "\t" + project + "\t" + bookingId + "\t" + clientNo + "\t" + completionDate + "\t\t\t\t\r\n";
+      this.belvirelString = this.belvirelString + libanasString + itemAccCode + "\t" + ((decimal)(this.belvirelExportDataSet.InvoiceBelvirel.Rows[row]["Amount"])).ToString() + "\t" + currencyId + "\t\t" + bookingText + "\t\t" + ledgerDate + "\t" + tBillId + "\t" + rate + "\t" + project + "\t" + bookingId + "\t" + clientNo + "\t" + completionDate + "\t\t\t\t\r\n";
       this.totalLines++;
     }
     
