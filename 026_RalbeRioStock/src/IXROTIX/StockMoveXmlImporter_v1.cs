@@ -141,15 +141,15 @@ namespace RalbeRio.Stock.IXROTIX
                                 {
                                     System.Threading.Thread.Sleep(50);
                                     // The movement is created inside the target voucher file with
-                                    // the given side. Header fields below go to obj.StockMoveRow,
-                                    // and child rows go to the tables of obj.StockMoveDataSet.
-                                    StockMove obj = new StockMove((Int32)oTempStockVoucherFileId, smRow.Side, conn, trans, false);
+                                    // the given side. Header fields below go to stockMove.StockMoveRow,
+                                    // and child rows go to the tables of stockMove.StockMoveDataSet.
+                                    StockMove stockMove = new StockMove((Int32)oTempStockVoucherFileId, smRow.Side, conn, trans, false);
 
                                     #region StockMove fejléc feltöltése
                                     // IsGenerated is required except under Default, which stores
                                     // false.
                                     if (!smRow.IsIsGeneratedNull())
-                                        obj.StockMoveRow.IsGenerated = smRow.IsGenerated;
+                                        stockMove.StockMoveRow.IsGenerated = smRow.IsGenerated;
                                     else
                                     {
                                         switch (policy)
@@ -163,7 +163,7 @@ namespace RalbeRio.Stock.IXROTIX
                                                 this.HasError = true;
                                                 break;
                                             case ImportPolicyType.Default:
-                                                obj.StockMoveRow.IsGenerated = false;
+                                                stockMove.StockMoveRow.IsGenerated = false;
                                                 break;
                                             case ImportPolicyType.Overwrite:
                                                 Log.MakeErrorLog(voucherId, "StockMove.IsGenerated", EmptyValue, LocalText.ValueNotFound);
@@ -174,7 +174,7 @@ namespace RalbeRio.Stock.IXROTIX
                                     #endregion
                                     #region iránykód
                                     if (!smRow.IsSideNull())
-                                        obj.StockMoveRow.Side = smRow.Side;
+                                        stockMove.StockMoveRow.Side = smRow.Side;
                                     else
                                     {
                                         switch (policy)
@@ -201,7 +201,7 @@ namespace RalbeRio.Stock.IXROTIX
                                     #region layerId
                                     // LayerId is required except under Default, which stores 1.
                                     if (!smRow.IsLayerIdNull())
-                                        obj.StockMoveRow.LayerId = smRow.LayerId;
+                                        stockMove.StockMoveRow.LayerId = smRow.LayerId;
                                     else
                                     {
                                         switch (policy)
@@ -215,7 +215,7 @@ namespace RalbeRio.Stock.IXROTIX
                                                 this.HasError = true;
                                                 break;
                                             case ImportPolicyType.Default:
-                                                obj.StockMoveRow.LayerId = 1;
+                                                stockMove.StockMoveRow.LayerId = 1;
                                                 break;
                                             case ImportPolicyType.Overwrite:
                                                 Log.MakeErrorLog(voucherId, "StockMove.LayerId", EmptyValue, LocalText.ValueNotFound);
@@ -228,7 +228,7 @@ namespace RalbeRio.Stock.IXROTIX
                                     // Reference is optional: a missing value blocks the import
                                     // only under Overwrite.
                                     if (!smRow.IsReferenceNull())
-                                        obj.StockMoveRow.Reference = smRow.Reference;
+                                        stockMove.StockMoveRow.Reference = smRow.Reference;
                                     else
                                     {
                                         switch (policy)
@@ -254,7 +254,7 @@ namespace RalbeRio.Stock.IXROTIX
                                     // settings. An unparsable date throws and aborts the whole
                                     // import through the catch below, whatever the policy.
                                     if (!smRow.IsMoveDateNull())
-                                        obj.StockMoveRow.MoveDate = DateTime.Parse(smRow.MoveDate);
+                                        stockMove.StockMoveRow.MoveDate = DateTime.Parse(smRow.MoveDate);
                                     else
                                     {
                                         switch (policy)
@@ -270,7 +270,7 @@ namespace RalbeRio.Stock.IXROTIX
                                             case ImportPolicyType.Default:
                                                 // Default takes the current booking date from
                                                 // Globals.
-                                                obj.StockMoveRow.MoveDate = RalbeRio.Data.Globals.CurrentBookingDate.NativeValue;
+                                                stockMove.StockMoveRow.MoveDate = RalbeRio.Data.Globals.CurrentBookingDate.NativeValue;
                                                 break;
                                             case ImportPolicyType.Overwrite:
                                                 Log.MakeErrorLog(voucherId, "StockMove.MoveDate", EmptyValue, LocalText.ValueNotFound);
@@ -283,7 +283,7 @@ namespace RalbeRio.Stock.IXROTIX
                                     // Also parsed with the current culture. A malformed value
                                     // aborts the import in the same way.
                                     if (!smRow.IsCompletionDateNull())
-                                        obj.StockMoveRow.CompletionDate = DateTime.Parse(smRow.CompletionDate);
+                                        stockMove.StockMoveRow.CompletionDate = DateTime.Parse(smRow.CompletionDate);
                                     else
                                     {
                                         switch (policy)
@@ -304,7 +304,7 @@ namespace RalbeRio.Stock.IXROTIX
                                                 // Example: with a MoveDate in the XML and no
                                                 // CompletionDate, both fields end up with the same
                                                 // value.
-                                                obj.StockMoveRow.CompletionDate = obj.StockMoveRow.MoveDate;
+                                                stockMove.StockMoveRow.CompletionDate = stockMove.StockMoveRow.MoveDate;
                                                 break;
                                             case ImportPolicyType.Overwrite:
                                                 Log.MakeErrorLog(voucherId, "StockMove.CompletionDate", EmptyValue, LocalText.ValueNotFound);
@@ -317,7 +317,7 @@ namespace RalbeRio.Stock.IXROTIX
                                     // The name is required under every policy. Default has no
                                     // fallback and logs DefaultNotFound as an error.
                                     if (!smRow.IsStockMoveNameNull())
-                                        obj.StockMoveRow.Name = smRow.StockMoveName;
+                                        stockMove.StockMoveRow.Name = smRow.StockMoveName;
                                     else
                                     {
                                         switch (policy)
@@ -345,7 +345,7 @@ namespace RalbeRio.Stock.IXROTIX
                                     // Optional. The id is copied as given and is not checked
                                     // against the database.
                                     if (!smRow.IsIntrastatCtOfDispatchIdNull())
-                                        obj.StockMoveRow.IntrastatCtOfDispatchId = smRow.IntrastatCtOfDispatchId;
+                                        stockMove.StockMoveRow.IntrastatCtOfDispatchId = smRow.IntrastatCtOfDispatchId;
                                     else
                                     {
                                         switch (policy)
@@ -381,7 +381,7 @@ namespace RalbeRio.Stock.IXROTIX
                                         // or a value of any other type falls through to the policy
                                         // switch.
                                         if (oIntrastatNoTCId is String)
-                                            obj.StockMoveRow.IntrastatNoTCId = oIntrastatNoTCId.ToString();
+                                            stockMove.StockMoveRow.IntrastatNoTCId = oIntrastatNoTCId.ToString();
                                         else
                                         {
                                             switch (policy)
@@ -423,7 +423,7 @@ namespace RalbeRio.Stock.IXROTIX
                                     #region distance value
                                     // Optional. Copied as given, without a database check.
                                     if (!smRow.IsIntrastatDTIdNull())
-                                        obj.StockMoveRow.IntrastatDTId = smRow.IntrastatDTId;
+                                        stockMove.StockMoveRow.IntrastatDTId = smRow.IntrastatDTId;
                                     else
                                     {
                                         switch (policy)
@@ -454,7 +454,7 @@ namespace RalbeRio.Stock.IXROTIX
                                         cmd.Parameters["@Name"].Value = smRow.IntrastatMTName;
                                         Object oIntrastatMTId = cmd.ExecuteScalar();
                                         if (oIntrastatMTId is String)
-                                            obj.StockMoveRow.IntrastatMTId = oIntrastatMTId.ToString();
+                                            stockMove.StockMoveRow.IntrastatMTId = oIntrastatMTId.ToString();
                                         else
                                         {
                                             switch (policy)
@@ -645,7 +645,7 @@ namespace RalbeRio.Stock.IXROTIX
                                                                 // the source link of the new movement.
                                                                 Object oTempAvatarId = cmd.ExecuteScalar();
                                                                 if (oTempAvatarId is Int32)
-                                                                    obj.StockMoveRow.SrcAvatarId = (Int32)oTempAvatarId;
+                                                                    stockMove.StockMoveRow.SrcAvatarId = (Int32)oTempAvatarId;
                                                                 else
                                                                 {
                                                                     switch (policy)
@@ -838,7 +838,7 @@ namespace RalbeRio.Stock.IXROTIX
                                     #region megjegyzés
                                     // Note is informational only: even Overwrite just warns.
                                     if (!smRow.IsNoteNull())
-                                        obj.StockMoveRow.Note = smRow.Note;
+                                        stockMove.StockMoveRow.Note = smRow.Note;
                                     else
                                     {
                                         switch (policy)
@@ -861,7 +861,7 @@ namespace RalbeRio.Stock.IXROTIX
                                     // Currency is required except under Default, which takes the
                                     // system profile setting Data.Currency.Default.
                                     if (!smRow.IsCurrencyIdNull())
-                                        obj.StockMoveRow.CurrencyId = smRow.CurrencyId;
+                                        stockMove.StockMoveRow.CurrencyId = smRow.CurrencyId;
                                     else
                                     {
                                         switch (policy)
@@ -875,7 +875,7 @@ namespace RalbeRio.Stock.IXROTIX
                                                 this.HasError = true;
                                                 break;
                                             case ImportPolicyType.Default:
-                                                obj.StockMoveRow.CurrencyId = SystemProfile.GetValueAsString("Data.Currency.Default");
+                                                stockMove.StockMoveRow.CurrencyId = SystemProfile.GetValueAsString("Data.Currency.Default");
                                                 break;
                                             case ImportPolicyType.Overwrite:
                                                 Log.MakeErrorLog(voucherId, "StockMove.CurrencyId", EmptyValue, LocalText.ValueNotFound);
@@ -888,7 +888,7 @@ namespace RalbeRio.Stock.IXROTIX
                                     // TransactionTypeId has no fallback, so a missing value is an
                                     // error under every policy, Default included.
                                     if (!smRow.IsTransactionTypeIdNull())
-                                        obj.StockMoveRow.TransactionTypeId = smRow.TransactionTypeId;
+                                        stockMove.StockMoveRow.TransactionTypeId = smRow.TransactionTypeId;
                                     else
                                     {
                                         switch (policy)
@@ -925,7 +925,7 @@ namespace RalbeRio.Stock.IXROTIX
                                         cmd.Parameters["@Name"].Value = smRow.PriceTypeName;
                                         Object oPriceTypeId = cmd.ExecuteScalar();
                                         if (oPriceTypeId is Int32)
-                                            obj.StockMoveRow.PriceTypeId = (Int32)oPriceTypeId;
+                                            stockMove.StockMoveRow.PriceTypeId = (Int32)oPriceTypeId;
                                         else
                                         {
                                             switch (policy)
@@ -943,7 +943,7 @@ namespace RalbeRio.Stock.IXROTIX
                                                     cmd.Parameters.Clear();
                                                     Object oDefaultPriceTypeId = cmd.ExecuteScalar();
                                                     if (oDefaultPriceTypeId is Int32)
-                                                        obj.StockMoveRow.PriceTypeId = (Int32)oDefaultPriceTypeId;
+                                                        stockMove.StockMoveRow.PriceTypeId = (Int32)oDefaultPriceTypeId;
                                                     else
                                                     {
                                                         Log.MakeErrorLog(voucherId, "StockMove.PriceTypeName", EmptyValue, LocalText.DefaultNotFound);
@@ -971,7 +971,7 @@ namespace RalbeRio.Stock.IXROTIX
                                                 cmd.Parameters.Clear();
                                                 Object oDefaultPriceTypeId = cmd.ExecuteScalar();
                                                 if (oDefaultPriceTypeId is Int32)
-                                                    obj.StockMoveRow.PriceTypeId = (Int32)oDefaultPriceTypeId;
+                                                    stockMove.StockMoveRow.PriceTypeId = (Int32)oDefaultPriceTypeId;
                                                 else
                                                 {
                                                     Log.MakeErrorLog(voucherId, "StockMove.PriceTypeName", EmptyValue, LocalText.DefaultNotFound);
@@ -998,7 +998,7 @@ namespace RalbeRio.Stock.IXROTIX
                                         cmd.Parameters["@Name"].Value = smRow.StockMoveBookingTypeName;
                                         Object oStockMoveBookingTypeId = cmd.ExecuteScalar();
                                         if (oStockMoveBookingTypeId is Int32)
-                                            obj.StockMoveRow.StockMoveBookingTypeId = (Int32)oStockMoveBookingTypeId;
+                                            stockMove.StockMoveRow.StockMoveBookingTypeId = (Int32)oStockMoveBookingTypeId;
                                         else
                                         {
                                             switch (policy)
@@ -1040,7 +1040,7 @@ namespace RalbeRio.Stock.IXROTIX
                                     #region Importformátum
                                     // Optional. Copied as given.
                                     if (!smRow.IsInputFormatNull())
-                                        obj.StockMoveRow.InputFormat = smRow.InputFormat;
+                                        stockMove.StockMoveRow.InputFormat = smRow.InputFormat;
                                     else
                                     {
                                         switch (policy)
@@ -1064,7 +1064,7 @@ namespace RalbeRio.Stock.IXROTIX
                                     // The movement's exchange rate is optional, and Default
                                     // computes no fallback for it.
                                     if (!smRow.IsRateNull())
-                                        obj.StockMoveRow.Rate = smRow.Rate;
+                                        stockMove.StockMoveRow.Rate = smRow.Rate;
                                     else
                                     {
                                         switch (policy)
@@ -1089,7 +1089,7 @@ namespace RalbeRio.Stock.IXROTIX
                                     // the movement's own currency and rate. Default does not
                                     // derive them from those values; it only warns.
                                     if (!smRow.IsIntrastatCurrencyIdNull())
-                                        obj.StockMoveRow.IntrastatCurrencyId = smRow.IntrastatCurrencyId;
+                                        stockMove.StockMoveRow.IntrastatCurrencyId = smRow.IntrastatCurrencyId;
                                     else
                                     {
                                         switch (policy)
@@ -1111,7 +1111,7 @@ namespace RalbeRio.Stock.IXROTIX
                                     #endregion
                                     #region intrastat árfolyam
                                     if (!smRow.IsIntrastatRateNull())
-                                        obj.StockMoveRow.IntrastatRate = smRow.IntrastatRate;
+                                        stockMove.StockMoveRow.IntrastatRate = smRow.IntrastatRate;
                                     else
                                     {
                                         switch (policy)
@@ -1143,7 +1143,7 @@ namespace RalbeRio.Stock.IXROTIX
                                         cmd.Parameters["@Name"].Value = smRow.StockActivityName;
                                         Object oStockActivityId = cmd.ExecuteScalar();
                                         if (oStockActivityId is Int32)
-                                            obj.StockMoveRow.StockActivityId = (Int32)oStockActivityId;
+                                            stockMove.StockMoveRow.StockActivityId = (Int32)oStockActivityId;
                                     }
                                     else
                                     {
@@ -1168,7 +1168,7 @@ namespace RalbeRio.Stock.IXROTIX
                                     // Like Note, informational only: Overwrite warns instead of
                                     // failing.
                                     if (!smRow.IsFootNoteNull())
-                                        obj.StockMoveRow.FootNote = smRow.FootNote;
+                                        stockMove.StockMoveRow.FootNote = smRow.FootNote;
                                     else
                                     {
                                         switch (policy)
@@ -1190,7 +1190,7 @@ namespace RalbeRio.Stock.IXROTIX
                                     #region cancellationState
                                     // Required except under Default, which stores 0.
                                     if (!smRow.IsCancellationStateNull())
-                                        obj.StockMoveRow.CancellationState = smRow.CancellationState;
+                                        stockMove.StockMoveRow.CancellationState = smRow.CancellationState;
                                     else
                                     {
                                         switch (policy)
@@ -1204,7 +1204,7 @@ namespace RalbeRio.Stock.IXROTIX
                                                 this.HasError = true;
                                                 break;
                                             case ImportPolicyType.Default:
-                                                obj.StockMoveRow.CancellationState = 0;
+                                                stockMove.StockMoveRow.CancellationState = 0;
                                                 break;
                                             case ImportPolicyType.Overwrite:
                                                 Log.MakeErrorLog(voucherId, "StockMove.CancellationState", EmptyValue, LocalText.ValueNotFound);
@@ -1216,7 +1216,7 @@ namespace RalbeRio.Stock.IXROTIX
                                     #region Kilépési nem-EU-s intrastat nemzeti védjegyszám
                                     // Optional. Copied as given, without a database check.
                                     if (!smRow.IsIntrastatCtOfNonEUDispatchIdNull())
-                                        obj.StockMoveRow.IntrastatCtOfNonEUDispatchId = smRow.IntrastatCtOfNonEUDispatchId;
+                                        stockMove.StockMoveRow.IntrastatCtOfNonEUDispatchId = smRow.IntrastatCtOfNonEUDispatchId;
                                     else
                                     {
                                         switch (policy)
@@ -1247,7 +1247,7 @@ namespace RalbeRio.Stock.IXROTIX
                                         cmd.Parameters["@Name"].Value = smRow.HandoverStockName;
                                         Object oHandoverStockId = cmd.ExecuteScalar();
                                         if (oHandoverStockId is Int32)
-                                            obj.StockMoveRow.HandoverStockId = (Int32)oHandoverStockId;
+                                            stockMove.StockMoveRow.HandoverStockId = (Int32)oHandoverStockId;
                                         else
                                         {
                                             switch (policy)
@@ -1310,10 +1310,10 @@ namespace RalbeRio.Stock.IXROTIX
                                         // The new row stays detached from the table. It joins the
                                         // table only if no error is recorded once all its fields
                                         // are processed.
-                                        StockMoveDataSet.StockMoveChargeRow obj2 = obj.StockMoveDataSet.StockMoveCharge.NewStockMoveChargeRow();
+                                        StockMoveDataSet.StockMoveChargeRow stockMoveChargeRow = stockMove.StockMoveDataSet.StockMoveCharge.NewStockMoveChargeRow();
                                         // Links the charge to the new movement's in-memory row.
                                         // The XML StockMoveId is used only to match the charge.
-                                        obj2.StockMoveId = obj.StockMoveRow.Id;
+                                        stockMoveChargeRow.StockMoveId = stockMove.StockMoveRow.Id;
 
                                         #region chargeTypeName
                                         // A charge whose charge type cannot be resolved is
@@ -1326,7 +1326,7 @@ namespace RalbeRio.Stock.IXROTIX
                                             cmd.Parameters["@Name"].Value = smcRow.ChargeTypeName;
                                             Object oChargeTypeId = cmd.ExecuteScalar();
                                             if (oChargeTypeId is Int32)
-                                                obj2.ChargeTypeId = (Int32)oChargeTypeId;
+                                                stockMoveChargeRow.ChargeTypeId = (Int32)oChargeTypeId;
                                             else
                                             {
                                                 switch (policy)
@@ -1377,7 +1377,7 @@ namespace RalbeRio.Stock.IXROTIX
                                         // Amount has no fallback and is required under every
                                         // policy.
                                         if (!smcRow.IsAmountNull())
-                                            obj2.Amount = smcRow.Amount;
+                                            stockMoveChargeRow.Amount = smcRow.Amount;
                                         else
                                         {
                                             switch (policy)
@@ -1405,7 +1405,7 @@ namespace RalbeRio.Stock.IXROTIX
                                         // A charge's Name and VoucherNum are optional; only
                                         // Overwrite fails on them.
                                         if (!smcRow.IsNameNull())
-                                            obj2.Name = smcRow.Name;
+                                            stockMoveChargeRow.Name = smcRow.Name;
                                         else
                                         {
                                             switch (policy)
@@ -1427,7 +1427,7 @@ namespace RalbeRio.Stock.IXROTIX
                                         #endregion
                                         #region voucherNum
                                         if (!smcRow.IsVoucherNumNull())
-                                            obj2.VoucherNum = smcRow.VoucherNum;
+                                            stockMoveChargeRow.VoucherNum = smcRow.VoucherNum;
                                         else
                                         {
                                             switch (policy)
@@ -1451,7 +1451,7 @@ namespace RalbeRio.Stock.IXROTIX
                                         // Required except under Default, which uses
                                         // Data.Currency.Default as the header does.
                                         if (!smcRow.IsCurrencyIdNull())
-                                            obj2.CurrencyId = smcRow.CurrencyId;
+                                            stockMoveChargeRow.CurrencyId = smcRow.CurrencyId;
                                         else
                                         {
                                             switch (policy)
@@ -1465,7 +1465,7 @@ namespace RalbeRio.Stock.IXROTIX
                                                     this.HasError = true;
                                                     break;
                                                 case ImportPolicyType.Default:
-                                                    obj2.CurrencyId = SystemProfile.GetValueAsString("Data.Currency.Default");
+                                                    stockMoveChargeRow.CurrencyId = SystemProfile.GetValueAsString("Data.Currency.Default");
                                                     break;
                                                 case ImportPolicyType.Overwrite:
                                                     Log.MakeErrorLog(voucherId, "StockMoveCharge.CurrencyId", EmptyValue, LocalText.ValueNotFound);
@@ -1478,7 +1478,7 @@ namespace RalbeRio.Stock.IXROTIX
                                         // Unlike currency, a missing charge rate has no default
                                         // and fails under every policy.
                                         if (!smcRow.IsRateNull())
-                                            obj2.Rate = smcRow.Rate;
+                                            stockMoveChargeRow.Rate = smcRow.Rate;
                                         else
                                         {
                                             switch (policy)
@@ -1509,14 +1509,14 @@ namespace RalbeRio.Stock.IXROTIX
                                             // HasError covers the whole import. A failure in any
                                             // earlier field, charge or record also keeps this
                                             // charge out, not just a failure in this charge.
-                                            obj.StockMoveDataSet.StockMoveCharge.AddStockMoveChargeRow(obj2);
+                                            stockMove.StockMoveDataSet.StockMoveCharge.AddStockMoveChargeRow(stockMoveChargeRow);
                                         }
                                     }
                                     #endregion
                                     #region STOCKMOVECLIENTVOUCHERADDRESS
                                     // Client address rows are not filtered by StockMove, so every
                                     // row in the XML is applied to the current movement. All rows
-                                    // write into the single obj.ClientVoucherAddressRow. With
+                                    // write into the single stockMove.ClientVoucherAddressRow. With
                                     // several rows, each field ends with the value from the last
                                     // row that supplies it.
                                     foreach (StockMoveTransferDataSet.StockMoveClientVoucherAddressRow cvaRow in dataSet.StockMoveClientVoucherAddress)
@@ -1528,7 +1528,7 @@ namespace RalbeRio.Stock.IXROTIX
                                             // type taken from the plugin parameters (clientNoId).
                                             Object oPartnerId = QuaraTor.Partner.PartnerUtil.GetPartnerIdByClientNo(clientNoId, cvaRow.PartnerCode, conn, trans);
                                             if (oPartnerId is Int32)
-                                                obj.ClientVoucherAddressRow.PartnerId = (Int32)oPartnerId;
+                                                stockMove.ClientVoucherAddressRow.PartnerId = (Int32)oPartnerId;
                                             else
                                             {
                                                 switch (policy)
@@ -1571,7 +1571,7 @@ namespace RalbeRio.Stock.IXROTIX
                                         // Copied as given. Whether a department is required
                                         // depends on the partner, as handled below.
                                         if (!cvaRow.IsDepartmentIdNull())
-                                            obj.ClientVoucherAddressRow.DepartmentId = cvaRow.DepartmentId;
+                                            stockMove.ClientVoucherAddressRow.DepartmentId = cvaRow.DepartmentId;
                                         else
                                         {
                                             // Department becomes mandatory once a partner is set.
@@ -1584,14 +1584,14 @@ namespace RalbeRio.Stock.IXROTIX
                                             switch (policy)
                                             {
                                                 case ImportPolicyType.Skip:
-                                                    if (!obj.ClientVoucherAddressRow.IsPartnerIdNull())
+                                                    if (!stockMove.ClientVoucherAddressRow.IsPartnerIdNull())
                                                     {
                                                         Log.MakeErrorLog(voucherId, "StockMoveClientVoucherAddress.DepartmentId", EmptyValue, LocalText.ValueNotFound);
                                                         this.HasError = true;
                                                     }
                                                     break;
                                                 case ImportPolicyType.Log:
-                                                    if (!obj.ClientVoucherAddressRow.IsPartnerIdNull())
+                                                    if (!stockMove.ClientVoucherAddressRow.IsPartnerIdNull())
                                                     {
                                                         Log.MakeErrorLog(voucherId, "StockMoveClientVoucherAddress.DepartmentId", EmptyValue, LocalText.ValueNotFound);
                                                         this.HasError = true;
@@ -1602,7 +1602,7 @@ namespace RalbeRio.Stock.IXROTIX
                                                     }
                                                     break;
                                                 case ImportPolicyType.Default:
-                                                    if (!obj.ClientVoucherAddressRow.IsPartnerIdNull())
+                                                    if (!stockMove.ClientVoucherAddressRow.IsPartnerIdNull())
                                                     {
                                                         Log.MakeErrorLog(voucherId, "StockMoveClientVoucherAddress.DepartmentId", EmptyValue, LocalText.ValueNotFound);
                                                         this.HasError = true;
@@ -1630,7 +1630,7 @@ namespace RalbeRio.Stock.IXROTIX
                                             cmd.Parameters["@Name"].Value = cvaRow.ContactName;
                                             Object oContactId = cmd.ExecuteScalar();
                                             if (oContactId is Int32)
-                                                obj.ClientVoucherAddressRow.ContactId = (Int32)oContactId;
+                                                stockMove.ClientVoucherAddressRow.ContactId = (Int32)oContactId;
                                             else
                                             {
                                                 switch (policy)
@@ -1671,7 +1671,7 @@ namespace RalbeRio.Stock.IXROTIX
                                         #endregion
                                         #region name
                                         if (!cvaRow.IsNameNull())
-                                            obj.ClientVoucherAddressRow.Name = cvaRow.Name;
+                                            stockMove.ClientVoucherAddressRow.Name = cvaRow.Name;
                                         else
                                         {
                                             switch (policy)
@@ -1693,7 +1693,7 @@ namespace RalbeRio.Stock.IXROTIX
                                         #endregion
                                         #region countryId
                                         if (!cvaRow.IsCountryIdNull())
-                                            obj.ClientVoucherAddressRow.CountryId = cvaRow.CountryId;
+                                            stockMove.ClientVoucherAddressRow.CountryId = cvaRow.CountryId;
                                         else
                                         {
                                             switch (policy)
@@ -1706,7 +1706,7 @@ namespace RalbeRio.Stock.IXROTIX
                                                 case ImportPolicyType.Default:
                                                     // Default takes the country from the system profile
                                                     // setting Data.Country.Default.
-                                                    obj.ClientVoucherAddressRow.CountryId = SystemProfile.GetValueAsString("Data.Country.Default");
+                                                    stockMove.ClientVoucherAddressRow.CountryId = SystemProfile.GetValueAsString("Data.Country.Default");
                                                     break;
                                                 case ImportPolicyType.Overwrite:
                                                     Log.MakeErrorLog(voucherId, "StockMoveClientVoucherAddress.CountryId", EmptyValue, LocalText.ValueNotFound);
@@ -1717,7 +1717,7 @@ namespace RalbeRio.Stock.IXROTIX
                                         #endregion
                                         #region street
                                         if (!cvaRow.IsStreetNull())
-                                            obj.ClientVoucherAddressRow.Street = cvaRow.Street;
+                                            stockMove.ClientVoucherAddressRow.Street = cvaRow.Street;
                                         else
                                         {
                                             switch (policy)
@@ -1739,7 +1739,7 @@ namespace RalbeRio.Stock.IXROTIX
                                         #endregion
                                         #region city
                                         if (!cvaRow.IsCityNull())
-                                            obj.ClientVoucherAddressRow.City = cvaRow.City;
+                                            stockMove.ClientVoucherAddressRow.City = cvaRow.City;
                                         else
                                         {
                                             switch (policy)
@@ -1761,7 +1761,7 @@ namespace RalbeRio.Stock.IXROTIX
                                         #endregion
                                         #region region
                                         if (!cvaRow.IsRegionNull())
-                                            obj.ClientVoucherAddressRow.Region = cvaRow.Region;
+                                            stockMove.ClientVoucherAddressRow.Region = cvaRow.Region;
                                         else
                                         {
                                             switch (policy)
@@ -1783,7 +1783,7 @@ namespace RalbeRio.Stock.IXROTIX
                                         #endregion
                                         #region zip
                                         if (!cvaRow.IsZipNull())
-                                            obj.ClientVoucherAddressRow.Zip = cvaRow.Zip;
+                                            stockMove.ClientVoucherAddressRow.Zip = cvaRow.Zip;
                                         else
                                         {
                                             switch (policy)
@@ -1805,7 +1805,7 @@ namespace RalbeRio.Stock.IXROTIX
                                         #endregion
                                         #region contact
                                         if (!cvaRow.IsContactNull())
-                                            obj.ClientVoucherAddressRow.Contact = cvaRow.Contact;
+                                            stockMove.ClientVoucherAddressRow.Contact = cvaRow.Contact;
                                         else
                                         {
                                             switch (policy)
@@ -1827,7 +1827,7 @@ namespace RalbeRio.Stock.IXROTIX
                                         #endregion
                                         #region address
                                         if (!cvaRow.IsAddressNull())
-                                            obj.ClientVoucherAddressRow.Address = cvaRow.Address;
+                                            stockMove.ClientVoucherAddressRow.Address = cvaRow.Address;
                                         else
                                         {
                                             switch (policy)
@@ -1854,7 +1854,7 @@ namespace RalbeRio.Stock.IXROTIX
                                         {
                                             #region district
                                             if (!cvaRow.IsDistrictNull())
-                                                obj.ClientVoucherAddressRow.District = cvaRow.District;
+                                                stockMove.ClientVoucherAddressRow.District = cvaRow.District;
                                             else
                                             {
                                                 // Skip and Default have no case here, so a missing
@@ -1878,7 +1878,7 @@ namespace RalbeRio.Stock.IXROTIX
                                             #endregion
                                             #region PublicPlaceName
                                             if (!cvaRow.IsPublicPlaceNameNull())
-                                                obj.ClientVoucherAddressRow.PublicPlaceName = cvaRow.PublicPlaceName;
+                                                stockMove.ClientVoucherAddressRow.PublicPlaceName = cvaRow.PublicPlaceName;
                                             else
                                             {
                                                 switch (policy)
@@ -1896,7 +1896,7 @@ namespace RalbeRio.Stock.IXROTIX
                                             #endregion
                                             #region PublicPlaceKind
                                             if (!cvaRow.IsPublicPlaceKindNull())
-                                                obj.ClientVoucherAddressRow.PublicPlaceKind = cvaRow.PublicPlaceKind;
+                                                stockMove.ClientVoucherAddressRow.PublicPlaceKind = cvaRow.PublicPlaceKind;
                                             else
                                             {
                                                 switch (policy)
@@ -1914,7 +1914,7 @@ namespace RalbeRio.Stock.IXROTIX
                                             #endregion
                                             #region PublicPlaceNumber
                                             if (!cvaRow.IsPublicPlaceNumberNull())
-                                                obj.ClientVoucherAddressRow.PublicPlaceNumber = cvaRow.PublicPlaceNumber;
+                                                stockMove.ClientVoucherAddressRow.PublicPlaceNumber = cvaRow.PublicPlaceNumber;
                                             else
                                             {
                                                 switch (policy)
@@ -1932,7 +1932,7 @@ namespace RalbeRio.Stock.IXROTIX
                                             #endregion
                                             #region Building
                                             if (!cvaRow.IsBuildingNull())
-                                                obj.ClientVoucherAddressRow.Building = cvaRow.Building;
+                                                stockMove.ClientVoucherAddressRow.Building = cvaRow.Building;
                                             else
                                             {
                                                 switch (policy)
@@ -1950,7 +1950,7 @@ namespace RalbeRio.Stock.IXROTIX
                                             #endregion
                                             #region StairWay
                                             if (!cvaRow.IsStairWayNull())
-                                                obj.ClientVoucherAddressRow.StairWay = cvaRow.StairWay;
+                                                stockMove.ClientVoucherAddressRow.StairWay = cvaRow.StairWay;
                                             else
                                             {
                                                 switch (policy)
@@ -1968,7 +1968,7 @@ namespace RalbeRio.Stock.IXROTIX
                                             #endregion
                                             #region Storey
                                             if (!cvaRow.IsStoreyNull())
-                                                obj.ClientVoucherAddressRow.Storey = cvaRow.Storey;
+                                                stockMove.ClientVoucherAddressRow.Storey = cvaRow.Storey;
                                             else
                                             {
                                                 switch (policy)
@@ -1986,7 +1986,7 @@ namespace RalbeRio.Stock.IXROTIX
                                             #endregion
                                             #region DoorNumber
                                             if (!cvaRow.IsDoorNumberNull())
-                                                obj.ClientVoucherAddressRow.DoorNumber = cvaRow.DoorNumber;
+                                                stockMove.ClientVoucherAddressRow.DoorNumber = cvaRow.DoorNumber;
                                             else
                                             {
                                                 switch (policy)
@@ -2027,8 +2027,8 @@ namespace RalbeRio.Stock.IXROTIX
                                         // Each line item links to the new movement's in-memory Id.
                                         // The XML Move Id is used only to find the item's charges,
                                         // collectors and out-quantities.
-                                        StockMoveDataSet.MoveRow obj2 = obj.MoveDataTable.NewMoveRow();
-                                        obj2.StockMoveId = obj.StockMoveRow.Id;
+                                        StockMoveDataSet.MoveRow moveRow = stockMove.MoveDataTable.NewMoveRow();
+                                        moveRow.StockMoveId = stockMove.StockMoveRow.Id;
 
                                         #region productId
                                         if (!mRow.IsProductCodeNull())
@@ -2038,7 +2038,7 @@ namespace RalbeRio.Stock.IXROTIX
                                             // rejects the item under every policy.
                                             Object oProductId = ProductUtil.GetProductIdByPartNoValue(mRow.ProductCode, conn, trans);
                                             if (oProductId is Int32)
-                                                obj2.ProductId = (Int32)oProductId;
+                                                moveRow.ProductId = (Int32)oProductId;
                                             else
                                             {
                                                 switch (policy)
@@ -2087,7 +2087,7 @@ namespace RalbeRio.Stock.IXROTIX
                                         #endregion
                                         #region intrastatCtOfOriginId
                                         if (!mRow.IsIntrastatCtOfOriginIdNull())
-                                            obj2.IntrastatCtOfOriginId = mRow.IntrastatCtOfOriginId;
+                                            moveRow.IntrastatCtOfOriginId = mRow.IntrastatCtOfOriginId;
                                         else
                                         {
                                             switch (policy)
@@ -2111,7 +2111,7 @@ namespace RalbeRio.Stock.IXROTIX
                                         // Quantity is required under every policy; there is no
                                         // default.
                                         if (!mRow.IsQuantityNull())
-                                            obj2.Quantity = mRow.Quantity;
+                                            moveRow.Quantity = mRow.Quantity;
                                         else
                                         {
                                             switch (policy)
@@ -2137,7 +2137,7 @@ namespace RalbeRio.Stock.IXROTIX
                                         #endregion
                                         #region unitPrice
                                         if (!mRow.IsUnitPriceNull())
-                                            obj2.UnitPrice = mRow.UnitPrice;
+                                            moveRow.UnitPrice = mRow.UnitPrice;
                                         else
                                         {
                                             switch (policy)
@@ -2161,7 +2161,7 @@ namespace RalbeRio.Stock.IXROTIX
                                         // Parsed with the current culture. A malformed value
                                         // aborts the import through the catch.
                                         if (!mRow.IsValidNull())
-                                            obj2.Valid = DateTime.Parse(mRow.Valid);
+                                            moveRow.Valid = DateTime.Parse(mRow.Valid);
                                         else
                                         {
                                             switch (policy)
@@ -2183,11 +2183,11 @@ namespace RalbeRio.Stock.IXROTIX
                                         #endregion
                                         #region identifierIn
                                         if (!mRow.IsIdentifierInNull())
-                                            obj2.IdentifierIn = mRow.IdentifierIn;
+                                            moveRow.IdentifierIn = mRow.IdentifierIn;
                                         else
                                         {
                                             // This check is guarded because the product is loaded
-                                            // from obj2.ProductId, and every failed product lookup
+                                            // from moveRow.ProductId, and every failed product lookup
                                             // sets HasError. So HasError being false here means
                                             // ProductId is set. Because the flag covers the whole
                                             // import, any earlier error in any field or record
@@ -2198,7 +2198,7 @@ namespace RalbeRio.Stock.IXROTIX
                                                 // products whose Identification is above 0. For
                                                 // other products it is accepted without any log
                                                 // entry.
-                                                if (new Product.Product(obj2.ProductId, conn, trans).mProductRow.Identification > 0)
+                                                if (new Product.Product(moveRow.ProductId, conn, trans).mProductRow.Identification > 0)
                                                 {
                                                     switch (policy)
                                                     {
@@ -2221,7 +2221,7 @@ namespace RalbeRio.Stock.IXROTIX
                                         #endregion
                                         #region netWeight
                                         if (!mRow.IsNetMassNull())
-                                            obj2.NetMass = mRow.NetMass;
+                                            moveRow.NetMass = mRow.NetMass;
                                         else
                                         {
                                             switch (policy)
@@ -2243,7 +2243,7 @@ namespace RalbeRio.Stock.IXROTIX
                                         #endregion
                                         #region grossWeight
                                         if (!mRow.IsBrtMassNull())
-                                            obj2.BrtMass = mRow.BrtMass;
+                                            moveRow.BrtMass = mRow.BrtMass;
                                         else
                                         {
                                             switch (policy)
@@ -2265,7 +2265,7 @@ namespace RalbeRio.Stock.IXROTIX
                                         #endregion
                                         #region intrastatSupQuantity
                                         if (!mRow.IsIntrastatSupQuantityNull())
-                                            obj2.IntrastatSupQuantity = mRow.IntrastatSupQuantity;
+                                            moveRow.IntrastatSupQuantity = mRow.IntrastatSupQuantity;
                                         else
                                         {
                                             switch (policy)
@@ -2287,7 +2287,7 @@ namespace RalbeRio.Stock.IXROTIX
                                         #endregion
                                         #region intrastatBillValue
                                         if (!mRow.IsIntrastatBillValueNull())
-                                            obj2.IntrastatBillValue = mRow.IntrastatBillValue;
+                                            moveRow.IntrastatBillValue = mRow.IntrastatBillValue;
                                         else
                                         {
                                             switch (policy)
@@ -2309,7 +2309,7 @@ namespace RalbeRio.Stock.IXROTIX
                                         #endregion
                                         #region intrastatStatValue
                                         if (!mRow.IsIntrastatStatValueNull())
-                                            obj2.IntrastatStatValue = mRow.IntrastatStatValue;
+                                            moveRow.IntrastatStatValue = mRow.IntrastatStatValue;
                                         else
                                         {
                                             switch (policy)
@@ -2331,7 +2331,7 @@ namespace RalbeRio.Stock.IXROTIX
                                         #endregion
                                         #region averagePrice
                                         if (!mRow.IsAveragePriceNull())
-                                            obj2.AveragePrice = mRow.AveragePrice;
+                                            moveRow.AveragePrice = mRow.AveragePrice;
                                         else
                                         {
                                             switch (policy)
@@ -2353,7 +2353,7 @@ namespace RalbeRio.Stock.IXROTIX
                                         #endregion
                                         #region billPrice
                                         if (!mRow.IsBillPriceNull())
-                                            obj2.BillPrice = mRow.BillPrice;
+                                            moveRow.BillPrice = mRow.BillPrice;
                                         else
                                         {
                                             switch (policy)
@@ -2375,7 +2375,7 @@ namespace RalbeRio.Stock.IXROTIX
                                         #endregion
                                         #region billValue
                                         if (!mRow.IsBillValueNull())
-                                            obj2.BillValue = mRow.BillValue;
+                                            moveRow.BillValue = mRow.BillValue;
                                         else
                                         {
                                             switch (policy)
@@ -2397,7 +2397,7 @@ namespace RalbeRio.Stock.IXROTIX
                                         #endregion
                                         #region rate
                                         if (!mRow.IsRateNull())
-                                            obj2.Rate = mRow.Rate;
+                                            moveRow.Rate = mRow.Rate;
                                         else
                                         {
                                             switch (policy)
@@ -2421,7 +2421,7 @@ namespace RalbeRio.Stock.IXROTIX
                                         // Unlike the other optional item fields, a missing note
                                         // writes nothing under the Log policy.
                                         if (!mRow.IsNoteNull())
-                                            obj2.Note = mRow.Note;
+                                            moveRow.Note = mRow.Note;
                                         else
                                         {
                                             switch (policy)
@@ -2442,7 +2442,7 @@ namespace RalbeRio.Stock.IXROTIX
                                         #endregion
                                         #region value
                                         if (!mRow.IsValueNull())
-                                            obj2.Value = mRow.Value;
+                                            moveRow.Value = mRow.Value;
                                         else
                                         {
                                             switch (policy)
@@ -2464,7 +2464,7 @@ namespace RalbeRio.Stock.IXROTIX
                                         #endregion
                                         #region AverageValue
                                         if (!mRow.IsAverageValueNull())
-                                            obj2.AverageValue = mRow.AverageValue;
+                                            moveRow.AverageValue = mRow.AverageValue;
                                         else
                                         {
                                             switch (policy)
@@ -2486,7 +2486,7 @@ namespace RalbeRio.Stock.IXROTIX
                                         #endregion
                                         #region bookingRate
                                         if (!mRow.IsBookingRateNull())
-                                            obj2.BookingRate = mRow.BookingRate;
+                                            moveRow.BookingRate = mRow.BookingRate;
                                         else
                                         {
                                             switch (policy)
@@ -2520,7 +2520,7 @@ namespace RalbeRio.Stock.IXROTIX
                                             cmd.Parameters["@TaxYearId"].Value = taxYear.Id;
                                             Object oSecondaryAccountId = cmd.ExecuteScalar();
                                             if (oSecondaryAccountId is Int32)
-                                                obj2.SecondaryAccountId = (Int32)oSecondaryAccountId;
+                                                moveRow.SecondaryAccountId = (Int32)oSecondaryAccountId;
                                             else
                                             {
                                                 switch (policy)
@@ -2563,7 +2563,7 @@ namespace RalbeRio.Stock.IXROTIX
                                         // nincs hiba, hozzáadhatjuk az új sorhoz
                                         if (!HasError)
                                         {
-                                            obj.StockMoveDataSet.Move.AddMoveRow(obj2);
+                                            stockMove.StockMoveDataSet.Move.AddMoveRow(moveRow);
                                         }
 
                                         // This repeats the check above, so charges, collectors and
@@ -2580,10 +2580,10 @@ namespace RalbeRio.Stock.IXROTIX
                                             {
                                                 // Detached until all its fields pass, like the
                                                 // header charges.
-                                                StockMoveDataSet.MoveChargeRow obj3 = obj.StockMoveDataSet.MoveCharge.NewMoveChargeRow();
-                                                // obj2.Id is the in-memory Id of the item row just
+                                                StockMoveDataSet.MoveChargeRow moveChargeRow = stockMove.StockMoveDataSet.MoveCharge.NewMoveChargeRow();
+                                                // moveRow.Id is the in-memory Id of the item row just
                                                 // added.
-                                                obj3.MoveId = obj2.Id;
+                                                moveChargeRow.MoveId = moveRow.Id;
 
                                                 #region chargeTypeName
                                                 if (!mcRow.IsChargeTypeNameNull())
@@ -2594,7 +2594,7 @@ namespace RalbeRio.Stock.IXROTIX
                                                     cmd.Parameters["@Name"].Value = mcRow.ChargeTypeName;
                                                     Object oChargeTypeId = cmd.ExecuteScalar();
                                                     if (oChargeTypeId is Int32)
-                                                        obj3.ChargeTypeId = (Int32)oChargeTypeId;
+                                                        moveChargeRow.ChargeTypeId = (Int32)oChargeTypeId;
                                                     else
                                                     {
                                                         // An item charge type that does not resolve fails
@@ -2645,7 +2645,7 @@ namespace RalbeRio.Stock.IXROTIX
                                                 #endregion
                                                 #region amount
                                                 if (!mcRow.IsAmountNull())
-                                                    obj3.Amount = mcRow.Amount;
+                                                    moveChargeRow.Amount = mcRow.Amount;
                                                 else
                                                 {
                                                     switch (policy)
@@ -2671,7 +2671,7 @@ namespace RalbeRio.Stock.IXROTIX
                                                 #endregion
                                                 #region name
                                                 if (!mcRow.IsNameNull())
-                                                    obj3.Name = mcRow.Name;
+                                                    moveChargeRow.Name = mcRow.Name;
                                                 else
                                                 {
                                                     switch (policy)
@@ -2693,7 +2693,7 @@ namespace RalbeRio.Stock.IXROTIX
                                                 #endregion
                                                 #region voucherNum
                                                 if (!mcRow.IsVoucherNumNull())
-                                                    obj3.VoucherNum = mcRow.VoucherNum;
+                                                    moveChargeRow.VoucherNum = mcRow.VoucherNum;
                                                 else
                                                 {
                                                     switch (policy)
@@ -2715,7 +2715,7 @@ namespace RalbeRio.Stock.IXROTIX
                                                 #endregion
                                                 #region currencyId
                                                 if (!mcRow.IsCurrencyIdNull())
-                                                    obj3.CurrencyId = mcRow.CurrencyId;
+                                                    moveChargeRow.CurrencyId = mcRow.CurrencyId;
                                                 else
                                                 {
                                                     switch (policy)
@@ -2730,7 +2730,7 @@ namespace RalbeRio.Stock.IXROTIX
                                                             break;
                                                         case ImportPolicyType.Default:
                                                             // Default currency, as for header charges.
-                                                            obj3.CurrencyId = SystemProfile.GetValueAsString("Data.Currency.Default");
+                                                            moveChargeRow.CurrencyId = SystemProfile.GetValueAsString("Data.Currency.Default");
                                                             break;
                                                         case ImportPolicyType.Overwrite:
                                                             Log.MakeErrorLog(voucherId, "MoveCharge.CurrencyId", EmptyValue, LocalText.ValueNotFound);
@@ -2743,7 +2743,7 @@ namespace RalbeRio.Stock.IXROTIX
                                                 // No default: a missing item charge rate fails under
                                                 // every policy.
                                                 if (!mcRow.IsRateNull())
-                                                    obj3.Rate = mcRow.Rate;
+                                                    moveChargeRow.Rate = mcRow.Rate;
                                                 else
                                                 {
                                                     switch (policy)
@@ -2773,7 +2773,7 @@ namespace RalbeRio.Stock.IXROTIX
                                                 {
                                                     // Gated by the same import-wide HasError as the
                                                     // header charges.
-                                                    obj.StockMoveDataSet.MoveCharge.AddMoveChargeRow(obj3);
+                                                    stockMove.StockMoveDataSet.MoveCharge.AddMoveChargeRow(moveChargeRow);
                                                 }
                                             }
                                             #endregion
@@ -2782,8 +2782,8 @@ namespace RalbeRio.Stock.IXROTIX
                                             // Id equals their MoveId.
                                             foreach (StockMoveTransferDataSet.MoveCollectorRow mcRow in dataSet.MoveCollector.Where(x => x.MoveId == mRow.Id))
                                             {
-                                                StockMoveDataSet.MoveCollectorRow obj3 = obj.StockMoveDataSet.MoveCollector.NewMoveCollectorRow();
-                                                obj3.MoveId = obj2.Id;
+                                                StockMoveDataSet.MoveCollectorRow moveCollectorRow = stockMove.StockMoveDataSet.MoveCollector.NewMoveCollectorRow();
+                                                moveCollectorRow.MoveId = moveRow.Id;
 
                                                 #region collectorCode
                                                 if (!mcRow.IsCollectorCodeNull())
@@ -2800,7 +2800,7 @@ namespace RalbeRio.Stock.IXROTIX
                                                     cmd.Parameters["@Value"].Value = mcRow.CollectorCode;
                                                     Object oCollectorId = cmd.ExecuteScalar();
                                                     if (oCollectorId is Int32)
-                                                        obj3.CollectorId = (Int32)oCollectorId;
+                                                        moveCollectorRow.CollectorId = (Int32)oCollectorId;
                                                     else
                                                     {
                                                         switch (policy)
@@ -2851,7 +2851,7 @@ namespace RalbeRio.Stock.IXROTIX
                                                 // Amount has no default and fails under every
                                                 // policy.
                                                 if (!mcRow.IsAmountNull())
-                                                    obj3.Amount = mcRow.Amount;
+                                                    moveCollectorRow.Amount = mcRow.Amount;
                                                 else
                                                 {
                                                     switch (policy)
@@ -2880,7 +2880,7 @@ namespace RalbeRio.Stock.IXROTIX
                                                 // Percent nor IsPercent ends up with Percent 100 and
                                                 // IsPercent true.
                                                 if (!mcRow.IsPercentNull())
-                                                    obj3.Percent = mcRow.Percent;
+                                                    moveCollectorRow.Percent = mcRow.Percent;
                                                 else
                                                 {
                                                     switch (policy)
@@ -2894,7 +2894,7 @@ namespace RalbeRio.Stock.IXROTIX
                                                             this.HasError = true;
                                                             break;
                                                         case ImportPolicyType.Default:
-                                                            obj3.Percent = 100;
+                                                            moveCollectorRow.Percent = 100;
                                                             break;
                                                         case ImportPolicyType.Overwrite:
                                                             Log.MakeErrorLog(voucherId, "MoveCollector.Percent", EmptyValue, LocalText.ValueNotFound);
@@ -2905,7 +2905,7 @@ namespace RalbeRio.Stock.IXROTIX
                                                 #endregion
                                                 #region isPercent
                                                 if (!mcRow.IsIsPercentNull())
-                                                    obj3.IsPercent = mcRow.IsPercent;
+                                                    moveCollectorRow.IsPercent = mcRow.IsPercent;
                                                 else
                                                 {
                                                     switch (policy)
@@ -2919,7 +2919,7 @@ namespace RalbeRio.Stock.IXROTIX
                                                             this.HasError = true;
                                                             break;
                                                         case ImportPolicyType.Default:
-                                                            obj3.IsPercent = true;
+                                                            moveCollectorRow.IsPercent = true;
                                                             break;
                                                         case ImportPolicyType.Overwrite:
                                                             Log.MakeErrorLog(voucherId, "MoveCollector.IsPercent", EmptyValue, LocalText.ValueNotFound);
@@ -2940,7 +2940,7 @@ namespace RalbeRio.Stock.IXROTIX
                                                     cmd.Parameters["@Name"].Value = mcRow.CategoryName;
                                                     Object oCategoryId = cmd.ExecuteScalar();
                                                     if (oCategoryId is Int32)
-                                                        obj3.CategoryId = (Int32)oCategoryId;
+                                                        moveCollectorRow.CategoryId = (Int32)oCategoryId;
                                                     else
                                                     {
                                                         switch (policy)
@@ -2982,7 +2982,7 @@ namespace RalbeRio.Stock.IXROTIX
                                                 #region ledgerRelated
                                                 // Required except under Default, which sets true.
                                                 if (!mcRow.IsLedgerRelatedNull())
-                                                    obj3.LedgerRelated = mcRow.LedgerRelated;
+                                                    moveCollectorRow.LedgerRelated = mcRow.LedgerRelated;
                                                 else
                                                 {
                                                     switch (policy)
@@ -2996,7 +2996,7 @@ namespace RalbeRio.Stock.IXROTIX
                                                             this.HasError = true;
                                                             break;
                                                         case ImportPolicyType.Default:
-                                                            obj3.LedgerRelated = true;
+                                                            moveCollectorRow.LedgerRelated = true;
                                                             break;
                                                         case ImportPolicyType.Overwrite:
                                                             Log.MakeErrorLog(voucherId, "MoveCollector.LedgerRelated", EmptyValue, LocalText.ValueNotFound);
@@ -3009,7 +3009,7 @@ namespace RalbeRio.Stock.IXROTIX
                                                 // hiba nincsen
                                                 if (!HasError)
                                                 {
-                                                    obj.StockMoveDataSet.MoveCollector.AddMoveCollectorRow(obj3);
+                                                    stockMove.StockMoveDataSet.MoveCollector.AddMoveCollectorRow(moveCollectorRow);
                                                 }
                                             }
                                             #endregion
@@ -3020,20 +3020,20 @@ namespace RalbeRio.Stock.IXROTIX
                                             // nothing is logged. A Side whose text is not an
                                             // integer throws FormatException, which ends the
                                             // import in the catch below.
-                                            if (Int32.Parse(obj.StockMoveRow.Side.ToString()) == -1)
+                                            if (Int32.Parse(stockMove.StockMoveRow.Side.ToString()) == -1)
                                             {
                                                 // Out-quantities match on MoveOutId, which is the
                                                 // XML Id of the item.
                                                 foreach (StockMoveTransferDataSet.MoveOutQuantityRow moqRow in dataSet.MoveOutQuantity.Where(x => x.MoveOutId == mRow.Id))
                                                 {
-                                                    StockMoveDataSet.MoveOutQuantityRow obj3 = obj.StockMoveDataSet.MoveOutQuantity.NewMoveOutQuantityRow();
-                                                    obj3.MoveOutId = obj2.Id;
+                                                    StockMoveDataSet.MoveOutQuantityRow moveOutQuantityRow = stockMove.StockMoveDataSet.MoveOutQuantity.NewMoveOutQuantityRow();
+                                                    moveOutQuantityRow.MoveOutId = moveRow.Id;
 
                                                     #region identifier
                                                     // Identifier and quantity are both required under
                                                     // every policy; neither has a default.
                                                     if (!moqRow.IsIdentifierNull())
-                                                        obj3.Identifier = moqRow.Identifier;
+                                                        moveOutQuantityRow.Identifier = moqRow.Identifier;
                                                     else
                                                     {
                                                         switch (policy)
@@ -3059,7 +3059,7 @@ namespace RalbeRio.Stock.IXROTIX
                                                     #endregion
                                                     #region quantity
                                                     if (!moqRow.IsQuantityNull())
-                                                        obj3.Quantity = moqRow.Quantity;
+                                                        moveOutQuantityRow.Quantity = moqRow.Quantity;
                                                     else
                                                     {
                                                         switch (policy)
@@ -3087,7 +3087,7 @@ namespace RalbeRio.Stock.IXROTIX
                                                     // hiba nincsen
                                                     if (!HasError)
                                                     {
-                                                        obj.StockMoveDataSet.MoveOutQuantity.AddMoveOutQuantityRow(obj3);
+                                                        stockMove.StockMoveDataSet.MoveOutQuantity.AddMoveOutQuantityRow(moveOutQuantityRow);
                                                     }
                                                 }
                                             }
@@ -3103,7 +3103,7 @@ namespace RalbeRio.Stock.IXROTIX
                                         // addressee addresses are built after this call and copy
                                         // StockMoveRow.AvatarId into SrcAvatarId, so they must
                                         // stay below it.
-                                        obj.Save();
+                                        stockMove.Save();
 
                                         if (!HasError)
                                         {
@@ -3115,11 +3115,11 @@ namespace RalbeRio.Stock.IXROTIX
                                             // even if its own fields logged an error.
                                             foreach (StockMoveTransferDataSet.StockMoveAddresseeVoucherAddressRow avaRow in dataSet.StockMoveAddresseeVoucherAddress)
                                             {
-                                                StockMoveDataSet.VoucherAddressRow obj2 = obj.StockMoveDataSet.VoucherAddress.NewVoucherAddressRow();
-                                                obj2.TypeId = 0;
+                                                StockMoveDataSet.VoucherAddressRow voucherAddressRow = stockMove.StockMoveDataSet.VoucherAddress.NewVoucherAddressRow();
+                                                voucherAddressRow.TypeId = 0;
                                                 // Ties the address to the movement through the
                                                 // avatar as it stands after the first Save.
-                                                obj2.SrcAvatarId = obj.StockMoveRow.AvatarId;
+                                                voucherAddressRow.SrcAvatarId = stockMove.StockMoveRow.AvatarId;
 
                                                 #region partnerCode
                                                 if (!avaRow.IsPartnerCodeNull())
@@ -3128,7 +3128,7 @@ namespace RalbeRio.Stock.IXROTIX
                                                     // as the client address.
                                                     object objPartnerId = QuaraTor.Partner.PartnerUtil.GetPartnerIdByClientNo(clientNoId, avaRow.PartnerCode, conn, trans);
                                                     if (objPartnerId is Int32)
-                                                        obj2.PartnerId = (Int32)objPartnerId;
+                                                        voucherAddressRow.PartnerId = (Int32)objPartnerId;
                                                     else
                                                     {
                                                         switch (policy)
@@ -3169,7 +3169,7 @@ namespace RalbeRio.Stock.IXROTIX
                                                 #endregion
                                                 #region departmentId
                                                 if (!avaRow.IsDepartmentIdNull())
-                                                    obj2.DepartmentId = avaRow.DepartmentId;
+                                                    voucherAddressRow.DepartmentId = avaRow.DepartmentId;
                                                 else
                                                 {
                                                     // Applies the same partner-dependent department rule
@@ -3178,14 +3178,14 @@ namespace RalbeRio.Stock.IXROTIX
                                                     switch (policy)
                                                     {
                                                         case ImportPolicyType.Skip:
-                                                            if (!obj2.IsPartnerIdNull())
+                                                            if (!voucherAddressRow.IsPartnerIdNull())
                                                             {
                                                                 Log.MakeErrorLog(voucherId, "StockMoveAddresseeVoucherAddress.DepartmentId", EmptyValue, LocalText.ValueNotFound);
                                                                 this.HasError = true;
                                                             }
                                                             break;
                                                         case ImportPolicyType.Log:
-                                                            if (!obj2.IsPartnerIdNull())
+                                                            if (!voucherAddressRow.IsPartnerIdNull())
                                                             {
                                                                 Log.MakeErrorLog(voucherId, "StockMoveAddresseeVoucherAddress.DepartmentId", EmptyValue, LocalText.ValueNotFound);
                                                                 this.HasError = true;
@@ -3196,7 +3196,7 @@ namespace RalbeRio.Stock.IXROTIX
                                                             }
                                                             break;
                                                         case ImportPolicyType.Default:
-                                                            if (!obj2.IsPartnerIdNull())
+                                                            if (!voucherAddressRow.IsPartnerIdNull())
                                                             {
                                                                 Log.MakeErrorLog(voucherId, "StockMoveAddresseeVoucherAddress.DepartmentId", EmptyValue, LocalText.ValueNotFound);
                                                                 this.HasError = true;
@@ -3224,7 +3224,7 @@ namespace RalbeRio.Stock.IXROTIX
                                                     cmd.Parameters["@Name"].Value = avaRow.ContactName;
                                                     Object oContactId = cmd.ExecuteScalar();
                                                     if (oContactId is Int32)
-                                                        obj2.ContactId = (Int32)oContactId;
+                                                        voucherAddressRow.ContactId = (Int32)oContactId;
                                                     else
                                                     {
                                                         switch (policy)
@@ -3265,7 +3265,7 @@ namespace RalbeRio.Stock.IXROTIX
                                                 #endregion
                                                 #region name
                                                 if (!avaRow.IsNameNull())
-                                                    obj2.Name = avaRow.Name;
+                                                    voucherAddressRow.Name = avaRow.Name;
                                                 else
                                                 {
                                                     switch (policy)
@@ -3287,7 +3287,7 @@ namespace RalbeRio.Stock.IXROTIX
                                                 #endregion
                                                 #region countryId
                                                 if (!avaRow.IsCountryIdNull())
-                                                    obj2.CountryId = avaRow.CountryId;
+                                                    voucherAddressRow.CountryId = avaRow.CountryId;
                                                 else
                                                 {
                                                     switch (policy)
@@ -3300,7 +3300,7 @@ namespace RalbeRio.Stock.IXROTIX
                                                         case ImportPolicyType.Default:
                                                             // Default takes the country from
                                                             // Data.Country.Default.
-                                                            obj2.CountryId = SystemProfile.GetValueAsString("Data.Country.Default");
+                                                            voucherAddressRow.CountryId = SystemProfile.GetValueAsString("Data.Country.Default");
                                                             break;
                                                         case ImportPolicyType.Overwrite:
                                                             Log.MakeErrorLog(voucherId, "StockMoveAddresseeVoucherAddress.CountryId", EmptyValue, LocalText.ValueNotFound);
@@ -3311,7 +3311,7 @@ namespace RalbeRio.Stock.IXROTIX
                                                 #endregion
                                                 #region street
                                                 if (!avaRow.IsStreetNull())
-                                                    obj2.Street = avaRow.Street;
+                                                    voucherAddressRow.Street = avaRow.Street;
                                                 else
                                                 {
                                                     switch (policy)
@@ -3333,7 +3333,7 @@ namespace RalbeRio.Stock.IXROTIX
                                                 #endregion
                                                 #region city
                                                 if (!avaRow.IsCityNull())
-                                                    obj2.City = avaRow.City;
+                                                    voucherAddressRow.City = avaRow.City;
                                                 else
                                                 {
                                                     switch (policy)
@@ -3355,7 +3355,7 @@ namespace RalbeRio.Stock.IXROTIX
                                                 #endregion
                                                 #region region
                                                 if (!avaRow.IsRegionNull())
-                                                    obj2.Region = avaRow.Region;
+                                                    voucherAddressRow.Region = avaRow.Region;
                                                 else
                                                 {
                                                     switch (policy)
@@ -3377,7 +3377,7 @@ namespace RalbeRio.Stock.IXROTIX
                                                 #endregion
                                                 #region zip
                                                 if (!avaRow.IsZipNull())
-                                                    obj2.Zip = avaRow.Zip;
+                                                    voucherAddressRow.Zip = avaRow.Zip;
                                                 else
                                                 {
                                                     switch (policy)
@@ -3399,7 +3399,7 @@ namespace RalbeRio.Stock.IXROTIX
                                                 #endregion
                                                 #region contact
                                                 if (!avaRow.IsContactNull())
-                                                    obj2.Contact = avaRow.Contact;
+                                                    voucherAddressRow.Contact = avaRow.Contact;
                                                 else
                                                 {
                                                     switch (policy)
@@ -3421,7 +3421,7 @@ namespace RalbeRio.Stock.IXROTIX
                                                 #endregion
                                                 #region address
                                                 if (!avaRow.IsAddressNull())
-                                                    obj2.Address = avaRow.Address;
+                                                    voucherAddressRow.Address = avaRow.Address;
                                                 else
                                                 {
                                                     switch (policy)
@@ -3450,7 +3450,7 @@ namespace RalbeRio.Stock.IXROTIX
                                                 {
                                                     #region district
                                                     if (!avaRow.IsDistrictNull())
-                                                        obj2.District = avaRow.District;
+                                                        voucherAddressRow.District = avaRow.District;
                                                     else
                                                     {
                                                         // Skip and Default are silent here, and District
@@ -3469,7 +3469,7 @@ namespace RalbeRio.Stock.IXROTIX
                                                     #endregion
                                                     #region PublicPlaceName
                                                     if (!avaRow.IsPublicPlaceNameNull())
-                                                        obj2.PublicPlaceName = avaRow.PublicPlaceName;
+                                                        voucherAddressRow.PublicPlaceName = avaRow.PublicPlaceName;
                                                     else
                                                     {
                                                         switch (policy)
@@ -3487,7 +3487,7 @@ namespace RalbeRio.Stock.IXROTIX
                                                     #endregion
                                                     #region PublicPlaceKind
                                                     if (!avaRow.IsPublicPlaceKindNull())
-                                                        obj2.PublicPlaceKind = avaRow.PublicPlaceKind;
+                                                        voucherAddressRow.PublicPlaceKind = avaRow.PublicPlaceKind;
                                                     else
                                                     {
                                                         switch (policy)
@@ -3505,7 +3505,7 @@ namespace RalbeRio.Stock.IXROTIX
                                                     #endregion
                                                     #region PublicPlaceNumber
                                                     if (!avaRow.IsPublicPlaceNumberNull())
-                                                        obj2.PublicPlaceNumber = avaRow.PublicPlaceNumber;
+                                                        voucherAddressRow.PublicPlaceNumber = avaRow.PublicPlaceNumber;
                                                     else
                                                     {
                                                         switch (policy)
@@ -3523,7 +3523,7 @@ namespace RalbeRio.Stock.IXROTIX
                                                     #endregion
                                                     #region Building
                                                     if (!avaRow.IsBuildingNull())
-                                                        obj2.Building = avaRow.Building;
+                                                        voucherAddressRow.Building = avaRow.Building;
                                                     else
                                                     {
                                                         switch (policy)
@@ -3541,7 +3541,7 @@ namespace RalbeRio.Stock.IXROTIX
                                                     #endregion
                                                     #region StairWay
                                                     if (!avaRow.IsStairWayNull())
-                                                        obj2.StairWay = avaRow.StairWay;
+                                                        voucherAddressRow.StairWay = avaRow.StairWay;
                                                     else
                                                     {
                                                         switch (policy)
@@ -3559,7 +3559,7 @@ namespace RalbeRio.Stock.IXROTIX
                                                     #endregion
                                                     #region Storey
                                                     if (!avaRow.IsStoreyNull())
-                                                        obj2.Storey = avaRow.Storey;
+                                                        voucherAddressRow.Storey = avaRow.Storey;
                                                     else
                                                     {
                                                         switch (policy)
@@ -3577,7 +3577,7 @@ namespace RalbeRio.Stock.IXROTIX
                                                     #endregion
                                                     #region DoorNumber
                                                     if (!avaRow.IsDoorNumberNull())
-                                                        obj2.DoorNumber = avaRow.DoorNumber;
+                                                        voucherAddressRow.DoorNumber = avaRow.DoorNumber;
                                                     else
                                                     {
                                                         switch (policy)
@@ -3609,13 +3609,13 @@ namespace RalbeRio.Stock.IXROTIX
 
                                                 // Added whether or not the address fields above
                                                 // logged errors.
-                                                obj.StockMoveDataSet.VoucherAddress.AddVoucherAddressRow(obj2);
+                                                stockMove.StockMoveDataSet.VoucherAddress.AddVoucherAddressRow(voucherAddressRow);
                                             }
 
                                             // A second save is needed because the addressee rows
                                             // were added after the first one. It runs even when
                                             // there are no addressee rows.
-                                            obj.Save();
+                                            stockMove.Save();
 
                                             #endregion
                                         }
