@@ -347,9 +347,9 @@ namespace Jalsanex.Profile
       if (node == null) return;
       // Use windows printer as system printer
       nl = node.SelectNodes("UseWinPrinter");
-      bool flag;
-      if (nl.Count == 1 && bool.TryParse(nl.Item(0).InnerText, out flag))
-        WindowsPrinterAsSystemPrinter = flag;
+      bool boolValue;
+      if (nl.Count == 1 && bool.TryParse(nl.Item(0).InnerText, out boolValue))
+        WindowsPrinterAsSystemPrinter = boolValue;
       // A stored printer name is read only when the matching flag is false, mirroring Save, which
       // writes the name only in that case.
       if (!WindowsPrinterAsSystemPrinter)
@@ -361,8 +361,8 @@ namespace Jalsanex.Profile
       }
       // Use system printer as voucher printer
       nl = node.SelectNodes("UseDefBillPrinter");
-      if (nl.Count == 1 && bool.TryParse(nl.Item(0).InnerText, out flag))
-        SystemPrinterAsVoucherPrinter = flag;
+      if (nl.Count == 1 && bool.TryParse(nl.Item(0).InnerText, out boolValue))
+        SystemPrinterAsVoucherPrinter = boolValue;
       if (!SystemPrinterAsVoucherPrinter)
       {
         // Voucher printer
@@ -372,8 +372,8 @@ namespace Jalsanex.Profile
       }
       // Use voucher printer as cheque printer
       nl = node.SelectNodes("VoucherPrinterAsChequePrinter");
-      if (nl.Count == 1 && bool.TryParse(nl.Item(0).InnerText, out flag))
-        VoucherPrinterAsChequePrinter = flag;
+      if (nl.Count == 1 && bool.TryParse(nl.Item(0).InnerText, out boolValue))
+        VoucherPrinterAsChequePrinter = boolValue;
       if (!VoucherPrinterAsChequePrinter)
       {
         // Cheque printer
@@ -402,16 +402,16 @@ namespace Jalsanex.Profile
       if (nl.Count == 1 && int.TryParse(nl.Item(0).InnerText, out proxyPort))
         ProxyPort = proxyPort;
       nl = node.SelectNodes("ProxyBypass");
-      if (nl.Count == 1 && bool.TryParse(nl.Item(0).InnerText, out flag))
-        ProxyBypass = flag;
+      if (nl.Count == 1 && bool.TryParse(nl.Item(0).InnerText, out boolValue))
+        ProxyBypass = boolValue;
       // ABEV folder
       nl = node.SelectNodes("AbevFolder");
       if (nl.Count == 1)
         AbevFolder = nl.Item(0).InnerText;
       // ShowAliasDetails
       nl = node.SelectNodes("ShowAliasDetails");
-      if (nl.Count == 1 && bool.TryParse(nl.Item(0).InnerText, out flag))
-        ShowAliasDetails = flag;
+      if (nl.Count == 1 && bool.TryParse(nl.Item(0).InnerText, out boolValue))
+        ShowAliasDetails = boolValue;
     }
 
     private static DbAlias LoadDefaultLicenseAlias(XmlNode rootNode)
@@ -473,8 +473,8 @@ namespace Jalsanex.Profile
         alias.Name = node.Attributes["Name"].Value;
         alias.LocalDB = false;
         XmlAttribute attribute = node.Attributes["LocalDB"];
-        if (attribute != null && bool.TryParse(attribute.Value, out bool flag))
-          alias.LocalDB = flag;
+        if (attribute != null && bool.TryParse(attribute.Value, out bool localDb))
+          alias.LocalDB = localDb;
         alias.Server = null;
         attribute = node.Attributes["Server"];
         if (attribute != null)
