@@ -180,8 +180,8 @@ namespace RalbeRio.Banking.BankStatementFiles
                 if (curIndex < ss.Items.Count - 1)
                     if (ss.Items[curIndex + 1].Substring(59, 2) == "01")
                     {
-                        string str1 = ss.Items[curIndex + 1];
-                        sumbolTextCorrection = str1.Substring(61, 35).Trim();
+                        string correctionLine = ss.Items[curIndex + 1];
+                        sumbolTextCorrection = correctionLine.Substring(61, 35).Trim();
                     }
 
                 // Ahány típusú sor van, annyiféle feldolgozás
