@@ -495,12 +495,12 @@ namespace RalbeRio.Purchase.UI
 			propertyValueColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
 			// The results are stored as bool? but are never null, so GetValueOrDefault below
 			// simply returns the IsNull results.
-			bool? num = PurchaseCompletionRow.IsCompletionDateNull();
-			bool? num2 = PurchaseCompletionFileRow.IsLockedUntilNull();
+			bool? completionDateIsNull = PurchaseCompletionRow.IsCompletionDateNull();
+			bool? lockedUntilIsNull = PurchaseCompletionFileRow.IsLockedUntilNull();
 			// The voucher becomes read-only when its date falls on or before the file's
 			// LockedUntil date; both null checks must hold first, since reading a null typed
 			// column throws.
-			if (!num.GetValueOrDefault() && !num2.GetValueOrDefault() && PurchaseCompletionRow.CompletionDate <= PurchaseCompletionFileRow.LockedUntil)
+			if (!completionDateIsNull.GetValueOrDefault() && !lockedUntilIsNull.GetValueOrDefault() && PurchaseCompletionRow.CompletionDate <= PurchaseCompletionFileRow.LockedUntil)
 			{
 				base.ReadOnly = true;
 				base.FolderName = string.Format(LocalText.FileLockedUntilHeader, PurchaseCompletionFileRow.LockedUntil.ToShortDateString());
