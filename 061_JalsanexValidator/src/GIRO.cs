@@ -140,24 +140,24 @@ namespace Jalsanex.Validator
 
         public static string PrintFormat(string value)
         {
-            var str = ElectronicFormat(value);
+            var formatted = ElectronicFormat(value);
 
-            if (!string.IsNullOrEmpty(str))
+            if (!string.IsNullOrEmpty(formatted))
             {
-                if (str.Length > 8)
+                if (formatted.Length > 8)
                 {
                     // The later position is inserted first so that the earlier insert does not
                     // shift it. For example, 24 digits become 8-8-8.
-                    if (str.Length > 16)
+                    if (formatted.Length > 16)
                     {
-                        str = str.Insert(16, Separator);
+                        formatted = formatted.Insert(16, Separator);
                     }
 
-                    str = str.Insert(8, Separator);
+                    formatted = formatted.Insert(8, Separator);
                 }
             }
 
-            return str;
+            return formatted;
         }
 
         public static string ElectronicFormat(string value)
@@ -190,25 +190,25 @@ namespace Jalsanex.Validator
 
         private static bool IsValidFormat(string value)
         {
-            var str = RxWhite.Replace(value, string.Empty);
+            var digits = RxWhite.Replace(value, string.Empty);
 
-            var result = RxGIRO.IsMatch(str);
+            var result = RxGIRO.IsMatch(digits);
 
             if (result)
             {
-                var str8 = str.Substring(0, 8);
+                var digitGroup = digits.Substring(0, 8);
 
                 // The first group's last digit must equal its checksum.
-                result = Checksum(str8) == str8[str8.Length - 1];
+                result = Checksum(digitGroup) == digitGroup[digitGroup.Length - 1];
 
                 if (result)
                 {
                     // The second group runs to the end of the string: 8 digits for the 16-digit
                     // form, or 16 digits for the 24-digit form, and is checked as one checksum
                     // over its first 15.
-                    str8 = str.Substring(8);
+                    digitGroup = digits.Substring(8);
 
-                    result = Checksum(str8) == str8[str8.Length - 1];
+                    result = Checksum(digitGroup) == digitGroup[digitGroup.Length - 1];
                 }
             }
 
