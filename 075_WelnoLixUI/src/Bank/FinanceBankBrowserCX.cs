@@ -154,21 +154,21 @@ namespace WelnoLix.UI.Bank
 		{
 			get
 			{
-				FinanceBankBrowserDataSet.FinanceBankRow obj = mainGridView.GetFocusedDataRow() as FinanceBankBrowserDataSet.FinanceBankRow;
-				int num;
-				if (obj == null)
+				FinanceBankBrowserDataSet.FinanceBankRow focusedRow = mainGridView.GetFocusedDataRow() as FinanceBankBrowserDataSet.FinanceBankRow;
+				int avatarId;
+				if (focusedRow == null)
 				{
-					num = 0;
+					avatarId = 0;
 				}
 				else
 				{
-					if (!obj.IsAvatarIdNull())
+					if (!focusedRow.IsAvatarIdNull())
 					{
-						return obj.AvatarId;
+						return focusedRow.AvatarId;
 					}
-					num = 0;
+					avatarId = 0;
 				}
-				return num;
+				return avatarId;
 			}
 		}
 
@@ -250,8 +250,7 @@ namespace WelnoLix.UI.Bank
 				editValue = dcQueryEdit.EditValue;
 				if (editValue is int)
 				{
-					int num = (int)editValue;
-					Settings.ColumnQueryFilter = num;
+					Settings.ColumnQueryFilter = (int)editValue;
 				}
 			}
 			VoucherNumFilterValue = SqlFilter.BuildFilter(Settings.VoucherNumFilterType, Settings.VoucherNumFilter);
@@ -613,12 +612,12 @@ namespace WelnoLix.UI.Bank
 										{
 											throw new DeleteNotallowedExeption(LocalText.FinanceVoucherDeleteNotAllowed);
 										}
-										object obj = sqlDataReader["FinanceLockDate"];
+										object lockDate = sqlDataReader["FinanceLockDate"];
 										// A statement is locked when its booking date is on or
 										// before the tax year's lock date. For example, a lock
 										// date of 31 March blocks a statement booked on 31 March.
 										// A null lock date does not block.
-										if (obj is DateTime && (DateTime)obj >= (DateTime)sqlDataReader["BookingDate"])
+										if (lockDate is DateTime && (DateTime)lockDate >= (DateTime)sqlDataReader["BookingDate"])
 										{
 											throw new DeleteNotallowedExeption(LocalText.LockedFinancePeriod);
 										}
@@ -752,10 +751,10 @@ namespace WelnoLix.UI.Bank
 			// Cleared first, so a file that is no longer in the list leaves the box empty rather
 			// than showing the previous account.
 			bankAccountEdit.EditValue = null;
-			int num = FileFilter;
-			if (num > 0)
+			int fileId = FileFilter;
+			if (fileId > 0)
 			{
-				FinanceBankBrowserDataSet.FinanceBankFileRow financeBankFileRow = financeBankBrowserDataSet.FinanceBankFile.FindById(num);
+				FinanceBankBrowserDataSet.FinanceBankFileRow financeBankFileRow = financeBankBrowserDataSet.FinanceBankFile.FindById(fileId);
 				if (financeBankFileRow != null)
 				{
 					bankAccountEdit.EditValue = financeBankFileRow.AccountName + " [" + financeBankFileRow.CurrencyId + "] " + financeBankFileRow.Number;

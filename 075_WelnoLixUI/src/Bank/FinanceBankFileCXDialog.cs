@@ -40,10 +40,10 @@ internal partial class FinanceBankFileCXDialog : CXDialogBase
 			// Returns 0 when no row is loaded or the column holds DBNull.
 			if (financeBankFileDataSet.FinanceBankFile.Count > 0)
 			{
-				object obj = financeBankFileDataSet.FinanceBankFile.Rows[0][financeBankFileDataSet.FinanceBankFile.AvatarIdColumn];
-				if (obj is int num)
+				object avatarIdValue = financeBankFileDataSet.FinanceBankFile.Rows[0][financeBankFileDataSet.FinanceBankFile.AvatarIdColumn];
+				if (avatarIdValue is int avatarId)
 				{
-					result = num;
+					result = avatarId;
 				}
 			}
 			return result;
@@ -119,13 +119,13 @@ internal partial class FinanceBankFileCXDialog : CXDialogBase
 			// recalculation. Only an edit of an existing file can.
 			if (financeBankFileRow.HasVersion(DataRowVersion.Original))
 			{
-				decimal num = (decimal)financeBankFileRow[financeBankFileDataSet.FinanceBankFile.StartingBalanceColumn, DataRowVersion.Original];
-				decimal num2 = (decimal)financeBankFileRow[financeBankFileDataSet.FinanceBankFile.StartingRateColumn, DataRowVersion.Original];
-				decimal num3 = (decimal)financeBankFileRow[financeBankFileDataSet.FinanceBankFile.StartingBalanceColumn, DataRowVersion.Current];
-				decimal num4 = (decimal)financeBankFileRow[financeBankFileDataSet.FinanceBankFile.StartingRateColumn, DataRowVersion.Current];
+				decimal originalBalance = (decimal)financeBankFileRow[financeBankFileDataSet.FinanceBankFile.StartingBalanceColumn, DataRowVersion.Original];
+				decimal originalRate = (decimal)financeBankFileRow[financeBankFileDataSet.FinanceBankFile.StartingRateColumn, DataRowVersion.Original];
+				decimal currentBalance = (decimal)financeBankFileRow[financeBankFileDataSet.FinanceBankFile.StartingBalanceColumn, DataRowVersion.Current];
+				decimal currentRate = (decimal)financeBankFileRow[financeBankFileDataSet.FinanceBankFile.StartingRateColumn, DataRowVersion.Current];
 				// Any change to either value asks the user. For example, changing the rate from 1
 				// to 300 with the balance left at 1000 still triggers the prompt.
-				if (num != num3 || num2 != num4)
+				if (originalBalance != currentBalance || originalRate != currentRate)
 				{
 					DialogResult dialogResult = CMessageBox.Show(this, LocalText.BankWarning_ReprocessConfirm, CMessageBox.CapConfirmation, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, string.Empty);
 					if (DialogResult.Yes != dialogResult)
@@ -301,7 +301,7 @@ internal partial class FinanceBankFileCXDialog : CXDialogBase
 		{
 			return;
 		}
-		bool flag = false;
+		bool succeeded = false;
 		string details = null;
 		using (OverlayTextPainter textPainter = new OverlayTextPainter(LocalText.FinanceFileClear_DisplayText))
 		{
@@ -328,7 +328,7 @@ internal partial class FinanceBankFileCXDialog : CXDialogBase
 					// the clear commits.
 					ChangeLog.StoreRecordChangeLog(LocalText.FinanceFileClear_Title, AvatarId, ContoUser.Id, connection, sqlTransaction);
 					sqlTransaction.Commit();
-					flag = true;
+					succeeded = true;
 				}
 			}
 			catch (SqlException ex)
@@ -346,7 +346,7 @@ internal partial class FinanceBankFileCXDialog : CXDialogBase
 				connection.Close();
 			}
 		}
-		if (flag)
+		if (succeeded)
 		{
 			CMessageBox.Success(this);
 		}
@@ -373,7 +373,7 @@ internal partial class FinanceBankFileCXDialog : CXDialogBase
 		{
 			return;
 		}
-		bool flag = false;
+		bool succeeded = false;
 		string details = null;
 		using (OverlayTextPainter textPainter = new OverlayTextPainter(LocalText.BankReprocess_Process))
 		{
@@ -385,7 +385,7 @@ internal partial class FinanceBankFileCXDialog : CXDialogBase
 			{
 				ReprocessBankFile(AvatarId, connection, sqlTransaction);
 				sqlTransaction.Commit();
-				flag = true;
+				succeeded = true;
 			}
 			catch (SqlException ex)
 			{
@@ -402,7 +402,7 @@ internal partial class FinanceBankFileCXDialog : CXDialogBase
 				connection.Close();
 			}
 		}
-		if (flag)
+		if (succeeded)
 		{
 			CMessageBox.Success(this);
 		}
@@ -428,13 +428,13 @@ internal partial class FinanceBankFileCXDialog : CXDialogBase
 		{
 			return;
 		}
-		LayoutControl obj = sender as LayoutControl;
+		LayoutControl layoutControl = sender as LayoutControl;
 		// Clicks while the layout customization form is open belong to layout editing.
-		if (obj.CustomizationForm != null && obj.CustomizationForm.Visible)
+		if (layoutControl.CustomizationForm != null && layoutControl.CustomizationForm.Visible)
 		{
 			return;
 		}
-		BaseLayoutItemHitInfo baseLayoutItemHitInfo = obj.CalcHitInfo(e.Location);
+		BaseLayoutItemHitInfo baseLayoutItemHitInfo = layoutControl.CalcHitInfo(e.Location);
 		if (!(baseLayoutItemHitInfo.Item is LayoutControlItem layoutControlItem) || baseLayoutItemHitInfo.HitType != LayoutItemHitTest.TextArea)
 		{
 			return;
@@ -443,7 +443,7 @@ internal partial class FinanceBankFileCXDialog : CXDialogBase
 		{
 			// Clicking the hyperlinked caption opens the account browser on the current account,
 			// or on 0 when none is selected.
-			ShowAccountBrowser((bankAccountCombo.EditValue is int num) ? num : 0);
+			ShowAccountBrowser((bankAccountCombo.EditValue is int accountId) ? accountId : 0);
 		}
 	}
 

@@ -44,13 +44,13 @@ namespace WelnoLix.UI.Notification
 		{
 			get
 			{
-				int num = 0;
+				int partnerId = 0;
 				DataRow dataRow = this.mainGridView.GetFocusedDataRow();
 				if (dataRow != null && dataRow.Table.Columns.Contains("PartnerId"))
 				{
-					num = (int)dataRow["PartnerId"];
+					partnerId = (int)dataRow["PartnerId"];
 				}
-				return num;
+				return partnerId;
 			}
 		}
 
@@ -112,24 +112,24 @@ namespace WelnoLix.UI.Notification
 			// The job id reads F, tax year, reference date as yyMMdd, a scope tag (PA for all, P1
 			// for one partner, C plus the category id), and a four-digit sequence, for example
 			// "F2024-240315-PA-0012".
-			string text = "F" + this.taxYearLabel.Text + "-" + this.mSettings.ReferenceDate.ToString("yyMMdd") + "-";
+			string jobId = "F" + this.taxYearLabel.Text + "-" + this.mSettings.ReferenceDate.ToString("yyMMdd") + "-";
 			if ((this.mSettings.PartnerId == 0) && (this.mSettings.CreditCategoryId == 0))
 			{
-				text += "PA";
+				jobId += "PA";
 			}
 			else if ((this.mSettings.PartnerId > 0) && (this.mSettings.CreditCategoryId == 0))
 			{
-				text += "P1";
+				jobId += "P1";
 			}
 			else if ((this.mSettings.PartnerId == 0) && (this.mSettings.CreditCategoryId > 0))
 			{
-				text = text + "C" + this.mSettings.CreditCategoryId;
+				jobId = jobId + "C" + this.mSettings.CreditCategoryId;
 			}
 			// The sequence is the number of distinct type-3 job ids plus one, read once when the
 			// dialog loads; two dialogs open at the same time read the same count and get the same
 			// sequence.
-			text = text + "-" + (Sql.GetIntId("SELECT COUNT(DISTINCT JobId) AS UniqueJobIdCount FROM PartnerAccountNotification WHERE StatementType = 3", null, null, null) + 1).ToString("D4");
-			this.jobLabel.Text = text;
+			jobId = jobId + "-" + (Sql.GetIntId("SELECT COUNT(DISTINCT JobId) AS UniqueJobIdCount FROM PartnerAccountNotification WHERE StatementType = 3", null, null, null) + 1).ToString("D4");
+			this.jobLabel.Text = jobId;
 			this.printerLabel.Text = this.mSettings.PrinterName;
 			// This label only describes the settings; each partner's actual channel is decided in
 			// FillView.
@@ -201,12 +201,11 @@ namespace WelnoLix.UI.Notification
 					// The reminder number is the count of earlier type-3 notices plus one, for
 					// example 6 earlier gives "FE0007/" followed by the tax year. PrepareReport
 					// recomputes it the same way for the letter.
-					int num = Sql.GetIntId(
+					int reminderNumber = Sql.GetIntId(
 						"SELECT COUNT(*) FROM PartnerAccountNotification WHERE StatementType = 3 AND PartnerId = @PartnerId",
 						new Dictionary<string, object> { { "@PartnerId", grouping.Key.Item1 } },
 						null, null) + 1;
-					string str = num.ToString("D4");
-					dataRow["ClientNo"] = "FE" + str + "/" + this.taxYearLabel.Text;
+					dataRow["ClientNo"] = "FE" + reminderNumber.ToString("D4") + "/" + this.taxYearLabel.Text;
 					dataRow["PostAddress"] = grouping.Key.Item6;
 					// The partner is posted (or "Nincs" when non-remote partners are excluded) if
 					// remote print is unlicensed, print mode is 1 or there is no remote print
@@ -214,15 +213,14 @@ namespace WelnoLix.UI.Notification
 					// address below.
 					dataRow["VoucherPrintModeName"] = (!RemotePrintUtils.IsRemotePrintLicensed || grouping.Key.Item5 == 1 || string.IsNullOrEmpty(grouping.Key.Item2) ? (this.mSettings.IncludeNonRemotePrintPartners ? "Postázás" : "Nincs") : "Távnyomtatás");
 					dataRow["DeliveryAddress"] = (!RemotePrintUtils.IsRemotePrintLicensed || grouping.Key.Item5 == 1 || string.IsNullOrEmpty(grouping.Key.Item2) ? grouping.Key.Item6 : grouping.Key.Item2);
-					bool flag = !string.IsNullOrEmpty(grouping.Key.Item3);
-					if (flag)
+					if (!string.IsNullOrEmpty(grouping.Key.Item3))
 					{
 						// Only a partner with a finance e-mail can switch to "Email": posted ones
 						// when EmailOverPrint is set, remote-printed ones when
 						// PreferEmailOverRemotePrint is set. A "Nincs" row is never switched.
-						bool flag2 = this.mSettings.EmailOverPrint && dataRow["VoucherPrintModeName"].ToString() == "Postázás";
-						bool flag3 = this.mPANSettings.PreferEmailOverRemotePrint && dataRow["VoucherPrintModeName"].ToString() == "Távnyomtatás";
-						if (flag2 || flag3)
+						bool switchPostedToEmail = this.mSettings.EmailOverPrint && dataRow["VoucherPrintModeName"].ToString() == "Postázás";
+						bool switchRemotePrintToEmail = this.mPANSettings.PreferEmailOverRemotePrint && dataRow["VoucherPrintModeName"].ToString() == "Távnyomtatás";
+						if (switchPostedToEmail || switchRemotePrintToEmail)
 						{
 							dataRow["VoucherPrintModeName"] = "Email";
 							dataRow["DeliveryAddress"] = grouping.Key.Item3;
@@ -412,9 +410,8 @@ namespace WelnoLix.UI.Notification
 		/// </summary>
 		public string GetVoucherPrintModeName(int id)
 		{
-			foreach (object obj in this.paymentReminderViewDataSet.Tables["Partners"].Rows)
+			foreach (DataRow dataRow in this.paymentReminderViewDataSet.Tables["Partners"].Rows)
 			{
-				DataRow dataRow = (DataRow)obj;
 				if ((int)dataRow["PartnerId"] == id)
 				{
 					return (dataRow["VoucherPrintModeName"].ToString() == "Nincs") ? string.Empty : dataRow["VoucherPrintModeName"].ToString();
@@ -425,9 +422,8 @@ namespace WelnoLix.UI.Notification
 
 		public string GetDeliveryAddress(int id)
 		{
-			foreach (object obj in this.paymentReminderViewDataSet.Tables["Partners"].Rows)
+			foreach (DataRow dataRow in this.paymentReminderViewDataSet.Tables["Partners"].Rows)
 			{
-				DataRow dataRow = (DataRow)obj;
 				if ((int)dataRow["PartnerId"] == id)
 				{
 					return dataRow["DeliveryAddress"].ToString();
@@ -447,15 +443,15 @@ namespace WelnoLix.UI.Notification
 			bool isEmail = voucherPrintModeName == "Email";
 			// The delivery address is looked up only for electronic channels; posted letters take
 			// their address from the report data.
-			string arg = (isRemotePrint || isEmail) ? this.GetDeliveryAddress(partnerId) : string.Empty;
+			string deliveryAddress = (isRemotePrint || isEmail) ? this.GetDeliveryAddress(partnerId) : string.Empty;
 			CallForPaymentDataSet filteredDataSet = this.GetFilteredDataSet(partnerId);
 			PANSettingBrowserDataSet.PartnerAccountNotificationSettingRow partnerAccountNotificationSettingRow = this.mPANSettings.SettingDataSet.PartnerAccountNotificationSetting.FindById(filteredDataSet.FinanceReceivable[0].PANSettingId);
 			ReportLoader reportLoader = this.PrepareReport(filteredDataSet, isRemotePrint || isEmail, partnerAccountNotificationSettingRow);
-			int num = 0;
+			int notificationAvatarId = 0;
 			string clientNo = filteredDataSet.FinanceReceivable[0].ClientNo;
 			string partnerName = filteredDataSet.FinanceReceivable[0].PartnerName;
 			string languageId = filteredDataSet.FinanceReceivable[0].LanguageId;
-			byte[] array = reportLoader.ExportToStream(ExportFormatType.PortableDocFormat);
+			byte[] pdfImage = reportLoader.ExportToStream(ExportFormatType.PortableDocFormat);
 			using (SqlConnection connection = ConnectionManager.GetSqlConnection())
 			{
 				connection.Open();
@@ -465,7 +461,7 @@ namespace WelnoLix.UI.Notification
 					// The file, the notice, its items, the file's back-link, the event entry and
 					// the queued e-mail share one transaction, so a failure at any step leaves
 					// none of them stored.
-					int num2 = this.AddToFileStore(clientNo, array, connection, transaction);
+					int fileStoreId = this.AddToFileStore(clientNo, pdfImage, connection, transaction);
 					PartnerAccountNotification partnerAccountNotification = new PartnerAccountNotification(0, connection, transaction);
 					PartnerAccountNotificationDataSet.PartnerAccountNotificationRow partnerAccountNotificationRow = partnerAccountNotification.PartnerAccountNotificationRow;
 					partnerAccountNotificationRow.PartnerId = partnerId;
@@ -480,16 +476,16 @@ namespace WelnoLix.UI.Notification
 						}
 						return Decimal.Zero;
 					});
-					partnerAccountNotificationRow.ImageFileStoreId = num2;
+					partnerAccountNotificationRow.ImageFileStoreId = fileStoreId;
 					partnerAccountNotificationRow.JobId = this.JobId;
 					partnerAccountNotificationRow.Reference = clientNo;
 					partnerAccountNotificationRow.PANSettingId = partnerAccountNotificationSettingRow.Id;
-					string str = "<table><tr><th>Számlaszám</th><th>Számlaérték</th><th>Hátralék</th></tr>";
+					string eventDetails = "<table><tr><th>Számlaszám</th><th>Számlaérték</th><th>Hátralék</th></tr>";
 					foreach (CallForPaymentDataSet.FinanceReceivableRow financeReceivableRow in filteredDataSet.FinanceReceivable)
 					{
 						// Each event log table row holds the voucher number, the original amount
 						// and the remaining amount, each with its currency.
-						str += string.Format("<tr><td>{0}</td><td>{1} {2}</td><td>{3} {2}</td></tr>", financeReceivableRow.VoucherNum, financeReceivableRow.OriginalAmount, financeReceivableRow.CurrencyId, financeReceivableRow.IsRemainAmountNull() ? Decimal.Zero : financeReceivableRow.RemainAmount);
+						eventDetails += string.Format("<tr><td>{0}</td><td>{1} {2}</td><td>{3} {2}</td></tr>", financeReceivableRow.VoucherNum, financeReceivableRow.OriginalAmount, financeReceivableRow.CurrencyId, financeReceivableRow.IsRemainAmountNull() ? Decimal.Zero : financeReceivableRow.RemainAmount);
 						PartnerAccountNotificationDataSet.PartnerAccountNotificationItemRow partnerAccountNotificationItemRow = partnerAccountNotification.PartnerAccountNotificationDataSet.PartnerAccountNotificationItem.NewPartnerAccountNotificationItemRow();
 						partnerAccountNotificationItemRow.PartnerAccountNotificationId = partnerAccountNotification.PartnerAccountNotificationRow.AvatarId;
 						partnerAccountNotificationItemRow.SrcAvatarId = financeReceivableRow.AvatarId;
@@ -497,7 +493,7 @@ namespace WelnoLix.UI.Notification
 						partnerAccountNotificationItemRow.Accepted = true;
 						partnerAccountNotification.PartnerAccountNotificationDataSet.PartnerAccountNotificationItem.AddPartnerAccountNotificationItemRow(partnerAccountNotificationItemRow);
 					}
-					str += "</table>";
+					eventDetails += "</table>";
 					if (isRemotePrint)
 					{
 						PANLetterTextDataSet.PartnerAccountNotificationLetterTextRow letterTextRow = this.mPANSettings.GetLetterTextRow(partnerAccountNotificationSettingRow.Id, 3, languageId);
@@ -506,20 +502,20 @@ namespace WelnoLix.UI.Notification
 						partnerAccountNotification.SetAvatarRemotePrintAddress(filteredDataSet.FinanceReceivable[0].RemotePrintEmail, (letterTextRow != null && !letterTextRow.IsRemotePrintDescriptionNull()) ? letterTextRow.RemotePrintDescription : "Fizetés emlékeztető levél");
 					}
 					partnerAccountNotification.Save();
-					num = partnerAccountNotification.PartnerAccountNotificationRow.AvatarId;
+					notificationAvatarId = partnerAccountNotification.PartnerAccountNotificationRow.AvatarId;
 					// The file row is inserted before the notice exists, so its SrcAvatarId can
 					// only be set here, once Save has produced the notice id.
-					Sql.ExecuteNonQuery("UPDATE dbo.FileStore SET SrcAvatarId = @SrcAvatarId WHERE Id = @Id", new Dictionary<string, object> { { "@SrcAvatarId", num }, { "@Id", num2 } }, connection, transaction, 100);
+					Sql.ExecuteNonQuery("UPDATE dbo.FileStore SET SrcAvatarId = @SrcAvatarId WHERE Id = @Id", new Dictionary<string, object> { { "@SrcAvatarId", notificationAvatarId }, { "@Id", fileStoreId } }, connection, transaction, 100);
 					if (partnerAccountNotificationSettingRow.CreateEventLogEntry && this.mPANSettings.EventLogId > 0 && this.mIsEventLicensed)
 					{
-						RalbeRio.EventLog.EventLog.AddEventLogEntry(connection, transaction, this.mPANSettings.EventLogId, "Fizetési emlékeztető küldés (" + voucherPrintModeName + ")", str, num, partnerId, 1, 0, true, EventLogInitiator.Value.Inner).Save();
+						RalbeRio.EventLog.EventLog.AddEventLogEntry(connection, transaction, this.mPANSettings.EventLogId, "Fizetési emlékeztető küldés (" + voucherPrintModeName + ")", eventDetails, notificationAvatarId, partnerId, 1, 0, true, EventLogInitiator.Value.Inner).Save();
 					}
 					if (isEmail)
 					{
 						// Constructing MailAddress throws FormatException on a malformed address,
 						// which rolls back the whole transaction for this partner before any
 						// e-mail is queued.
-						new MailAddress(arg);
+						new MailAddress(deliveryAddress);
 						CallForPaymentEmailDataSet callForPaymentEmailDataSet = new CallForPaymentEmailDataSet();
 						WelnoLix.Notification.CallForPaymentEmailDataSetTableAdapters.PaymentNoticeTableAdapter paymentNoticeTableAdapter = new WelnoLix.Notification.CallForPaymentEmailDataSetTableAdapters.PaymentNoticeTableAdapter();
 						paymentNoticeTableAdapter.Connection = connection;
@@ -532,8 +528,8 @@ namespace WelnoLix.UI.Notification
 						{
 							SrcAvatarId = partnerAccountNotification.PartnerAccountNotificationRow.AvatarId
 						};
-						emailTemplateMerger.Recipient.AddRange(arg, 0, 0);
-						emailTemplateMerger.AttachmentFileStoreIds.Add(num2);
+						emailTemplateMerger.Recipient.AddRange(deliveryAddress, 0, 0);
+						emailTemplateMerger.AttachmentFileStoreIds.Add(fileStoreId);
 						emailTemplateMerger.Merge(callForPaymentEmailDataSet);
 						emailTemplateMerger.Save();
 					}
@@ -542,7 +538,7 @@ namespace WelnoLix.UI.Notification
 				catch
 				{
 					transaction.Rollback();
-					num = 0;
+					notificationAvatarId = 0;
 					isRemotePrint = false;
 					isEmail = false;
 					throw;
@@ -559,7 +555,7 @@ namespace WelnoLix.UI.Notification
 			{
 				try
 				{
-					RemotePrintVoucher remotePrintVoucher = new RemotePrintVoucher(num, base.Connection, null);
+					RemotePrintVoucher remotePrintVoucher = new RemotePrintVoucher(notificationAvatarId, base.Connection, null);
 					remotePrintVoucher.LoadImage();
 					remotePrintVoucher.LoadAttachments();
 					RemotePrintClient remotePrintClient = new RemotePrintClient(base.Connection, null);
@@ -581,8 +577,8 @@ namespace WelnoLix.UI.Notification
 			}
 			// Electronic deliveries print RemotePrintCopies and posted ones PrintCopies; a value
 			// of zero or less prints nothing, and each pass prints a single copy.
-			int num3 = (isRemotePrint || isEmail) ? this.mSettings.RemotePrintCopies : this.mSettings.PrintCopies;
-			for (int i = 1; i <= num3; i++)
+			int copies = (isRemotePrint || isEmail) ? this.mSettings.RemotePrintCopies : this.mSettings.PrintCopies;
+			for (int i = 1; i <= copies; i++)
 			{
 				reportLoader.PrintToPrinter(1, false, 0, 0);
 			}
@@ -612,8 +608,7 @@ namespace WelnoLix.UI.Notification
 			dataView.RowFilter = string.Format("PartnerId = {0}", partnerId);
 			CallForPaymentDataSet callForPaymentDataSet = new CallForPaymentDataSet();
 			callForPaymentDataSet.PaymentReminder.Merge(dataView.ToTable());
-			bool flag = callForPaymentDataSet.PaymentReminder.Rows.Count > 0;
-			if (flag)
+			if (callForPaymentDataSet.PaymentReminder.Rows.Count > 0)
 			{
 				CallForPaymentDataSet.FinanceReceivablePartnerRow financeReceivablePartnerRow = callForPaymentDataSet.FinanceReceivablePartner.NewFinanceReceivablePartnerRow();
 				financeReceivablePartnerRow.PartnerId = callForPaymentDataSet.PaymentReminder[0].PartnerId;
@@ -706,8 +701,7 @@ namespace WelnoLix.UI.Notification
 			// A missing letter for the partner's setting and language raises
 			// InvalidValueException; preview shows it as a warning, while in a batch it stops
 			// processing.
-			bool flag = letterRow == null;
-			if (flag)
+			if (letterRow == null)
 			{
 				throw new Jalsanex.Base.InvalidValueException("A partnerhez tartozó beállításhoz (" + settingRow.Name + ") nincs a szükséges nyelvű (" + filteredDataSet.FinanceReceivable[0].LanguageId + ") levélszöveg beállítva");
 			}
@@ -748,11 +742,11 @@ namespace WelnoLix.UI.Notification
 			ReplaceReportFormula.Text(reportLoader.ReportDoc, "param_summary", letterTextRow.IsSummaryNull() ? string.Empty : letterTextRow.Summary);
 			// ClientNo is written into the rows here because the report reads it from the data and
 			// ProcessPartner later takes it as the file name and the notice reference.
-			int num = Sql.GetIntId("SELECT COUNT(*) FROM PartnerAccountNotification WHERE StatementType = 3 AND PartnerId = @PartnerId", new Dictionary<string, object> { { "@PartnerId", filteredDataSet.FinanceReceivable[0].PartnerId } }, null, null) + 1;
-			string str = "FE" + num.ToString("D4") + "/" + this.taxYearLabel.Text;
+			int reminderNumber = Sql.GetIntId("SELECT COUNT(*) FROM PartnerAccountNotification WHERE StatementType = 3 AND PartnerId = @PartnerId", new Dictionary<string, object> { { "@PartnerId", filteredDataSet.FinanceReceivable[0].PartnerId } }, null, null) + 1;
+			string clientNo = "FE" + reminderNumber.ToString("D4") + "/" + this.taxYearLabel.Text;
 			foreach (CallForPaymentDataSet.FinanceReceivableRow financeReceivableRow in filteredDataSet.FinanceReceivable)
 			{
-				financeReceivableRow.ClientNo = str;
+				financeReceivableRow.ClientNo = clientNo;
 			}
 			// Electronic delivery and address side 0 both drop the envelope layout; side 2 puts
 			// the address on the left.
@@ -780,9 +774,9 @@ namespace WelnoLix.UI.Notification
 				this.mainGridView.SelectionChanged -= this.mainGridView_SelectionChanged;
 				for (int i = 0; i < this.mainGridView.DataRowCount; i++)
 				{
-					string text = this.mainGridView.GetRowCellValue(i, this.colVoucherPrintModeName.FieldName) as string;
+					string voucherPrintModeName = this.mainGridView.GetRowCellValue(i, this.colVoucherPrintModeName.FieldName) as string;
 					// All rows that have a delivery channel start out selected.
-					if (text != null && !text.Equals("Nincs"))
+					if (voucherPrintModeName != null && !voucherPrintModeName.Equals("Nincs"))
 					{
 						this.mainGridView.SelectRow(i);
 					}
@@ -831,9 +825,9 @@ namespace WelnoLix.UI.Notification
 				mainView.SelectionChanged -= this.mainGridView_SelectionChanged;
 				for (int i = 0; i < mainView.DataRowCount; i++)
 				{
-					string text = mainView.GetRowCellValue(i, this.colVoucherPrintModeName.FieldName) as string;
+					string voucherPrintModeName = mainView.GetRowCellValue(i, this.colVoucherPrintModeName.FieldName) as string;
 					// A "Nincs" row cannot be selected; any selection of it is undone at once.
-					if (text != null && text.Equals("Nincs"))
+					if (voucherPrintModeName != null && voucherPrintModeName.Equals("Nincs"))
 					{
 						mainView.UnselectRow(i);
 					}
@@ -854,8 +848,7 @@ namespace WelnoLix.UI.Notification
 			foreach (int rowHandle in this.mainGridView.GetSelectedRows())
 			{
 				object rowCellValue = this.mainGridView.GetRowCellValue(rowHandle, this.colPartnerId.FieldName);
-				bool flag = rowCellValue is int;
-				if (flag)
+				if (rowCellValue is int)
 				{
 					int item = (int)rowCellValue;
 					this.SelectedIdentifiers.Add(item);
