@@ -247,9 +247,9 @@ namespace RalbeRio.Product
                 // Returns 0 when there is no product row or the AvatarId column is DBNull.
                 if (productDataSet.Product.Count > 0)
                 {
-                    object obj = productDataSet.Product.Rows[0][productDataSet.Product.AvatarIdColumn];
-                    if (obj is int)
-                        avatarId = (int)obj;
+                    object avatarIdValue = productDataSet.Product.Rows[0][productDataSet.Product.AvatarIdColumn];
+                    if (avatarIdValue is int)
+                        avatarId = (int)avatarIdValue;
                 }
                 return avatarId;
             }
@@ -403,9 +403,9 @@ namespace RalbeRio.Product
                 // Retreive Avatar Id
                 if (mDataSet.Product.Count > 0)
                 {
-                    object obj = mDataSet.Product.Rows[0][mDataSet.Product.AvatarIdColumn];
-                    if (obj is int)
-                        avatarId = (int)obj;
+                    object avatarIdValue = mDataSet.Product.Rows[0][mDataSet.Product.AvatarIdColumn];
+                    if (avatarIdValue is int)
+                        avatarId = (int)avatarIdValue;
                 }
 
                 // Store change log
@@ -463,10 +463,10 @@ namespace RalbeRio.Product
         {
             // Only an int value is passed on, so the browser starts without a selection when the
             // combo is empty.
-            object obj = measureIdCombo.SelectedValue;
+            object selectedValue = measureIdCombo.SelectedValue;
             MeasureBrowserHandler mmm = new MeasureBrowserHandler();
-            if (obj is int)
-                mmm.Id = (int)obj;
+            if (selectedValue is int)
+                mmm.Id = (int)selectedValue;
             mmm.ShowDialog(this);
 
             // Reload combo box ...
@@ -484,9 +484,9 @@ namespace RalbeRio.Product
             {
                 // Opens the tax browser on the current row's tax, or with 0 when the row has none.
                 // The cached tax list is reloaded afterwards so the grid shows any edits.
-                object obj = grid.CurrentRow.Cells[taxIdColumn.Index].Value;
-                if (obj is int)
-                    taxId = (int)obj;
+                object cellValue = grid.CurrentRow.Cells[taxIdColumn.Index].Value;
+                if (cellValue is int)
+                    taxId = (int)cellValue;
             }
 
             TaxBrowserHandler tax = new TaxBrowserHandler();
@@ -506,9 +506,9 @@ namespace RalbeRio.Product
             int cnCtnId = 0;
             if (grid.CurrentRow != null)
             {
-                object obj = grid.CurrentRow.Cells[cNCTNIdColumn.Index].Value;
-                if (obj is int)
-                    cnCtnId = (int)obj;
+                object cellValue = grid.CurrentRow.Cells[cNCTNIdColumn.Index].Value;
+                if (cellValue is int)
+                    cnCtnId = (int)cellValue;
             }
 
             CnCtnBrowserHandler cnct = new CnCtnBrowserHandler();
@@ -535,9 +535,9 @@ namespace RalbeRio.Product
                     string currencyId = string.Empty;
                     if (grid.CurrentRow != null)
                     {
-                        object obj = grid.CurrentRow.Cells[priceCurrencyIdColumn.Index].Value;
-                        if (obj is string)
-                            currencyId = (string)obj;
+                        object cellValue = grid.CurrentRow.Cells[priceCurrencyIdColumn.Index].Value;
+                        if (cellValue is string)
+                            currencyId = (string)cellValue;
                     }
 
                     RalbeRio.Standard.UI.CurrencyBrowserHandler cur = new RalbeRio.Standard.UI.CurrencyBrowserHandler();
@@ -553,9 +553,9 @@ namespace RalbeRio.Product
                     int priceTypeId = 0;
                     if (grid.CurrentRow != null)
                     {
-                        object obj = grid.CurrentRow.Cells[priceTypeIdColumn.Index].Value;
-                        if (obj is int)
-                            priceTypeId = (int)obj;
+                        object cellValue = grid.CurrentRow.Cells[priceTypeIdColumn.Index].Value;
+                        if (cellValue is int)
+                            priceTypeId = (int)cellValue;
                     }
 
                     RalbeRio.Firm.UI.PriceTypesFormHandler typ = new RalbeRio.Firm.UI.PriceTypesFormHandler();
@@ -688,9 +688,9 @@ namespace RalbeRio.Product
             int partNoId = 0;
             if (grid.CurrentRow != null)
             {
-                object obj = grid.CurrentRow.Cells[PartNoIdColumn.Index].Value;
-                if (obj is int)
-                    partNoId = (int)obj;
+                object cellValue = grid.CurrentRow.Cells[PartNoIdColumn.Index].Value;
+                if (cellValue is int)
+                    partNoId = (int)cellValue;
             }
 
             PartNosFormHandler part = new PartNosFormHandler();
@@ -717,9 +717,9 @@ namespace RalbeRio.Product
             string langId = string.Empty;
             if (grid.CurrentRow != null)
             {
-                object obj = grid.CurrentRow.Cells[ProductLanguageIdColumn.Index].Value;
-                if (obj is string)
-                    langId = (string)obj;
+                object cellValue = grid.CurrentRow.Cells[ProductLanguageIdColumn.Index].Value;
+                if (cellValue is string)
+                    langId = (string)cellValue;
             }
 
             LanguagesFormHandler lang = new LanguagesFormHandler();

@@ -459,10 +459,10 @@ namespace RalbeRio.Product
 			int taxId = 0;
 			if (mainCDataGrid.CurrentRow != null)
 			{
-				object obj = mainCDataGrid.CurrentRow.Cells[taxIdColumn.Index].Value;
-				if (obj is int)
+				object cellValue = mainCDataGrid.CurrentRow.Cells[taxIdColumn.Index].Value;
+				if (cellValue is int)
 				{
-					taxId = (int)obj;
+					taxId = (int)cellValue;
 				}
 			}
 
@@ -485,10 +485,10 @@ namespace RalbeRio.Product
             int categoryId = 0;
             if (mainCDataGrid.CurrentRow != null)
             {
-                object obj = mainCDataGrid.CurrentRow.Cells[cNCTNIdColumn.Index].Value;
-                if (obj is int)
+                object cellValue = mainCDataGrid.CurrentRow.Cells[cNCTNIdColumn.Index].Value;
+                if (cellValue is int)
                 {
-                    categoryId = (int)obj;
+                    categoryId = (int)cellValue;
                 }
             }
 
@@ -513,10 +513,10 @@ namespace RalbeRio.Product
 
                     if (mainCDataGrid.CurrentRow != null)
                     {
-                        object obj = mainCDataGrid.CurrentRow.Cells[priceCurrencyIdColumn.Index].Value;
-                        if (obj is string)
+                        object cellValue = mainCDataGrid.CurrentRow.Cells[priceCurrencyIdColumn.Index].Value;
+                        if (cellValue is string)
                         {
-                            curId = (string)obj;
+                            curId = (string)cellValue;
                         }
                     }
 
@@ -534,10 +534,10 @@ namespace RalbeRio.Product
 
                     if (mainCDataGrid.CurrentRow != null)
                     {
-                        object obj = mainCDataGrid.CurrentRow.Cells[priceTypeIdColumn.Index].Value;
-                        if (obj is int)
+                        object cellValue = mainCDataGrid.CurrentRow.Cells[priceTypeIdColumn.Index].Value;
+                        if (cellValue is int)
                         {
-                            priceTypeId = (int)obj;
+                            priceTypeId = (int)cellValue;
                         }
                     }
 
