@@ -160,7 +160,7 @@ namespace RalbeRio.Firm
                             // the next one; the transaction is still committed, so the other
                             // deletes remain. Any other failure is rethrown and rolls everything
                             // back.
-                            bool flag = true;
+                            bool rethrow = true;
 
                             if (ex is SqlException)
                             {
@@ -168,11 +168,11 @@ namespace RalbeRio.Firm
                                 if (m.Success)
                                 {
                                     row.ErrorText = string.Format("{0} ({1})", CMessageBox.MsgErrReference, m.Value);
-                                    flag = false;
+                                    rethrow = false;
                                 }
                             }
 
-                            if (flag) throw ex;
+                            if (rethrow) throw ex;
                         }
                     }
                 }
@@ -247,7 +247,7 @@ namespace RalbeRio.Firm
                         }
                         catch (Exception ex)
                         {
-                            bool flag = true;
+                            bool rethrow = true;
 
                             if (ex is SqlException)
                             {
@@ -255,14 +255,14 @@ namespace RalbeRio.Firm
                                 if (m.Success)
                                 {
                                     row.ErrorText = string.Format("{0} ({1})", CMessageBox.MsgErrReference, m.Value);
-                                    flag = false;
+                                    rethrow = false;
                                 }
                                 // Counted for every SqlException, so a SqlException the regex does
                                 // not match still adds one before it is rethrown.
                                 count++;
                             }
 
-                            if (flag) throw ex;
+                            if (rethrow) throw ex;
                         }
                     }
                 }

@@ -13,14 +13,14 @@ namespace RalbeRio.Firm
         /// </summary>
         public static bool GetAutoAccountInfo(SqlConnection connection, SqlTransaction transaction, int taxYearId, int eventTypeId, out int accountId, out int collectorId, out string name)
         {
-            bool flag = false;
+            bool found = false;
             name = string.Empty;
             // int.MinValue stands for "no value". Callers receive it when no row is found.
             accountId = int.MinValue;
             collectorId = int.MinValue;
             using (new LocalOpen(connection))
             {
-                object obj2;
+                object value;
                 using (SqlCommand command = new SqlCommand("SELECT AccountId, Name, CollectorId FROM dbo.AutoAccount WHERE EventTypeId = @EventTypeId AND TaxYearId = @TaxYearId;", connection, transaction))
                 {
                     command.Parameters.Clear();
@@ -30,33 +30,31 @@ namespace RalbeRio.Firm
                     {
                         if (reader.Read() && ((reader.FieldCount > 0) && reader.HasRows))
                         {
-                            obj2 = reader["AccountId"];
+                            value = reader["AccountId"];
                             // A NULL column comes back as DBNull, which is not int, so the default
                             // stays in place.
-                            if (obj2 is int)
+                            if (value is int)
                             {
-                                int num = (int) obj2;
-                                accountId = num;
+                                accountId = (int) value;
                             }
-                            obj2 = reader["Name"];
-                            string str = obj2 as string;
-                            if (str != null)
+                            value = reader["Name"];
+                            string nameValue = value as string;
+                            if (nameValue != null)
                             {
-                                name = str;
+                                name = nameValue;
                             }
-                            obj2 = reader["CollectorId"];
-                            if (obj2 is int)
+                            value = reader["CollectorId"];
+                            if (value is int)
                             {
-                                int num2 = (int) obj2;
-                                collectorId = num2;
+                                collectorId = (int) value;
                             }
-                            flag = true;
+                            found = true;
                         }
                         reader.Close();
                     }
                 }
             }
-            return flag;
+            return found;
         }
     }
 }

@@ -102,8 +102,7 @@ namespace RalbeRio.Firm
                 // Assumes the table holds a row; an empty table throws here, inside the try, so it
                 // rolls back.
                 string currencyId = (string)bankAccountDataSet.BankAccount[0].CurrencyId;
-                bool flag = (bool)currencyTableAdapter.IsValid(currencyId);
-                if (!flag)
+                if (!(bool)currencyTableAdapter.IsValid(currencyId))
                 {
                     throw new InvalidValueException(LocalText.InvalidCurrency);
                 }
