@@ -268,9 +268,7 @@ namespace RalbeRio.Product.UI
       }
       else
       {
-        bool flag = (partNoDataSet.PartNo.Select("IsDefault = 1", null, DataViewRowState.CurrentRows).Length == 1);
-
-        if (!flag)
+        if (partNoDataSet.PartNo.Select("IsDefault = 1", null, DataViewRowState.CurrentRows).Length != 1)
         {
           throw new InvalidValueException(ContoMessageBox.WarningNoDefault);
         }

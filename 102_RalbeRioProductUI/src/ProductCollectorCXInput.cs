@@ -70,7 +70,7 @@ namespace RalbeRio.Product.UI
             }
             else
             {
-                int num = BindingSourceHelper.Find(this.productCollectorBindingSource, new BindingSourceHelper.Key[]
+                int position = BindingSourceHelper.Find(this.productCollectorBindingSource, new BindingSourceHelper.Key[]
                 {
                     new BindingSourceHelper.Key
                     {
@@ -86,7 +86,7 @@ namespace RalbeRio.Product.UI
                 // Find returns -1 when no row has this product and collector pair. In that case
                 // Current is not a DataRowView, mProductCollectorRow stays null, and OnValidate
                 // would fail.
-                this.productCollectorBindingSource.Position = num;
+                this.productCollectorBindingSource.Position = position;
                 // In edit mode the collector is part of the row's key, so it cannot be changed and
                 // only the percentage is editable.
                 this.collectorCombo.ReadOnly = true;
@@ -100,17 +100,17 @@ namespace RalbeRio.Product.UI
                 // Only current rows are read, so links deleted in the parent's unsaved data set
                 // free their collector again. The row just added by AddNew is included, but its
                 // collector id is still unset at this point.
-                IEnumerable<int> enumerable = (from t in this.productDataSet.ProductCollector.Select(null, null, DataViewRowState.CurrentRows).Cast<ProductDataSet.ProductCollectorRow>()
+                IEnumerable<int> linkedCollectorIds = (from t in this.productDataSet.ProductCollector.Select(null, null, DataViewRowState.CurrentRows).Cast<ProductDataSet.ProductCollectorRow>()
                                                select t.CollectorId).Distinct();
-                int num = enumerable.Count();
-                if (num > 0 && num < 200)
+                int linkedCount = linkedCollectorIds.Count();
+                if (linkedCount > 0 && linkedCount < 200)
                 {
                     // Collector ids already linked to this product are hidden from the combo so
                     // the same collector cannot be linked twice. Example: links to collectors 3
                     // and 7 give the filter "Id NOT IN (3,7)". The filter is skipped for 0 ids,
                     // where the list would be empty, and for 200 or more, where the expression
                     // would get long; then every collector stays listed.
-                    this.collectorBindingSource.Filter = string.Format("Id NOT IN ({0})", string.Join<int>(",", enumerable));
+                    this.collectorBindingSource.Filter = string.Format("Id NOT IN ({0})", string.Join<int>(",", linkedCollectorIds));
                 }
             }
         }
@@ -125,39 +125,32 @@ namespace RalbeRio.Product.UI
 
         private void mainLayoutControl_MouseClick(object sender, global::System.Windows.Forms.MouseEventArgs e)
         {
-            bool flag = e.Button != global::System.Windows.Forms.MouseButtons.Left;
-            if (!flag)
+            if (e.Button == global::System.Windows.Forms.MouseButtons.Left)
             {
-                bool flag2 = e.Clicks > 1;
-                if (!flag2)
+                if (e.Clicks <= 1)
                 {
                     DevExpress.XtraLayout.LayoutControl layoutControl = sender as DevExpress.XtraLayout.LayoutControl;
-                    bool flag3 = layoutControl.CustomizationForm != null && layoutControl.CustomizationForm.Visible;
-                    if (!flag3)
+                    if (!(layoutControl.CustomizationForm != null && layoutControl.CustomizationForm.Visible))
                     {
                         BaseLayoutItemHitInfo baseLayoutItemHitInfo = layoutControl.CalcHitInfo(e.Location);
                         LayoutControlItem layoutControlItem = baseLayoutItemHitInfo.Item as LayoutControlItem;
                         // Only a single left click on the collector caption text opens the
                         // browser. Clicks on the editor, double clicks, and clicks while the
                         // layout is being customized are ignored.
-                        bool flag4 = layoutControlItem != null && baseLayoutItemHitInfo.HitType == LayoutItemHitTest.TextArea;
-                        if (flag4)
+                        if (layoutControlItem != null && baseLayoutItemHitInfo.HitType == LayoutItemHitTest.TextArea)
                         {
-                            bool flag5 = layoutControlItem == this.collectorLayoutItem;
-                            if (flag5)
+                            if (layoutControlItem == this.collectorLayoutItem)
                             {
-                                int num = 0;
-                                bool flag6 = this.collectorCombo.EditValue is int;
-                                if (flag6)
+                                int collectorId = 0;
+                                if (this.collectorCombo.EditValue is int)
                                 {
-                                    num = (int)this.collectorCombo.EditValue;
+                                    collectorId = (int)this.collectorCombo.EditValue;
                                 }
                                 CollectorBrowserHandler collectorBrowserHandler = new CollectorBrowserHandler();
                                 // The browser opens on the collector that is selected now, or on 0
                                 // when none is chosen.
-                                collectorBrowserHandler.Id = num;
-                                bool flag7 = collectorBrowserHandler.ShowDialog(this) != global::System.Windows.Forms.DialogResult.OK;
-                                if (!flag7)
+                                collectorBrowserHandler.Id = collectorId;
+                                if (collectorBrowserHandler.ShowDialog(this) == global::System.Windows.Forms.DialogResult.OK)
                                 {
                                     try
                                     {
@@ -186,8 +179,7 @@ namespace RalbeRio.Product.UI
 
         protected override void Dispose(bool disposing)
         {
-            bool flag = disposing && this.components != null;
-            if (flag)
+            if (disposing && this.components != null)
             {
                 this.components.Dispose();
             }
