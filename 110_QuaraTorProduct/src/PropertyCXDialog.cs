@@ -52,14 +52,13 @@ namespace QuaraTor.Product
     {
       get
       {
-        int num = 0;
-        object obj = this.propertyDataSet.Property.Rows[0][this.propertyDataSet.Property.AvatarIdColumn];
-        if (obj is int)
+        int avatarId = 0;
+        object value = this.propertyDataSet.Property.Rows[0][this.propertyDataSet.Property.AvatarIdColumn];
+        if (value is int)
         {
-          int num2 = (int) obj;
-          num = num2;
+          avatarId = (int) value;
         }
-        return num;
+        return avatarId;
       }
     }
 
@@ -99,8 +98,8 @@ namespace QuaraTor.Product
         // If no property row came back for this Id, TimeStamp stays null.
         if (this.propertyDataSet.Property.Count <= 0)
           return;
-        byte[] columnValue = this.propertyDataSet.Property.Rows[0][this.propertyDataSet.Property.timestampColumn] as byte[];
-        this.TimeStamp = new SqlBinary(columnValue);
+        byte[] timestamp = this.propertyDataSet.Property.Rows[0][this.propertyDataSet.Property.timestampColumn] as byte[];
+        this.TimeStamp = new SqlBinary(timestamp);
       }
     }
 
@@ -134,8 +133,8 @@ namespace QuaraTor.Product
       if (this.propertyDataSet.Property.Count <= 0)
         return;
       this.Id = this.propertyDataSet.Property[0].Id;
-      byte[] columnValue = this.propertyDataSet.Property.Rows[0][this.propertyDataSet.Property.timestampColumn] as byte[];
-      this.TimeStamp = new SqlBinary(columnValue);
+      byte[] timestamp = this.propertyDataSet.Property.Rows[0][this.propertyDataSet.Property.timestampColumn] as byte[];
+      this.TimeStamp = new SqlBinary(timestamp);
     }
 
     protected override void RejectChanges()
@@ -168,24 +167,23 @@ namespace QuaraTor.Product
         this.propertyPrintNameTableAdapter.Transaction = transaction;
         // The change log text is built before the updates run, while the rows still hold their
         // original and changed values.
-        string str = RalbeRio.Data.ChangeLog.MakeRecordChangeLog((DataTable) dataSet.Property);
+        string changeLog = RalbeRio.Data.ChangeLog.MakeRecordChangeLog((DataTable) dataSet.Property);
         // Deleted print names are sent first, before the property row, so the child rows are gone
         // before any change to their parent reaches the database.
         this.propertyPrintNameTableAdapter.Update(dataSet.PropertyPrintName.Select((string) null, (string) null, DataViewRowState.Deleted));
         this.propertyTableAdapter.Update(dataSet.Property);
-        int columnValue = 0;
+        int avatarId = 0;
         if (dataSet.Property.Count > 0)
         {
-          object obj = dataSet.Property.Rows[0][dataSet.Property.AvatarIdColumn];
-          if (obj is int)
+          object value = dataSet.Property.Rows[0][dataSet.Property.AvatarIdColumn];
+          if (value is int)
           {
-            int num = (int) obj;
-            columnValue = num;
+            avatarId = (int) value;
           }
         }
         // The log entry is written in the same transaction, so it is rolled back together with the
         // data if any later step fails.
-        RalbeRio.Data.ChangeLog.StoreRecordChangeLog(str, columnValue, ContoUser.Id, connection, transaction);
+        RalbeRio.Data.ChangeLog.StoreRecordChangeLog(changeLog, avatarId, ContoUser.Id, connection, transaction);
         // Modified and added print names are saved after the property row, so a newly inserted
         // property already has its key.
         this.propertyPrintNameTableAdapter.Update(dataSet.PropertyPrintName.Select((string) null, (string) null, DataViewRowState.ModifiedCurrent));
@@ -217,8 +215,8 @@ namespace QuaraTor.Product
         return;
       string id = (string) null;
       // A non-string or empty cell opens the language list with no language selected.
-      if (this.mainGridView.FocusedValue is string str)
-        id = str;
+      if (this.mainGridView.FocusedValue is string languageId)
+        id = languageId;
       this.ShowLanguagesForm(id);
     }
 
