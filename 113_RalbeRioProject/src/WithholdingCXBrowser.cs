@@ -1044,15 +1044,15 @@ namespace RalbeRio.Project
             // The controls are copied into Settings first, so the saved XML reflects the filters
             // on screen and not stale values.
             this.UpdateFilters();
-            string str = null;
+            string settingsXml = null;
             using (StringWriter writer = new StringWriter())
             {
                 XmlSerializer serializer = new XmlSerializer(this.Settings.GetType());
                 serializer.Serialize(writer, this.Settings);
-                str = writer.ToString();
+                settingsXml = writer.ToString();
                 writer.Close();
             }
-            return str;
+            return settingsXml;
         }
 
         protected override void PerformSaveFormSettings(string formName, string value)
@@ -1205,14 +1205,14 @@ namespace RalbeRio.Project
         {
             get
             {
-                bool flag = false;
+                bool isCancelled = false;
                 DataRow focusedDataRow = this.mainGridView.GetFocusedDataRow();
                 if (focusedDataRow is WithholdingBrowserDataSet.WithholdingRow)
                 {
                     // Any non-zero CancellationState counts as cancelled.
-                    flag = ((WithholdingBrowserDataSet.WithholdingRow) focusedDataRow).CancellationState != 0;
+                    isCancelled = ((WithholdingBrowserDataSet.WithholdingRow) focusedDataRow).CancellationState != 0;
                 }
-                return flag;
+                return isCancelled;
             }
         }
 
@@ -1341,15 +1341,15 @@ namespace RalbeRio.Project
         {
             get
             {
-                bool flag = false;
+                bool bondExists = false;
                 DataRow focusedDataRow = this.mainGridView.GetFocusedDataRow();
                 if (focusedDataRow is WithholdingBrowserDataSet.WithholdingRow)
                 {
                     // A bond counts as existing whenever its number is not null. Its value and
                     // dates are not checked.
-                    flag = !((WithholdingBrowserDataSet.WithholdingRow) focusedDataRow).IsRetentionBondNumberNull();
+                    bondExists = !((WithholdingBrowserDataSet.WithholdingRow) focusedDataRow).IsRetentionBondNumberNull();
                 }
-                return flag;
+                return bondExists;
             }
         }
 
@@ -1359,16 +1359,16 @@ namespace RalbeRio.Project
         {
             get
             {
-                int num = 0;
+                int uninvoicedCount = 0;
                 DataRow focusedDataRow = this.mainGridView.GetFocusedDataRow();
                 if (focusedDataRow is WithholdingBrowserDataSet.WithholdingRow)
                 {
                     // Schedule items not yet invoiced, e.g. 5 items with 3 invoices gives 2.
                     // Nothing here stops the result from going negative if invoices outnumber
                     // items.
-                    num = ((WithholdingBrowserDataSet.WithholdingRow) focusedDataRow).ScheduleItemCount - ((WithholdingBrowserDataSet.WithholdingRow) focusedDataRow).ScheduleInvoiceCount;
+                    uninvoicedCount = ((WithholdingBrowserDataSet.WithholdingRow) focusedDataRow).ScheduleItemCount - ((WithholdingBrowserDataSet.WithholdingRow) focusedDataRow).ScheduleInvoiceCount;
                 }
-                return num;
+                return uninvoicedCount;
             }
         }
     }
