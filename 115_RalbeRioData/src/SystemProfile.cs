@@ -251,9 +251,9 @@ namespace RalbeRio.Data
         {
             if (string.IsNullOrEmpty(value))
                 return false;
-            bool flag;
-            if (bool.TryParse(value.Trim(), out flag))
-                return flag;
+            bool parsed;
+            if (bool.TryParse(value.Trim(), out parsed))
+                return parsed;
             return ParseInt(value.Trim()) != 0;
         }
 
