@@ -512,7 +512,7 @@ namespace RalbeRio.Invoice.InvoiceBuilder
         /// </summary>
         public bool FillDataRow(InvoiceDataSet.InvoiceItemRow row, bool copyId)
         {
-            bool flag = false;
+            bool filled = false;
             if (row != null)
             {
                 // Id and InvoiceId are copied only on request. Passing false keeps the keys the
@@ -742,9 +742,9 @@ namespace RalbeRio.Invoice.InvoiceBuilder
                     row.DRSValue = this.DRSValue.Value;
                 }
 
-                flag = true;
+                filled = true;
             }
-            return flag;
+            return filled;
         }
     }
 }

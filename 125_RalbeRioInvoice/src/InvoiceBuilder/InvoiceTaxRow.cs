@@ -78,7 +78,7 @@ namespace RalbeRio.Invoice.InvoiceBuilder
         /// </summary>
         public bool FillDataRow(InvoiceDataSet.InvoiceTaxRow row)
         {
-            bool flag = false;
+            bool filled = false;
             if (row != null)
             {
                 row.InvoiceId = this.InvoiceId;
@@ -96,9 +96,9 @@ namespace RalbeRio.Invoice.InvoiceBuilder
                 {
                     row.Total = this.Total.Value;
                 }
-                flag = true;
+                filled = true;
             }
-            return flag;
+            return filled;
         }
     }
 }
