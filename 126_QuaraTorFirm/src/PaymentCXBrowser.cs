@@ -196,8 +196,8 @@ namespace QuaraTor.Firm
         protected override void OnRecOpenMultiCommand()
         {
             RecResults recResults = RecResults.Success;
-            int num1 = this.mainGridView.GetVisibleIndex(this.mainGridView.FocusedRowHandle);
-            int rowHandle = this.mainGridView.GetVisibleRowHandle(num1);
+            int visibleIndex = this.mainGridView.GetVisibleIndex(this.mainGridView.FocusedRowHandle);
+            int rowHandle = this.mainGridView.GetVisibleRowHandle(visibleIndex);
             while (recResults != RecResults.Cancelled && rowHandle != int.MinValue)
             {
                 DataRow dataRow = this.mainGridView.GetDataRow(rowHandle);
@@ -209,8 +209,8 @@ namespace QuaraTor.Firm
                     this.mainGridView.FocusedRowHandle = rowHandle;
                     recResults = this.InvokeDetailDialog(id);
                 }
-                num1 = this.mainGridView.GetNextVisibleRow(num1);
-                rowHandle = this.mainGridView.GetVisibleRowHandle(num1);
+                visibleIndex = this.mainGridView.GetNextVisibleRow(visibleIndex);
+                rowHandle = this.mainGridView.GetVisibleRowHandle(visibleIndex);
             }
         }
         protected override void OnRecDeleteCommand()
@@ -219,12 +219,12 @@ namespace QuaraTor.Firm
             int Id = this.Id;
             if (Id < 1)
                 return;
-            string text;
-            // The modify right for the Firm area is required for deletion; text carries the
+            string noRightsMessage;
+            // The modify right for the Firm area is required for deletion; noRightsMessage carries the
             // message shown when it is missing.
-            if (!RalbeRio.Login.ContoUser.HasModifyRight("Firm", out text))
+            if (!RalbeRio.Login.ContoUser.HasModifyRight("Firm", out noRightsMessage))
             {
-                Jalsanex.Base.CMessageBox.NoRights(this, text);
+                Jalsanex.Base.CMessageBox.NoRights(this, noRightsMessage);
             }
             else
             {
@@ -234,7 +234,7 @@ namespace QuaraTor.Firm
                 RecResults recResult = RecResults.Aborted;
                 try
                 {
-                    bool flag = false;
+                    bool openedHere = false;
                     WaitBox waitBox = new WaitBox();
                     waitBox.Line = WaitBox.WaitMsgDelete;
                     waitBox.Start(WaitBox.WaitCapProcess, false);
@@ -242,12 +242,12 @@ namespace QuaraTor.Firm
                     System.Data.SqlClient.SqlTransaction sqlTransaction = null;
                     try
                     {
-                        // The connection is opened here only if it was closed, and flag records that,
+                        // The connection is opened here only if it was closed, and openedHere records that,
                         // so the finally block closes only a connection this method opened.
                         if (base.Connection.State == ConnectionState.Closed)
                         {
                             base.Connection.Open();
-                            flag = true;
+                            openedHere = true;
                         }
                         // The delete and its change-log entry share one transaction, so the log never
                         // records a delete that was rolled back, and a failed log write undoes the
@@ -314,7 +314,7 @@ namespace QuaraTor.Firm
                     }
                     finally
                     {
-                        if (flag)
+                        if (openedHere)
                             base.Connection.Close();
                         waitBox.Stop();
                     }
