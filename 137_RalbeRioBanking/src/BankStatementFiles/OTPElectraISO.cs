@@ -210,19 +210,19 @@ namespace RalbeRio.Banking.BankStatementFiles
                         {
                             if (txDtl.RmtInf.Ustrd != null)
                             {
-                                foreach (string str in txDtl.RmtInf.Ustrd)
+                                foreach (string unstructuredText in txDtl.RmtInf.Ustrd)
                                 {
-                                    buildDetails.Append(str);
+                                    buildDetails.Append(unstructuredText);
                                 }
                             }
                             if (txDtl.RmtInf.Strd != null)
                             {
-                                foreach (StructuredRemittanceInformation7 str in txDtl.RmtInf.Strd)
+                                foreach (StructuredRemittanceInformation7 structuredInfo in txDtl.RmtInf.Strd)
                                 {
-                                    string str2 = str.CdtrRefInf?.Ref;
-                                    if (str2 != null)
+                                    string creditorReference = structuredInfo.CdtrRefInf?.Ref;
+                                    if (creditorReference != null)
                                     {
-                                        buildDetails.Append(str2);
+                                        buildDetails.Append(creditorReference);
                                     }
                                 }
                             }
