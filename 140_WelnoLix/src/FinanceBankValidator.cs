@@ -94,7 +94,7 @@ namespace WelnoLix
         private bool IsAccountCollectorMissing(out string errMsg)
         {
             errMsg = string.Empty;
-            bool flag = false;
+            bool missing = false;
             bool localOpen = false;
 
             // CurrentRows leaves out deleted rows, so items removed before saving are not checked.
@@ -145,7 +145,7 @@ namespace WelnoLix
                         // account code is reported.
                         if ((o is bool) && (bool) o)
                         {
-                            flag = true;
+                            missing = true;
                             errMsg = string.Format("{0}{1}{2}",
                                 LocalText.MissingCollectorToAccount,
                                 Environment.NewLine,
@@ -153,12 +153,12 @@ namespace WelnoLix
                         }
                     }
 
-                    if (flag)
+                    if (missing)
                         break;
                 }
             }
 
-            return flag;
+            return missing;
 
         }
 
@@ -166,7 +166,7 @@ namespace WelnoLix
         private bool IsAccountCollectorCategoryMissing(out string errMsg)
         {
             errMsg = string.Empty;
-            bool flag = false;
+            bool missing = false;
             bool localOpen = false;
 
             DataRow[] rows = this.financeBankDataSet.FinanceBankItem
@@ -218,7 +218,7 @@ namespace WelnoLix
                                     row.Name,
                                     reader["Code"],
                                     reader["CategoryName"]);
-                                flag = true;
+                                missing = true;
                                 break;
                             }
                         }
@@ -229,12 +229,12 @@ namespace WelnoLix
                         com.Connection.Close();
                     }
 
-                    if (flag)
+                    if (missing)
                         break;
                 }
             }
 
-            return flag;
+            return missing;
         }
 
 
@@ -242,7 +242,7 @@ namespace WelnoLix
         private bool IsSecondaryAccountMissing(out string errMsg)
         {
             errMsg = string.Empty;
-            bool flag = false;
+            bool missing = false;
 
             // ha igényelhető, és kötelező az igénylése
             if (financeBankDataSet.FinanceBankFile[0].SecondaryAccountAllowed && mSecondaryAccountMandatory)
@@ -268,11 +268,11 @@ namespace WelnoLix
                 if (errMsgStringBuilder.Length > 0)
                 {
                     errMsg = LocalText.MissingSecondaryAccount + Environment.NewLine + errMsgStringBuilder.ToString();
-                    flag = true;
+                    missing = true;
                 }
             }
 
-            return flag;
+            return missing;
 
         }
 
@@ -280,7 +280,7 @@ namespace WelnoLix
         private bool IsCollectorOutOfDate(out string errMsg)
         {
             errMsg = string.Empty;
-            bool flag = false;
+            bool outOfDate = false;
             bool localOpen = false;
 
             DataRow[] rows = this.financeBankDataSet.FinanceItemCollector
@@ -337,12 +337,12 @@ namespace WelnoLix
                     if (o is string)
                     {
                         errMsg = LocalText.CollectorOutOfDate + Environment.NewLine + (string) o;
-                        flag = true;
+                        outOfDate = true;
                     }
                 }
             }
 
-            return flag;
+            return outOfDate;
 
         }
 

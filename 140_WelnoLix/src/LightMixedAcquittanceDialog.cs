@@ -172,13 +172,13 @@ namespace WelnoLix
 			financeMixedFileTableAdapter.Connection = base.Connection;
 			FinanceMixedAcquittanceDataSetTableAdapters.TaxYearTableAdapter taxYearTableAdapter = new FinanceMixedAcquittanceDataSetTableAdapters.TaxYearTableAdapter();
 			taxYearTableAdapter.Connection = base.Connection;
-			object obj = null;
+			object queryResult = null;
 			if (!base.IsNewRec && this.FinanceMixedId == 0)
 			{
-				obj = queriesTableAdapter.LinkedMixedIdOfAcquittanceRow(this.AcquittanceId);
-				if (obj != null && !DBNull.Value.Equals(obj))
+				queryResult = queriesTableAdapter.LinkedMixedIdOfAcquittanceRow(this.AcquittanceId);
+				if (queryResult != null && !DBNull.Value.Equals(queryResult))
 				{
-					this.FinanceMixedId = (int)obj;
+					this.FinanceMixedId = (int)queryResult;
 				}
 			}
 			// The file is resolved in this order: a file chosen by the user, then the file of the
@@ -194,10 +194,10 @@ namespace WelnoLix
 			}
 			else
 			{
-				obj = queriesTableAdapter.MixedFileIdOfSrcAvatar(new int?(this.SrcAvatarId));
-				if (obj != null && !DBNull.Value.Equals(obj))
+				queryResult = queriesTableAdapter.MixedFileIdOfSrcAvatar(new int?(this.SrcAvatarId));
+				if (queryResult != null && !DBNull.Value.Equals(queryResult))
 				{
-					this.FinanceMixedFileId = (int)obj;
+					this.FinanceMixedFileId = (int)queryResult;
 					financeMixedFileTableAdapter.Fill(this.financeMixedAcquittanceDataSet.FinanceMixedFile, this.FinanceMixedFileId);
 				}
 			}
@@ -238,10 +238,10 @@ namespace WelnoLix
 			this.mixedRow.BookingDate = DateTime.Today;
 			this.mixedRow.CompletionDate = DateTime.Today;
 			this.mixedRow.CurrencyId = this.voucherViewRow.CurrencyId;
-			decimal num = ExchangeRate.Get(this.mixedRow.BookingDate, this.taxYearRow.BookingExchangeType, this.mixedRow.CurrencyId, this.taxYearRow.CurrencyId, base.Connection, null);
+			decimal rate = ExchangeRate.Get(this.mixedRow.BookingDate, this.taxYearRow.BookingExchangeType, this.mixedRow.CurrencyId, this.taxYearRow.CurrencyId, base.Connection, null);
 			// A rate of 0 from the lookup means none was found, and 1 is used instead.
 			// OnPreValidate rejects a zero rate, so a new record must never start with one.
-			this.mixedRow.Rate = ((num != 0m) ? num : 1m);
+			this.mixedRow.Rate = ((rate != 0m) ? rate : 1m);
 			this.financeMixedAcquittanceDataSet.FinanceMixed.Rows.Add(this.mixedRow);
 			this.acquittanceItemRow = (FinanceMixedAcquittanceDataSet.FinanceMixedItemRow)this.financeMixedAcquittanceDataSet.FinanceMixedItem.NewRow();
 			// Negative Ids mark rows not yet in the database. -1 and -2 keep the two new items
@@ -290,20 +290,20 @@ namespace WelnoLix
 			this.oppositItemRow.Side = this.voucherViewRow.Side;
 			this.financeMixedAcquittanceDataSet.FinanceMixedItem.Rows.Add(this.oppositItemRow);
 			PropertyDescriptorCollection itemProperties = this.acquittanceMixedItemBindingSource.CurrencyManager.GetItemProperties();
-			int num2 = this.acquittanceMixedItemBindingSource.Find(itemProperties["Id"], this.acquittanceItemRow.Id);
-			if (num2 >= 0)
+			int position = this.acquittanceMixedItemBindingSource.Find(itemProperties["Id"], this.acquittanceItemRow.Id);
+			if (position >= 0)
 			{
-				this.acquittanceMixedItemBindingSource.Position = num2;
+				this.acquittanceMixedItemBindingSource.Position = position;
 			}
 			else
 			{
 				throw new InvalidValueException(LocalText.DataPositioningError);
 			}
 			itemProperties = this.acquittanceMixedItemBindingSource.CurrencyManager.GetItemProperties();
-			num2 = this.oppositMixedItemBindingSource.Find(itemProperties["Id"], this.oppositItemRow.Id);
-			if (num2 >= 0)
+			position = this.oppositMixedItemBindingSource.Find(itemProperties["Id"], this.oppositItemRow.Id);
+			if (position >= 0)
 			{
-				this.oppositMixedItemBindingSource.Position = num2;
+				this.oppositMixedItemBindingSource.Position = position;
 				return;
 			}
 			throw new InvalidValueException(ContoMessageBox.WarningNoVoucher);
@@ -371,8 +371,7 @@ namespace WelnoLix
 			// The rate may be edited only when the dialog is not read-only, and either the load is
 			// still running for a new record or the load has finished. Editing an existing record
 			// therefore keeps its stored rate while the form opens.
-			bool flag = !base.ReadOnly && ((base.IsNewRec && this.IsFormLoading) || !this.IsFormLoading);
-			if (flag)
+			if (!base.ReadOnly && ((base.IsNewRec && this.IsFormLoading) || !this.IsFormLoading))
 			{
 				// Only a voucher in a currency other than the tax year's needs a rate. In the same
 				// currency it is fixed at 1.
@@ -394,16 +393,16 @@ namespace WelnoLix
 
 		private void SetCurrencyRate()
 		{
-			decimal num = 0m;
+			decimal rate = 0m;
 			if (this.bookingDateDateEdit.Value is DateTime)
 			{
-				num = ExchangeRate.Get((DateTime)this.bookingDateDateEdit.Value, this.taxYearRow.BookingExchangeType, (string)this.currencyIdTextEdit.Value, this.taxYearRow.CurrencyId, base.Connection, null);
+				rate = ExchangeRate.Get((DateTime)this.bookingDateDateEdit.Value, this.taxYearRow.BookingExchangeType, (string)this.currencyIdTextEdit.Value, this.taxYearRow.CurrencyId, base.Connection, null);
 			}
 			// A lookup that finds nothing leaves the current rate unchanged instead of setting it
 			// to 0.
-			if (num != 0m)
+			if (rate != 0m)
 			{
-				this.rateDecimalEdit.Value = num;
+				this.rateDecimalEdit.Value = rate;
 			}
 		}
 
@@ -442,7 +441,7 @@ namespace WelnoLix
 				// The next counter is the file's current counter plus one. It is written to both
 				// the voucher's OrdinalNumber and the file's CurrentCounter. Example:
 				// CurrentCounter 41 gives ordinal 42, and the file is left at 42.
-				int num = this.mixedFileRow.CurrentCounter + 1;
+				int ordinalNumber = this.mixedFileRow.CurrentCounter + 1;
 				if (this.mixedFileRow.VoucherNumbering)
 				{
 					VoucherNumber voucherNumber = new VoucherNumber();
@@ -452,12 +451,12 @@ namespace WelnoLix
 					voucherNumber.SeparatorFirst = taxYear.ReferenceNumSepFirst;
 					voucherNumber.SeparatorLast = taxYear.ReferenceNumSepLast;
 					voucherNumber.Year = taxYear.YearNum;
-					voucherNumber.Counter = num;
+					voucherNumber.Counter = ordinalNumber;
 					voucherNumber.Sign = this.mixedFileRow.VoucherSign;
 					this.financeMixedAcquittanceDataSet.FinanceMixed.Rows[0][this.financeMixedAcquittanceDataSet.FinanceMixed.VoucherNumColumn] = voucherNumber.ToString();
 				}
-				this.financeMixedAcquittanceDataSet.FinanceMixed.Rows[0][this.financeMixedAcquittanceDataSet.FinanceMixed.OrdinalNumberColumn] = num;
-				this.financeMixedAcquittanceDataSet.FinanceMixedFile.Rows[0][this.financeMixedAcquittanceDataSet.FinanceMixedFile.CurrentCounterColumn] = num;
+				this.financeMixedAcquittanceDataSet.FinanceMixed.Rows[0][this.financeMixedAcquittanceDataSet.FinanceMixed.OrdinalNumberColumn] = ordinalNumber;
+				this.financeMixedAcquittanceDataSet.FinanceMixedFile.Rows[0][this.financeMixedAcquittanceDataSet.FinanceMixedFile.CurrentCounterColumn] = ordinalNumber;
 			}
 			// The opposite item is the one edited on screen. Its name and amount are copied to the
 			// parent, the acquittance item and the acquittance row, so all four agree when saved.
@@ -543,14 +542,14 @@ namespace WelnoLix
 			{
 				throw ex;
 			}
-			int num = 0;
+			int financeMixedId = 0;
 			if (this.financeMixedAcquittanceDataSet.FinanceMixed.Count > 0)
 			{
 				// After the save, the row Id holds the value written to the database, and callers
 				// read it through FinanceMixedId.
-				num = (int)this.financeMixedAcquittanceDataSet.FinanceMixed.Rows[0][this.financeMixedAcquittanceDataSet.FinanceMixed.IdColumn];
+				financeMixedId = (int)this.financeMixedAcquittanceDataSet.FinanceMixed.Rows[0][this.financeMixedAcquittanceDataSet.FinanceMixed.IdColumn];
 			}
-			this.FinanceMixedId = num;
+			this.FinanceMixedId = financeMixedId;
 		}
 
 		protected override void RejectChanges()
