@@ -168,23 +168,23 @@ internal class BankAccountDialogCX : Jalsanex.Base.CXDialogBase
 		}
 		if (layoutControlItem == currencyLayoutItem)
 		{
-			string tAG = string.Empty;
+			string currencyId = string.Empty;
 			// With no currency chosen the list opens with an empty id.
-			if (currencyCombo.EditValue is string text)
+			if (currencyCombo.EditValue is string selectedCurrencyId)
 			{
-				tAG = text;
+				currencyId = selectedCurrencyId;
 			}
-			ShowCurrenciesForm(tAG);
+			ShowCurrenciesForm(currencyId);
 		}
 		else if (layoutControlItem == bankLayoutItem)
 		{
 			// With no bank chosen the list opens with id 0.
-			int num = 0;
-			if (bankCombo.EditValue is int num2)
+			int bankId = 0;
+			if (bankCombo.EditValue is int selectedBankId)
 			{
-				num = num2;
+				bankId = selectedBankId;
 			}
-			ShowBankBrowser(num);
+			ShowBankBrowser(bankId);
 		}
 	}
 

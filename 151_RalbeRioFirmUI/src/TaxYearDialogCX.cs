@@ -791,12 +791,11 @@ namespace RalbeRio.Firm.UI
         }
         try
         {
-          object obj = cmd.ExecuteScalar();
+          object count = cmd.ExecuteScalar();
           // A result that is not an int leaves the count at 0.
-          if (obj is int)
+          if (count is int)
           {
-            int num = (int)obj;
-            ret = num;
+            ret = (int)count;
           }
         }
         finally
@@ -847,11 +846,10 @@ namespace RalbeRio.Firm.UI
         }
         try
         {
-          object obj = cmd.ExecuteScalar();
-          if (obj is int)
+          object count = cmd.ExecuteScalar();
+          if (count is int)
           {
-            int num = (int)obj;
-            ret = num;
+            ret = (int)count;
           }
         }
         finally
