@@ -214,7 +214,7 @@ namespace Jalsanex.Custom
 				}
 
 				// Run start offset, or -1 while the current run holds a non-digit.
-				int num = 0;
+				int tokenStart = 0;
 
 				for (int i = 0; i < length; i++)
 				{
@@ -225,61 +225,61 @@ namespace Jalsanex.Custom
 					// the run "42" at offset 2, length 2, is coloured.
 					if (char.IsWhiteSpace(c) || char.IsSeparator(c) || char.IsPunctuation(c))
 					{
-						if (num != -1 && i - num > 0)
+						if (tokenStart != -1 && i - tokenStart > 0)
 						{
-							e.HighlightRange(num, i - num, numberColor);
+							e.HighlightRange(tokenStart, i - tokenStart, numberColor);
 						}
 
-						num = i + 1;
+						tokenStart = i + 1;
 					}
 					else if (!char.IsNumber(c))
 					{
 						// Any letter or other non-digit marks the current run as not a number
 						// until the next break, so "x1" and "1x" stay uncoloured.
-						num = -1;
+						tokenStart = -1;
 					}
 				}
 
 				// A trailing digit run with no break after it is still coloured, up to the end of
 				// the text.
-				if (num != -1)
+				if (tokenStart != -1)
 				{
-					e.HighlightRange(num, length - num, numberColor);
+					e.HighlightRange(tokenStart, length - tokenStart, numberColor);
 				}
 
-				int num2 = -1;
+				int quoteStart = -1;
 
-				while (num2 < length)
+				while (quoteStart < length)
 				{
-					num2 = text.IndexOf('\'', num2 + 1);
+					quoteStart = text.IndexOf('\'', quoteStart + 1);
 
-					if (num2 == -1)
+					if (quoteStart == -1)
 					{
 						break;
 					}
 
-					int num3 = text.IndexOf('\'', num2 + 1);
+					int quoteEnd = text.IndexOf('\'', quoteStart + 1);
 
 					// An unclosed quote colours through to the end of the text.
-					if (num3 == -1)
+					if (quoteEnd == -1)
 					{
-						num3 = length - 1;
+						quoteEnd = length - 1;
 					}
 
-					e.HighlightRange(num2, num3 - num2 + 1, stringColor);
+					e.HighlightRange(quoteStart, quoteEnd - quoteStart + 1, stringColor);
 
 					// The closing quote becomes the search start, so the next string starts only
 					// after it and quote pairs never overlap.
-					num2 = num3;
+					quoteStart = quoteEnd;
 				}
 
 				// Only the first "--" is found and everything after it is coloured, even when the
 				// dashes sit inside a string.
-				int num4 = text.IndexOf("--");
+				int commentStart = text.IndexOf("--");
 
-				if (num4 != -1)
+				if (commentStart != -1)
 				{
-					e.HighlightRange(num4, text.Length - num4, commentColor);
+					e.HighlightRange(commentStart, text.Length - commentStart, commentColor);
 				}
 			}
 			catch
