@@ -50,10 +50,10 @@ namespace RalbeRio.Sales.UI
 
             // Mezők beolvasása
             DateTime firstDate;
-            object obj = firstDateDateEdit.EditValue;
-            if (obj is DateTime)
+            object editValue = firstDateDateEdit.EditValue;
+            if (editValue is DateTime)
             {
-                firstDate = (DateTime)obj;
+                firstDate = (DateTime)editValue;
             }
             else
             {
@@ -62,10 +62,10 @@ namespace RalbeRio.Sales.UI
             }
 
             DateTime lastDate;
-            obj = lastDateDateEdit.EditValue;
-            if (obj is DateTime)
+            editValue = lastDateDateEdit.EditValue;
+            if (editValue is DateTime)
             {
-                lastDate = (DateTime)obj;
+                lastDate = (DateTime)editValue;
             }
             else
             {
@@ -101,10 +101,10 @@ namespace RalbeRio.Sales.UI
 
             // Mezők beolvasása
             DateTime firstDate;
-            object obj = firstDateDateEdit.EditValue;
-            if (obj is DateTime)
+            object editValue = firstDateDateEdit.EditValue;
+            if (editValue is DateTime)
             {
-                firstDate = (DateTime)obj;
+                firstDate = (DateTime)editValue;
             }
             else
             {
@@ -255,10 +255,10 @@ namespace RalbeRio.Sales.UI
             }
 
             DateTime firstDate;
-            object    obj = firstDateDateEdit.EditValue;
-            if (obj is DateTime)
+            object    editValue = firstDateDateEdit.EditValue;
+            if (editValue is DateTime)
             {
-                firstDate = (DateTime)obj;
+                firstDate = (DateTime)editValue;
             }
             else
             {
@@ -266,10 +266,10 @@ namespace RalbeRio.Sales.UI
             }
 
             DateTime lastDate;
-            obj = lastDateDateEdit.EditValue;
-            if (obj is DateTime)
+            editValue = lastDateDateEdit.EditValue;
+            if (editValue is DateTime)
             {
-                lastDate = (DateTime)obj;
+                lastDate = (DateTime)editValue;
             }
             else
             {
@@ -305,10 +305,10 @@ namespace RalbeRio.Sales.UI
 
             // Mezők beolvasása
             DateTime firstDate;
-            object   obj = firstDateDateEdit.EditValue;
-            if (obj is DateTime)
+            object   editValue = firstDateDateEdit.EditValue;
+            if (editValue is DateTime)
             {
-                firstDate = (DateTime)obj;
+                firstDate = (DateTime)editValue;
             }
             else
             {
@@ -317,10 +317,10 @@ namespace RalbeRio.Sales.UI
             }
 
             DateTime lastDate;
-            obj = lastDateDateEdit.EditValue;
-            if (obj is DateTime)
+            editValue = lastDateDateEdit.EditValue;
+            if (editValue is DateTime)
             {
-                lastDate = (DateTime)obj;
+                lastDate = (DateTime)editValue;
             }
             else
             {
@@ -329,10 +329,10 @@ namespace RalbeRio.Sales.UI
             }
 
             int reportIndex;
-            obj = reportIndexIntegerEdit.EditValue;
-            if (obj is int)
+            editValue = reportIndexIntegerEdit.EditValue;
+            if (editValue is int)
             {
-                reportIndex = (int)obj;
+                reportIndex = (int)editValue;
             }
             else
             {

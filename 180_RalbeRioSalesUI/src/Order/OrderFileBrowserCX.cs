@@ -287,13 +287,13 @@ internal partial class OrderFileBrowserCX : CXBrowserBase
 			RecResults result = RecResults.Cancelled;
             try
             {
-                bool flag = false;
-                // The connection is opened only if it was closed, and the flag makes sure only a
+                bool openedHere = false;
+                // The connection is opened only if it was closed, and openedHere makes sure only a
                 // connection opened here is closed again.
                 if (base.Connection.State == ConnectionState.Closed)
                 {
                     base.Connection.Open();
-                    flag = true;
+                    openedHere = true;
                 }
                 SqlTransaction sqlTransaction = base.Connection.BeginTransaction();
                 try
@@ -352,7 +352,7 @@ internal partial class OrderFileBrowserCX : CXBrowserBase
                 }
                 finally
                 {
-                    if (flag)
+                    if (openedHere)
                     {
                         base.Connection.Close();
                     }
