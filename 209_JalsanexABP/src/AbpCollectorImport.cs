@@ -185,7 +185,7 @@ namespace Jalsanex.ABP
 			{
 				return myCollectorId;
 			}
-			bool flag = false;
+			bool openedHere = false;
 			try
 			{
 				// The connection is opened only when closed and closed only if opened here, so a
@@ -193,7 +193,7 @@ namespace Jalsanex.ABP
 				if (base.Connection.State == ConnectionState.Closed)
 				{
 					base.Connection.Open();
-					flag = true;
+					openedHere = true;
 				}
 				using (SqlCommand myCom = new SqlCommand())
 				{
@@ -214,7 +214,7 @@ namespace Jalsanex.ABP
 			}
 			finally
 			{
-				if (flag)
+				if (openedHere)
 				{
 					base.Connection.Close();
 				}
