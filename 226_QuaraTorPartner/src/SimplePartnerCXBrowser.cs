@@ -90,26 +90,26 @@ namespace QuaraTor.Partner
   {
    get
    {
-    int num = 0;
+    int avatarId = 0;
     System.Data.DataRow dataRow = mainGridView.GetFocusedDataRow();
     if (dataRow is SimplePartnerBrowserDataSet.PartnerRow)
     {
-     num = (dataRow as SimplePartnerBrowserDataSet.PartnerRow).AvatarId;
+     avatarId = (dataRow as SimplePartnerBrowserDataSet.PartnerRow).AvatarId;
     }
-    return num;
+    return avatarId;
    }
   }
   public string PartnerName
   {
    get
    {
-    string text = string.Empty;
+    string partnerName = string.Empty;
     System.Data.DataRow dataRow = mainGridView.GetFocusedDataRow();
     if (dataRow is SimplePartnerBrowserDataSet.PartnerRow)
     {
-     text = (dataRow as SimplePartnerBrowserDataSet.PartnerRow).PartnerName;
+     partnerName = (dataRow as SimplePartnerBrowserDataSet.PartnerRow).PartnerName;
     }
-    return text;
+    return partnerName;
    }
   }
   public int DefaultClientNoType { get; private set; }
@@ -210,10 +210,10 @@ namespace QuaraTor.Partner
     if (this.simplePartnerBrowserDataSet.ClientNo.Count > 0)
     {
      // The first row flagged IsDefault wins when several are flagged.
-     System.Data.DataRow[] array = this.simplePartnerBrowserDataSet.ClientNo.Select("IsDefault = 1", null, System.Data.DataViewRowState.CurrentRows);
-     if (array.Length > 0)
+     System.Data.DataRow[] defaultClientNos = this.simplePartnerBrowserDataSet.ClientNo.Select("IsDefault = 1", null, System.Data.DataViewRowState.CurrentRows);
+     if (defaultClientNos.Length > 0)
      {
-      this.DefaultClientNoType = (int)array[0][this.simplePartnerBrowserDataSet.ClientNo.IdColumn];
+      this.DefaultClientNoType = (int)defaultClientNos[0][this.simplePartnerBrowserDataSet.ClientNo.IdColumn];
      }
     }
     else
@@ -365,23 +365,23 @@ namespace QuaraTor.Partner
   protected override void OnRecOpenMultiCommand()
   {
    Jalsanex.Base.RecResults recResults = Jalsanex.Base.RecResults.Success;
-   int num = this.mainGridView.GetVisibleIndex(this.mainGridView.FocusedRowHandle);
-   int num2 = this.mainGridView.GetVisibleRowHandle(num);
+   int visibleIndex = this.mainGridView.GetVisibleIndex(this.mainGridView.FocusedRowHandle);
+   int rowHandle = this.mainGridView.GetVisibleRowHandle(visibleIndex);
    // -2147483648 is the grid's invalid row handle, returned once the walk passes the last visible
    // row. The loop also stops as soon as a dialog is cancelled.
-   while (recResults != Jalsanex.Base.RecResults.Cancelled && num2 != -2147483648)
+   while (recResults != Jalsanex.Base.RecResults.Cancelled && rowHandle != -2147483648)
    {
-    System.Data.DataRow dataRow = this.mainGridView.GetDataRow(num2);
+    System.Data.DataRow dataRow = this.mainGridView.GetDataRow(rowHandle);
     // Rows that are not partner rows are skipped and leave recResults unchanged, so the walk goes
     // on.
     if (dataRow is SimplePartnerBrowserDataSet.PartnerRow)
     {
      int partnerId = (dataRow as SimplePartnerBrowserDataSet.PartnerRow).PartnerId;
-     this.mainGridView.FocusedRowHandle = num2;
+     this.mainGridView.FocusedRowHandle = rowHandle;
      recResults = this.InvokeDetailDialog(partnerId);
     }
-    num = this.mainGridView.GetNextVisibleRow(num);
-    num2 = this.mainGridView.GetVisibleRowHandle(num);
+    visibleIndex = this.mainGridView.GetNextVisibleRow(visibleIndex);
+    rowHandle = this.mainGridView.GetVisibleRowHandle(visibleIndex);
    }
   }
   protected override void OnRecDeleteCommand()
@@ -408,13 +408,13 @@ namespace QuaraTor.Partner
    try
    {
     int departmentId = this.DepartmentId;
-    bool flag = false;
-    string cmdText = "SELECT Id, [timestamp] FROM dbo.[Partner] WHERE (Id = @Id)";
-    string cmdText2 = "DELETE FROM dbo.Avatar WHERE (Id = @AvatarId)";
+    bool openedHere = false;
+    string selectCommandText = "SELECT Id, [timestamp] FROM dbo.[Partner] WHERE (Id = @Id)";
+    string deleteAvatarCommandText = "DELETE FROM dbo.Avatar WHERE (Id = @AvatarId)";
     Jalsanex.Base.WaitBox waitBox = new Jalsanex.Base.WaitBox();
     waitBox.Line = LocalText.MsgPartnerDelete;
     waitBox.Start(LocalText.MsgPartnerDelete, false);
-    // The connection is opened only when it is closed, and flag makes the finally block close only
+    // The connection is opened only when it is closed, and openedHere makes the finally block close only
     // a connection opened here.
     System.Data.SqlClient.SqlTransaction sqlTransaction = null;
     try
@@ -422,13 +422,13 @@ namespace QuaraTor.Partner
      if (this.Connection.State == System.Data.ConnectionState.Closed)
      {
       this.Connection.Open();
-      flag = true;
+      openedHere = true;
      }
      sqlTransaction = this.Connection.BeginTransaction();
     }
     catch
     {
-     if (flag)
+     if (openedHere)
      {
       this.Connection.Close();
      }
@@ -445,7 +445,7 @@ namespace QuaraTor.Partner
       // The command timeout is given in seconds.
       sqlCommand.CommandTimeout = 500;
       sqlCommand.Parameters.Clear();
-      sqlCommand.CommandText = cmdText;
+      sqlCommand.CommandText = selectCommandText;
       sqlCommand.Parameters.Add(new System.Data.SqlClient.SqlParameter("@Id", partnerId));
       System.Data.SqlClient.SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();
       if (sqlDataReader.Read())
@@ -483,7 +483,7 @@ namespace QuaraTor.Partner
        {
         // The delete is keyed by the focused row's AvatarId, not by partnerId.
         sqlCommand.Parameters.Clear();
-        sqlCommand.CommandText = cmdText2;
+        sqlCommand.CommandText = deleteAvatarCommandText;
         sqlCommand.Parameters.Add(new System.Data.SqlClient.SqlParameter("@AvatarId", this.AvatarId));
         sqlCommand.ExecuteNonQuery();
         recResults = Jalsanex.Base.RecResults.Success;
@@ -502,7 +502,7 @@ namespace QuaraTor.Partner
     }
     finally
     {
-     if (flag)
+     if (openedHere)
      {
       this.Connection.Close();
      }
