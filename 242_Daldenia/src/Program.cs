@@ -16,7 +16,7 @@ namespace Daldenia
             #region require args
             try
             {
-                bool flag = false;
+                bool argumentError = false;
                 string server = string.Empty;
                 string db = string.Empty;
                 int timeout = 0;
@@ -33,7 +33,7 @@ namespace Daldenia
                 // and only the first match is used.
                 if (!args.Any(x => x.Contains("-readsrv")))
                 {
-                    flag = true;
+                    argumentError = true;
                     throw new DaldeniaException.DaldeniaParameterNotFoundException(LocalText.ServerNotFound);
                 }
                 else
@@ -43,7 +43,7 @@ namespace Daldenia
                      */
                     if (args.Where(x => x.Contains("-readsrv")).First().Remove(0, 9).Trim().Length == 0)
                     {
-                        flag = true;
+                        argumentError = true;
                         throw new DaldeniaException.DaldeniaParameterNotFoundException(LocalText.ServerNotFound);
                     }
                     else
@@ -53,7 +53,7 @@ namespace Daldenia
                 }
                 if (!args.Any(x => x.Contains("-readdb")))
                 {
-                    flag = true;
+                    argumentError = true;
 
                     throw new DaldeniaException.DaldeniaParameterNotFoundException(LocalText.DataBaseNotFound);
                 }
@@ -63,7 +63,7 @@ namespace Daldenia
                     // character after the name is dropped.
                     if (args.Where(x => x.Contains("-readdb")).First().Remove(0, 8).Trim().Length == 0)
                     {
-                        flag = true;
+                        argumentError = true;
                         throw new DaldeniaException.DaldeniaParameterNotFoundException(LocalText.DataBaseNotFound);
                     }
                     else
@@ -90,7 +90,7 @@ namespace Daldenia
                     {
                         if (!int.TryParse(args.Where(x => x.Contains("-timeout")).First().Remove(0, 9), out timeout))
                         {
-                            flag = true;
+                            argumentError = true;
                             throw new DaldeniaException.DaldeniaParameterFormatException(LocalText.TimeOutFormatError);
                         }
                     }
@@ -117,14 +117,14 @@ namespace Daldenia
                 // the command line decides which one is read here.
                 if (!args.Any(x=>x.Contains("-id")))
                 {
-                    flag = true;
+                    argumentError = true;
                     throw new DaldeniaException.DaldeniaParameterNotFoundException(LocalText.TaskIdNotFound);
                 }
                 else
                 {
                     if (args.Where(x => x.Contains("-id")).First().Remove(0, 4).Trim().Length == 0)
                     {
-                        flag = true;
+                        argumentError = true;
                         throw new DaldeniaException.DaldeniaParameterNotFoundException(LocalText.TaskIdNotFound);
                     }
                     else
@@ -141,7 +141,7 @@ namespace Daldenia
                         id = int.Parse(id_data[0]);
                         if (id2_not_have_a_full || id1_not_be_2)
                         {
-                            flag = true;
+                            argumentError = true;
                             throw new DaldeniaException.DaldeniaParameterFormatException(LocalText.TaskIdInvoiceFormatError);
                         }
                         // Only task 2 reads task number and year; for any other id they stay 0.
@@ -156,7 +156,7 @@ namespace Daldenia
                 // item-number string.
                 if (!args.Any(x=>x.Contains("-tol")) )
                 {
-                    flag = true;
+                    argumentError = true;
                     if (id == 2)
                     {
                         throw new DaldeniaException.DaldeniaParameterNotFoundException(LocalText.FromDateNotFound);
@@ -169,7 +169,7 @@ namespace Daldenia
                     // so "<= 0" only catches empty.
                     if (args.Where(x => x.Contains("-tol")).First().Remove(0,5).Trim().Length <= 0)
                     {
-                        flag = true;
+                        argumentError = true;
                         if (id == 2)
                         {
                             throw new DaldeniaException.DaldeniaParameterNotFoundException(LocalText.FromDateNotFound);
@@ -182,7 +182,7 @@ namespace Daldenia
                         {
                             if (!DateTime.TryParse(args.Where(x => x.Contains("-tol")).First().Remove(0, 5), out to_from))
                             {
-                                flag = true;
+                                argumentError = true;
                                 throw new DaldeniaException.DaldeniaParameterNotFoundException(LocalText.FromDateFormatError);
                             }
                         }
@@ -204,7 +204,7 @@ namespace Daldenia
                 {
                     if (id == 2)
                     {
-                        flag = true;
+                        argumentError = true;
                         throw new DaldeniaException.DaldeniaParameterNotFoundException(LocalText.ToDateNotFound);
                     }
                 }
@@ -218,7 +218,7 @@ namespace Daldenia
                         {
                             if (!DateTime.TryParse(args.Where(x => x.Contains("-ig")).First().Remove(0, 4), out to_to))
                             {
-                                flag = true;
+                                argumentError = true;
                                 throw new DaldeniaException.DaldeniaParameterNotFoundException(LocalText.ToDateFormatError);
                             }
                         }
@@ -235,7 +235,7 @@ namespace Daldenia
                     {
                         if (id == 2)
                         {
-                            flag = true;
+                            argumentError = true;
                             throw new DaldeniaException.DaldeniaParameterNotFoundException(LocalText.ToDateNotFound);
                         }
                     }
@@ -247,7 +247,7 @@ namespace Daldenia
                     to = string.Empty;
                     if (id == 2)
                     {
-                        flag = true;
+                        argumentError = true;
                         throw new DaldeniaException.DaldeniaParameterNotFoundException(LocalText.YearNumNotFound);
                     }
                 }
@@ -259,7 +259,7 @@ namespace Daldenia
                         // trimming, so "2023" passes and "23" fails.
                         if (!int.TryParse(args.Where(x=>x.Contains("-yearnum")).First().Remove(0, 9) ,out y1) || args.Where(x => x.Contains("-yearnum")).First().Remove(0, 9).Trim().Length != 4)
                         {
-                            flag = true;
+                            argumentError = true;
                             throw new DaldeniaException.DaldeniaParameterFormatException(LocalText.YearNumFormatError);
                         }
                     }
@@ -268,14 +268,14 @@ namespace Daldenia
                         to = string.Empty;
                         if (id == 2)
                         {
-                            flag = true;
+                            argumentError = true;
                             throw new DaldeniaException.DaldeniaParameterNotFoundException(LocalText.YearNumNotFound);
                         }
                     }
                 }
-                // Each failed check throws, so flag is never true here; the stream is closed
+                // Each failed check throws, so argumentError is never true here; the stream is closed
                 // before the export runs, which opens the same log file itself.
-                if (!flag)
+                if (!argumentError)
                 {
                     s.Close();
                     Main start = new Main(server, db, timeout, file_name, id, task_id, year_no, from, to, y1);
