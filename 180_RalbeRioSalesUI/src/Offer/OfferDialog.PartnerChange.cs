@@ -28,7 +28,7 @@ namespace RalbeRio.Sales.UI.Offer
     /// <summary>
     /// The partner handler that the dialog's designer wires (voucherAddress.PartnerChangeCommitted) and the
     /// field it sets; both are missing from this copy and taken from the older copy of the dialog
-    /// (154's OfferDialog.5.cs and OfferDialog.cs).
+    /// (154's OfferDialog.FormEvents.cs and OfferDialog.cs).
     /// </summary>
     internal partial class OfferDialog
     {
