@@ -1,8 +1,0 @@
-using Jalsanex.Base;
-
-namespace RalbeRio.Contract.UI.File
-{
-	internal partial class ContractFileDialogCX : CXDialogBase
-	{
-  }
-}
