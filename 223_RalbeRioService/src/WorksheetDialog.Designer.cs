@@ -1,5 +1,5 @@
 // The designer part of the service worksheet dialog. It is missing from the tree: written from the fields that
-// WorksheetDialog.cs declares, the handlers of WorksheetDialog.2-.5 and the columns of WorksheetDialogDataSet that
+// WorksheetDialog.cs declares, the handlers of the other WorksheetDialog pieces and the columns of WorksheetDialogDataSet that
 // they read: the components, their data sources and bindings, the grids' columns, the events, and a plain layout of
 // the editors (header groups on top, partner/product/warranty/address tabs with the vehicle data on the left, items,
 // invoicing, events, messages and attachments on the right, the map and the extra data below them).
