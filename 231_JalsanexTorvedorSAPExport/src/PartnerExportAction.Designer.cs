@@ -4,7 +4,7 @@ using Jalsanex.Custom;
 
 namespace Jalsanex.Torvedor.SAP.Export
 {
-    // The designer half of PartnerExportAction, which the four pieces (.cs, .2-.4) declare the controls of and call, written
+    // The designer half of PartnerExportAction, which the four pieces (.cs, .CustomerExport, .SupplierExport, .EditorHandlers) declare the controls of and call, written
     // from them in the layout of PartnerBaseExportAction, the newer form of the same export: the template and its version,
     // the target folder and file, the helper workbooks, the records per file and the count of partners to export.
     public partial class PartnerExportAction
