@@ -7,9 +7,9 @@ using Xunit;
 namespace InvoiceTests.Dialog
 {
     /// <summary>
-    /// A credit note entered from the invoice browser (InvoiceBrowserCX.4.cs, credit entry): the invoice dialog's new
+    /// A credit note entered from the invoice browser (InvoiceBrowserCX.ButtonEvents.cs, credit entry): the invoice dialog's new
     /// invoice has the temporary Id -1 (InsertData) and CloneInvoice anchors the fed link to the credited invoice on it.
-    /// The save hands a copy of the dialog's DataSet to Invoice (InvoiceDialog.6.cs), whose Store inserts the invoice
+    /// The save hands a copy of the dialog's DataSet to Invoice (InvoiceDialog.Saving.cs), whose Store inserts the invoice
     /// first; its INSERT reads the row back (WHERE Id = SCOPE_IDENTITY()), and the links are written after it.
     /// </summary>
     public class CreditNoteLinkKeyTests : IDisposable
