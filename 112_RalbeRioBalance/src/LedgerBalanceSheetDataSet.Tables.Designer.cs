@@ -3352,7 +3352,7 @@ namespace RalbeRio.Balance {
         }
         
         /// <summary>
-        ///The TaxYearRow members that its other part (Class1.Dataset.cs) does not hold.
+        ///The TaxYearRow members that its other part (LedgerBalanceSheetDataSet.BalanceSheetTable.cs) does not hold.
         ///</summary>
         public partial class TaxYearRow {
             
