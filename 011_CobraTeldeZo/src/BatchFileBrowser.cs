@@ -98,8 +98,8 @@ namespace Cobra.TeldeZo
                     BatchFileBrowserDataSet.BatchFileRow row = batchFileBrowserDataSet.BatchFile.FindById(ABatchFileId);
                     if (row != null)
                     {
-                        object obj = (object)row.timestamp;
-                        byte[] oldbytes = obj as byte[];
+                        object timestampValue = (object)row.timestamp;
+                        byte[] oldbytes = timestampValue as byte[];
                         knownBinary = new SqlBinary(oldbytes);
                     }
                     // On either conflict the grid is reloaded and the dialog is not shown, because
@@ -226,8 +226,8 @@ namespace Cobra.TeldeZo
                                 srow = this.batchFileBrowserDataSet.BatchFile.Rows.IndexOf(row);
                                 row = null;
                             }
-                            object obj = this.batchFileBrowserDataSet.BatchFile.Rows[srow]["timestamp"];
-                            byte[] newbytes = obj as byte[];
+                            object timestampValue = this.batchFileBrowserDataSet.BatchFile.Rows[srow]["timestamp"];
+                            byte[] newbytes = timestampValue as byte[];
                             SqlBinary current = new SqlBinary(newbytes);
                             // When no row was read, the file was already deleted. The transaction
                             // still commits, with nothing changed.
