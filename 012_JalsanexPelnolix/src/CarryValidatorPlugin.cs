@@ -145,12 +145,12 @@ namespace Jalsanex.Pelnolix
                     cmd.CommandText = query;
                     cmd.Parameters.AddWithValue("@completionItemId", completionItemId);
 
-                    object obj = cmd.ExecuteScalar();
+                    object typeId = cmd.ExecuteScalar();
 
                     // No matching row or a NULL TypeId gives no Int32, so 0 is returned.
-                    if (obj is Int32)
+                    if (typeId is Int32)
                     {
-                        retVal = (Int32)obj;
+                        retVal = (Int32)typeId;
                     }
                 }
             }
