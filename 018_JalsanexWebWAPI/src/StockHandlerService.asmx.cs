@@ -1069,10 +1069,10 @@ namespace Jalsanex.Web.WAPI
                         cmd.CommandTimeout = 10000;
                         cmd.CommandText = @"SELECT Id FROM StockMove WHERE AvatarId = @AvatarId";
                         cmd.Parameters.AddWithValue("@AvatarId", avatarId);
-                        object obj = cmd.ExecuteScalar();
-                        if (obj is int)
+                        object stockMoveIdValue = cmd.ExecuteScalar();
+                        if (stockMoveIdValue is int)
                         {
-                            stockMoveId = (int)obj;
+                            stockMoveId = (int)stockMoveIdValue;
                         }
                     }
                 }

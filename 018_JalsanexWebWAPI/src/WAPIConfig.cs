@@ -230,10 +230,10 @@ namespace Jalsanex.Web.WAPI
                         "				SELECT ErrorDate AS dt from ErrorLog) AS tmp) " + "\r\n" +
                         "	END";
 
-                    object obj = cmd.ExecuteScalar();
-                    if (obj is DateTime)
+                    object dateValue = cmd.ExecuteScalar();
+                    if (dateValue is DateTime)
                     {
-                        date = ((DateTime)obj).Date;
+                        date = ((DateTime)dateValue).Date;
                     }
                 }
             }

@@ -139,10 +139,10 @@ namespace Jalsanex.Web.WAPI
                 cmd.Parameters.Clear();
                 cmd.Parameters.Add("@TransactionDate", System.Data.SqlDbType.DateTime);
                 cmd.Parameters["@TransactionDate"].Value = transactionDate;
-                object obj = cmd.ExecuteScalar();
-                if (obj is int)
+                object taxYearIdValue = cmd.ExecuteScalar();
+                if (taxYearIdValue is int)
                 {
-                    resultTaxYearId = (int)obj;
+                    resultTaxYearId = (int)taxYearIdValue;
                 }
                 if (workConnectionOpen)
                 {
