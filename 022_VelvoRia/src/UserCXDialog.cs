@@ -39,10 +39,10 @@ namespace VelvoRia
 			get
 			{
 				int avatarId = 0;
-				object obj = userDataSet.ContoUser.Rows[0][userDataSet.ContoUser.AvatarIdColumn];
-				if (obj is Int32)
+				object avatarIdValue = userDataSet.ContoUser.Rows[0][userDataSet.ContoUser.AvatarIdColumn];
+				if (avatarIdValue is Int32)
 				{
-					int x = (Int32)obj;
+					int x = (Int32)avatarIdValue;
 					avatarId = x;
 				}
 				return avatarId;
@@ -283,10 +283,10 @@ namespace VelvoRia
 				int avatarId = 0;
 				if (changes.ContoUser.Count > 0)
 				{
-					object obj = changes.ContoUser.Rows[0][changes.ContoUser.AvatarIdColumn];
-					if (obj is Int32)
+					object avatarIdValue = changes.ContoUser.Rows[0][changes.ContoUser.AvatarIdColumn];
+					if (avatarIdValue is Int32)
 					{
-						int x = (Int32)obj;
+						int x = (Int32)avatarIdValue;
 						avatarId = x;
 					}
 				}
