@@ -46,10 +46,10 @@ namespace RalbeRio.Stock
             get
             {
                 // A null file name is returned as an empty string.
-                string str = string.Empty;
+                string fileName = string.Empty;
                 if (!fileNameEdit.DataField.IsNull)
-                    str = (string)fileNameEdit.Value;
-                return str;
+                    fileName = (string)fileNameEdit.Value;
+                return fileName;
             }
             set
             {
@@ -224,7 +224,7 @@ namespace RalbeRio.Stock
             moveImportDataSet.MoveImport.Clear();
             int ordinal = 0;
             
-            string str = null;
+            string parseText = null;
             string partNo = null;
             string identifier = null;
             DateTime? validity = null;
@@ -285,12 +285,12 @@ namespace RalbeRio.Stock
                 // plugin results overwrite the values read from tokens.
                 if (plugin != null)
                 {
-                    str = moveImportRow.PartNo;
+                    parseText = moveImportRow.PartNo;
                     partNo = null;
                     identifier = null;
                     validity = null;
                     foundIdentifier = false;
-                    if (plugin.TryParse(str, out partNo, out identifier, out validity, out foundIdentifier))
+                    if (plugin.TryParse(parseText, out partNo, out identifier, out validity, out foundIdentifier))
                     {
                         if (partNo != null)
                             moveImportRow.PartNo = partNo;
@@ -310,12 +310,12 @@ namespace RalbeRio.Stock
                         iv = moveImportRow.Identifier;
                     if (!foundIdentifier && !string.IsNullOrEmpty(iv))
                     {
-                        str = iv;
+                        parseText = iv;
                         partNo = null;
                         identifier = null;
                         validity = null;
                         foundIdentifier = false;
-                        if (plugin.TryParse(str, out partNo, out identifier, out validity, out foundIdentifier))
+                        if (plugin.TryParse(parseText, out partNo, out identifier, out validity, out foundIdentifier))
                         {
                             if (partNo != null)
                                 moveImportRow.PartNo = partNo;
@@ -455,9 +455,9 @@ namespace RalbeRio.Stock
             if (System.DBNull.Value.Equals(ordinalNumberCell.Value) || (int)ordinalNumberCell.Value == 0)
             {
                 int last = 0;
-                object obj = moveImportDataSet.MoveImport.Compute("Max(OrdinalNumber)", string.Empty);
-                if (obj is int)
-                    last = (int)obj;
+                object maxOrdinal = moveImportDataSet.MoveImport.Compute("Max(OrdinalNumber)", string.Empty);
+                if (maxOrdinal is int)
+                    last = (int)maxOrdinal;
                 ordinalNumberCell.Value = ++last;
             }
         }
