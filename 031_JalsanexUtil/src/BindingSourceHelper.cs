@@ -56,7 +56,7 @@ namespace Jalsanex.Util
                 for (int i = 0; i < source.Count; i++)
                 {
                     // 取得source中的每個元素
-                    object obj = source[i];
+                    object item = source[i];
 
                     // 進行比對
                     bool allMatch = true;
@@ -64,7 +64,7 @@ namespace Jalsanex.Util
                     {
                         // Equals is called on the key value, so a null key value throws. Boxed
                         // types must match: an int key never equals a long property.
-                        if (!keys[j].Value.Equals(property[j].GetValue(obj)))
+                        if (!keys[j].Value.Equals(property[j].GetValue(item)))
                         {
                             allMatch = false;
                             break;
