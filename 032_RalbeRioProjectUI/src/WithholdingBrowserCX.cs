@@ -533,11 +533,11 @@ namespace RalbeRio.Project.UI
 						SELECT @FileStoreId;";
 					cmd.CommandTimeout = 1000;
 					cmd.Parameters.AddWithValue("@WithholdingId", Id);
-					object obj = cmd.ExecuteScalar();
+					object fileStoreIdValue = cmd.ExecuteScalar();
 					// Only an int result is taken; DBNull or null leaves the result null, which
 					// the callers report as no voucher.
-					if (obj is int) {
-						int val = (int)obj;
+					if (fileStoreIdValue is int) {
+						int val = (int)fileStoreIdValue;
 						result = val;
 					}
 				}
