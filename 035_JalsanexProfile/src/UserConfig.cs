@@ -217,8 +217,8 @@ namespace Jalsanex.Profile
           {
             using (XmlNodeReader reader = new XmlNodeReader(objNode))
             {
-              object obj = ser.Deserialize(reader);
-              mPageSettingsList.Add((PageSettings)obj);
+              object deserialized = ser.Deserialize(reader);
+              mPageSettingsList.Add((PageSettings)deserialized);
             }
           }
         }
@@ -241,8 +241,8 @@ namespace Jalsanex.Profile
           {
             using (XmlNodeReader reader = new XmlNodeReader(objNode))
             {
-              object obj = ser.Deserialize(reader);
-              mFrameSettingsList.Add((FrameSettings)obj);
+              object deserialized = ser.Deserialize(reader);
+              mFrameSettingsList.Add((FrameSettings)deserialized);
             }
           }
         }
