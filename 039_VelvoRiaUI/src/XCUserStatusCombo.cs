@@ -108,8 +108,8 @@ namespace VelvoRia.UI
                     case UserStatus.Value val:
                         base.EditValue = (int)val;
                         break;
-                    case int num:
-                        base.EditValue = num;
+                    case int statusId:
+                        base.EditValue = statusId;
                         break;
                     default:
                         base.EditValue = null;
