@@ -383,12 +383,12 @@ namespace RalbeRio.Purchase.UI
         {
             get
             {
-                int num = 0;
+                int avatarId = 0;
                 if ((this.procurementDialogDataSet.Procurement.Count > 0) && !this.procurementDialogDataSet.Procurement[0].IsAvatarIdNull())
                 {
-                    num = this.procurementDialogDataSet.Procurement[0].AvatarId;
+                    avatarId = this.procurementDialogDataSet.Procurement[0].AvatarId;
                 }
-                return num;
+                return avatarId;
             }
         }
 

@@ -90,8 +90,8 @@ namespace RalbeRio.Purchase.UI {
             // the icon is shown.
             if (toolTipInfo == null)
             {
-                if (EditValue is int num)
-                    toolTipInfo = new ToolTipControlInfo { Object = "Text", Text = PurchaseOrderStatus.Instance.Name((PurchaseOrderStatus.Value)num) };
+                if (EditValue is int statusId)
+                    toolTipInfo = new ToolTipControlInfo { Object = "Text", Text = PurchaseOrderStatus.Instance.Name((PurchaseOrderStatus.Value)statusId) };
             }
             return toolTipInfo;
         }
