@@ -43,9 +43,9 @@ namespace RalbeRio.CashBook.UI
     {
       // A non-int edit value falls back to Id 0, so the query runs and returns only rows whose
       // TaxYearId is 0.
-      int num = this.taxYearLookUpEdit.EditValue is int ? (int) this.taxYearLookUpEdit.EditValue : 0;
+      int taxYearId = this.taxYearLookUpEdit.EditValue is int ? (int) this.taxYearLookUpEdit.EditValue : 0;
       DateTime? nativeValue = Conto.Data.Globals.CurrentBookingDate.NativeValue;
-      this.ledgerBalanceBindingSource.DataSource = (object) Db.Sql.GetDataTable("SELECT Id, Name, TaxYearId FROM dbo.LedgerBalance WHERE TaxYearId = @TaxYearId AND LayerId = 1 ORDER BY Name ASC", new Dictionary<string, object>() { { "@TaxYearId", (object) num } });
+      this.ledgerBalanceBindingSource.DataSource = (object) Db.Sql.GetDataTable("SELECT Id, Name, TaxYearId FROM dbo.LedgerBalance WHERE TaxYearId = @TaxYearId AND LayerId = 1 ORDER BY Name ASC", new Dictionary<string, object>() { { "@TaxYearId", (object) taxYearId } });
       // Auto-select only when the tax year has exactly one layer-1 ledger balance. With none or
       // several, the user must pick, and no refill happens from here.
       if (this.ledgerBalanceBindingSource.Count != 1)
@@ -197,8 +197,8 @@ namespace RalbeRio.CashBook.UI
                         // The CSV is built from the same table the grid shows, with ';' as
                         // separator. The upload sends the memo text, so what is shown is what gets
                         // sent.
-                        string str = Db.Sql.GetCSV(this.profitAndLossStatementUploadActionDataSet.RLBOvergrowth, true, ';', 2);
-                        this.csvEdit.EditValue = (object)str;
+                        string csv = Db.Sql.GetCSV(this.profitAndLossStatementUploadActionDataSet.RLBOvergrowth, true, ';', 2);
+                        this.csvEdit.EditValue = (object)csv;
                     } catch (Exception ex) {
                         // A failure leaves the table holding whatever rows were added before the
                         // error, and the CSV text is cleared.
