@@ -104,21 +104,21 @@ namespace Jalsanex.GALREFEN20
         /// </summary>
         public static TaxNumberType CreateTaxNumberType(string taxNumber)
         {
-            string num = Regex.Replace(taxNumber, @"[-\s]", string.Empty);
+            string normalizedTaxNumber = Regex.Replace(taxNumber, @"[-\s]", string.Empty);
             var res = new TaxNumberType();
-            if (!string.IsNullOrEmpty(num))
+            if (!string.IsNullOrEmpty(normalizedTaxNumber))
             {
                 // Accepts 8, 9 or 11 digits, optionally after "HU". A 10-digit input fails this
                 // check and goes to the fallback branch.
-                if (Regex.IsMatch(num, @"(?i)^(HU\d{8}|HU\d{9}|HU\d{11}|\d{8}|\d{9}|\d{11})$", RegexOptions.IgnoreCase))
+                if (Regex.IsMatch(normalizedTaxNumber, @"(?i)^(HU\d{8}|HU\d{9}|HU\d{11}|\d{8}|\d{9}|\d{11})$", RegexOptions.IgnoreCase))
                 {
                     // Removes the "HU" prefix so the substrings below count digits only.
-                    num = Regex.Replace(num, @"[^0-9]", string.Empty);
-                    res.taxpayerId = num.Substring(0, 8);
-                    if (num.Length > 8)
-                        res.vatCode = num.Substring(8, 1);
-                    if (num.Length > 10)
-                        res.countyCode = num.Substring(9, 2);
+                    normalizedTaxNumber = Regex.Replace(normalizedTaxNumber, @"[^0-9]", string.Empty);
+                    res.taxpayerId = normalizedTaxNumber.Substring(0, 8);
+                    if (normalizedTaxNumber.Length > 8)
+                        res.vatCode = normalizedTaxNumber.Substring(8, 1);
+                    if (normalizedTaxNumber.Length > 10)
+                        res.countyCode = normalizedTaxNumber.Substring(9, 2);
 
                 }
                 else
