@@ -183,18 +183,18 @@ namespace RalbeRio.FinancePayableRegister.UI {
         /// accounting work group is not checked.
         /// </summary>
         protected override void OnPreValidate() {
-            object obj;
-            obj = filingWorkGroupLookUpEdit.EditValue;
-            if (obj is int) {
-                int intfilingWorkGroupLookUpEditEditValue = (int)obj;
+            object editValue;
+            editValue = filingWorkGroupLookUpEdit.EditValue;
+            if (editValue is int) {
+                int intfilingWorkGroupLookUpEditEditValue = (int)editValue;
                 if (intfilingWorkGroupLookUpEditEditValue != -1) {
-                    obj = controllerWorkGroupLookUpEdit.EditValue;
-                    if (obj is int) {
-                        int intcontrollerWorkGroupLookUpEditEditValue = (int)obj;
+                    editValue = controllerWorkGroupLookUpEdit.EditValue;
+                    if (editValue is int) {
+                        int intcontrollerWorkGroupLookUpEditEditValue = (int)editValue;
                         if (intcontrollerWorkGroupLookUpEditEditValue != -1) {
-                            obj = bookingWorkGroupLookUpEdit.EditValue;
-                            if (obj is int) {
-                                int intbookingWorkGroupLookUpEditEditValue = (int)obj;
+                            editValue = bookingWorkGroupLookUpEdit.EditValue;
+                            if (editValue is int) {
+                                int intbookingWorkGroupLookUpEditEditValue = (int)editValue;
                                 if ((intbookingWorkGroupLookUpEditEditValue != -1)) {
                                     // DataViewRowState.CurrentRows leaves out deleted rows, so a
                                     // category list in which every row has been deleted counts as
