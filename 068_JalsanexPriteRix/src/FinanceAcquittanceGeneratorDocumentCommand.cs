@@ -640,9 +640,9 @@ namespace Jalsanex.PriteRix
                 cmd.Connection = conn;
                 cmd.Transaction = tran;
 
-                object obj = cmd.ExecuteScalar();
+                object opuCollectorId = cmd.ExecuteScalar();
 
-                if (obj is int) { returnValue = (int)obj; }
+                if (opuCollectorId is int) { returnValue = (int)opuCollectorId; }
 
             }
 
@@ -662,9 +662,9 @@ namespace Jalsanex.PriteRix
                 cmd.Connection = conn;
                 cmd.Transaction = tran;
 
-                object obj = cmd.ExecuteScalar();
+                object budgetCollectorId = cmd.ExecuteScalar();
 
-                if (obj is int) { returnValue = (int)obj; }
+                if (budgetCollectorId is int) { returnValue = (int)budgetCollectorId; }
 
             }
 
@@ -688,9 +688,9 @@ namespace Jalsanex.PriteRix
                 cmd.Parameters.AddWithValue("@CategoryId", categoryId);
                 cmd.Parameters.AddWithValue("@SrcAvatarId", srcAvatarId);
 
-                object obj = cmd.ExecuteScalar();
+                object collectorId = cmd.ExecuteScalar();
 
-                if (obj is int) { returnValue = (int)obj; }
+                if (collectorId is int) { returnValue = (int)collectorId; }
 
             }
 
@@ -710,9 +710,9 @@ namespace Jalsanex.PriteRix
                 cmd.Connection = conn;
                 cmd.Transaction = tran;
 
-                object obj = cmd.ExecuteScalar();
+                object opuCategoryId = cmd.ExecuteScalar();
 
-                if (obj is int) { returnValue = (int)obj; }
+                if (opuCategoryId is int) { returnValue = (int)opuCategoryId; }
 
             }
 
@@ -732,9 +732,9 @@ namespace Jalsanex.PriteRix
                 cmd.Connection = conn;
                 cmd.Transaction = tran;
 
-                object obj = cmd.ExecuteScalar();
+                object budgetCodeCategoryId = cmd.ExecuteScalar();
 
-                if (obj is int) { returnValue = (int)obj; }
+                if (budgetCodeCategoryId is int) { returnValue = (int)budgetCodeCategoryId; }
 
             }
 
