@@ -123,10 +123,10 @@ namespace RalbeRio.Query
                 DataRowView drv = null;
                 // FocusedView can be a detail view, so the row may come from a child table.
                 GridView gv = gridControl.FocusedView as GridView;
-                object obj = gv.GetRow(gv.FocusedRowHandle);
-                if (obj != null && obj is DataRowView)
+                object focusedRow = gv.GetRow(gv.FocusedRowHandle);
+                if (focusedRow != null && focusedRow is DataRowView)
                 {
-                    drv = obj as DataRowView;
+                    drv = focusedRow as DataRowView;
                 }
                 return drv;
             }

@@ -121,18 +121,18 @@ namespace RalbeRio.Query
                             }
 
                             string s = string.Empty;
-                            object obj = dr.Cells[dc.Index].FormattedValue;
-                            if (obj != null)
+                            object formattedValue = dr.Cells[dc.Index].FormattedValue;
+                            if (formattedValue != null)
                             {
                                 // Image cells have no text value, so their tooltip text stands in
                                 // for them.
-                                if (obj is System.Drawing.Image)
+                                if (formattedValue is System.Drawing.Image)
                                 {
                                     s = dr.Cells[dc.Index].ToolTipText;
                                 }
                                 else
                                 {
-                                    s = obj.ToString();
+                                    s = formattedValue.ToString();
                                 }
                             }
                             // Non-breaking spaces produced by number formatting become plain
@@ -158,8 +158,8 @@ namespace RalbeRio.Query
             // The file is written in the ANSI code page of hu-HU regardless of the machine's
             // culture, so the same characters round-trip on any workstation.
             System.Globalization.CultureInfo provider = new System.Globalization.CultureInfo("hu-HU");
-            int num = provider.TextInfo.ANSICodePage;
-            System.Text.Encoding enc = System.Text.Encoding.GetEncoding(num);
+            int codePage = provider.TextInfo.ANSICodePage;
+            System.Text.Encoding enc = System.Text.Encoding.GetEncoding(codePage);
 
             using (System.IO.StreamWriter sw = new System.IO.StreamWriter(csvFileName, false, enc))
             {
