@@ -301,10 +301,10 @@ namespace RalbeRio.Partner
                 DataRow vaRow = VoucherAddressDataRow;
                 if (vaRow != null)
                 {
-                    object obj = vaRow[this.voucherAddressLookupDataSet.VoucherAddress.PartnerIdColumn.ColumnName];
-                    if (obj is int)
+                    object partnerIdValue = vaRow[this.voucherAddressLookupDataSet.VoucherAddress.PartnerIdColumn.ColumnName];
+                    if (partnerIdValue is int)
                     {
-                        result = (int)obj;
+                        result = (int)partnerIdValue;
                     }
                 }
 
@@ -321,10 +321,10 @@ namespace RalbeRio.Partner
                 DataRow vaRow = VoucherAddressDataRow;
                 if (vaRow != null)
                 {
-                    object obj = vaRow[this.voucherAddressLookupDataSet.VoucherAddress.DepartmentIdColumn.ColumnName];
-                    if (obj is int)
+                    object departmentIdValue = vaRow[this.voucherAddressLookupDataSet.VoucherAddress.DepartmentIdColumn.ColumnName];
+                    if (departmentIdValue is int)
                     {
-                        result = (int)obj;
+                        result = (int)departmentIdValue;
                     }
                 }
 
@@ -341,10 +341,10 @@ namespace RalbeRio.Partner
                 DataRow vaRow = VoucherAddressDataRow;
                 if (vaRow != null && ContactIdColumn != null)
                 {
-                    object obj = vaRow[this.voucherAddressLookupDataSet.VoucherAddress.ContactIdColumn.ColumnName];
-                    if (obj is int)
+                    object contactIdValue = vaRow[this.voucherAddressLookupDataSet.VoucherAddress.ContactIdColumn.ColumnName];
+                    if (contactIdValue is int)
                     {
-                        result = (int)obj;
+                        result = (int)contactIdValue;
                     }
                 }
 
