@@ -167,10 +167,10 @@ namespace RalbeRio.Registrar
                     // Items whose post type is missing or not found keep their current values.
                     if (typeRow != null)
                     {
-                        int num;
-                        if (!int.TryParse(item.PartnerName, out num))
+                        int quantity;
+                        if (!int.TryParse(item.PartnerName, out quantity))
                         {
-                            num = 1;
+                            quantity = 1;
                         }
                         // Null columns on the post type leave the item's existing value unchanged.
                         if (!typeRow.IsWeightNull())
@@ -179,7 +179,7 @@ namespace RalbeRio.Registrar
                         }
                         if (!typeRow.IsPostalFeeNull())
                         {
-                            item.PostalFee = typeRow.PostalFee * num;
+                            item.PostalFee = typeRow.PostalFee * quantity;
                         }
                         if (!typeRow.IsValueNull())
                         {
