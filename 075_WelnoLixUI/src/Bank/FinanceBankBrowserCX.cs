@@ -224,28 +224,22 @@ namespace WelnoLix.UI.Bank
 			// the query.
 			if (base.Loaded)
 			{
-				FinanceBankBrowserSettings settings = Settings;
 				object editValue = taxYearFilterCombo.EditValue;
-				settings.TaxYearId = ((!(editValue is int)) ? 0 : ((int)editValue));
-				FinanceBankBrowserSettings settings2 = Settings;
+				Settings.TaxYearId = ((!(editValue is int)) ? 0 : ((int)editValue));
 				editValue = financeBankFileFilterCombo.EditValue;
-				settings2.FinanceBankFileId = ((!(editValue is int)) ? 0 : ((int)editValue));
-				FinanceBankBrowserSettings settings3 = Settings;
+				Settings.FinanceBankFileId = ((!(editValue is int)) ? 0 : ((int)editValue));
 				editValue = fromVoucherDateEdit.EditValue;
-				settings3.FromVoucherDate = ((editValue is System.DateTime) ? new System.DateTime?((System.DateTime)editValue) : default(System.DateTime?));
-				FinanceBankBrowserSettings settings4 = Settings;
+				Settings.FromVoucherDate = ((editValue is System.DateTime) ? new System.DateTime?((System.DateTime)editValue) : default(System.DateTime?));
 				editValue = toVoucherDateEdit.EditValue;
-				settings4.ToVoucherDate = ((editValue is System.DateTime) ? new System.DateTime?((System.DateTime)editValue) : default(System.DateTime?));
+				Settings.ToVoucherDate = ((editValue is System.DateTime) ? new System.DateTime?((System.DateTime)editValue) : default(System.DateTime?));
 				Settings.VoucherNumFilterType = voucherNumFilterTypeCombo.FilterType;
 				// Empty text is stored as null, so "no filter" serializes the same way whether the
 				// box was cleared or never used.
 				Settings.VoucherNumFilter = (string.IsNullOrEmpty(voucherNumFilterEdit.Text) ? null : voucherNumFilterEdit.Text);
-				FinanceBankBrowserSettings settings5 = Settings;
 				editValue = fromOrdinalNumberEdit.EditValue;
-				settings5.FromOrdinalNumber = (int?)((!(editValue is int)) ? null : new int?((int)editValue)) ?? 0;
-				FinanceBankBrowserSettings settings6 = Settings;
+				Settings.FromOrdinalNumber = (int?)((!(editValue is int)) ? null : new int?((int)editValue)) ?? 0;
 				editValue = toOrdinalNumberEdit.EditValue;
-				settings6.ToOrdinalNumber = (int?)((!(editValue is int)) ? null : new int?((int)editValue)) ?? 0;
+				Settings.ToOrdinalNumber = (int?)((!(editValue is int)) ? null : new int?((int)editValue)) ?? 0;
 				Settings.ColumnQueryFilter = null;
 				editValue = dcQueryEdit.EditValue;
 				if (editValue is int)

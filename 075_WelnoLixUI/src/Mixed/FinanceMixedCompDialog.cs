@@ -1048,10 +1048,10 @@ namespace WelnoLix.UI.Mixed
 
                 try
                 {
-                    object obj = cmd.ExecuteScalar();
-                    if (obj is decimal)
+                    object rateValue = cmd.ExecuteScalar();
+                    if (rateValue is decimal)
                     {
-                        decimal o = (decimal)obj;
+                        decimal o = (decimal)rateValue;
                         rate = o;
                     }
                 }

@@ -693,8 +693,8 @@ namespace WelnoLix.UI.Mixed
 			object editValue = this.dcQueryEdit.EditValue;
 			if (editValue is int)
 			{
-				int num = (int)editValue;
-				new DynamicColumnQuery(num, base.Connection, null).FillByBrowserData(this.financeMixedDraftBrowserDataSet.FinanceMixed, this.mainGridView);
+				int queryId = (int)editValue;
+				new DynamicColumnQuery(queryId, base.Connection, null).FillByBrowserData(this.financeMixedDraftBrowserDataSet.FinanceMixed, this.mainGridView);
 				return;
 			}
 			DynamicColumnQuery.RemoveQueryColumns(this.financeMixedDraftBrowserDataSet.FinanceMixed, this.mainGridView);

@@ -126,12 +126,12 @@ namespace WelnoLix.UI.Mixed
                         {
                             if (reader.HasRows && reader.FieldCount > 0)
                             {
-                                object obj = reader["AvatarId"];
+                                object avatarIdValue = reader["AvatarId"];
                                 // AvatarId may be NULL in the table; a DBNull value keeps AvatarId
                                 // at 0 instead of failing the cast.
-                                if (obj is int)
+                                if (avatarIdValue is int)
                                 {
-                                    int tmpVal = (int)obj;
+                                    int tmpVal = (int)avatarIdValue;
                                     AvatarId = tmpVal;
                                 }
                                 // A NULL TaxYearId would throw InvalidCastException here.
