@@ -260,12 +260,12 @@ namespace RalbeRio.Worksheet
 
 					#endregion SQL command
 
-					object obj = command.ExecuteScalar();
+					object fileStoreIdValue = command.ExecuteScalar();
 					// Any non-int result leaves the return value at 0, which callers treat as a
 					// failure.
-					if (obj is int)
+					if (fileStoreIdValue is int)
 					{
-						fileStoreId = (int)obj;
+						fileStoreId = (int)fileStoreIdValue;
 					}
 				}
 
