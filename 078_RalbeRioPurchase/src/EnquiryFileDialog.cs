@@ -27,10 +27,10 @@ namespace RalbeRio.Purchase
                 mEnquiryId = 0;
                 if (enquiryFileDataSet.EnquiryFile.Rows.Count > 0)
                 {
-                    object obj = enquiryFileDataSet.EnquiryFile.Rows[0][enquiryFileDataSet.EnquiryFile.IdColumn];
-                    if (obj != null)
+                    object idValue = enquiryFileDataSet.EnquiryFile.Rows[0][enquiryFileDataSet.EnquiryFile.IdColumn];
+                    if (idValue != null)
                     {
-                        mEnquiryId = (int)obj;
+                        mEnquiryId = (int)idValue;
                     }
                 }
                 return mEnquiryId;
@@ -106,12 +106,12 @@ namespace RalbeRio.Purchase
             //获取当前账套名称
             EnquiryFileDataSet.TaxYearRow taxRow = (EnquiryFileDataSet.TaxYearRow)enquiryFileDataSet.TaxYear.Rows.Find(row.TaxYearId);
             //组合成凭证字显示
-            string num = taxRow.YearNum.ToString();
+            string nullVoucherNum = taxRow.YearNum.ToString();
             if (!row.IsVoucherSignNull())
             {
-                num += row.VoucherSign;
+                nullVoucherNum += row.VoucherSign;
             }
-            row.NullVoucherNum = num;
+            row.NullVoucherNum = nullVoucherNum;
             UpdateAll();
         }
 

@@ -176,10 +176,10 @@ namespace RalbeRio.Purchase
 					// The id is read back by avatar, not taken from the batch.
 					selectScript.CommandText = "SELECT MAX(ToFileStoreId) AS FileStoreId FROM Attachment WHERE (FromAvatarId = @FromAvatarId)";
 					selectScript.Parameters.AddWithValue("@FromAvatarId", orderLetterDataSet.OrderLetter[0].AvatarId);
-					object obj = selectScript.ExecuteScalar();
-					if ((obj is int))
+					object fileStoreIdValue = selectScript.ExecuteScalar();
+					if ((fileStoreIdValue is int))
 					{
-						result = (int)obj;
+						result = (int)fileStoreIdValue;
 					}
 				}
 			}

@@ -89,10 +89,10 @@ namespace RalbeRio.Purchase
 			if (Loaded)
 			{
 				TaxYearId = 0;
-				object obj = taxYearCombo.EditValue;
-				if (obj is int)
+				object editValue = taxYearCombo.EditValue;
+				if (editValue is int)
 				{
-					int sc = (int)obj;
+					int sc = (int)editValue;
 					TaxYearId = sc;
 				}
 			}
