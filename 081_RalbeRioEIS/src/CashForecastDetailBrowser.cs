@@ -38,21 +38,21 @@ namespace RalbeRio.EIS {
 
         protected override void OnRecOpenCommand() {
             this.mainGridView.GetFocusedRow();
-            int num = -1;
+            int avatarId = -1;
             // Reads by field name "AvatarId", so the drill-down source must expose a field with
             // that exact name.
             object avatarValue = this.mainGridView.GetFocusedRowCellValue("AvatarId");
-            // A null cell, DBNull or any non-int value leaves num at -1, so nothing opens.
+            // A null cell, DBNull or any non-int value leaves avatarId at -1, so nothing opens.
             if (avatarValue is int) {
-                num = (int)avatarValue;
+                avatarId = (int)avatarValue;
             }
 
             // Negative ids, and rows without a usable id, are ignored rather than passed on.
-            if (num < 0) {
+            if (avatarId < 0) {
                 return;
             }
 
-            RalbeRio.Data.UI.Avatar.ShowAvatarObject(this, num, true);
+            RalbeRio.Data.UI.Avatar.ShowAvatarObject(this, avatarId, true);
         }
 
         /// <summary>
