@@ -399,18 +399,18 @@ WHERE
           // 0.
           if (dr.Read() && dr.HasRows && dr.FieldCount > 0)
           {
-            object obj = dr["Id"];
-            if (obj is int)
+            object fieldValue = dr["Id"];
+            if (fieldValue is int)
             {
-              int value = (int)obj;
+              int value = (int)fieldValue;
 
               stockVoucherFileId = value;
             }
 
-            obj = dr["TaxYearId"];
-            if (obj is int)
+            fieldValue = dr["TaxYearId"];
+            if (fieldValue is int)
             {
-              int value = (int)obj;
+              int value = (int)fieldValue;
 
               taxYearId = value;
             }
@@ -508,18 +508,18 @@ WHERE
         {
           if (dr.Read() && dr.HasRows && dr.FieldCount > 0)
           {
-            object obj = dr["Id"];
-            if (obj is int)
+            object fieldValue = dr["Id"];
+            if (fieldValue is int)
             {
-              int value = (int)obj;
+              int value = (int)fieldValue;
 
               stockVoucherFileId = value;
             }
 
-            obj = dr["TaxYearId"];
-            if (obj is int)
+            fieldValue = dr["TaxYearId"];
+            if (fieldValue is int)
             {
-              int value = (int)obj;
+              int value = (int)fieldValue;
 
               taxYearId = value;
             }
