@@ -60,9 +60,9 @@ namespace RalbeRio.Standard.UI {
 			get {
 				int result = 0;
 				if (this.currencyDataSet.Currency.Count > 0) {
-					object obj = this.currencyDataSet.Currency.Rows[0][this.currencyDataSet.Currency.AvatarIdColumn];
-					if (obj is int) {
-						int intObj = (int)obj;
+					object avatarIdValue = this.currencyDataSet.Currency.Rows[0][this.currencyDataSet.Currency.AvatarIdColumn];
+					if (avatarIdValue is int) {
+						int intObj = (int)avatarIdValue;
 						result = intObj;
 					}
 				}
@@ -193,9 +193,9 @@ namespace RalbeRio.Standard.UI {
 				currencyTableAdapter.Update(changes.Currency);
 				int avatarId = 0;
 				if(changes.Currency.Count > 0) {
-					object obj = changes.Currency.Rows[0][changes.Currency.AvatarIdColumn];
-					if(obj is int) {
-						int intObj = (int)obj;
+					object avatarIdValue = changes.Currency.Rows[0][changes.Currency.AvatarIdColumn];
+					if(avatarIdValue is int) {
+						int intObj = (int)avatarIdValue;
 						avatarId = intObj;
 					}
 				}
