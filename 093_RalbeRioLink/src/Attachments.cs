@@ -367,10 +367,10 @@ namespace RalbeRio.Link
                                 attachmentRow.Name = (string)dr["Name"];
                                 attachmentRow.FileExtension = (string)dr["FileExtension"];
                                 attachmentRow.IsSigned = false;
-                                object obj = dr["IsSigned"];
-                                if (obj is bool)
+                                object isSignedValue = dr["IsSigned"];
+                                if (isSignedValue is bool)
                                 {
-                                    attachmentRow.IsSigned = (bool) obj;
+                                    attachmentRow.IsSigned = (bool) isSignedValue;
                                 }
                             }
                         }

@@ -40,27 +40,27 @@ namespace RalbeRio.Link
 						while (reader.Read() && reader.FieldCount > 0 && reader.HasRows)
 						{
 							CollectorItem item = new CollectorItem();
-							object obj;
+							object fieldValue;
 
-							obj = reader["CollectorId"];
+							fieldValue = reader["CollectorId"];
 							// A DBNull column leaves the item's field at its default (0 or false)
 							// instead of throwing on the cast.
-							if (obj is int) {item.Id = (int) obj;}
+							if (fieldValue is int) {item.Id = (int) fieldValue;}
 
-							obj = reader["Amount"];
-							if (obj is decimal) {item.Amount = (decimal) obj;}
+							fieldValue = reader["Amount"];
+							if (fieldValue is decimal) {item.Amount = (decimal) fieldValue;}
 
-							obj = reader["Percent"];
-							if (obj is decimal) {item.Percent = (decimal) obj;}
+							fieldValue = reader["Percent"];
+							if (fieldValue is decimal) {item.Percent = (decimal) fieldValue;}
 
-							obj = reader["IsPercent"];
-							if (obj is bool) {item.IsPercent = (bool) obj;}
+							fieldValue = reader["IsPercent"];
+							if (fieldValue is bool) {item.IsPercent = (bool) fieldValue;}
 
-							obj = reader["CategoryId"];
-							if (obj is int) {item.CategoryId = (int) obj;}
+							fieldValue = reader["CategoryId"];
+							if (fieldValue is int) {item.CategoryId = (int) fieldValue;}
 
-							obj = reader["LedgerRelated"];
-							if (obj is bool) {item.LedgerRealated = (bool) obj;}
+							fieldValue = reader["LedgerRelated"];
+							if (fieldValue is bool) {item.LedgerRealated = (bool) fieldValue;}
 
 							this.SourceCollector.Add(item);
 						}

@@ -43,15 +43,15 @@ namespace RalbeRio.Link
 					{
 						if (reader.Read() && reader.FieldCount > 0 && reader.HasRows)
 						{
-							object obj;
+							object fieldValue;
 
-							obj = reader["Name"];
-							if (obj is string)
-								name = (string)obj;
+							fieldValue = reader["Name"];
+							if (fieldValue is string)
+								name = (string)fieldValue;
 
-							obj = reader["ForeignName"];
-							if (obj is string)
-								foreignName = (string)obj;
+							fieldValue = reader["ForeignName"];
+							if (fieldValue is string)
+								foreignName = (string)fieldValue;
 						}
 						reader.Close();
 					}
@@ -101,15 +101,15 @@ namespace RalbeRio.Link
 					{
 						if (reader.Read() && reader.FieldCount > 0 && reader.HasRows)
 						{
-							object obj;
+							object fieldValue;
 
-							obj = reader["Name"];
-							if (obj is string)
-								name = (string)obj;
+							fieldValue = reader["Name"];
+							if (fieldValue is string)
+								name = (string)fieldValue;
 
-							obj = reader["ForeignName"];
-							if (obj is string)
-								foreignName = (string)obj;
+							fieldValue = reader["ForeignName"];
+							if (fieldValue is string)
+								foreignName = (string)fieldValue;
 						}
 						reader.Close();
 					}
