@@ -79,10 +79,10 @@ namespace RalbeRio.Crm
             get
             {
                 string result = string.Empty;
-                object obj    = fieldTypeCombo.SelectedValue;
-                if (obj is FilterType.Value)
+                object selectedValue    = fieldTypeCombo.SelectedValue;
+                if (selectedValue is FilterType.Value)
                 {
-                    switch ((FilterType.Value)obj)
+                    switch ((FilterType.Value)selectedValue)
                     {
                         case RalbeRio.Crm.FilterType.Value.PartnerName:
                             result = "Partner";
@@ -123,10 +123,10 @@ namespace RalbeRio.Crm
             get
             {
                 string result = string.Empty;
-                object obj    = fieldTypeCombo.SelectedValue;
-                if (obj is FilterType.Value)
+                object selectedValue    = fieldTypeCombo.SelectedValue;
+                if (selectedValue is FilterType.Value)
                 {
-                    switch ((FilterType.Value)obj)
+                    switch ((FilterType.Value)selectedValue)
                     {
                         case RalbeRio.Crm.FilterType.Value.PartnerName:
                             result = "Name";
