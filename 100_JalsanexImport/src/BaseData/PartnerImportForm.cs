@@ -759,13 +759,13 @@ namespace Jalsanex.Import.BaseData
           cmd.Parameters.Add("@ClientNoValue", SqlDbType.NVarChar, 128);
           cmd.Parameters["@ClientNoValue"].Value = ClientNoValue;
 
-          object obj = cmd.ExecuteScalar();
+          object scalar = cmd.ExecuteScalar();
 
           tr.Commit();
 
-          if (obj is int)
+          if (scalar is int)
           {
-            retValue = (int)obj;
+            retValue = (int)scalar;
           }
         }
       }
@@ -910,13 +910,13 @@ namespace Jalsanex.Import.BaseData
           cmd.Parameters.Add("@Name", SqlDbType.NVarChar, 50);
           cmd.Parameters["@Name"].Value = Name;
 
-          object obj = cmd.ExecuteScalar();
+          object scalar = cmd.ExecuteScalar();
 
           tr.Commit();
 
-          if (obj is int)
+          if (scalar is int)
           {
-            retValue = (int)obj;
+            retValue = (int)scalar;
           }
         }
       }

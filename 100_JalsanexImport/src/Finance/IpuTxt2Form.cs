@@ -362,16 +362,16 @@ namespace Jalsanex.Import.Finance
                     command.Connection.Open();
                 }
 
-                object obj = command.ExecuteScalar();
+                object scalar = command.ExecuteScalar();
 
                 if (selfOpenConnection)
                 {
                     command.Connection.Close();
                 }
 
-                if (obj is int)
+                if (scalar is int)
                 {
-                    result = (int)obj;
+                    result = (int)scalar;
                 }
             }
 
@@ -420,16 +420,16 @@ namespace Jalsanex.Import.Finance
                     command.Connection.Open();
                 }
 
-                object obj = command.ExecuteScalar();
+                object scalar = command.ExecuteScalar();
 
                 if (selfOpenConnection)
                 {
                     command.Connection.Close();
                 }
 
-                if (obj is int)
+                if (scalar is int)
                 {
-                    result = (int)obj;
+                    result = (int)scalar;
                 }
             }
 
@@ -478,16 +478,16 @@ namespace Jalsanex.Import.Finance
                     command.Connection.Open();
                 }
 
-                object obj = command.ExecuteScalar();
+                object scalar = command.ExecuteScalar();
 
                 if (selfOpenConnection)
                 {
                     command.Connection.Close();
                 }
 
-                if (obj is int)
+                if (scalar is int)
                 {
-                    result = (int)obj;
+                    result = (int)scalar;
                 }
             }
 

@@ -355,16 +355,16 @@ namespace Jalsanex.Import.Finance
                     orderCmd.Connection.Open();
                 }
 
-                object obj = orderCmd.ExecuteScalar();
+                object scalar = orderCmd.ExecuteScalar();
 
                 if (_workNeedOpen && orderCmd.Connection.State == ConnectionState.Open)
                 {
                     orderCmd.Connection.Close();
                 }
 
-                if (obj is int)
+                if (scalar is int)
                 {
-                    _return = (int)obj;
+                    _return = (int)scalar;
                 }
             }
 
@@ -415,16 +415,16 @@ namespace Jalsanex.Import.Finance
                     cmd.Connection.Open();
                 }
 
-                object obj = cmd.ExecuteScalar();
+                object scalar = cmd.ExecuteScalar();
 
                 if (_workNeedOpen && cmd.Connection.State == ConnectionState.Open)
                 {
                     cmd.Connection.Close();
                 }
 
-                if (obj is int)
+                if (scalar is int)
                 {
-                    _return = (int)obj;
+                    _return = (int)scalar;
                 }
             }
 
@@ -476,16 +476,16 @@ namespace Jalsanex.Import.Finance
                     orderCmd.Connection.Open();
                 }
 
-                object obj = orderCmd.ExecuteScalar();
+                object scalar = orderCmd.ExecuteScalar();
 
                 if (_workNeedOpen && orderCmd.Connection.State == ConnectionState.Open)
                 {
                     orderCmd.Connection.Close();
                 }
 
-                if (obj is int)
+                if (scalar is int)
                 {
-                    _return = (int)obj;
+                    _return = (int)scalar;
                 }
             }
 
