@@ -171,11 +171,11 @@ namespace RalbeRio.Firm
 				DevExpress.XtraTreeList.Nodes.TreeListNode handle = browserTree.FocusedNode;
 				if (handle != null)
 				{
-					object obj = browserTree.GetDataRecordByNode(handle);
+					object dataRecord = browserTree.GetDataRecordByNode(handle);
 
-					if (obj is DataRowView)
+					if (dataRecord is DataRowView)
 					{
-						DataRowView drw = (obj as DataRowView);
+						DataRowView drw = (dataRecord as DataRowView);
 						if (drw.Row is AccountHierarchyDataSet.AccountRow)
 						{
 							drv = (drw.Row as AccountHierarchyDataSet.AccountRow);

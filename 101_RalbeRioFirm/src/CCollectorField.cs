@@ -100,20 +100,20 @@ namespace RalbeRio.Firm {
 
 				using (SqlDataReader rd = cmd.ExecuteReader()) {
 					if ((rd.Read() == true) && (rd.HasRows == true) && (rd.FieldCount > 0)) {
-						object obj;
+						object fieldValue;
 						if (retVal == true) {
 							if ((referenceDate != null) && (DBNull.Value.Equals(referenceDate) == false)) {
-								obj = rd["ValidFrom"];
-								if ((DateTime)referenceDate < (DateTime)obj) {
+								fieldValue = rd["ValidFrom"];
+								if ((DateTime)referenceDate < (DateTime)fieldValue) {
 									retVal = false; // Anlage war noch nicht aktiv
 								}
 							}
 						}
 						if (retVal == true) {
 							if ((referenceDate != null) && (DBNull.Value.Equals(referenceDate) == false)) {
-								obj = rd["ValidUntil"];
-								if (DBNull.Value.Equals(obj) == false) {
-									if ((DateTime)referenceDate > (DateTime)obj) {
+								fieldValue = rd["ValidUntil"];
+								if (DBNull.Value.Equals(fieldValue) == false) {
+									if ((DateTime)referenceDate > (DateTime)fieldValue) {
 										retVal = false; // Anlage war schon nicht mehr aktiv
 									}
 								}
@@ -165,13 +165,13 @@ namespace RalbeRio.Firm {
 					using (SqlDataReader rd = cmd.ExecuteReader()) {
 						if ((rd.Read() == true) && (rd.HasRows == true) && (rd.FieldCount > 0)) {
 							mName = String.Empty;
-							object obj = rd["Value"];
-							if (obj is string) {
-								mName = obj as string;
+							object fieldValue = rd["Value"];
+							if (fieldValue is string) {
+								mName = fieldValue as string;
 							}
-							obj = rd["DefaultCategoryId"];
-							if (obj is int) {
-								mDefaultCategoryId = (int)obj;
+							fieldValue = rd["DefaultCategoryId"];
+							if (fieldValue is int) {
+								mDefaultCategoryId = (int)fieldValue;
 							}
 						}
 						else {
@@ -225,13 +225,13 @@ namespace RalbeRio.Firm {
 							mId = (int)rd["Id"];
 							mName = String.Empty;
 							mDefaultCategoryId = 0;
-							object obj = rd["Value"];
-							if (obj is string) {
-								mName = obj as string;
+							object fieldValue = rd["Value"];
+							if (fieldValue is string) {
+								mName = fieldValue as string;
 							}
-							obj = rd["DefaultCategoryId"];
-							if (obj is int) {
-								mDefaultCategoryId = (int)obj;
+							fieldValue = rd["DefaultCategoryId"];
+							if (fieldValue is int) {
+								mDefaultCategoryId = (int)fieldValue;
 							}
 						}
 						else {

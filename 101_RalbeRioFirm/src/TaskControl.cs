@@ -816,9 +816,8 @@ namespace RalbeRio.Firm
                 switch (this.Settings.StateFilterType)
                 {
                     case 0: // Állapot szerint
-                        TaskControlSettings settings = this.Settings;
                         type1 = (this.taskStateFilterLookUpEdit.EditValue is Int32 ? (Int32)this.taskStateFilterLookUpEdit.EditValue : -1);
-                        settings.StateFlag = type1;
+                        this.Settings.StateFlag = type1;
                         break;
                     case 1: // Összes
                         this.Settings.StateFlag = -1;
