@@ -69,10 +69,10 @@ namespace RalbeRio.Product.UI.ForbiddenAction
 		{
 
 			mProductForbiddenFilters.PartNoType = 0;
-			object obj = partNoTypeCombo.EditValue;
-			if (obj is int)
+			object editValue = partNoTypeCombo.EditValue;
+			if (editValue is int)
 			{
-				int partNoId = (int)obj;
+				int partNoId = (int)editValue;
 				mProductForbiddenFilters.PartNoType = partNoId;
 				mProductForbiddenFilters.PartNoTypeName = partNoTypeCombo.Text;
 			}
@@ -83,11 +83,11 @@ namespace RalbeRio.Product.UI.ForbiddenAction
 
 
 			mProductForbiddenFilters.PropertyType = 0;
-			obj = propertyTypeCombo.EditValue;
+			editValue = propertyTypeCombo.EditValue;
 
-			if (obj is int)
+			if (editValue is int)
 			{
-				int propertyId = (int)obj;
+				int propertyId = (int)editValue;
 				mProductForbiddenFilters.PropertyType = propertyId;
 				mProductForbiddenFilters.PropertyTypeName = propertyTypeCombo.Text;
 			}
