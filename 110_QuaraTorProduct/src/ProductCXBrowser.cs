@@ -204,42 +204,42 @@ namespace QuaraTor.Product
 				Settings.NameFilter = nameFilterEdit.Text;
 				// Reset to 0 first, so an empty or non-int combo value is stored as "no type".
 				Settings.PartNoType = 0;
-				object obj = partNoTypeCombo.EditValue;
+				object editValue = partNoTypeCombo.EditValue;
 
-				if (obj is int)
+				if (editValue is int)
 				{
-					int partNoType = (int)obj;
+					int partNoType = (int)editValue;
 					Settings.PartNoType = partNoType;
 				}
 
 				Settings.PartNoFilterType = partNoFilterTypeCombo.FilterType;
 				Settings.PartNoFilter = partNoFilterEdit.Text;
 				Settings.PropertyType = 0;
-				obj = propertyTypeCombo.EditValue;
+				editValue = propertyTypeCombo.EditValue;
 
-				if (obj is int)
+				if (editValue is int)
 				{
-					int propType = (int)obj;
+					int propType = (int)editValue;
 					Settings.PropertyType = propType;
 				}
 
 				Settings.PropertyFilterType = propertyFilterTypeCombo.FilterType;
 				Settings.PropertyFilter = propertyFilterEdit.Text;
 				Settings.CategoryFilter = 0;
-				obj = categoryFilterCombo.EditValue;
+				editValue = categoryFilterCombo.EditValue;
 
-				if (obj is int)
+				if (editValue is int)
 				{
-					int propType = (int)obj;
+					int propType = (int)editValue;
 					Settings.CategoryFilter = propType;
 				}
 
 				Settings.StockFilter = 0;
-				obj = stockFilterCombo.EditValue;
+				editValue = stockFilterCombo.EditValue;
 
-				if (obj is int)
+				if (editValue is int)
 				{
-					int stockFilter = (int)obj;
+					int stockFilter = (int)editValue;
 					Settings.StockFilter = stockFilter;
 				}
 			}
