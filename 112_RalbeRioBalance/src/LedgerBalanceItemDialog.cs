@@ -43,10 +43,10 @@ namespace RalbeRio.Balance
                 mBalanceItemId = 0;
                 if (ledgerBalanceItemDataSet.LedgerBalanceItem.Rows.Count > 0)
                 {
-                    object obj = ledgerBalanceItemDataSet.LedgerBalanceItem.Rows[0][ledgerBalanceItemDataSet.LedgerBalanceItem.IdColumn];
-                    if (obj != null)
+                    object idValue = ledgerBalanceItemDataSet.LedgerBalanceItem.Rows[0][ledgerBalanceItemDataSet.LedgerBalanceItem.IdColumn];
+                    if (idValue != null)
                     {
-                        mBalanceItemId = (int)obj;
+                        mBalanceItemId = (int)idValue;
                     }
                 }
 
