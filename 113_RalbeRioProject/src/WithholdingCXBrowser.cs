@@ -1000,9 +1000,9 @@ namespace RalbeRio.Project
             RecResults _CmdResults = RecResults.Success;
             int visibleIndexStart = this.mainGridView.GetVisibleIndex(this.mainGridView.FocusedRowHandle);
             int rowHandleMulti = this.mainGridView.GetVisibleRowHandle(visibleIndexStart);
-            // -2147483648 is the grid's invalid row handle. The loop ends when it steps past the
+            // The loop ends when it steps past the
             // last visible row or when a dialog returns OpenMultiCancel.
-            while ((_CmdResults != RecResults.Cancelled) && (rowHandleMulti != -2147483648))
+            while ((_CmdResults != RecResults.Cancelled) && (rowHandleMulti != GridControl.InvalidRowHandle))
             {
                 DataRow checkRow = this.mainGridView.GetDataRow(rowHandleMulti);
                 if (checkRow is WithholdingBrowserDataSet.WithholdingRow)
