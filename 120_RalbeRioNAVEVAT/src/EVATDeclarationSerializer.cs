@@ -33,10 +33,9 @@ namespace RalbeRio.NAV.EVAT
 			// The three prefixes are declared once on the root; repeated declarations on child
 			// elements are dropped.
 			xmlWriterSettings.NamespaceHandling = NamespaceHandling.OmitDuplicates;
-			XmlWriterSettings settings = xmlWriterSettings;
 			using (MemoryStream memoryStream = new MemoryStream())
 			{
-				using (XmlWriter writer = XmlWriter.Create((Stream)memoryStream, settings))
+				using (XmlWriter writer = XmlWriter.Create((Stream)memoryStream, xmlWriterSettings))
 				{
 					XmlSerializer xmlSerializer = new XmlSerializer(typeof(VatDeclarationData), DataNamespace);
 					XmlSerializerNamespaces xmlSerializerNamespaces = new XmlSerializerNamespaces();
