@@ -45,33 +45,33 @@ namespace RalbeRio.NAV.EVAT.UI
 			if (this.mSubmitResult.Aborted)
 			{
 				this.SetResultText(LocalText.MsgWarEVATAborted, this.mSubmitResult);
-				int num1 = (int)CMessageBox.Info((IWin32Window)this, LocalText.MsgWarEVATAborted);
+				CMessageBox.Info((IWin32Window)this, LocalText.MsgWarEVATAborted);
 			}
 			else if (this.mSubmitResult.State != null && this.mSubmitResult.State.Stage == SubmitDeclarationStage.Value.Submitted)
 			{
 				this.SetResultText(LocalText.MsgInfEVATSubmitted, this.mSubmitResult);
-				int num2 = (int)CMessageBox.Info((IWin32Window)this, LocalText.MsgInfEVATSubmitted);
+				CMessageBox.Info((IWin32Window)this, LocalText.MsgInfEVATSubmitted);
 			}
 			else if (this.mSubmitResult.State != null && this.mSubmitResult.State.Stage == SubmitDeclarationStage.Value.ProcessingFinished)
 			{
 				// The message box repeats the memo text just set, so it shows the same wording as
 				// the result pane.
 				this.SetResultText(autoSubmit ? LocalText.MsgInfEVATAwaitingSubmission : LocalText.MsgInfEVATUploaded, this.mSubmitResult);
-				int num3 = (int)CMessageBox.Info((IWin32Window)this, this.resultMemoEdit.Text);
+				CMessageBox.Info((IWin32Window)this, this.resultMemoEdit.Text);
 			}
 			else if (this.mSubmitResult.State != null && this.mSubmitResult.State.Stage == SubmitDeclarationStage.Value.Aborted)
 			{
 				this.SetResultText(this.mSubmitResult.Message, this.mSubmitResult);
-				int num4 = (int)CMessageBox.Warning((IWin32Window)this, LocalText.MsgWarEVATNotResumable, this.mSubmitResult.Message);
+				CMessageBox.Warning((IWin32Window)this, LocalText.MsgWarEVATNotResumable, this.mSubmitResult.Message);
 			}
 			else
 			{
 				this.SetResultText(this.mSubmitResult.Message, this.mSubmitResult);
-				int num5 = (int)CMessageBox.Warning((IWin32Window)this, LocalText.MsgWarEVATNotFinished, this.mSubmitResult.Message);
+				CMessageBox.Warning((IWin32Window)this, LocalText.MsgWarEVATNotFinished, this.mSubmitResult.Message);
 			}
 			if (!string.IsNullOrEmpty(this.mSubmitResult.PersistenceMessage))
 			{
-				int num6 = (int)CMessageBox.Warning((IWin32Window)this, this.mSubmitResult.PersistenceMessage);
+				CMessageBox.Warning((IWin32Window)this, this.mSubmitResult.PersistenceMessage);
 			}
 			// StoreResult saves the memo text, so SetResultText must have run in every branch
 			// above.
@@ -103,7 +103,7 @@ namespace RalbeRio.NAV.EVAT.UI
 			// names the schedule field.
 			if (Settings.Schedule <= 0)
 			{
-				int num = (int)CMessageBox.Warning((IWin32Window)this, CMessageBox.MsgErrNotNull, this.scheduleLayoutItem.Text);
+				CMessageBox.Warning((IWin32Window)this, CMessageBox.MsgErrNotNull, this.scheduleLayoutItem.Text);
 			}
 			else
 			{
@@ -208,7 +208,7 @@ namespace RalbeRio.NAV.EVAT.UI
 			// and ShowRefillResult, so the grids are left empty.
 			if (memberById == null)
 			{
-				int num = (int)CMessageBox.Warning((IWin32Window)this, LocalText.MsgWarEVATGroupPackageNotFound);
+				CMessageBox.Warning((IWin32Window)this, LocalText.MsgWarEVATGroupPackageNotFound);
 				return diagnostics;
 			}
 
@@ -292,11 +292,11 @@ namespace RalbeRio.NAV.EVAT.UI
 				// would never match.
 				ValueTuple<int, string> key =
 					new ValueTuple<int, string>(problem.SrcAvatarId, problem.VoucherNum ?? string.Empty);
-				string str1;
+				string existingMessage;
 				// Several problems for the same sheet voucher are joined with new lines into one
 				// row error.
-				dictionary[key] = dictionary.TryGetValue(key, out str1)
-					? str1 + Environment.NewLine + problem.Message
+				dictionary[key] = dictionary.TryGetValue(key, out existingMessage)
+					? existingMessage + Environment.NewLine + problem.Message
 					: problem.Message;
 			}
 
@@ -304,51 +304,51 @@ namespace RalbeRio.NAV.EVAT.UI
 				         .evatDeclarationActionDataSet.EVATReverseChargeSupply)
 			{
 				chargeSupplyRow.ClearErrors();
-				string str;
+				string rowError;
 				if (dictionary.TryGetValue(new ValueTuple<int, string>(chargeSupplyRow.SrcAvatarId,
-					    chargeSupplyRow.IsVoucherNumNull() ? string.Empty : chargeSupplyRow.VoucherNum), out str))
-					chargeSupplyRow.RowError = str;
+					    chargeSupplyRow.IsVoucherNumNull() ? string.Empty : chargeSupplyRow.VoucherNum), out rowError))
+					chargeSupplyRow.RowError = rowError;
 			}
 
 			foreach (EVATDeclarationActionDataSet.EVATReverseChargeServiceRow chargeServiceRow in this
 				         .evatDeclarationActionDataSet.EVATReverseChargeService)
 			{
 				chargeServiceRow.ClearErrors();
-				string str;
+				string rowError;
 				if (dictionary.TryGetValue(new ValueTuple<int, string>(chargeServiceRow.SrcAvatarId,
-					    chargeServiceRow.IsVoucherNumNull() ? string.Empty : chargeServiceRow.VoucherNum), out str))
-					chargeServiceRow.RowError = str;
+					    chargeServiceRow.IsVoucherNumNull() ? string.Empty : chargeServiceRow.VoucherNum), out rowError))
+					chargeServiceRow.RowError = rowError;
 			}
 		}
 
 		private void ShowRefillResult(EVATDeclarationDiagnostics diagnostics)
 		{
-			int num1 = CountRowsInError(this.outgoingBindingSource);
-			int num2 = CountRowsInError(this.incomingBindingSource);
-			int num3 = CountRowsInError(this.sheet07BindingSource);
-			int num4 = CountRowsInError(this.sheet08BindingSource);
-			int num5 = num1 + num2 + num3 + num4;
+			int outgoingErrors = CountRowsInError(this.outgoingBindingSource);
+			int incomingErrors = CountRowsInError(this.incomingBindingSource);
+			int sheet07Errors = CountRowsInError(this.sheet07BindingSource);
+			int sheet08Errors = CountRowsInError(this.sheet08BindingSource);
+			int totalErrors = outgoingErrors + incomingErrors + sheet07Errors + sheet08Errors;
 			// Package info starts the memo. Each later block adds a new line only when text
 			// already exists, so the memo never starts with a blank line.
 			this.resultMemoEdit.Text = this.mPackageInfo ?? string.Empty;
-			if (num5 > 0)
+			if (totalErrors > 0)
 				this.resultMemoEdit.Text = this.resultMemoEdit.Text +
 				                           (this.resultMemoEdit.Text.Length > 0 ? Environment.NewLine : string.Empty) +
 				                           string.Format((IFormatProvider)CultureInfo.CurrentCulture,
-					                           LocalText.MsgInfEVATRowsInError, (object)num5);
+					                           LocalText.MsgInfEVATRowsInError, (object)totalErrors);
 			if (diagnostics.Problems.Count > 0)
 				this.resultMemoEdit.Text = this.resultMemoEdit.Text +
 				                           (this.resultMemoEdit.Text.Length > 0 ? Environment.NewLine : string.Empty) +
 				                           diagnostics.ToText();
 			// Only the first tab with errors is selected, in the order outgoing, incoming, sheet
 			// 07, sheet 08. In group mode, missing members later override this choice.
-			if (num1 > 0)
+			if (outgoingErrors > 0)
 				this.documentsTabbedGroup.SelectedTabPage = this.outgoingLayoutGroup;
-			else if (num2 > 0)
+			else if (incomingErrors > 0)
 				this.documentsTabbedGroup.SelectedTabPage = this.incomingLayoutGroup;
-			else if (num3 > 0)
+			else if (sheet07Errors > 0)
 				this.documentsTabbedGroup.SelectedTabPage = this.sheet07LayoutGroup;
-			else if (num4 > 0)
+			else if (sheet08Errors > 0)
 				this.documentsTabbedGroup.SelectedTabPage = this.sheet08LayoutGroup;
 			if (this.Mode != EVATDeclarationActionMode.Group)
 				return;
@@ -359,22 +359,22 @@ namespace RalbeRio.NAV.EVAT.UI
 				: DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
 			if (this.mMissingMemberCount <= 0)
 				return;
-			string text = string.Format((IFormatProvider)CultureInfo.CurrentCulture,
+			string message = string.Format((IFormatProvider)CultureInfo.CurrentCulture,
 				LocalText.MsgWarEVATGroupMissingMembers, (object)this.mMissingMemberCount);
 			this.documentsTabbedGroup.SelectedTabPage = this.noDeclarationLayoutGroup;
-			int num6 = (int)CMessageBox.Warning((IWin32Window)this, text);
+			CMessageBox.Warning((IWin32Window)this, message);
 		}
 
 		private static int CountRowsInError(BindingSource bindingSource)
 		{
-			int num = 0;
+			int count = 0;
 			foreach (DataRowView dataRowView in bindingSource.List)
 			{
 				if (dataRowView.Row.HasErrors)
-					++num;
+					++count;
 			}
 
-			return num;
+			return count;
 		}
 
 		private void BarManager_RecRefreshCommand(object sender, EventArgs e) => this.Refill();
@@ -417,8 +417,7 @@ namespace RalbeRio.NAV.EVAT.UI
 			// be opened from here. Tables without that column always fall through to opening.
 			if (dataRow.Table.Columns.Contains("MemberVATRegNo") && !dataRow.IsNull("MemberVATRegNo"))
 			{
-				int num =
-					(int)CMessageBox.Info((IWin32Window)this,
+				CMessageBox.Info((IWin32Window)this,
 						string.Format((IFormatProvider)CultureInfo.CurrentCulture,
 							LocalText.MsgInfEVATGroupMemberVoucherNotOpenable, (object)dataRow["MemberVATRegNo"]));
 			}
@@ -500,7 +499,7 @@ namespace RalbeRio.NAV.EVAT.UI
 			}
 			catch (InvalidValueException ex)
 			{
-				int num = (int)CMessageBox.Warning((IWin32Window)this, (Exception)ex);
+				CMessageBox.Warning((IWin32Window)this, (Exception)ex);
 			}
 		}
 
@@ -578,7 +577,7 @@ namespace RalbeRio.NAV.EVAT.UI
 			if (this.mSending)
 			{
 				e.Cancel = true;
-				int num = (int)CMessageBox.Warning((IWin32Window)this, LocalText.MsgWarEVATSendInProgress);
+				CMessageBox.Warning((IWin32Window)this, LocalText.MsgWarEVATSendInProgress);
 			}
 			else
 				base.OnFormClosing(e);
