@@ -1287,11 +1287,11 @@ namespace RalbeRio.Invoice
                     sqlCMD.Parameters.Add(new SqlParameter("@LanguageId", languageId));
                     sqlCMD.Parameters.Add(new SqlParameter("@WithholdingTitleId", withholdingTitleId));
 
-                    object obj = sqlCMD.ExecuteScalar();
+                    object nameValue = sqlCMD.ExecuteScalar();
 
-                    if (obj is String)
+                    if (nameValue is String)
                     {
-                        withholdingTitleDefaultName = obj.ToString();
+                        withholdingTitleDefaultName = nameValue.ToString();
                     }
                 }
             }
@@ -1337,11 +1337,11 @@ namespace RalbeRio.Invoice
 					sqlCMD.Parameters.Add(new SqlParameter("@LanguageId", languageId));
 					sqlCMD.Parameters.Add(new SqlParameter("@TransportModeId", transportModeId));
 
-					object obj = sqlCMD.ExecuteScalar();
+					object nameValue = sqlCMD.ExecuteScalar();
 
-					if (obj is String)
+					if (nameValue is String)
 					{
-						transportModePrintName = obj.ToString();
+						transportModePrintName = nameValue.ToString();
 					}
 				}
 			}

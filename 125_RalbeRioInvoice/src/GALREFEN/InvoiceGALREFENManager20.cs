@@ -648,40 +648,40 @@ GROUP BY
 								bool isBAFRate = false;
 								string shortName = null;
 
-								object obj = reader["AmountSubTotal"];
-								if (obj is decimal)
+								object fieldValue = reader["AmountSubTotal"];
+								if (fieldValue is decimal)
 								{
-									amountSubTotal = (decimal)obj;
+									amountSubTotal = (decimal)fieldValue;
 								}
 
-								obj = reader["TaxSubTotal"];
-								if (obj is decimal)
+								fieldValue = reader["TaxSubTotal"];
+								if (fieldValue is decimal)
 								{
-									taxSubTotal = (decimal)obj;
+									taxSubTotal = (decimal)fieldValue;
 								}
 
-								obj = reader["InvoiceSubTotal"];
-								if (obj is decimal)
+								fieldValue = reader["InvoiceSubTotal"];
+								if (fieldValue is decimal)
 								{
-									invoiceSubTotal = (decimal)obj;
+									invoiceSubTotal = (decimal)fieldValue;
 								}
 
-								obj = reader["Rate"];
-								if (obj is decimal)
+								fieldValue = reader["Rate"];
+								if (fieldValue is decimal)
 								{
-									rate = (decimal)obj;
+									rate = (decimal)fieldValue;
 								}
 
-								obj = reader["IsBAFRate"];
-								if (obj is bool)
+								fieldValue = reader["IsBAFRate"];
+								if (fieldValue is bool)
 								{
-									isBAFRate = (bool)obj;
+									isBAFRate = (bool)fieldValue;
 								}
 
-								obj = reader["ShortName"];
-								if (obj is string)
+								fieldValue = reader["ShortName"];
+								if (fieldValue is string)
 								{
-									shortName = (string)obj;
+									shortName = (string)fieldValue;
 								}
 
 								SummaryByVatRateType summaryByVatRate = new SummaryByVatRateType();
