@@ -82,15 +82,15 @@ WHERE
 							// CreateStockMove and CreateFinancePayable, or imported invoices would
 							// be downloaded again.
 							cmd.Parameters.AddWithValue("@PropertyValue", FormatCSPSInvoiceNumber(invoice.InvoiceNumber, invoice.InvoiceYear));
-							object obj = cmd.ExecuteScalar();
+							object stockMoveIdValue = cmd.ExecuteScalar();
 
 							// The invoice counts as already imported only when a stock move
 							// carries the "year/number" property; ExecuteScalar returns null when
 							// no row matches, which leaves the id at 0 and lets the details be
 							// fetched.
-							if (obj is int)
+							if (stockMoveIdValue is int)
 							{
-								int value = (int)obj;
+								int value = (int)stockMoveIdValue;
 								stockMoveId = value;
 							}
 						}
@@ -243,21 +243,21 @@ SELECT SCOPE_IDENTITY()";
 					cmd.Parameters.AddWithValue("@FileExtension", fileExtension);
 					cmd.Parameters.AddWithValue("@FileContent", fileContent);
 
-					object obj = cmd.ExecuteScalar();
+					object newId = cmd.ExecuteScalar();
 
 					// SCOPE_IDENTITY() returns numeric, which SqlClient gives back as decimal, so
 					// the decimal branch is the one normally taken.
-					if (obj is decimal)
+					if (newId is decimal)
 					{
-						fileStoreIdList.Add(Convert.ToInt32((decimal)obj));
+						fileStoreIdList.Add(Convert.ToInt32((decimal)newId));
 					}
-					else if (obj is int)
+					else if (newId is int)
 					{
-						fileStoreIdList.Add((int)obj);
+						fileStoreIdList.Add((int)newId);
 					}
 					else
 					{
-						fileStoreIdList.Add((int)obj);
+						fileStoreIdList.Add((int)newId);
 					}
 				}
 			}
@@ -546,11 +546,11 @@ SELECT SCOPE_IDENTITY()";
 
 				try
 				{
-					object obj = cmd.ExecuteScalar();
+					object scalar = cmd.ExecuteScalar();
 
-					if (obj is int)
+					if (scalar is int)
 					{
-						result = ((int)obj);
+						result = ((int)scalar);
 					}
 				}
 				finally
@@ -721,11 +721,11 @@ WHERE
 				cmd.Parameters.AddWithValue("@VoucherTransactionTypeId", voucherTransactionType);
 				cmd.Parameters.AddWithValue("@TaxTypeId", taxTypeId);
 
-				object obj = cmd.ExecuteScalar();
+				object taxIdValue = cmd.ExecuteScalar();
 
-				if (obj is int)
+				if (taxIdValue is int)
 				{
-					taxId = (int)obj;
+					taxId = (int)taxIdValue;
 				}
 			}
 
@@ -836,11 +836,11 @@ WHERE
 				cmd.CommandText = "SELECT DefaultCategoryId FROM Collector WHERE Id = @CollectorId";
 				cmd.Parameters.AddWithValue("@CollectorId", collectorId);
 
-				object obj = cmd.ExecuteScalar();
+				object categoryIdValue = cmd.ExecuteScalar();
 
-				if (obj is int)
+				if (categoryIdValue is int)
 				{
-					int value = (int)obj;
+					int value = (int)categoryIdValue;
 					categoryId = value;
 				}
 			}
