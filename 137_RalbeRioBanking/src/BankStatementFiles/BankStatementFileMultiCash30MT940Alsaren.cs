@@ -170,7 +170,7 @@ namespace RalbeRio.Banking.BankStatementFiles
 				}
 			}
 
-			int num = 0;
+			int transactionNumber = 0;
 			// TryParse sets ordinalNum to 0 when the voucher number is not numeric. In that case,
 			// and for a literal 0, transactions are numbered "1", "2", and so on. Otherwise they
 			// get the statement number as a prefix: voucher "5" gives "5/1", "5/2".
@@ -191,7 +191,7 @@ namespace RalbeRio.Banking.BankStatementFiles
 
 				// Numbers follow the order of transactions in the file, starting at 1 for each
 				// statement.
-				t.Number = pref + (++num).ToString();
+				t.Number = pref + (++transactionNumber).ToString();
 			}
 			// A statement is added even when it has no transactions; both sums then stay at their
 			// initial values.

@@ -116,12 +116,12 @@ namespace RalbeRio.Banking.BankStatementFiles
                 statement.Id = ++statementId;
                 statement.AccountNum = accountNum;
                 statement.VoucherNum = voucherNum;
-                int num;
+                int ordinalNumber;
                 // A non-numeric statement number leaves OrdinalNumber at 0, which turns off the
                 // prefix in numbering.
-                if (int.TryParse(voucherNum, out num))
+                if (int.TryParse(voucherNum, out ordinalNumber))
                 {
-                    statement.OrdinalNumber = num;
+                    statement.OrdinalNumber = ordinalNumber;
                 }
                 Statements.Add(statement);
             }
