@@ -101,14 +101,14 @@ namespace WelnoLix
                     sqlcmd.Connection.Open();
                 }
 
-                object obj = sqlcmd.ExecuteScalar();
+                object previousId = sqlcmd.ExecuteScalar();
 
                 if (openConnection) sqlcmd.Connection.Close();
 
                 // The result is 0 when there is no earlier schedule, and that 0 is what the fills
                 // receive as the previous id.
-                if(!DBNull.Value.Equals(obj) && obj!=null)
-                    result = (int)obj;
+                if(!DBNull.Value.Equals(previousId) && previousId!=null)
+                    result = (int)previousId;
             }
 
             return result;

@@ -455,11 +455,11 @@ namespace WelnoLix
                 }
             }
 
-            decimal num = GetBalance();
-            balanceTextBox.Text = num.ToString();
+            decimal balance = GetBalance();
+            balanceTextBox.Text = balance.ToString();
             // The balance box and label are shown only while the balance is non-zero. For example,
             // a 100.00 debit and a 60.00 credit show 40.
-            balanceLabel.Visible = (balanceTextBox.Visible = num != decimal.Zero);
+            balanceLabel.Visible = (balanceTextBox.Visible = balance != decimal.Zero);
 
 
             if (IsNewRec)

@@ -215,11 +215,11 @@ namespace WelnoLix {
 
 		public int OrdinalNumber {
 			get {
-				int num = 0;
+				int ordinalNumber = 0;
 				if (Browser.CurrentRow != null) {
-					num = (int)Browser.CurrentRow.Cells[ordinalNumberColumn.Index].Value;
+					ordinalNumber = (int)Browser.CurrentRow.Cells[ordinalNumberColumn.Index].Value;
 				}
-				return num;
+				return ordinalNumber;
 			}
 			set {
 				mOrdinalNumber = value;

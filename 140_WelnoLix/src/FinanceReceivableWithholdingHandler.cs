@@ -623,10 +623,10 @@ namespace WelnoLix
 
                     cmd.Parameters.AddWithValue("@Id", fr.FinanceReceivableRow.Id);
 
-                    object obj = cmd.ExecuteScalar();
-                    if (!DBNull.Value.Equals(obj) && obj != null)
+                    object timestampValue = cmd.ExecuteScalar();
+                    if (!DBNull.Value.Equals(timestampValue) && timestampValue != null)
                     {
-                        timestamp = new SqlBinary((byte[])obj);
+                        timestamp = new SqlBinary((byte[])timestampValue);
                         FinanceUtils.FixTimestamp(fr.FinanceReceivableDataSet.FinanceReceivable.Rows[0], timestamp);
                     }
                 }
@@ -668,10 +668,10 @@ namespace WelnoLix
 
                     cmd.Parameters.AddWithValue("@ReceivableId", fr.FinanceReceivableRow.Id);
 
-                    object obj = cmd.ExecuteScalar();
-                    if (obj is int)
+                    object idValue = cmd.ExecuteScalar();
+                    if (idValue is int)
                     {
-                        id = (int)obj;
+                        id = (int)idValue;
                     }
                 }
             }
@@ -714,10 +714,10 @@ namespace WelnoLix
 
                     cmd.Parameters.AddWithValue("@SrcAvatarId", fr.FinanceReceivableRow.AvatarId);
 
-                    object obj = cmd.ExecuteScalar();
-                    if (obj is decimal)
+                    object amountValue = cmd.ExecuteScalar();
+                    if (amountValue is decimal)
                     {
-                        amount = (decimal)obj;
+                        amount = (decimal)amountValue;
                     }
                 }
             }

@@ -2514,8 +2514,7 @@ namespace WelnoLix.GroupTax
             int taxYearNum = 0;
             if (taxYearCombo.EditValue is int)
             {
-                int num = (int)taxYearCombo.EditValue;
-                taxYearNum = num;
+                taxYearNum = (int)taxYearCombo.EditValue;
             }
 
             if (Settings.TaxYear != taxYearNum)
@@ -2537,8 +2536,7 @@ namespace WelnoLix.GroupTax
             int schedule = 0;
             if (scheduleCombo.EditValue is int)
             {
-                int num = (int)scheduleCombo.EditValue;
-                schedule = num;
+                schedule = (int)scheduleCombo.EditValue;
             }
 
             if (Settings.Schedule != schedule)

@@ -596,8 +596,8 @@ namespace WelnoLix.Payable
                     cmd.CommandText = query;
                     cmd.CommandTimeout = 9999;
                     cmd.Parameters.AddWithValue("@PayableId", fp.FinancePayableRow.Id);
-                    object obj = cmd.ExecuteScalar();
-                    if (obj is int) result = (int)obj;
+                    object scalar = cmd.ExecuteScalar();
+                    if (scalar is int) result = (int)scalar;
                 }
             }
             finally
@@ -635,8 +635,8 @@ namespace WelnoLix.Payable
                     cmd.CommandText = query;
                     cmd.CommandTimeout = 9999;
                     cmd.Parameters.AddWithValue("@SrcAvatarId", fp.FinancePayableRow.AvatarId);
-                    object obj = cmd.ExecuteScalar();
-                    if (obj is decimal) result = (decimal)obj;
+                    object scalar = cmd.ExecuteScalar();
+                    if (scalar is decimal) result = (decimal)scalar;
                 }
             }
             finally
@@ -673,11 +673,11 @@ namespace WelnoLix.Payable
                     cmd.CommandText = query;
                     cmd.CommandTimeout = 9999;
                     cmd.Parameters.AddWithValue("@Id", fp.FinancePayableRow.Id);
-                    object obj = cmd.ExecuteScalar();
+                    object timestampValue = cmd.ExecuteScalar();
 
-                    if (!DBNull.Value.Equals(obj) && obj != null)
+                    if (!DBNull.Value.Equals(timestampValue) && timestampValue != null)
                     {
-                        timeStamp = new System.Data.SqlTypes.SqlBinary((byte[])obj);
+                        timeStamp = new System.Data.SqlTypes.SqlBinary((byte[])timestampValue);
                         FinanceUtils.FixTimestamp(fp.FinancePayableDataSet.FinancePayable.Rows[0], timeStamp);
                     }
                 }
