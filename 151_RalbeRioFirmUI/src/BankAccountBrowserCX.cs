@@ -159,20 +159,20 @@ namespace RalbeRio.Firm.UI {
 		protected override void OnRecOpenMultiCommand() {
 			RecResults currentResult = RecResults.Success;
 			int currentVisibleIndex = mainGridView.GetVisibleIndex(mainGridView.FocusedRowHandle);
-			int num = mainGridView.GetVisibleRowHandle(currentVisibleIndex);
+			int rowHandle = mainGridView.GetVisibleRowHandle(currentVisibleIndex);
 			// int.MinValue is the handle returned past the last visible row. The loop also stops
 			// when a dialog is cancelled.
-			while (currentResult != RecResults.Cancelled && num != int.MinValue) {
-				var row = mainGridView.GetDataRow(num) as BankAccountBrowserDataSet.BankAccountRow;
+			while (currentResult != RecResults.Cancelled && rowHandle != int.MinValue) {
+				var row = mainGridView.GetDataRow(rowHandle) as BankAccountBrowserDataSet.BankAccountRow;
 				if (row != null) {
 					int id = row.Id;
 					// The row is focused first because InvokeDetailDialog reads the timestamp
 					// through Id, which follows the focused row.
-					mainGridView.FocusedRowHandle = num;
+					mainGridView.FocusedRowHandle = rowHandle;
 					currentResult = InvokeDetailDialog(id);
 				}
 				currentVisibleIndex = mainGridView.GetNextVisibleRow(currentVisibleIndex);
-				num = mainGridView.GetVisibleRowHandle(currentVisibleIndex);
+				rowHandle = mainGridView.GetVisibleRowHandle(currentVisibleIndex);
 			}
 		}
 

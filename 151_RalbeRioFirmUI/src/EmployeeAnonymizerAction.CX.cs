@@ -135,11 +135,11 @@ namespace RalbeRio.Firm.UI
         /// </summary>
         protected override void OnValidate()
         {
-            object obj = this.employeeEdit.EditValue;
+            object editValue = this.employeeEdit.EditValue;
             int employeeId;
-            if (obj is Int32 && (int)obj > 0)
+            if (editValue is Int32 && (int)editValue > 0)
             {
-                employeeId = (int)obj;
+                employeeId = (int)editValue;
             }
             else
             {
