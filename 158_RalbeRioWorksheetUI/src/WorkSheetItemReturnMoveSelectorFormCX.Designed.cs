@@ -214,11 +214,11 @@ namespace RalbeRio.Worksheet.UI
                 {
                     Connection.Open();
 
-                    object obj = command.ExecuteScalar();
+                    object productNameValue = command.ExecuteScalar();
                     // Only a string result is used; when no product matches, the method returns an
                     // empty string.
-                    if (obj is string)
-                        productName = obj.ToString();
+                    if (productNameValue is string)
+                        productName = productNameValue.ToString();
                 }
                 finally
                 {
@@ -260,11 +260,11 @@ namespace RalbeRio.Worksheet.UI
                     {
                         Connection.Open();
 
-                        object obj = command.ExecuteScalar();
+                        object usageCount = command.ExecuteScalar();
                         // Only an int result is read; any other result leaves the move counted as
                         // unused.
-                        if (obj is int)
-                            result = (int)obj > 0;
+                        if (usageCount is int)
+                            result = (int)usageCount > 0;
                     }
                     finally
                     {

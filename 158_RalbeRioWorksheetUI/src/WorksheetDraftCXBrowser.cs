@@ -181,10 +181,10 @@ namespace RalbeRio.Worksheet.UI
                 int id;
                 if (Loaded)
                 {
-                    object obj = worksheetFileLookUpEdit.EditValue;
-                    if (obj is int)
+                    object editValue = worksheetFileLookUpEdit.EditValue;
+                    if (editValue is int)
                     {
-                        id = (int)obj;
+                        id = (int)editValue;
                         return id;
                     }
                 }
@@ -203,10 +203,10 @@ namespace RalbeRio.Worksheet.UI
                 int taxYearId;
                 if (Loaded)
                 {
-                    object obj = taxYearLookUpEdit.EditValue;
-                    if (obj is int)
+                    object editValue = taxYearLookUpEdit.EditValue;
+                    if (editValue is int)
                     {
-                        taxYearId = (int)obj;
+                        taxYearId = (int)editValue;
                         return taxYearId;
                     }
                 }

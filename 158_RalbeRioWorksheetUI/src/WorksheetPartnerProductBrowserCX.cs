@@ -194,10 +194,10 @@ namespace RalbeRio.Worksheet.UI
 			}
 			private RecResults InvokeDetailDialog(int id)
 			{
-				string text;
-				if (!ContoUser.HasDetailRight("Worksheet", out text))
+				string noRightsMessage;
+				if (!ContoUser.HasDetailRight("Worksheet", out noRightsMessage))
 				{
-					CMessageBox.NoRights(this, text);
+					CMessageBox.NoRights(this, noRightsMessage);
 					return RecResults.Cancelled;
 				}
 				SqlBinary sqlBinary = SqlBinary.Null;
@@ -295,8 +295,8 @@ namespace RalbeRio.Worksheet.UI
 			protected override void OnRecOpenMultiCommand()
 			{
 				RecResults recResults = RecResults.Success;
-				int num = base.mainGridView.GetVisibleIndex(base.mainGridView.FocusedRowHandle);
-				int visibleRowHandle = base.mainGridView.GetVisibleRowHandle(num);
+				int visibleIndex = base.mainGridView.GetVisibleIndex(base.mainGridView.FocusedRowHandle);
+				int visibleRowHandle = base.mainGridView.GetVisibleRowHandle(visibleIndex);
 				while (recResults != RecResults.Initial && visibleRowHandle != int.MinValue)
 				{
 					WorksheetPartnerProductBrowserDataSet.WorksheetPartnerProductRow worksheetPartnerProductRow = base.mainGridView.GetDataRow(visibleRowHandle) as WorksheetPartnerProductBrowserDataSet.WorksheetPartnerProductRow;
@@ -306,8 +306,8 @@ namespace RalbeRio.Worksheet.UI
 						base.mainGridView.FocusedRowHandle = visibleRowHandle;
 						recResults = this.InvokeDetailDialog(id);
 					}
-					num = base.mainGridView.GetNextVisibleRow(num);
-					visibleRowHandle = base.mainGridView.GetVisibleRowHandle(num);
+					visibleIndex = base.mainGridView.GetNextVisibleRow(visibleIndex);
+					visibleRowHandle = base.mainGridView.GetVisibleRowHandle(visibleIndex);
 				}
 			}
 			protected override void OnRecDeleteCommand()
@@ -318,10 +318,10 @@ namespace RalbeRio.Worksheet.UI
 				{
 					return;
 				}
-				string text;
-				if (!ContoUser.HasModifyRight("Worksheet", out text))
+				string noRightsMessage;
+				if (!ContoUser.HasModifyRight("Worksheet", out noRightsMessage))
 				{
-					CMessageBox.NoRights(this, text);
+					CMessageBox.NoRights(this, noRightsMessage);
 					return;
 				}
 				string currentRecInfo = base.GetCurrentRecInfo();
@@ -429,9 +429,9 @@ namespace RalbeRio.Worksheet.UI
 			}
 			protected override void FillSelectedIdentifiers()
 			{
-				foreach (int num in base.mainGridView.GetSelectedRows())
+				foreach (int rowHandle in base.mainGridView.GetSelectedRows())
 				{
-					WorksheetPartnerProductBrowserDataSet.WorksheetPartnerProductRow worksheetPartnerProductRow = base.mainGridView.GetDataRow(num) as WorksheetPartnerProductBrowserDataSet.WorksheetPartnerProductRow;
+					WorksheetPartnerProductBrowserDataSet.WorksheetPartnerProductRow worksheetPartnerProductRow = base.mainGridView.GetDataRow(rowHandle) as WorksheetPartnerProductBrowserDataSet.WorksheetPartnerProductRow;
 					if (worksheetPartnerProductRow != null)
 					{
 						base.SelectedIdentifiers.Add(worksheetPartnerProductRow.Id);

@@ -105,13 +105,13 @@ namespace RalbeRio.Worksheet.UI.Reports
             }
             // The spinner value becomes this many blank item rows under one new blank event; zero
             // adds nothing.
-            int num = Convert.ToInt32(emptyLinesNumericUpDown.Value);
-            if (num > 0)
+            int emptyLineCount = Convert.ToInt32(emptyLinesNumericUpDown.Value);
+            if (emptyLineCount > 0)
             {
                 ComplexWorksheetReportDataSet.WorksheetEventRow worksheetEventRow = worksheetReportDataSet.WorksheetEvent.NewWorksheetEventRow();
                 worksheetEventRow.WorksheetId = mWorksheetId;
                 worksheetReportDataSet.WorksheetEvent.Rows.Add(worksheetEventRow);
-                for (int i = 0; i < num; i++)
+                for (int i = 0; i < emptyLineCount; i++)
                 {
                     ComplexWorksheetReportDataSet.WorksheetItemRow worksheetItemRow = worksheetReportDataSet.WorksheetItem.NewWorksheetItemRow();
                     worksheetItemRow.WorksheetId = mWorksheetId;

@@ -94,11 +94,11 @@ namespace RalbeRio.Worksheet.UI.Requests
                 object editValue = this.EditValue;
                 if (editValue is int)
                 {
-                    int num = (int)editValue;
+                    int statusId = (int)editValue;
                     toolTipInfo = new ToolTipControlInfo()
                     {
                         Object = (object)"Text",
-                        Text = WorkRequestStatus.Instance.Name((object)num)
+                        Text = WorkRequestStatus.Instance.Name((object)statusId)
                     };
                 }
             }
