@@ -63,11 +63,11 @@ namespace RalbeRio.Login {
 		{
 			get { 
 				CheckLoaded(); 
-				object obj = mDataTable.Rows[0]["StateTime"]; 
+				object columnValue = mDataTable.Rows[0]["StateTime"]; 
 				// A NULL column, as with no ContoUserLogin row, reads as DateTime.MinValue, which
 				// Save turns back into NULL.
-				if (obj is DateTime) 
-					return ((DateTime)obj); 
+				if (columnValue is DateTime) 
+					return ((DateTime)columnValue); 
 				else 
 					return DateTime.MinValue; 
 			}
@@ -86,9 +86,9 @@ namespace RalbeRio.Login {
 		{
 			get { 
 				CheckLoaded(); 
-				object obj = mDataTable.Rows[0]["LastLoginAttempt"]; 
-				if (obj is DateTime) 
-					return ((DateTime)obj); 
+				object columnValue = mDataTable.Rows[0]["LastLoginAttempt"]; 
+				if (columnValue is DateTime) 
+					return ((DateTime)columnValue); 
 				else 
 					return DateTime.MinValue; 
 			}
@@ -100,9 +100,9 @@ namespace RalbeRio.Login {
 		{
 			get { 
 				CheckLoaded(); 
-				object obj = mDataTable.Rows[0]["LastLoginSuccess"]; 
-				if (obj is DateTime) 
-					return ((DateTime)obj); 
+				object columnValue = mDataTable.Rows[0]["LastLoginSuccess"]; 
+				if (columnValue is DateTime) 
+					return ((DateTime)columnValue); 
 				else 
 					return DateTime.MinValue; 
 			}
@@ -386,19 +386,19 @@ END";
 					command.Parameters.AddWithValue("@State", State);
 					command.Parameters.AddWithValue("@LoginFails", LoginFails);
 
-					object obj = DBNull.Value;
+					object parameterValue = DBNull.Value;
 					// DateTime.MinValue stands for an unset time and is sent as NULL, which also
 					// keeps it out of the SQL datetime range check.
-					if (DateTime.MinValue != LastLoginAttempt) obj = LastLoginAttempt;
-					command.Parameters.AddWithValue("@LastLoginAttempt", obj);
+					if (DateTime.MinValue != LastLoginAttempt) parameterValue = LastLoginAttempt;
+					command.Parameters.AddWithValue("@LastLoginAttempt", parameterValue);
 
-					obj = DBNull.Value;
-					if (DateTime.MinValue != LastLoginSuccess) obj = LastLoginSuccess;
-					command.Parameters.AddWithValue("@LastLoginSuccess", obj);
+					parameterValue = DBNull.Value;
+					if (DateTime.MinValue != LastLoginSuccess) parameterValue = LastLoginSuccess;
+					command.Parameters.AddWithValue("@LastLoginSuccess", parameterValue);
 
-					obj = DBNull.Value;
-					if (DateTime.MinValue != StateTime) obj = StateTime;
-					command.Parameters.AddWithValue("@StateTime", obj);
+					parameterValue = DBNull.Value;
+					if (DateTime.MinValue != StateTime) parameterValue = StateTime;
+					command.Parameters.AddWithValue("@StateTime", parameterValue);
 
 					command.ExecuteNonQuery();
 
