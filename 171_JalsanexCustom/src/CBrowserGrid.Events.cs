@@ -40,9 +40,9 @@ namespace Jalsanex.Custom
         private void Columns_CollectionChanged(object sender, CollectionChangeEventArgs e)
         {
             bool showIdentityMenuItem = false;
-            foreach (object obj in Columns)
+            foreach (object column in Columns)
             {
-                if (obj is IdentityColumn)
+                if (column is IdentityColumn)
                 {
                     showIdentityMenuItem = true;
                     break;

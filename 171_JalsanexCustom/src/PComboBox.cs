@@ -41,7 +41,7 @@ namespace Jalsanex.Custom
                 // DateFrom and DateTo are also filled here, so they are set as soon as the
                 // control is created.
                 base.SelectedValue = 1;
-                FinancialPeriod.GetDates((FinancialPeriod.Value)1, out mDateFrom, out mDateTo);
+                FinancialPeriod.GetDates(FinancialPeriod.Value.CurrentMonth, out mDateFrom, out mDateTo);
             }
         }
 
