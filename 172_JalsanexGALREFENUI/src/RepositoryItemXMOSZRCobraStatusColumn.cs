@@ -115,9 +115,9 @@ internal class XMOSZRCobraStatusColumnViewInfo : ImageComboBoxEditViewInfo {
 	public override ToolTipControlInfo GetToolTipInfo(System.Drawing.Point point) {
 		ToolTipControlInfo result = base.GetToolTipInfo(point);
 		if(result == null) {
-			object obj = EditValue;
-			if(obj is int) {
-				int value = (int)obj;
+			object editValue = EditValue;
+			if(editValue is int) {
+				int value = (int)editValue;
 				result = new ToolTipControlInfo() { Object = "Text", Text = GALREFENCobraStatus.Instance.Name((GALREFENCobraStatus.Value)value) };
 			}
 		}

@@ -98,9 +98,9 @@ internal class XMOSZRInvoiceStatusColumnViewInfo : ImageComboBoxEditViewInfo {
 	public override ToolTipControlInfo GetToolTipInfo(System.Drawing.Point point) {
 		ToolTipControlInfo result = base.GetToolTipInfo(point);
 		if(result == null) {
-			object obj = EditValue;
-			if(obj is int) {
-				int value = (int)obj;
+			object editValue = EditValue;
+			if(editValue is int) {
+				int value = (int)editValue;
 				result = new ToolTipControlInfo() { Object = "Text", Text = GALREFENInvoiceStatus.Instance.Name((GALREFENInvoiceStatus.Value)value) };
 			}
 		}

@@ -100,9 +100,9 @@ internal class XMOSZRStateColumnViewInfo : ImageComboBoxEditViewInfo {
 	public override ToolTipControlInfo GetToolTipInfo(System.Drawing.Point point) {
 		ToolTipControlInfo result = base.GetToolTipInfo(point);
 		if(result == null) {
-			object obj = EditValue;
-			if(obj is int) {
-				int value = (int)obj;
+			object editValue = EditValue;
+			if(editValue is int) {
+				int value = (int)editValue;
 				result = new ToolTipControlInfo() { Object = "Text", Text = GALREFENState.Instance.Name((GALREFENState.Value)value) };
 			}
 		}
