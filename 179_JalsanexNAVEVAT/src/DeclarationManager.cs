@@ -358,19 +358,19 @@ namespace Jalsanex.NAV.EVAT
             if (ctx.GzBytes == null)
                 return Fail(ctx, LocalText.MsgWarDeclarationContentMismatch);
 
-            int num = partition.Value;
-            ctx.Progress?.Report(string.Format(LocalText.MsgInfDeclarationPartition, num, ctx.State.PartitionCount));
+            int partitionNumber = partition.Value;
+            ctx.Progress?.Report(string.Format(LocalText.MsgInfDeclarationPartition, partitionNumber, ctx.State.PartitionCount));
 
             // the partition is recorded as in flight in the state before the upload so a crash guarantees to resend it on resume
-            ctx.State.InFlightPartition = num;
+            ctx.State.InFlightPartition = partitionNumber;
             UpdateStage(ctx, SubmitDeclarationStage.Value.PartitionUploading);
 
             // The partition is sliced with the stored MaxPartitionSize, so the same size must be
             // used as when the count was computed.
-            byte[] b = DeclarationPartitioner.GetPartition(ctx.GzBytes, num, ctx.State.MaxPartitionSize);
+            byte[] b = DeclarationPartitioner.GetPartition(ctx.GzBytes, partitionNumber, ctx.State.MaxPartitionSize);
             DeclarationPartitionResult declarationPartitionResult;
             string message;
-            bool uploaded = ManageDeclarationPartition(ctx.State.DeclarationUploadId, num, b,
+            bool uploaded = ManageDeclarationPartition(ctx.State.DeclarationUploadId, partitionNumber, b,
                 out declarationPartitionResult, out message);
             string navResultCode = declarationPartitionResult?.Result?.NavResultCode;
             ctx.State.LastNavResultCode = navResultCode;
@@ -380,13 +380,13 @@ namespace Jalsanex.NAV.EVAT
                 case DeclarationStagePlanner.StepVerdict.Completed:
                     // The server must echo the partition number sent; a different echo is treated
                     // as a transient error and the partition is not marked uploaded.
-                    if (uploaded && declarationPartitionResult != null && declarationPartitionResult.Partition != num)
+                    if (uploaded && declarationPartitionResult != null && declarationPartitionResult.Partition != partitionNumber)
                     {
                         ctx.State.Messages.Add(LocalText.MsgWarDeclarationContentMismatch +
-                            " (partition echo: " + declarationPartitionResult.Partition + " != " + num + ")");
+                            " (partition echo: " + declarationPartitionResult.Partition + " != " + partitionNumber + ")");
                         return RegisterTransientErrorAndContinue(ctx) ? ContinueFromStage(ctx) : Fail(ctx, message ?? LocalText.MsgWarDeclarationNotResumable);
                     }
-                    ctx.State.UploadedPartitions.Add(num);
+                    ctx.State.UploadedPartitions.Add(partitionNumber);
                     ctx.State.InFlightPartition = null;
                     // A successful partition resets the error budget, so the limit of 3 applies
                     // per partition, not to the whole upload.
