@@ -166,9 +166,8 @@ namespace RalbeRio.Sales.UI.Offer
                 eventLog.VoucherDepartmentId = this.voucherAddress.VoucherAddressRow.DepartmentId;
                 // Plugins run last, so they see the payment, price type, currency, language and
                 // agent already applied.
-                foreach (object obj in SalesPlugins.OfferPartnerChangeCommittedPlugins)
+                foreach (PartnerChangeCommittedPluginBase plugin in SalesPlugins.OfferPartnerChangeCommittedPlugins)
                 {
-                    PartnerChangeCommittedPluginBase plugin = (PartnerChangeCommittedPluginBase) obj;
                     plugin.Process(this, mOfferRow.Id, mOfferRow.OfferFileId ,voucherAddress.VoucherAddressRow.PartnerId, voucherAddress.VoucherAddressRow.DepartmentId);
                 }
             }

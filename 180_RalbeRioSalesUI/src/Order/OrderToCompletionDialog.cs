@@ -33,9 +33,9 @@ namespace RalbeRio.Sales.UI.Order {
             get {
                 int avatarId = 0;
                 if (orderToCompletionDataSet.Order.Rows.Count > 0) {
-                    object obj = orderToCompletionDataSet.Order.Rows[0][orderToCompletionDataSet.Order.AvatarIdColumn];
-                    if (obj is int) {
-                        avatarId = (int)obj;
+                    object avatarIdValue = orderToCompletionDataSet.Order.Rows[0][orderToCompletionDataSet.Order.AvatarIdColumn];
+                    if (avatarIdValue is int) {
+                        avatarId = (int)avatarIdValue;
                     }
                 }
                 return avatarId;
