@@ -124,12 +124,12 @@ namespace RalbeRio
         {
             get
             {
-                int num = 0;
+                int yearNum = 0;
                 if (this.taxYearBindingSource.Current != null)
                 {
-                    num = (((((DataRowView)this.taxYearBindingSource.Current).Row) as TaxYearInitializerFormDataSet.TaxYearRow).ParentTaxYearNum);
+                    yearNum = (((((DataRowView)this.taxYearBindingSource.Current).Row) as TaxYearInitializerFormDataSet.TaxYearRow).ParentTaxYearNum);
                 }
-                return num;  ///az előzőnek az évszáma
+                return yearNum;  ///az előzőnek az évszáma
             }
         }
 
@@ -142,12 +142,12 @@ namespace RalbeRio
         {
             get
             {
-                int num = 0;
+                int yearNum = 0;
                 if (this.taxYearBindingSource.Current != null)
                 {
-                    num = (((((DataRowView)this.taxYearBindingSource.Current).Row) as TaxYearInitializerFormDataSet.TaxYearRow).YearNum);
+                    yearNum = (((((DataRowView)this.taxYearBindingSource.Current).Row) as TaxYearInitializerFormDataSet.TaxYearRow).YearNum);
                 }
-                return num;
+                return yearNum;
             }
         }
 

@@ -122,8 +122,8 @@ namespace RalbeRio
             {
                 if (row.Cells[financePayableFileTaskColumn.Index].Value is int)
                 {
-                    int num = (int)row.Cells[financePayableFileTaskColumn.Index].Value;
-                    if (num == 1 || num == 2)
+                    int task = (int)row.Cells[financePayableFileTaskColumn.Index].Value;
+                    if (task == 1 || task == 2)
                     {
                         return true;
                     }
@@ -144,15 +144,15 @@ namespace RalbeRio
             financePayableFileCopyButton.Enabled = EnableFinancePayableFileOpening();
             // If any loaded row has toAvatarId above zero, every task 1 or 2 row is preset to 2.
             // Otherwise they are all preset to 1.
-            int num = ((taxYearInitializerFormDataSet.FinancePayableFile.Select("toAvatarId > 0").Length != 0) ? 2 : 1);
+            int defaultTask = ((taxYearInitializerFormDataSet.FinancePayableFile.Select("toAvatarId > 0").Length != 0) ? 2 : 1);
             foreach (DataGridViewRow row in financePayableFileGrid.Rows)
             {
                 if (row.Cells[financePayableFileTaskColumn.Index].Value is int)
                 {
-                    int num2 = (int)row.Cells[financePayableFileTaskColumn.Index].Value;
+                    int task = (int)row.Cells[financePayableFileTaskColumn.Index].Value;
                     // Rows whose task is neither 1 nor 2 are locked in both the task and the
                     // new-name column.
-                    if (num2 != 1 && num2 != 2)
+                    if (task != 1 && task != 2)
                     {
                         row.Cells[financePayableFileTaskColumn.Index].ReadOnly = true;
                         row.Cells[financePayableFileNewNameColumn.Index].ReadOnly = true;
@@ -160,8 +160,8 @@ namespace RalbeRio
                     }
                     // Because the value is chosen once for the whole table, a single row with
                     // toAvatarId above zero switches every editable row to 2.
-                    row.Cells[financePayableFileTaskColumn.Index].Value = num;
-                    if (num == 1)
+                    row.Cells[financePayableFileTaskColumn.Index].Value = defaultTask;
+                    if (defaultTask == 1)
                     {
                         row.Cells[financePayableFileNewNameColumn.Index].Style.ApplyStyle(boldstyle);
                         // The new name replaces every occurrence of the source year number in the
@@ -188,8 +188,8 @@ namespace RalbeRio
         {
             if (e.ColumnIndex == financePayableFileTaskColumn.Index && financePayableFileGrid.Rows[e.RowIndex].Cells[financePayableFileTaskColumn.Index].Value is int)
             {
-                int num = (int)financePayableFileGrid.Rows[e.RowIndex].Cells[financePayableFileTaskColumn.Index].Value;
-                if (num == 1)
+                int task = (int)financePayableFileGrid.Rows[e.RowIndex].Cells[financePayableFileTaskColumn.Index].Value;
+                if (task == 1)
                 {
                     financePayableFileGrid.Rows[e.RowIndex].Cells[financePayableFileNewNameColumn.Index].ReadOnly = false;
                     financePayableFileGrid.Rows[e.RowIndex].Cells[financePayableFileNewNameColumn.Index].Style.ApplyStyle(boldstyle);
@@ -205,7 +205,7 @@ namespace RalbeRio
                     financePayableFileGrid.Rows[e.RowIndex].Cells[financePayableFileNewNameColumn.Index].ReadOnly = true;
                     // For task 2 or 3 the name is blanked, because only task 1 reads NewName when
                     // saving.
-                    if (num == 2 || num == 3)
+                    if (task == 2 || task == 3)
                     {
                         financePayableFileGrid.Rows[e.RowIndex].Cells[financePayableFileNewNameColumn.Index].Value = string.Empty;
                     }
@@ -316,8 +316,8 @@ namespace RalbeRio
             {
                 if (row.Cells[financeBankFileTaskColumn.Index].Value is int)
                 {
-                    int num = (int)row.Cells[financeBankFileTaskColumn.Index].Value;
-                    if (num == 1 || num == 2)
+                    int task = (int)row.Cells[financeBankFileTaskColumn.Index].Value;
+                    if (task == 1 || task == 2)
                     {
                         return true;
                     }
@@ -335,20 +335,20 @@ namespace RalbeRio
             financeBankFileTableAdapter.Fill(taxYearInitializerFormDataSet.FinanceBankFile, GetSourceTaxYearId());
             financeBankFileCopyButton.Enabled = EnableFinanceBankFileOpening();
             // Any bank row with toAvatarId above zero moves all editable bank rows to task 2.
-            int num = ((taxYearInitializerFormDataSet.FinanceBankFile.Select("toAvatarId > 0").Length != 0) ? 2 : 1);
+            int defaultTask = ((taxYearInitializerFormDataSet.FinanceBankFile.Select("toAvatarId > 0").Length != 0) ? 2 : 1);
             foreach (DataGridViewRow row in financeBankFileGrid.Rows)
             {
                 if (row.Cells[financeBankFileTaskColumn.Index].Value is int)
                 {
-                    int num2 = (int)row.Cells[financeBankFileTaskColumn.Index].Value;
-                    if (num2 != 1 && num2 != 2)
+                    int task = (int)row.Cells[financeBankFileTaskColumn.Index].Value;
+                    if (task != 1 && task != 2)
                     {
                         row.Cells[financeBankFileTaskColumn.Index].ReadOnly = true;
                         row.Cells[financeBankFileNewNameColumn.Index].ReadOnly = true;
                         continue;
                     }
-                    row.Cells[financeBankFileTaskColumn.Index].Value = num;
-                    if (num == 1)
+                    row.Cells[financeBankFileTaskColumn.Index].Value = defaultTask;
+                    if (defaultTask == 1)
                     {
                         row.Cells[financeBankFileNewNameColumn.Index].Style.ApplyStyle(boldstyle);
                         row.Cells[financeBankFileNewNameColumn.Index].Value = row.Cells[financeBankFileNameColumn.Index].Value.ToString().Replace(SourceTaxYearNum.ToString(), DestinationTaxYearNum.ToString());
@@ -369,8 +369,8 @@ namespace RalbeRio
         {
             if (e.ColumnIndex == financeBankFileTaskColumn.Index && financeBankFileGrid.Rows[e.RowIndex].Cells[financeBankFileTaskColumn.Index].Value is int)
             {
-                int num = (int)financeBankFileGrid.Rows[e.RowIndex].Cells[financeBankFileTaskColumn.Index].Value;
-                if (num == 1)
+                int task = (int)financeBankFileGrid.Rows[e.RowIndex].Cells[financeBankFileTaskColumn.Index].Value;
+                if (task == 1)
                 {
                     financeBankFileGrid.Rows[e.RowIndex].Cells[financeBankFileNewNameColumn.Index].ReadOnly = false;
                     financeBankFileGrid.Rows[e.RowIndex].Cells[financeBankFileNewNameColumn.Index].Style.ApplyStyle(boldstyle);
@@ -383,7 +383,7 @@ namespace RalbeRio
                 else
                 {
                     financeBankFileGrid.Rows[e.RowIndex].Cells[financeBankFileNewNameColumn.Index].ReadOnly = true;
-                    if (num == 2 || num == 3)
+                    if (task == 2 || task == 3)
                     {
                         financeBankFileGrid.Rows[e.RowIndex].Cells[financeBankFileNewNameColumn.Index].Value = string.Empty;
                     }
@@ -488,8 +488,8 @@ namespace RalbeRio
             {
                 if (row.Cells[financeCashFileTaskColumn.Index].Value is int)
                 {
-                    int num = (int)row.Cells[financeCashFileTaskColumn.Index].Value;
-                    if (num == 1 || num == 2)
+                    int task = (int)row.Cells[financeCashFileTaskColumn.Index].Value;
+                    if (task == 1 || task == 2)
                     {
                         return true;
                     }
@@ -507,20 +507,20 @@ namespace RalbeRio
             financeCashFileTableAdapter.Fill(taxYearInitializerFormDataSet.FinanceCashFile, GetSourceTaxYearId());
             financeCashFileCopyButton.Enabled = EnableFinanceCashFileOpening();
             // One cash row with toAvatarId above zero switches every editable cash row to task 2.
-            int num = ((taxYearInitializerFormDataSet.FinanceCashFile.Select("toAvatarId > 0").Length != 0) ? 2 : 1);
+            int defaultTask = ((taxYearInitializerFormDataSet.FinanceCashFile.Select("toAvatarId > 0").Length != 0) ? 2 : 1);
             foreach (DataGridViewRow row in financeCashFileGrid.Rows)
             {
                 if (row.Cells[financeCashFileTaskColumn.Index].Value is int)
                 {
-                    int num2 = (int)row.Cells[financeCashFileTaskColumn.Index].Value;
-                    if (num2 != 1 && num2 != 2)
+                    int task = (int)row.Cells[financeCashFileTaskColumn.Index].Value;
+                    if (task != 1 && task != 2)
                     {
                         row.Cells[financeCashFileTaskColumn.Index].ReadOnly = true;
                         row.Cells[financeCashFileNewNameColumn.Index].ReadOnly = true;
                         continue;
                     }
-                    row.Cells[financeCashFileTaskColumn.Index].Value = num;
-                    if (num == 1)
+                    row.Cells[financeCashFileTaskColumn.Index].Value = defaultTask;
+                    if (defaultTask == 1)
                     {
                         row.Cells[financeCashFileNewNameColumn.Index].Style.ApplyStyle(boldstyle);
                         row.Cells[financeCashFileNewNameColumn.Index].Value = row.Cells[financeCashFileNameColumn.Index].Value.ToString().Replace(SourceTaxYearNum.ToString(), DestinationTaxYearNum.ToString());
@@ -541,8 +541,8 @@ namespace RalbeRio
         {
             if (e.ColumnIndex == financeCashFileTaskColumn.Index && financeCashFileGrid.Rows[e.RowIndex].Cells[financeCashFileTaskColumn.Index].Value is int)
             {
-                int num = (int)financeCashFileGrid.Rows[e.RowIndex].Cells[financeCashFileTaskColumn.Index].Value;
-                if (num == 1)
+                int task = (int)financeCashFileGrid.Rows[e.RowIndex].Cells[financeCashFileTaskColumn.Index].Value;
+                if (task == 1)
                 {
                     financeCashFileGrid.Rows[e.RowIndex].Cells[financeCashFileNewNameColumn.Index].ReadOnly = false;
                     financeCashFileGrid.Rows[e.RowIndex].Cells[financeCashFileNewNameColumn.Index].Style.ApplyStyle(boldstyle);
@@ -554,7 +554,7 @@ namespace RalbeRio
                 else
                 {
                     financeCashFileGrid.Rows[e.RowIndex].Cells[financeCashFileNewNameColumn.Index].ReadOnly = true;
-                    if (num == 2 || num == 3)
+                    if (task == 2 || task == 3)
                     {
                         financeCashFileGrid.Rows[e.RowIndex].Cells[financeCashFileNewNameColumn.Index].Value = string.Empty;
                     }
@@ -655,8 +655,8 @@ namespace RalbeRio
             {
                 if (row.Cells[prepaymentFileTaskColumn.Index].Value is int)
                 {
-                    int num = (int)row.Cells[prepaymentFileTaskColumn.Index].Value;
-                    if (num == 1 || num == 2)
+                    int task = (int)row.Cells[prepaymentFileTaskColumn.Index].Value;
+                    if (task == 1 || task == 2)
                     {
                         return true;
                     }
@@ -674,20 +674,20 @@ namespace RalbeRio
             prepaymentFileTableAdapter.Fill(taxYearInitializerFormDataSet.PrepaymentFile, GetSourceTaxYearId());
             prepaymentFileCopyButton.Enabled = EnablePrepaymentFileOpening();
             // The toAvatarId test applies to the whole prepayment table, not per row.
-            int num = ((taxYearInitializerFormDataSet.PrepaymentFile.Select("toAvatarId > 0").Length != 0) ? 2 : 1);
+            int defaultTask = ((taxYearInitializerFormDataSet.PrepaymentFile.Select("toAvatarId > 0").Length != 0) ? 2 : 1);
             foreach (DataGridViewRow row in prepaymentFileGrid.Rows)
             {
                 if (row.Cells[prepaymentFileTaskColumn.Index].Value is int)
                 {
-                    int num2 = (int)row.Cells[prepaymentFileTaskColumn.Index].Value;
-                    if (num2 != 1 && num2 != 2)
+                    int task = (int)row.Cells[prepaymentFileTaskColumn.Index].Value;
+                    if (task != 1 && task != 2)
                     {
                         row.Cells[prepaymentFileTaskColumn.Index].ReadOnly = true;
                         row.Cells[prepaymentFileNewNameColumn.Index].ReadOnly = true;
                         continue;
                     }
-                    row.Cells[prepaymentFileTaskColumn.Index].Value = num;
-                    if (num == 1)
+                    row.Cells[prepaymentFileTaskColumn.Index].Value = defaultTask;
+                    if (defaultTask == 1)
                     {
                         row.Cells[prepaymentFileNewNameColumn.Index].Style.ApplyStyle(boldstyle);
                         row.Cells[prepaymentFileNewNameColumn.Index].Value = row.Cells[prepaymentFileNameColumn.Index].Value.ToString().Replace(SourceTaxYearNum.ToString(), DestinationTaxYearNum.ToString());
@@ -708,8 +708,8 @@ namespace RalbeRio
         {
             if (e.ColumnIndex == prepaymentFileTaskColumn.Index && prepaymentFileGrid.Rows[e.RowIndex].Cells[prepaymentFileTaskColumn.Index].Value is int)
             {
-                int num = (int)prepaymentFileGrid.Rows[e.RowIndex].Cells[prepaymentFileTaskColumn.Index].Value;
-                if (num == 1)
+                int task = (int)prepaymentFileGrid.Rows[e.RowIndex].Cells[prepaymentFileTaskColumn.Index].Value;
+                if (task == 1)
                 {
                     prepaymentFileGrid.Rows[e.RowIndex].Cells[prepaymentFileNewNameColumn.Index].ReadOnly = false;
                     prepaymentFileGrid.Rows[e.RowIndex].Cells[prepaymentFileNewNameColumn.Index].Style.ApplyStyle(boldstyle);
@@ -721,7 +721,7 @@ namespace RalbeRio
                 else
                 {
                     prepaymentFileGrid.Rows[e.RowIndex].Cells[prepaymentFileNewNameColumn.Index].ReadOnly = true;
-                    if (num == 2 || num == 3)
+                    if (task == 2 || task == 3)
                     {
                         prepaymentFileGrid.Rows[e.RowIndex].Cells[prepaymentFileNewNameColumn.Index].Value = string.Empty;
                     }
