@@ -102,10 +102,10 @@ namespace RalbeRio.DocumentTemplate.UI
                     cmd.Parameters.Clear();
                     cmd.Parameters.AddWithValue("@Id", Id);
 
-                    object obj = cmd.ExecuteScalar();
+                    object timestampValue = cmd.ExecuteScalar();
                     // The as-cast leaves data null when no row matches (ExecuteScalar returns
                     // null), so TimeStamp stays Null.
-                    byte[] data = obj as byte[];
+                    byte[] data = timestampValue as byte[];
                     if (data != null)
                     {
                         TimeStamp = new SqlBinary(data);
