@@ -101,10 +101,10 @@ namespace RalbeRio.Asset.UI
             {
               if (sqlDataReader.Read() && sqlDataReader.HasRows && sqlDataReader.FieldCount > 0)
               {
-                object obj = sqlDataReader["AvatarId"];
+                object avatarIdValue = sqlDataReader["AvatarId"];
                 // A database null arrives as DBNull, not int, so AvatarId then stays 0.
-                if (obj is int)
-                  this.AvatarId = (int) obj;
+                if (avatarIdValue is int)
+                  this.AvatarId = (int) avatarIdValue;
                 byte[] b = sqlDataReader["timestamp"] as byte[];
                 this.TimeStamp = new SqlBinary(b);
               }
