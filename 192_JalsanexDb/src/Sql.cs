@@ -326,14 +326,14 @@ namespace Jalsanex.Db
 		/// <returns></returns>
 		public static SqlBinary GetBinary(string sqlText, Dictionary<string, object> parameters = null, SqlConnection connection = null, SqlTransaction transaction = null, int commandTimeout = no_timeout)
 		{
-			object obj = GetScalarValue(sqlText, parameters, connection, transaction, commandTimeout);
+			object value = GetScalarValue(sqlText, parameters, connection, transaction, commandTimeout);
 
 			// SqlClient normally returns varbinary as byte[], which converts implicitly. Other
 			// types and DBNull give SqlBinary.Null.
-			if (obj is SqlBinary)
-				return (SqlBinary)obj;
-			else if (obj is byte[])
-				return (byte[])obj;
+			if (value is SqlBinary)
+				return (SqlBinary)value;
+			else if (value is byte[])
+				return (byte[])value;
 			else
 				return SqlBinary.Null;
 		}
