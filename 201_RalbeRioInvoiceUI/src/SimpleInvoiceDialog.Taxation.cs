@@ -187,13 +187,13 @@ namespace RalbeRio.Invoice.UI
                         // With a zero total there is nothing to weight, so a plain average of the
                         // stored rates is used. Compute returns DBNull when no row matches, which
                         // falls through to rate 0.
-                        object obj = iDs.InvoiceItemRate.Compute("AVG(Rate)", string.Format("Rate IS NOT NULL AND ToCurrencyId = '{0}' AND FromCurrencyId = '{1}'",
+                        object averageRate = iDs.InvoiceItemRate.Compute("AVG(Rate)", string.Format("Rate IS NOT NULL AND ToCurrencyId = '{0}' AND FromCurrencyId = '{1}'",
                             iDs.Invoice[0].CurrencyId, iDs.InvoiceFile[0].CurrencyId));
-                        if (obj is Decimal)
+                        if (averageRate is Decimal)
                         {
                             // The fallback average is rounded to 6 places; the weighted ratio
                             // above is not rounded.
-                            iDs.Invoice[0].CurrencyRate = Math.Round((Decimal)obj, 6, MidpointRounding.AwayFromZero);
+                            iDs.Invoice[0].CurrencyRate = Math.Round((Decimal)averageRate, 6, MidpointRounding.AwayFromZero);
                         }
                         else
                         {
@@ -213,11 +213,11 @@ namespace RalbeRio.Invoice.UI
                     }
                     else
                     {
-                        object obj = iDs.InvoiceItemRate.Compute("AVG(Rate)", string.Format("Rate IS NOT NULL AND ToCurrencyId = '{0}' AND FromCurrencyId = '{1}'",
+                        object averageRate = iDs.InvoiceItemRate.Compute("AVG(Rate)", string.Format("Rate IS NOT NULL AND ToCurrencyId = '{0}' AND FromCurrencyId = '{1}'",
                             iDs.Invoice[0].CurrencyId, iDs.InvoiceFile[0].TaxCurrencyId));
-                        if (obj is Decimal)
+                        if (averageRate is Decimal)
                         {
-                            iDs.Invoice[0].TaxCurrencyRate = Math.Round((Decimal)obj, 6, MidpointRounding.AwayFromZero);
+                            iDs.Invoice[0].TaxCurrencyRate = Math.Round((Decimal)averageRate, 6, MidpointRounding.AwayFromZero);
                         }
                         else
                         {
@@ -385,16 +385,16 @@ namespace RalbeRio.Invoice.UI
                 browser.Settings.CurrencyIdFilter = (string)currencyIdCComboBox.SelectedValue;
             if (!invoiceAddressRow.IsPartnerIdNull())
                 browser.Settings.PartnerIdFilter = invoiceAddressRow.PartnerId;
-            object obj = PriceTypeComboBox.SelectedValue;
-            if (obj is int)
+            object editorValue = PriceTypeComboBox.SelectedValue;
+            if (editorValue is int)
             {
-                int priceTypeId = (int)obj;
+                int priceTypeId = (int)editorValue;
                 browser.Settings.PriceTypeFilter = priceTypeId;
             }
-            obj = invoiceDateDateEdit.Value;
-            if (obj is DateTime)
+            editorValue = invoiceDateDateEdit.Value;
+            if (editorValue is DateTime)
             {
-                DateTime invoiceDate = (DateTime)obj;
+                DateTime invoiceDate = (DateTime)editorValue;
                 browser.Settings.PriceDateFilter = invoiceDate;
                 browser.Settings.ForbiddenActionDateFilter = invoiceDate;
             }
