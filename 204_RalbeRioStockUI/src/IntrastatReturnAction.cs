@@ -2150,10 +2150,10 @@ namespace RalbeRio.Stock.UI
                     command.CommandText = @"SELECT COUNT(Id) AS IdCount FROM dbo.Stock WHERE CountryId IS NULL;";
                     command.CommandTimeout = 1000;
 
-                    object obj = command.ExecuteScalar();
-                    if (obj is int)
+                    object countValue = command.ExecuteScalar();
+                    if (countValue is int)
                     {
-                        count = (int)obj;
+                        count = (int)countValue;
                     }
                 }
             }

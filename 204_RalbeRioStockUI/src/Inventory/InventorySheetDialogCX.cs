@@ -233,22 +233,22 @@ namespace RalbeRio.Stock.UI.Inventory
                         {
                             if (sdr.Read())
                             {
-                                object obj = sdr["IsClosed"];
-                                if (obj is bool) IsClosed = (bool)obj;
+                                object fieldValue = sdr["IsClosed"];
+                                if (fieldValue is bool) IsClosed = (bool)fieldValue;
 
-                                obj = sdr["Filters"];
-                                if (obj is string) filters = (string)obj;
+                                fieldValue = sdr["Filters"];
+                                if (fieldValue is string) filters = (string)fieldValue;
 
-                                obj = sdr["Date"];
+                                fieldValue = sdr["Date"];
 
-                                if (obj is DateTime)
+                                if (fieldValue is DateTime)
                                 {
-                                    InventoryDateName = ((DateTime)obj).ToString("d");
+                                    InventoryDateName = ((DateTime)fieldValue).ToString("d");
 
-                                    obj = sdr["Name"];
-                                    if (obj is string)
+                                    fieldValue = sdr["Name"];
+                                    if (fieldValue is string)
                                     {
-                                        InventoryDateName += " - " + (string)obj;
+                                        InventoryDateName += " - " + (string)fieldValue;
                                     }
                                 }
                             }
@@ -775,14 +775,14 @@ WHERE
                             {
                                 if (sdr.Read() && sdr.HasRows && sdr.FieldCount > 0)
                                 {
-                                    object obj = sdr["Id"];
-                                    if (obj is int) id = (int)obj;
+                                    object fieldValue = sdr["Id"];
+                                    if (fieldValue is int) id = (int)fieldValue;
 
-                                    obj = sdr["Identification"];
-                                    if (obj is int) identificationValue = (int)obj;
+                                    fieldValue = sdr["Identification"];
+                                    if (fieldValue is int) identificationValue = (int)fieldValue;
 
-                                    obj = sdr["IdentOnOut"];
-                                    if (obj is bool) identOnOut = (bool)obj;
+                                    fieldValue = sdr["IdentOnOut"];
+                                    if (fieldValue is bool) identOnOut = (bool)fieldValue;
                                 }
                                 sdr.Close();
                             }

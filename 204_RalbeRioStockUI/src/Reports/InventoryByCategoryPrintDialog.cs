@@ -42,7 +42,7 @@ namespace RalbeRio.Stock.UI.Reports
       InitializeComponent();
       SetConnection();
 
-      mReportType = (ReportTypes.Value) 91;
+      mReportType = ReportTypes.Value.InventoryByCategory;
       mFuncSpaceName = "RalbeRio.Stock.Stock";
       // EditOnEnter lets a single click toggle the selection checkboxes.
       CategoryGrid.EditMode = DataGridViewEditMode.EditOnEnter;
