@@ -1279,10 +1279,10 @@ namespace Jalsanex.ABP
                     cmd.CommandText = sql;
                     cmd.Parameters.AddWithValue("@Id", taxTypeId);
 
-                    object obj = cmd.ExecuteScalar();
+                    object scalar = cmd.ExecuteScalar();
                     // Only an int result is used. DBNull from a null default becomes 0.
-                    if (obj is int)
-                        result = (int)obj;
+                    if (scalar is int)
+                        result = (int)scalar;
                 }
             }
             finally
@@ -1323,13 +1323,13 @@ namespace Jalsanex.ABP
 
                 // The connection is closed before the result is read, because ExecuteScalar has
                 // already materialized the value.
-                object obj = cmd.ExecuteScalar();
+                object scalar = cmd.ExecuteScalar();
 
                 if (WeOpenedConnection)
                     cmd.Connection.Close();
 
-                if (obj is int)
-                    result = (int)obj;
+                if (scalar is int)
+                    result = (int)scalar;
             }
             return result;
         }
@@ -1416,10 +1416,10 @@ namespace Jalsanex.ABP
                         cmd.Parameters["@CurrencyId"].Value = item;
                     }
 
-                    object obj = cmd.ExecuteScalar();
+                    object scalar = cmd.ExecuteScalar();
 
-                    if (obj is bool)
-                        result = (bool)obj;
+                    if (scalar is bool)
+                        result = (bool)scalar;
                 }
             }
             finally
@@ -1458,10 +1458,10 @@ namespace Jalsanex.ABP
                         cmd.Parameters.Add("@InvoiceFileId", SqlDbType.Int);
                         cmd.Parameters["@InvoiceFileId"].Value = InvoiceFileId;
 
-                        object obj = cmd.ExecuteScalar();
+                        object scalar = cmd.ExecuteScalar();
 
-                        if (obj is string)
-                            CurrencyId = obj.ToString();
+                        if (scalar is string)
+                            CurrencyId = scalar.ToString();
                     }
                 }
                 finally
@@ -1499,10 +1499,10 @@ namespace Jalsanex.ABP
                     cmd.Parameters.Add("@CurrencyId", SqlDbType.NChar, 3);
                     cmd.Parameters["@CurrencyId"].Value = CurrencyId;
 
-                    object obj = cmd.ExecuteScalar();
+                    object scalar = cmd.ExecuteScalar();
 
-                    if (obj is int)
-                        result = (int)obj;
+                    if (scalar is int)
+                        result = (int)scalar;
                 }
             }
             finally
@@ -1541,12 +1541,12 @@ namespace Jalsanex.ABP
                     cmd.Parameters.Add("@Id", SqlDbType.Int);
                     cmd.Parameters["@Id"].Value = Id;
 
-                    object obj = cmd.ExecuteScalar();
+                    object scalar = cmd.ExecuteScalar();
 
                     // A missing row returns null, which is not DBNull, so the cast is reached with
                     // null and gives null.
-                    if (!DBNull.Value.Equals(obj))
-                        result = (string)obj;
+                    if (!DBNull.Value.Equals(scalar))
+                        result = (string)scalar;
                 }
             }
             finally
@@ -1584,10 +1584,10 @@ namespace Jalsanex.ABP
                     cmd.Parameters.Add("@ClientNoValue", SqlDbType.NVarChar, 128);
                     cmd.Parameters["@ClientNoValue"].Value = ClientNoValue;
 
-                    object obj = cmd.ExecuteScalar();
+                    object scalar = cmd.ExecuteScalar();
 
-                    if (obj is int)
-                        result = (int)obj;
+                    if (scalar is int)
+                        result = (int)scalar;
                 }
             }
             finally
@@ -1621,10 +1621,10 @@ namespace Jalsanex.ABP
                     cmd.Parameters.Add("@Id", SqlDbType.Int);
                     cmd.Parameters["@Id"].Value = Id;
 
-                    object obj = cmd.ExecuteScalar();
+                    object scalar = cmd.ExecuteScalar();
 
-                    if (obj != null && !DBNull.Value.Equals(obj))
-                        result = (decimal)obj;
+                    if (scalar != null && !DBNull.Value.Equals(scalar))
+                        result = (decimal)scalar;
                 }
             }
             finally
@@ -1663,13 +1663,13 @@ namespace Jalsanex.ABP
                     cmd.Connection.Open();
                 }
 
-                object obj = cmd.ExecuteScalar();
+                object scalar = cmd.ExecuteScalar();
 
                 if (WeOpenedConnection)
                     cmd.Connection.Close();
 
-                if (obj is int)
-                    result = (int)obj;
+                if (scalar is int)
+                    result = (int)scalar;
             }
             return result;
         }
