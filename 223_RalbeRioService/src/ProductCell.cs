@@ -261,12 +261,12 @@ namespace RalbeRio.Service
         #region GetFormattedValue override
         protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle, System.ComponentModel.TypeConverter valueTypeConverter, System.ComponentModel.TypeConverter formattedValueTypeConverter, System.Windows.Forms.DataGridViewDataErrorContexts context)
         {
-            object obj = base.GetFormattedValue(value, rowIndex, ref cellStyle, valueTypeConverter, formattedValueTypeConverter, context);
-            string s = obj as string;
+            object formatted = base.GetFormattedValue(value, rowIndex, ref cellStyle, valueTypeConverter, formattedValueTypeConverter, context);
+            string s = formatted as string;
             // A null value or empty text is returned unchanged and leaves the tooltip as it is.
             if (value == null || string.IsNullOrEmpty(s))
             {
-                return obj;
+                return formatted;
             }
             // The base formatter turns the id into text, which is read back here. For example, id
             // 42 becomes "42" and then 42 again. Non-numeric text makes Convert.ToInt32 throw.

@@ -46,12 +46,12 @@ namespace RalbeRio.Service
                 // at most one row.
                 if (this.worksheetDialogDataSet.ServiceWorksheet.Count > 0)
                 {
-                   object obj = this.worksheetDialogDataSet.ServiceWorksheet.Rows[0][this.worksheetDialogDataSet.ServiceWorksheet.AvatarIdColumn];
+                   object avatarIdValue = this.worksheetDialogDataSet.ServiceWorksheet.Rows[0][this.worksheetDialogDataSet.ServiceWorksheet.AvatarIdColumn];
                    // The type check stands in for a DBNull test, so a null column gives 0 instead
                    // of an invalid-cast exception.
-                   if (obj is int)
+                   if (avatarIdValue is int)
                    {
-                       retValue = (int)obj;
+                       retValue = (int)avatarIdValue;
                    }
                 }
 

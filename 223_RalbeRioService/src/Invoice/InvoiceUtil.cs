@@ -774,22 +774,22 @@ namespace RalbeRio.Service.Invoice
                         // tax Ids are null.
                         if (dr.Read() && dr.FieldCount > 0 && dr.HasRows)
                         {
-                            object obj = dr["DefaultDomesticTaxId"];
-                            if (obj is int)
+                            object fieldValue = dr["DefaultDomesticTaxId"];
+                            if (fieldValue is int)
                             {
-                                DomesticTaxId = (int)obj;
+                                DomesticTaxId = (int)fieldValue;
                             }
 
-                            obj = dr["DefaultEUTaxId"];
-                            if (obj is int)
+                            fieldValue = dr["DefaultEUTaxId"];
+                            if (fieldValue is int)
                             {
-                                EUTaxId = (int)obj;
+                                EUTaxId = (int)fieldValue;
                             }
 
-                            obj = dr["DefaultOtherTaxId"];
-                            if (obj is int)
+                            fieldValue = dr["DefaultOtherTaxId"];
+                            if (fieldValue is int)
                             {
-                                OtherTaxId = (int)obj;
+                                OtherTaxId = (int)fieldValue;
                             }
 
                             retval = true;
@@ -858,23 +858,23 @@ namespace RalbeRio.Service.Invoice
                     {
                         if (dr.Read() && dr.FieldCount > 0 && dr.HasRows)
                         {
-                            object obj = dr["Report"];
-                            if (obj is bool)
+                            object fieldValue = dr["Report"];
+                            if (fieldValue is bool)
                             {
-                                Report = (bool)obj;
+                                Report = (bool)fieldValue;
                             }
 
-                            obj = dr["ComponentName"];
+                            fieldValue = dr["ComponentName"];
                             // NULL texts stay null rather than empty.
-                            if (obj is string)
+                            if (fieldValue is string)
                             {
-                                ComponentName = (string)obj;
+                                ComponentName = (string)fieldValue;
                             }
 
-                            obj = dr["LegalNotation"];
-                            if (obj is string)
+                            fieldValue = dr["LegalNotation"];
+                            if (fieldValue is string)
                             {
-                                LegalNotation = (string)obj;
+                                LegalNotation = (string)fieldValue;
                             }
 
                             retval = true;
