@@ -367,9 +367,9 @@ namespace QuaraTor.Partner
    Jalsanex.Base.RecResults recResults = Jalsanex.Base.RecResults.Success;
    int visibleIndex = this.mainGridView.GetVisibleIndex(this.mainGridView.FocusedRowHandle);
    int rowHandle = this.mainGridView.GetVisibleRowHandle(visibleIndex);
-   // -2147483648 is the grid's invalid row handle, returned once the walk passes the last visible
+   // The grid returns its invalid row handle once the walk passes the last visible
    // row. The loop also stops as soon as a dialog is cancelled.
-   while (recResults != Jalsanex.Base.RecResults.Cancelled && rowHandle != -2147483648)
+   while (recResults != Jalsanex.Base.RecResults.Cancelled && rowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
    {
     System.Data.DataRow dataRow = this.mainGridView.GetDataRow(rowHandle);
     // Rows that are not partner rows are skipped and leave recResults unchanged, so the walk goes
