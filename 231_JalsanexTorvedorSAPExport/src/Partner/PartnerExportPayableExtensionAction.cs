@@ -262,8 +262,8 @@ public class PartnerExportPayableExtensionAction : CXActionBase
         }
         // MinTaxYearNum is taken from the deserialized settings. When the XML has no value for it,
         // the field default applies.
-        int num = Settings.MinTaxYearNum;
-        firstTaxYearIntegerEdit.EditValue = num;
+        int minTaxYearNum = Settings.MinTaxYearNum;
+        firstTaxYearIntegerEdit.EditValue = minTaxYearNum;
     }
 
     private void UpdateSettings()
