@@ -41,7 +41,6 @@ using Padding = DevExpress.XtraLayout.Utils.Padding;
 namespace WelnoLix.UI.Mixed
 {
     using FinanceMixedDraftBrowserSettings = WelnoLix.Browsers.FinanceMixedDraftBrowserSettings;
-	// Token: 0x02000176 RID: 374
 	internal class FinanceMixedDraftBrowserCX : CXBrowserBase
 	{
 		public int Id
@@ -655,13 +654,11 @@ namespace WelnoLix.UI.Mixed
 			ContoUser.SaveFormSettings(formName, value);
 		}
 
-		// Token: 0x06000809 RID: 2057 RVA: 0x0000069F File Offset: 0x0000049F
 		private void taxYearFilterLookUpEdit_EditValueChanged(object sender, EventArgs e)
 		{
 			this.UpdateFinanceMixedFileFilter();
 		}
 
-		// Token: 0x0600080B RID: 2059 RVA: 0x0003772C File Offset: 0x0003592C
 		private void compensationBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
 		{
 			// The compensation dialog works on one file, so it opens only when a tax year and a
@@ -685,7 +682,6 @@ namespace WelnoLix.UI.Mixed
 			}
 		}
 
-		// Token: 0x0600080E RID: 2062 RVA: 0x0003784C File Offset: 0x00035A4C
 		private void RefillDcQuery()
 		{
 			// A query Id adds its columns to the loaded rows; any other value removes the query
@@ -700,13 +696,11 @@ namespace WelnoLix.UI.Mixed
 			DynamicColumnQuery.RemoveQueryColumns(this.financeMixedDraftBrowserDataSet.FinanceMixed, this.mainGridView);
 		}
 
-		// Token: 0x06000810 RID: 2064 RVA: 0x000069F0 File Offset: 0x00004BF0
 		private void dcQueryEdit_EditValueChanged(object sender, EventArgs e)
 		{
 			this.RefillDcQuery();
 		}
 
-		// Token: 0x06000812 RID: 2066 RVA: 0x00006A09 File Offset: 0x00004C09
 		public override object GetSettings()
 		{
 			return this.Settings;
@@ -722,7 +716,6 @@ namespace WelnoLix.UI.Mixed
 			this.SetPrimaryKey(this.colId, id);
 		}
 
-		// Token: 0x06000815 RID: 2069 RVA: 0x000038BC File Offset: 0x00001ABC
 		protected override void Dispose(bool disposing)
 		{
 			if (disposing && this.components != null)
@@ -732,7 +725,6 @@ namespace WelnoLix.UI.Mixed
 			base.Dispose(disposing);
 		}
 
-		// Token: 0x06000816 RID: 2070 RVA: 0x00038980 File Offset: 0x00036B80
 		private void InitializeComponent()
 		{
 			this.components = new Container();
@@ -1605,211 +1597,142 @@ namespace WelnoLix.UI.Mixed
 			base.PerformLayout();
 		}
 
-		// Token: 0x04000968 RID: 2408
 		private int mId;
 
-		// Token: 0x04000969 RID: 2409
 		private WaitBox mWaitBox = new WaitBox();
 
-		// Token: 0x0400096A RID: 2410
 		private string mNameFilterValue;
 
-		// Token: 0x0400096B RID: 2411
 		private string mVoucherNumFilterValue;
 
-		// Token: 0x0400096C RID: 2412
 		private IContainer components;
 
-		// Token: 0x0400096D RID: 2413
 		private BindingSource financeMixedBindingSource;
 
-		// Token: 0x0400096E RID: 2414
 		private FinanceMixedDraftBrowserDataSet financeMixedDraftBrowserDataSet;
 
-		// Token: 0x0400096F RID: 2415
 		private FinanceMixedTableAdapter financeMixedTableAdapter;
 
-		// Token: 0x04000970 RID: 2416
 		private GridColumn colId;
 
-		// Token: 0x04000971 RID: 2417
 		private GridColumn colAvatarId;
 
-		// Token: 0x04000972 RID: 2418
 		private GridColumn colBookingDate;
 
-		// Token: 0x04000973 RID: 2419
 		private GridColumn colCurrencyId;
 
-		// Token: 0x04000974 RID: 2420
 		private GridColumn colRate;
 
-		// Token: 0x04000975 RID: 2421
 		private GridColumn colName;
 
-		// Token: 0x04000976 RID: 2422
 		private GridColumn colVoucherNum;
 
-		// Token: 0x04000977 RID: 2423
 		private GridColumn colSumValue;
 
-		// Token: 0x04000978 RID: 2424
 		private GridColumn colIsGenerated;
 
-		// Token: 0x04000979 RID: 2425
 		private RepositoryItemXCDateEdit bookingDateEdit;
 
-		// Token: 0x0400097A RID: 2426
 		private RepositoryItemXCDecimalEdit rateDecimalEdit;
 
-		// Token: 0x0400097B RID: 2427
 		private RepositoryItemXCDecimalEdit sumValueDecimalEdit;
 
-		// Token: 0x0400097C RID: 2428
 		private RepositoryItemXCheckBoxColumn isGeneratedCheckBox;
 
-		// Token: 0x0400097D RID: 2429
 		private LayoutControl layoutControl1;
 
-		// Token: 0x0400097E RID: 2430
 		private LayoutControlGroup filterMainLayoutGroup;
 
-		// Token: 0x0400097F RID: 2431
 		private XCLookUpEdit financeMixedFileFilterLookUpEdit;
 
-		// Token: 0x04000980 RID: 2432
 		private XCLookUpEdit taxYearFilterLookUpEdit;
 
-		// Token: 0x04000981 RID: 2433
 		private LayoutControlItem taxYearFilterLayoutControlItem;
 
-		// Token: 0x04000982 RID: 2434
 		private LayoutControlItem financeMixedFileFilterLayoutControlItem;
 
-		// Token: 0x04000983 RID: 2435
 		private XCDateEdit toDateFilterEdit;
 
-		// Token: 0x04000984 RID: 2436
 		private LayoutControlItem toDateLayoutItem;
 
-		// Token: 0x04000985 RID: 2437
 		private Bar bar1;
 
-		// Token: 0x04000986 RID: 2438
 		private BarButtonItem barButtonItem1;
 
-		// Token: 0x04000987 RID: 2439
 		private PopupMenu popupMenu1;
 
-		// Token: 0x04000988 RID: 2440
 		private BarButtonItem barButtonItem2;
 
-		// Token: 0x04000989 RID: 2441
 		private XCDateEdit fromDateFilterEdit;
 
-		// Token: 0x0400098A RID: 2442
 		private LayoutControlItem fromDateLayoutItem;
 
-		// Token: 0x0400098B RID: 2443
 		private XCLookUpEdit layerFilterLookUpEdit;
 
-		// Token: 0x0400098C RID: 2444
 		private XFLookUpEdit nameFilterTypeLookUpEdit;
 
-		// Token: 0x0400098D RID: 2445
 		private XCTextEdit nameFilterEdit;
 
-		// Token: 0x0400098E RID: 2446
 		private XFLookUpEdit voucherNumFilterTypeLookUpEdit;
 
-		// Token: 0x0400098F RID: 2447
 		private XCTextEdit voucherNumFilterEdit;
 
-		// Token: 0x04000990 RID: 2448
 		private LayoutControlGroup layoutControlGroup1;
 
-		// Token: 0x04000991 RID: 2449
 		private LayoutControlItem nameFilterTypeLayoutItem;
 
-		// Token: 0x04000992 RID: 2450
 		private LayoutControlItem nameFilterLayoutItem;
 
-		// Token: 0x04000993 RID: 2451
 		private LayoutControlItem voucherNumFilterTypeLayoutItem;
 
-		// Token: 0x04000994 RID: 2452
 		private LayoutControlItem voucherNumFilterLayoutItem;
 
-		// Token: 0x04000995 RID: 2453
 		private LayoutControlItem layerLayoutItem;
 
-		// Token: 0x04000996 RID: 2454
 		private EmptySpaceItem emptySpaceItem1;
 
-		// Token: 0x04000997 RID: 2455
 		private BindingSource taxYearBindingSource;
 
-		// Token: 0x04000998 RID: 2456
 		private TaxYearTableAdapter taxYearTableAdapter;
 
-		// Token: 0x04000999 RID: 2457
 		private BindingSource financeMixedFileBindingSource;
 
-		// Token: 0x0400099A RID: 2458
 		private FinanceMixedFileTableAdapter financeMixedFileTableAdapter;
 
-		// Token: 0x0400099B RID: 2459
 		private BarButtonItem compensationBarButtonItem;
 
-		// Token: 0x0400099C RID: 2460
 		private Bar extraBar;
 
-		// Token: 0x0400099D RID: 2461
 		private LayoutControl selectLayoutControl;
 
-		// Token: 0x0400099E RID: 2462
 		private LayoutControlGroup Root;
 
-		// Token: 0x0400099F RID: 2463
 		private XCDynamicColumnQueryEdit dcQueryEdit;
 
-		// Token: 0x040009A0 RID: 2464
 		private LayoutControlItem dcQueryLayoutControlItem;
 
-		// Token: 0x040009A1 RID: 2465
 		private RepositoryItemXCLookUpEdit kindLookUpEdit;
 
-		// Token: 0x040009A2 RID: 2466
 		private RepositoryItemXCLookUpEdit generatedLookUpEdit;
 
-		// Token: 0x040009A3 RID: 2467
 		private GridColumn colToBeReversed;
 
-		// Token: 0x040009A4 RID: 2468
 		private GridColumn colKind;
 
-		// Token: 0x040009A5 RID: 2469
 		private GridColumn colGenerated;
 
-		// Token: 0x040009A6 RID: 2470
 		private GridColumn colTaxYearName;
 
-		// Token: 0x040009A7 RID: 2471
 		private GridColumn colFinanceMixedFileName;
 
-		// Token: 0x040009A8 RID: 2472
 		private GridColumn colCompletionDate;
 
-		// Token: 0x040009A9 RID: 2473
 		private GridColumn colInputFormat;
 
-		// Token: 0x040009AA RID: 2474
 		private GridColumn colOutputFormat;
 
-		// Token: 0x040009AB RID: 2475
 		private XCLookUpEdit generatedFilterLookUpEdit;
 
-		// Token: 0x040009AC RID: 2476
 		private LayoutControlItem generatedLayoutItem;
 	}
 }
