@@ -797,9 +797,6 @@ namespace RalbeRio.Firm
 
         private void UpdateSettings()
         {
-            Int32 type;
-            Int32 type1;
-            Int32 type2;
             // Until LoadTaskControl has finished, the controls are not read and Settings keeps its
             // deserialized or default values.
             if (this.Loaded)
@@ -808,16 +805,14 @@ namespace RalbeRio.Firm
                 this.Settings.StateFilterType = 3;
                 if (this.stateFilterRadioGroup.EditValue is Int32)
                 {
-                    type = (Int32)this.stateFilterRadioGroup.EditValue;
-                    this.Settings.StateFilterType = type;
+                    this.Settings.StateFilterType = (Int32)this.stateFilterRadioGroup.EditValue;
                 }
                 // Worked values: 0 takes StateFlag from the lookup, or -1 when nothing is chosen;
                 // 2 and 3 force StateFlag to 1; 1 sets StateFlag to -1.
                 switch (this.Settings.StateFilterType)
                 {
                     case 0: // Állapot szerint
-                        type1 = (this.taskStateFilterLookUpEdit.EditValue is Int32 ? (Int32)this.taskStateFilterLookUpEdit.EditValue : -1);
-                        this.Settings.StateFlag = type1;
+                        this.Settings.StateFlag = (this.taskStateFilterLookUpEdit.EditValue is Int32 ? (Int32)this.taskStateFilterLookUpEdit.EditValue : -1);
                         break;
                     case 1: // Összes
                         this.Settings.StateFlag = -1;
@@ -834,8 +829,7 @@ namespace RalbeRio.Firm
                 this.Settings.ContoUserId = 0;
                 if (this.userFilterEdit.EditValue is Int32)
                 {
-                    type2 = (Int32)this.userFilterEdit.EditValue;
-                    this.Settings.ContoUserId = type2;
+                    this.Settings.ContoUserId = (Int32)this.userFilterEdit.EditValue;
                 }
                 this.Settings.CollectorId = null;
                 if (this.collectorFilterEdit.EditValue is Int32)
