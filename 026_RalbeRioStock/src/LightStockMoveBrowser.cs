@@ -310,7 +310,8 @@ namespace RalbeRio.Stock
                     FromDateFilter,
                     ToDateFilter,
                     StockActivityFilter,
-                    StockIdFilter);
+                    StockIdFilter,
+                    ReferenceFilter);
             }
             finally
             {
