@@ -59,7 +59,7 @@ namespace Jalsanex.Db.Creator
             httpBinding.ReaderQuotas.MaxArrayLength = 16384;
             httpBinding.ReaderQuotas.MaxBytesPerRead = 4096;
             httpBinding.ReaderQuotas.MaxNameTableCharCount = 16384;
-            httpBinding.Security.Mode = BasicHttpSecurityMode.None;
+            httpBinding.Security.Mode = BasicHttpSecurityMode.Transport;
             httpBinding.Security.Transport.ClientCredentialType = HttpClientCredentialType.None;
             httpBinding.Security.Transport.ProxyCredentialType = HttpProxyCredentialType.None;
             httpBinding.Security.Transport.Realm = string.Empty;
@@ -71,7 +71,7 @@ namespace Jalsanex.Db.Creator
 
         private EndpointAddress EndPoint()
         {
-            EndpointAddress endpointAddress = new EndpointAddress("http://reports.example/Reports/ReportService.asmx");
+            EndpointAddress endpointAddress = new EndpointAddress("https://reports.example/Reports/ReportService.asmx");
 
             return endpointAddress;
         }
