@@ -94,16 +94,23 @@ namespace Jalsanex.Pelnolix
                 using (SqlCommand cmd = con.CreateCommand())
                 {
                     cmd.CommandTimeout = 10000;
+                    // The temp table is local to this connection, so another user's or viewer's
+                    // refresh cannot drop or refill it. It is created by a command without
+                    // parameters, because one made inside the parameterized query below (run
+                    // through sp_executesql) would be dropped when that query ends.
+                    cmd.CommandText = @"
+                                        IF OBJECT_ID('tempdb..#HedgeViewerTmp') IS NOT NULL
+                                        BEGIN
+	                                        DROP TABLE #HedgeViewerTmp
+                                        END
+                                        CREATE TABLE #HedgeViewerTmp (LoggedId int)";
+                    cmd.ExecuteNonQuery();
                     // Joins fan out one row per linked contract item, so DISTINCT keeps each
                     // matching hedge Id once in the temp table.
                     cmd.CommandText = @"
-                                        IF OBJECT_ID('tempdb..##HedgeViewerTmp') IS NOT NULL
-                                        BEGIN
-	                                        DROP TABLE ##HedgeViewerTmp
-                                        END
+                                        INSERT INTO #HedgeViewerTmp (LoggedId)
                                         SELECT 
 	                                        DISTINCT h.Id AS LoggedId
-	                                        INTO ##HedgeViewerTmp 
                                         FROM  
 	                                        Hedge h
 											LEFT OUTER JOIN HedgePurchaseContractItem hpci ON hpci.HedgeId = h.Id
@@ -151,11 +158,15 @@ namespace Jalsanex.Pelnolix
                         cmd.Parameters["@toDate"].Value = DBNull.Value;
                     }
 
-                    // For SELECT INTO this is the number of hedge Ids copied. When nothing
+                    // For INSERT ... SELECT this is the number of hedge Ids copied. When nothing
                     // matches, the fills are skipped and the dataset stays empty from the Clear
                     // above.
                     if (cmd.ExecuteNonQuery() > 0)
                     {
+                        // The fills run on this connection, the only one that sees the temp table.
+                        hedgeTableAdapter.Connection = con;
+                        hedgePurchaseContractItemTableAdapter.Connection = con;
+                        hedgeSalesContractItemTableAdapter.Connection = con;
                         hedgeTableAdapter.Fill(hedgeViewerDataSet.Hedge);
                         // Detail rows are loaded only when there are hedge rows to hang them on.
                         if (hedgeViewerDataSet.Hedge.Rows.Count > 0)

@@ -1,5 +1,5 @@
 #pragma warning disable 1591
-// Written from the hedge viewer: the hedges that its filter put into ##HedgeViewerTmp, each with the purchase and
+// Written from the hedge viewer: the hedges that its filter put into #HedgeViewerTmp, each with the purchase and
 // sales contract items it covers (the grid's detail levels).
 
 namespace Jalsanex.Pelnolix {
@@ -2463,7 +2463,7 @@ namespace Jalsanex.Pelnolix.HedgeViewerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT h.Id, h.TransactionNr, h.Refeence, h.HedgeDate, h.ValueDate, h.Side, CASE h.Side WHEN 1 THEN N'Vétel' WHEN 2 THEN N'Eladás' ELSE N'' END AS SideName, h.MainCurrency, h.MainValue, h.SideCurrency,\r\n	h.SideValue, h.Rate, h.Speculation, h.Informative, h.Description, h.HedgeSide, CASE h.HedgeSide WHEN 1 THEN N'Vétel' WHEN 2 THEN N'Eladás' ELSE N'' END AS HedgeSideName\r\nFROM Hedge h\r\n	INNER JOIN ##HedgeViewerTmp t ON t.LoggedId = h.Id\r\nORDER BY h.HedgeDate DESC";
+            this._commandCollection[0].CommandText = "SELECT h.Id, h.TransactionNr, h.Refeence, h.HedgeDate, h.ValueDate, h.Side, CASE h.Side WHEN 1 THEN N'Vétel' WHEN 2 THEN N'Eladás' ELSE N'' END AS SideName, h.MainCurrency, h.MainValue, h.SideCurrency,\r\n	h.SideValue, h.Rate, h.Speculation, h.Informative, h.Description, h.HedgeSide, CASE h.HedgeSide WHEN 1 THEN N'Vétel' WHEN 2 THEN N'Eladás' ELSE N'' END AS HedgeSideName\r\nFROM Hedge h\r\n	INNER JOIN #HedgeViewerTmp t ON t.LoggedId = h.Id\r\nORDER BY h.HedgeDate DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -2617,7 +2617,7 @@ namespace Jalsanex.Pelnolix.HedgeViewerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT hi.HedgeId, hi.PurchaseContractItemId, c.VoucherNum, hi.UnitPrice, c.CurrencyId, ci.HOOKId, c.PartnerName, ci.ProductName, hi.Quantity,\r\n	ci.QuantityOutOfPosition, c.State, c.Deleted, hi.Quantity * hi.UnitPrice AS Amount\r\nFROM HedgePurchaseContractItem hi\r\n	INNER JOIN ##HedgeViewerTmp t ON t.LoggedId = hi.HedgeId\r\n	INNER JOIN PurchaseContractItem ci ON ci.PurchaseOrderItemId = hi.PurchaseContractItemId\r\n	INNER JOIN PurchaseContract c ON c.PurchaseOrderId = ci.PurchaseOrderId";
+            this._commandCollection[0].CommandText = "SELECT hi.HedgeId, hi.PurchaseContractItemId, c.VoucherNum, hi.UnitPrice, c.CurrencyId, ci.HOOKId, c.PartnerName, ci.ProductName, hi.Quantity,\r\n	ci.QuantityOutOfPosition, c.State, c.Deleted, hi.Quantity * hi.UnitPrice AS Amount\r\nFROM HedgePurchaseContractItem hi\r\n	INNER JOIN #HedgeViewerTmp t ON t.LoggedId = hi.HedgeId\r\n	INNER JOIN PurchaseContractItem ci ON ci.PurchaseOrderItemId = hi.PurchaseContractItemId\r\n	INNER JOIN PurchaseContract c ON c.PurchaseOrderId = ci.PurchaseOrderId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -2771,7 +2771,7 @@ namespace Jalsanex.Pelnolix.HedgeViewerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT hi.HedgeId, hi.SalesContractItemId, c.VoucherNum, hi.UnitPrice, c.CurrencyId, ci.HOOKId, c.PartnerName, ci.ProductName, hi.Quantity,\r\n	ci.QuantityOutOfPosition, c.State, c.Deleted, hi.Quantity * hi.UnitPrice AS Amount\r\nFROM HedgeSalesContractItem hi\r\n	INNER JOIN ##HedgeViewerTmp t ON t.LoggedId = hi.HedgeId\r\n	INNER JOIN SalesContractItem ci ON ci.SalesOrderItemId = hi.SalesContractItemId\r\n	INNER JOIN SalesContract c ON c.SalesOrderId = ci.SalesOrderId";
+            this._commandCollection[0].CommandText = "SELECT hi.HedgeId, hi.SalesContractItemId, c.VoucherNum, hi.UnitPrice, c.CurrencyId, ci.HOOKId, c.PartnerName, ci.ProductName, hi.Quantity,\r\n	ci.QuantityOutOfPosition, c.State, c.Deleted, hi.Quantity * hi.UnitPrice AS Amount\r\nFROM HedgeSalesContractItem hi\r\n	INNER JOIN #HedgeViewerTmp t ON t.LoggedId = hi.HedgeId\r\n	INNER JOIN SalesContractItem ci ON ci.SalesOrderItemId = hi.SalesContractItemId\r\n	INNER JOIN SalesContract c ON c.SalesOrderId = ci.SalesOrderId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

@@ -257,20 +257,23 @@ namespace Jalsanex.Pelnolix
                 using (var cmd = conn.CreateCommand())
                 {
                     cmd.CommandTimeout = 10000;
-                    // The matching order ids are written to a global temp table; the table
+                    // The matching order ids are written to a temp table local to this
+                    // connection, so another user's refresh cannot drop or refill it; the table
                     // adapters filled below are not passed the filter values, so this table has to
-                    // exist and hold the current result before they run. It is dropped first
-                    // because SELECT INTO fails if the table already exists from an earlier
-                    // refill.
-                    cmd.CommandText = $@"
-                                        IF OBJECT_ID('tempdb..##SalesViewerTmp') IS NOT NULL
+                    // exist and hold the current result before they run. It is created by a
+                    // command without parameters, because one made inside the parameterized query
+                    // below (run through sp_executesql) would be dropped when that query ends.
+                    cmd.CommandText = @"
+                                        IF OBJECT_ID('tempdb..#SalesViewerTmp') IS NOT NULL
                                         BEGIN
-	                                        DROP TABLE ##SalesViewerTmp
+	                                        DROP TABLE #SalesViewerTmp
                                         END
-
+                                        CREATE TABLE #SalesViewerTmp (LoggedId int)";
+                    cmd.ExecuteNonQuery();
+                    cmd.CommandText = $@"
+                                        INSERT INTO #SalesViewerTmp (LoggedId)
                                         SELECT 
 	                                        DISTINCT sc.SalesOrderId AS LoggedId
-	                                        INTO ##SalesViewerTmp 
                                         FROM  
 	                                        SalesContract sc
 											INNER JOIN SalesContractItem sci ON sci.SalesOrderId = sc.SalesOrderId
@@ -298,11 +301,18 @@ namespace Jalsanex.Pelnolix
                     else
                         cmd.Parameters["@toDate"].Value = DBNull.Value;
 
-                    // ExecuteNonQuery returns the row count of the SELECT INTO, so zero matching
+                    // ExecuteNonQuery returns the row count of the INSERT, so zero matching
                     // contracts skips every Fill and leaves the data set empty after the Clear
                     // above.
                     if (cmd.ExecuteNonQuery() > 0)
                     {
+                        // The fills that read the temp table run on this connection, the only one
+                        // that sees it.
+                        salesContractTableAdapter.Connection = conn;
+                        salesContractItemTableAdapter.Connection = conn;
+                        salesContractLOTTableAdapter.Connection = conn;
+                        salesCostTableAdapter.Connection = conn;
+                        salesStorageCostTableAdapter.Connection = conn;
                         // Contracts are filled before items, lots and costs so that parent rows
                         // exist when child rows arrive, which matters wherever the data set has
                         // relations between these tables.

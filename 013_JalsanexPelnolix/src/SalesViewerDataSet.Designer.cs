@@ -1,5 +1,5 @@
 #pragma warning disable 1591
-// Written from the sales viewer: the sales contracts that its filter put into ##SalesViewerTmp with their items, LOTs
+// Written from the sales viewer: the sales contracts that its filter put into #SalesViewerTmp with their items, LOTs
 // (completions), costs and storage costs, and the cost invoice list with its own filters.
 
 namespace Jalsanex.Pelnolix {
@@ -4832,7 +4832,7 @@ namespace Jalsanex.Pelnolix.SalesViewerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT sc.SalesOrderId, sc.VoucherNum, sc.PartnerName, sc.CreateDate, sc.DueDate, sc.CurrencyId, sc.UserName, sc.ISCC, sc.Deleted,\r\n	sc.PartnerId, sc.State, sc.UserId, sc.LastUpdate, sc.FileId, sc.TaxYearId\r\nFROM SalesContract sc\r\n	INNER JOIN ##SalesViewerTmp t ON t.LoggedId = sc.SalesOrderId\r\nORDER BY sc.CreateDate DESC";
+            this._commandCollection[0].CommandText = "SELECT sc.SalesOrderId, sc.VoucherNum, sc.PartnerName, sc.CreateDate, sc.DueDate, sc.CurrencyId, sc.UserName, sc.ISCC, sc.Deleted,\r\n	sc.PartnerId, sc.State, sc.UserId, sc.LastUpdate, sc.FileId, sc.TaxYearId\r\nFROM SalesContract sc\r\n	INNER JOIN #SalesViewerTmp t ON t.LoggedId = sc.SalesOrderId\r\nORDER BY sc.CreateDate DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -4982,7 +4982,7 @@ namespace Jalsanex.Pelnolix.SalesViewerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT sci.SalesOrderItemId, sci.SalesOrderId, sci.HookId, sci.ProductId, sci.ProductName, sci.Quantity,\r\n	ISNULL((SELECT SUM(scl.Quantity) FROM SalesContractLOT scl WHERE scl.SalesOrderItemId = sci.SalesOrderItemId AND scl.Deleted = 0), 0) AS LOTQuantity,\r\n	sci.QuantityOutOfPosition, sci.UnitPrice\r\nFROM SalesContractItem sci\r\n	INNER JOIN ##SalesViewerTmp t ON t.LoggedId = sci.SalesOrderId";
+            this._commandCollection[0].CommandText = "SELECT sci.SalesOrderItemId, sci.SalesOrderId, sci.HookId, sci.ProductId, sci.ProductName, sci.Quantity,\r\n	ISNULL((SELECT SUM(scl.Quantity) FROM SalesContractLOT scl WHERE scl.SalesOrderItemId = sci.SalesOrderItemId AND scl.Deleted = 0), 0) AS LOTQuantity,\r\n	sci.QuantityOutOfPosition, sci.UnitPrice\r\nFROM SalesContractItem sci\r\n	INNER JOIN #SalesViewerTmp t ON t.LoggedId = sci.SalesOrderId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -5146,7 +5146,7 @@ namespace Jalsanex.Pelnolix.SalesViewerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT scl.Id, scl.SalesOrderItemId, scl.VoucherNum, scl.CompletionDate, scl.Quantity, scl.SalesCompletionId, scl.SalesCompletionItemId,\r\n	scl.PurchaseContractLOTId, pcl.VoucherNum AS PurchaseLOTVoucherNum, scl.UserId, scl.UserName,\r\n	CAST(CASE WHEN scl.MoveId IS NULL THEN 0 ELSE 1 END AS BIT) AS StockRelated, ISNULL(scl.Inland, 0) AS Inland, ISNULL(scl.Unrelated, 0) AS Unrelated,\r\n	scl.Deleted, scl.MoveId, scl.InvoiceId, scl.LastUpdate, scl.FileId, scl.TaxYearId, scl.FinanceMixedId, scl.HedgeFinanceMixedId, scl.CostFinanceMixedId\r\nFROM SalesContractLOT scl\r\n	INNER JOIN SalesContractItem sci ON sci.SalesOrderItemId = scl.SalesOrderItemId\r\n	INNER JOIN ##SalesViewerTmp t ON t.LoggedId = sci.SalesOrderId\r\n	LEFT OUTER JOIN PurchaseContractLOT pcl ON pcl.Id = scl.PurchaseContractLOTId\r\nORDER BY scl.CompletionDate";
+            this._commandCollection[0].CommandText = "SELECT scl.Id, scl.SalesOrderItemId, scl.VoucherNum, scl.CompletionDate, scl.Quantity, scl.SalesCompletionId, scl.SalesCompletionItemId,\r\n	scl.PurchaseContractLOTId, pcl.VoucherNum AS PurchaseLOTVoucherNum, scl.UserId, scl.UserName,\r\n	CAST(CASE WHEN scl.MoveId IS NULL THEN 0 ELSE 1 END AS BIT) AS StockRelated, ISNULL(scl.Inland, 0) AS Inland, ISNULL(scl.Unrelated, 0) AS Unrelated,\r\n	scl.Deleted, scl.MoveId, scl.InvoiceId, scl.LastUpdate, scl.FileId, scl.TaxYearId, scl.FinanceMixedId, scl.HedgeFinanceMixedId, scl.CostFinanceMixedId\r\nFROM SalesContractLOT scl\r\n	INNER JOIN SalesContractItem sci ON sci.SalesOrderItemId = scl.SalesOrderItemId\r\n	INNER JOIN #SalesViewerTmp t ON t.LoggedId = sci.SalesOrderId\r\n	LEFT OUTER JOIN PurchaseContractLOT pcl ON pcl.Id = scl.PurchaseContractLOTId\r\nORDER BY scl.CompletionDate";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -5293,7 +5293,7 @@ namespace Jalsanex.Pelnolix.SalesViewerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT c.SalesCostId, ct.CostTypeName, c.CollectorId, c.SalesOrderItemId, c.CalculatedUnitPrice, c.Description\r\nFROM SalesCost c\r\n	LEFT OUTER JOIN CostType ct ON ct.CollectorId = c.CollectorId\r\n	INNER JOIN SalesContractItem sci ON sci.SalesOrderItemId = c.SalesOrderItemId\r\n	INNER JOIN ##SalesViewerTmp t ON t.LoggedId = sci.SalesOrderId";
+            this._commandCollection[0].CommandText = "SELECT c.SalesCostId, ct.CostTypeName, c.CollectorId, c.SalesOrderItemId, c.CalculatedUnitPrice, c.Description\r\nFROM SalesCost c\r\n	LEFT OUTER JOIN CostType ct ON ct.CollectorId = c.CollectorId\r\n	INNER JOIN SalesContractItem sci ON sci.SalesOrderItemId = c.SalesOrderItemId\r\n	INNER JOIN #SalesViewerTmp t ON t.LoggedId = sci.SalesOrderId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -5446,7 +5446,7 @@ namespace Jalsanex.Pelnolix.SalesViewerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT c.SalesStorageCostId, CASE c.TypeId WHEN 1 THEN N'Carry' ELSE N'Tárolási költség' END AS TypeName, c.StartDate, CASE c.PriceInterval WHEN 1 THEN N'Heti' WHEN 2 THEN N'Kétheti' ELSE N'Havi' END AS IntervalName, c.UnitPrice, c.Description, c.CostReportPerMonth, c.Inland, c.Unrelated,\r\n	c.SalesOrderItemId, c.TypeId, c.PriceInterval\r\nFROM SalesStorageCost c\r\n	INNER JOIN SalesContractItem sci ON sci.SalesOrderItemId = c.SalesOrderItemId\r\n	INNER JOIN ##SalesViewerTmp t ON t.LoggedId = sci.SalesOrderId";
+            this._commandCollection[0].CommandText = "SELECT c.SalesStorageCostId, CASE c.TypeId WHEN 1 THEN N'Carry' ELSE N'Tárolási költség' END AS TypeName, c.StartDate, CASE c.PriceInterval WHEN 1 THEN N'Heti' WHEN 2 THEN N'Kétheti' ELSE N'Havi' END AS IntervalName, c.UnitPrice, c.Description, c.CostReportPerMonth, c.Inland, c.Unrelated,\r\n	c.SalesOrderItemId, c.TypeId, c.PriceInterval\r\nFROM SalesStorageCost c\r\n	INNER JOIN SalesContractItem sci ON sci.SalesOrderItemId = c.SalesOrderItemId\r\n	INNER JOIN #SalesViewerTmp t ON t.LoggedId = sci.SalesOrderId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
