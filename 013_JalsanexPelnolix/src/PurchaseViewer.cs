@@ -284,20 +284,24 @@ namespace Jalsanex.Pelnolix
                     // contract sets.
                     command.CommandTimeout = 10000;
 
-                    // The filter runs on the server into the global temp table
-                    // ##PurchaseViewerTmp, which is dropped first if it exists, so every refill
-                    // rebuilds it from scratch. The table adapter fills below run on their own
-                    // connections, so a global (##) table is what they can see; a local (#) table
-                    // would vanish when this connection closes.
+                    // The filter runs on the server into the temp table #PurchaseViewerTmp,
+                    // local to this connection so that another user's refresh cannot drop or
+                    // refill it; it is dropped first if it exists, so every refill rebuilds it
+                    // from scratch. The table adapter fills below run on this connection too, as
+                    // no other can see the table. It is created by a command without parameters,
+                    // because one made inside the parameterized query below (run through
+                    // sp_executesql) would be dropped when that query ends.
                     command.CommandText = @"
-                                      IF OBJECT_ID('tempdb..##PurchaseViewerTmp') IS NOT NULL
+                                      IF OBJECT_ID('tempdb..#PurchaseViewerTmp') IS NOT NULL
                                         BEGIN
-	                                        DROP TABLE ##PurchaseViewerTmp
+	                                        DROP TABLE #PurchaseViewerTmp
                                         END
-
+                                        CREATE TABLE #PurchaseViewerTmp (LoggedId int)";
+                    command.ExecuteNonQuery();
+                    command.CommandText = @"
+                                        INSERT INTO #PurchaseViewerTmp (LoggedId)
                                         SELECT 
 	                                        pc.PurchaseOrderId AS LoggedId
-	                                        INTO ##PurchaseViewerTmp 
                                         FROM  
 	                                        PurchaseContract pc
                                         WHERE
@@ -333,12 +337,18 @@ namespace Jalsanex.Pelnolix
                         command.Parameters["@toDate"].Value = (object)System.DBNull.Value;
                     }
 
-                    // ExecuteNonQuery returns the number of rows SELECT INTO inserted, so zero
+                    // ExecuteNonQuery returns the number of rows the INSERT added, so zero
                     // matching contracts skips every fill and leaves the already cleared tables
                     // empty.
                     int resCount = command.ExecuteNonQuery();
                     if (resCount > 0)
                     {
+                        this.purchaseContractTableAdapter.Connection = connection;
+                        this.purchaseContractItemTableAdapter.Connection = connection;
+                        this.costTableAdapter.Connection = connection;
+                        this.purchaseContractLOTTableAdapter.Connection = connection;
+                        this.costInvoceTableAdapter.Connection = connection;
+                        this.purchaseStorageCostTableAdapter.Connection = connection;
                         this.purchaseContractTableAdapter.Fill(this.purchaseViewerDataSet.PurchaseContract);
                         if (this.purchaseViewerDataSet.PurchaseContract.Rows.Count > 0)
                         {

@@ -1,5 +1,5 @@
 #pragma warning disable 1591
-// Written from the purchase viewer: the purchase contracts that its filter put into ##PurchaseViewerTmp with their items,
+// Written from the purchase viewer: the purchase contracts that its filter put into #PurchaseViewerTmp with their items,
 // costs, LOTs (completions) with their invoices, cost invoices and storage costs, and the cost invoice list.
 
 namespace Jalsanex.Pelnolix {
@@ -5709,7 +5709,7 @@ namespace Jalsanex.Pelnolix.PurchaseViewerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT pc.PurchaseOrderId, pc.VoucherNum, pc.CreateDate, pc.PartnerName, pc.UserName, pc.CurrencyId, pc.LastUpdate, pc.ISCC, pc.Deleted,\r\n	pc.State, pc.PartnerId, pc.FileId, pc.TaxYearId, pc.UserId\r\nFROM PurchaseContract pc\r\n	INNER JOIN ##PurchaseViewerTmp t ON t.LoggedId = pc.PurchaseOrderId\r\nORDER BY pc.CreateDate DESC";
+            this._commandCollection[0].CommandText = "SELECT pc.PurchaseOrderId, pc.VoucherNum, pc.CreateDate, pc.PartnerName, pc.UserName, pc.CurrencyId, pc.LastUpdate, pc.ISCC, pc.Deleted,\r\n	pc.State, pc.PartnerId, pc.FileId, pc.TaxYearId, pc.UserId\r\nFROM PurchaseContract pc\r\n	INNER JOIN #PurchaseViewerTmp t ON t.LoggedId = pc.PurchaseOrderId\r\nORDER BY pc.CreateDate DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -5861,7 +5861,7 @@ namespace Jalsanex.Pelnolix.PurchaseViewerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT pci.PurchaseOrderItemId, pci.PurchaseOrderId, pci.HOOKId, pci.ProductId, pci.ProductName, pci.Quantity,\r\n	ISNULL((SELECT SUM(pcl.Quantity) FROM PurchaseContractLOT pcl WHERE pcl.PurchaseOrderItemId = pci.PurchaseOrderItemId AND pcl.Deleted = 0), 0) AS LOTQuantity,\r\n	pci.QuantityOutOfPosition, pci.UnitPrice, pci.DueDate,\r\n	(SELECT TOP 1 h.Rate FROM HedgePurchaseContractItem hi INNER JOIN Hedge h ON h.Id = hi.HedgeId WHERE hi.PurchaseContractItemId = pci.PurchaseOrderItemId ORDER BY h.HedgeDate DESC) AS HedgeRate\r\nFROM PurchaseContractItem pci\r\n	INNER JOIN ##PurchaseViewerTmp t ON t.LoggedId = pci.PurchaseOrderId";
+            this._commandCollection[0].CommandText = "SELECT pci.PurchaseOrderItemId, pci.PurchaseOrderId, pci.HOOKId, pci.ProductId, pci.ProductName, pci.Quantity,\r\n	ISNULL((SELECT SUM(pcl.Quantity) FROM PurchaseContractLOT pcl WHERE pcl.PurchaseOrderItemId = pci.PurchaseOrderItemId AND pcl.Deleted = 0), 0) AS LOTQuantity,\r\n	pci.QuantityOutOfPosition, pci.UnitPrice, pci.DueDate,\r\n	(SELECT TOP 1 h.Rate FROM HedgePurchaseContractItem hi INNER JOIN Hedge h ON h.Id = hi.HedgeId WHERE hi.PurchaseContractItemId = pci.PurchaseOrderItemId ORDER BY h.HedgeDate DESC) AS HedgeRate\r\nFROM PurchaseContractItem pci\r\n	INNER JOIN #PurchaseViewerTmp t ON t.LoggedId = pci.PurchaseOrderId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -6009,7 +6009,7 @@ namespace Jalsanex.Pelnolix.PurchaseViewerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT c.CostId, ct.CostTypeName, c.CollectorId, c.PurchaseOrderItemId, c.CalculatedUnitPrice, c.Description, c.StockRelated\r\nFROM Cost c\r\n	LEFT OUTER JOIN CostType ct ON ct.CollectorId = c.CollectorId\r\n	INNER JOIN PurchaseContractItem pci ON pci.PurchaseOrderItemId = c.PurchaseOrderItemId\r\n	INNER JOIN ##PurchaseViewerTmp t ON t.LoggedId = pci.PurchaseOrderId";
+            this._commandCollection[0].CommandText = "SELECT c.CostId, ct.CostTypeName, c.CollectorId, c.PurchaseOrderItemId, c.CalculatedUnitPrice, c.Description, c.StockRelated\r\nFROM Cost c\r\n	LEFT OUTER JOIN CostType ct ON ct.CollectorId = c.CollectorId\r\n	INNER JOIN PurchaseContractItem pci ON pci.PurchaseOrderItemId = c.PurchaseOrderItemId\r\n	INNER JOIN #PurchaseViewerTmp t ON t.LoggedId = pci.PurchaseOrderId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -6172,7 +6172,7 @@ namespace Jalsanex.Pelnolix.PurchaseViewerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT pcl.Id, pcl.PurchaseOrderItemId, pcl.VoucherNum, pcl.CompletionDate, pcl.Quantity, pcli.BilledQuantity, pcli.InvoiceNr, pcli.InvoiceUnitPrice,\r\n	pcl.UserName, CAST(CASE WHEN pcl.MoveId IS NULL THEN 0 ELSE 1 END AS BIT) AS StockRelated, pcl.FinanciallyClosed, ISNULL(pcl.Inland, 0) AS Inland,\r\n	ISNULL(pcl.Unrelated, 0) AS Unrelated, pcl.Deleted, pcl.PurchaseCompletionId, pcl.PurchaseCompletionItemId, pcl.UserId, pcl.MoveId, pcli.FinancePayableId,\r\n	pcli.InvoicePartnerId, pcl.FinanceMixedId, pcl.HedgeFinanceMixedId\r\nFROM PurchaseContractLOT pcl\r\n	INNER JOIN PurchaseContractItem pci ON pci.PurchaseOrderItemId = pcl.PurchaseOrderItemId\r\n	INNER JOIN ##PurchaseViewerTmp t ON t.LoggedId = pci.PurchaseOrderId\r\n	LEFT OUTER JOIN PurchaseContractLOTInvoice pcli ON pcli.PurchaseContractLOTId = pcl.Id\r\nORDER BY pcl.CompletionDate";
+            this._commandCollection[0].CommandText = "SELECT pcl.Id, pcl.PurchaseOrderItemId, pcl.VoucherNum, pcl.CompletionDate, pcl.Quantity, pcli.BilledQuantity, pcli.InvoiceNr, pcli.InvoiceUnitPrice,\r\n	pcl.UserName, CAST(CASE WHEN pcl.MoveId IS NULL THEN 0 ELSE 1 END AS BIT) AS StockRelated, pcl.FinanciallyClosed, ISNULL(pcl.Inland, 0) AS Inland,\r\n	ISNULL(pcl.Unrelated, 0) AS Unrelated, pcl.Deleted, pcl.PurchaseCompletionId, pcl.PurchaseCompletionItemId, pcl.UserId, pcl.MoveId, pcli.FinancePayableId,\r\n	pcli.InvoicePartnerId, pcl.FinanceMixedId, pcl.HedgeFinanceMixedId\r\nFROM PurchaseContractLOT pcl\r\n	INNER JOIN PurchaseContractItem pci ON pci.PurchaseOrderItemId = pcl.PurchaseOrderItemId\r\n	INNER JOIN #PurchaseViewerTmp t ON t.LoggedId = pci.PurchaseOrderId\r\n	LEFT OUTER JOIN PurchaseContractLOTInvoice pcli ON pcli.PurchaseContractLOTId = pcl.Id\r\nORDER BY pcl.CompletionDate";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -6324,7 +6324,7 @@ namespace Jalsanex.Pelnolix.PurchaseViewerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT ci.CostInvoceId, ci.CostId, ci.PurchaseContractLOTId, ct.CostTypeName, CAST(NULL AS datetime) AS InvoiceDate, ci.VoucherNum, ci.BilledQuantity,\r\n	ci.Name, ci.UnitPrice, ci.InvoicePartnerId, ci.FinancePayableId\r\nFROM CostInvoce ci\r\n	INNER JOIN PurchaseContractLOT pcl ON pcl.Id = ci.PurchaseContractLOTId\r\n	INNER JOIN PurchaseContractItem pci ON pci.PurchaseOrderItemId = pcl.PurchaseOrderItemId\r\n	INNER JOIN ##PurchaseViewerTmp t ON t.LoggedId = pci.PurchaseOrderId\r\n	LEFT OUTER JOIN Cost c ON c.CostId = ci.CostId\r\n	LEFT OUTER JOIN CostType ct ON ct.CollectorId = c.CollectorId";
+            this._commandCollection[0].CommandText = "SELECT ci.CostInvoceId, ci.CostId, ci.PurchaseContractLOTId, ct.CostTypeName, CAST(NULL AS datetime) AS InvoiceDate, ci.VoucherNum, ci.BilledQuantity,\r\n	ci.Name, ci.UnitPrice, ci.InvoicePartnerId, ci.FinancePayableId\r\nFROM CostInvoce ci\r\n	INNER JOIN PurchaseContractLOT pcl ON pcl.Id = ci.PurchaseContractLOTId\r\n	INNER JOIN PurchaseContractItem pci ON pci.PurchaseOrderItemId = pcl.PurchaseOrderItemId\r\n	INNER JOIN #PurchaseViewerTmp t ON t.LoggedId = pci.PurchaseOrderId\r\n	LEFT OUTER JOIN Cost c ON c.CostId = ci.CostId\r\n	LEFT OUTER JOIN CostType ct ON ct.CollectorId = c.CollectorId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -6477,7 +6477,7 @@ namespace Jalsanex.Pelnolix.PurchaseViewerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT c.PurchaseStorageCostId, CASE c.TypeId WHEN 1 THEN N'Carry' ELSE N'Tárolási költség' END AS TypeName, c.StartDate, CASE c.PriceInterval WHEN 1 THEN N'Heti' WHEN 2 THEN N'Kétheti' ELSE N'Havi' END AS IntervalName, c.UnitPrice, c.Description, c.CostReportPerMonth, c.Inland, c.Unrelated,\r\n	c.PurchaseOrderItemId, c.TypeId, c.PriceInterval\r\nFROM PurchaseStorageCost c\r\n	INNER JOIN PurchaseContractItem pci ON pci.PurchaseOrderItemId = c.PurchaseOrderItemId\r\n	INNER JOIN ##PurchaseViewerTmp t ON t.LoggedId = pci.PurchaseOrderId";
+            this._commandCollection[0].CommandText = "SELECT c.PurchaseStorageCostId, CASE c.TypeId WHEN 1 THEN N'Carry' ELSE N'Tárolási költség' END AS TypeName, c.StartDate, CASE c.PriceInterval WHEN 1 THEN N'Heti' WHEN 2 THEN N'Kétheti' ELSE N'Havi' END AS IntervalName, c.UnitPrice, c.Description, c.CostReportPerMonth, c.Inland, c.Unrelated,\r\n	c.PurchaseOrderItemId, c.TypeId, c.PriceInterval\r\nFROM PurchaseStorageCost c\r\n	INNER JOIN PurchaseContractItem pci ON pci.PurchaseOrderItemId = c.PurchaseOrderItemId\r\n	INNER JOIN #PurchaseViewerTmp t ON t.LoggedId = pci.PurchaseOrderId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 // Written from the stock viewer: the inventory per stock, product, hook and LOT, the stock moves that its filter put into
-// ##StockViewerTmp with their issues and costs, the stocks to filter by and the stock cost invoice list.
+// #StockViewerTmp with their issues and costs, the stocks to filter by and the stock cost invoice list.
 
 namespace Jalsanex.Pelnolix {
     
@@ -5282,7 +5282,7 @@ namespace Jalsanex.Pelnolix.StockViewerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT smi.StockMoveInId, smi.StockMoveId, smi.StockId, s.Name AS StockName, smi.TaxYearId, smi.ProductId, smi.ProductName, smi.IdentifierIn,\r\n	smi.HOOKId, smi.Quantity, smi.UnitPrice, smi.Currency, smi.Rate, smi.Deleted, smi.LastUpdate\r\nFROM StockMoveIn smi\r\n	INNER JOIN ##StockViewerTmp t ON t.LoggedId = smi.StockMoveInId\r\n	INNER JOIN Stock s ON s.StockId = smi.StockId";
+            this._commandCollection[0].CommandText = "SELECT smi.StockMoveInId, smi.StockMoveId, smi.StockId, s.Name AS StockName, smi.TaxYearId, smi.ProductId, smi.ProductName, smi.IdentifierIn,\r\n	smi.HOOKId, smi.Quantity, smi.UnitPrice, smi.Currency, smi.Rate, smi.Deleted, smi.LastUpdate\r\nFROM StockMoveIn smi\r\n	INNER JOIN #StockViewerTmp t ON t.LoggedId = smi.StockMoveInId\r\n	INNER JOIN Stock s ON s.StockId = smi.StockId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -5435,7 +5435,7 @@ namespace Jalsanex.Pelnolix.StockViewerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT DISTINCT smo.StockMoveOutQuantityId, smo.StockMoveOutId, smo.StockMoveId, smo.StockId, smo.TaxYearId, smo.ProductId, smo.ProductName,\r\n	smo.Identifier, smo.HOOKId, smo.Quantity, smo.Deleted, smo.LastUpdate\r\nFROM StockMoveOut smo\r\n	INNER JOIN StockMoveIn smi ON smi.StockId = smo.StockId AND smi.ProductId = smo.ProductId AND smi.IdentifierIn = smo.Identifier AND smi.HOOKId = smo.HOOKId\r\n	INNER JOIN ##StockViewerTmp t ON t.LoggedId = smi.StockMoveInId";
+            this._commandCollection[0].CommandText = "SELECT DISTINCT smo.StockMoveOutQuantityId, smo.StockMoveOutId, smo.StockMoveId, smo.StockId, smo.TaxYearId, smo.ProductId, smo.ProductName,\r\n	smo.Identifier, smo.HOOKId, smo.Quantity, smo.Deleted, smo.LastUpdate\r\nFROM StockMoveOut smo\r\n	INNER JOIN StockMoveIn smi ON smi.StockId = smo.StockId AND smi.ProductId = smo.ProductId AND smi.IdentifierIn = smo.Identifier AND smi.HOOKId = smo.HOOKId\r\n	INNER JOIN #StockViewerTmp t ON t.LoggedId = smi.StockMoveInId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -5582,7 +5582,7 @@ namespace Jalsanex.Pelnolix.StockViewerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT c.StockCostId, ct.CostTypeName, c.CollectorId, c.StockMoveInId, c.CalculatedUnitPrice, c.Description\r\nFROM StockCost c\r\n	LEFT OUTER JOIN CostType ct ON ct.CollectorId = c.CollectorId\r\n	INNER JOIN StockMoveIn smi ON smi.StockMoveInId = c.StockMoveInId\r\n	INNER JOIN ##StockViewerTmp t ON t.LoggedId = smi.StockMoveInId";
+            this._commandCollection[0].CommandText = "SELECT c.StockCostId, ct.CostTypeName, c.CollectorId, c.StockMoveInId, c.CalculatedUnitPrice, c.Description\r\nFROM StockCost c\r\n	LEFT OUTER JOIN CostType ct ON ct.CollectorId = c.CollectorId\r\n	INNER JOIN StockMoveIn smi ON smi.StockMoveInId = c.StockMoveInId\r\n	INNER JOIN #StockViewerTmp t ON t.LoggedId = smi.StockMoveInId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -5729,7 +5729,7 @@ namespace Jalsanex.Pelnolix.StockViewerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT c.StockOutCostId, ct.CostTypeName, c.CollectorId, c.StockMoveOutQuantityId, c.CalculatedUnitPrice, c.Description\r\nFROM StockOutCost c\r\n	LEFT OUTER JOIN CostType ct ON ct.CollectorId = c.CollectorId\r\n	WHERE c.StockMoveOutQuantityId IN (SELECT smo.StockMoveOutQuantityId FROM StockMoveOut smo\r\n		INNER JOIN StockMoveIn smi ON smi.StockId = smo.StockId AND smi.ProductId = smo.ProductId AND smi.IdentifierIn = smo.Identifier AND smi.HOOKId = smo.HOOKId\r\n		INNER JOIN ##StockViewerTmp t ON t.LoggedId = smi.StockMoveInId)";
+            this._commandCollection[0].CommandText = "SELECT c.StockOutCostId, ct.CostTypeName, c.CollectorId, c.StockMoveOutQuantityId, c.CalculatedUnitPrice, c.Description\r\nFROM StockOutCost c\r\n	LEFT OUTER JOIN CostType ct ON ct.CollectorId = c.CollectorId\r\n	WHERE c.StockMoveOutQuantityId IN (SELECT smo.StockMoveOutQuantityId FROM StockMoveOut smo\r\n		INNER JOIN StockMoveIn smi ON smi.StockId = smo.StockId AND smi.ProductId = smo.ProductId AND smi.IdentifierIn = smo.Identifier AND smi.HOOKId = smo.HOOKId\r\n		INNER JOIN #StockViewerTmp t ON t.LoggedId = smi.StockMoveInId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -5882,7 +5882,7 @@ namespace Jalsanex.Pelnolix.StockViewerDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT c.StockStorageCostId, CASE c.TypeId WHEN 1 THEN N'Carry' ELSE N'Tárolási költség' END AS TypeName, c.StartDate, CASE c.PriceInterval WHEN 1 THEN N'Heti' WHEN 2 THEN N'Kétheti' ELSE N'Havi' END AS IntervalName, c.UnitPrice, c.Description, c.CostReportPerMonth, c.Inland, c.Unrelated,\r\n	c.StockMoveInId, c.TypeId, c.PriceInterval\r\nFROM StockStorageCost c\r\n	INNER JOIN StockMoveIn smi ON smi.StockMoveInId = c.StockMoveInId\r\n	INNER JOIN ##StockViewerTmp t ON t.LoggedId = smi.StockMoveInId";
+            this._commandCollection[0].CommandText = "SELECT c.StockStorageCostId, CASE c.TypeId WHEN 1 THEN N'Carry' ELSE N'Tárolási költség' END AS TypeName, c.StartDate, CASE c.PriceInterval WHEN 1 THEN N'Heti' WHEN 2 THEN N'Kétheti' ELSE N'Havi' END AS IntervalName, c.UnitPrice, c.Description, c.CostReportPerMonth, c.Inland, c.Unrelated,\r\n	c.StockMoveInId, c.TypeId, c.PriceInterval\r\nFROM StockStorageCost c\r\n	INNER JOIN StockMoveIn smi ON smi.StockMoveInId = c.StockMoveInId\r\n	INNER JOIN #StockViewerTmp t ON t.LoggedId = smi.StockMoveInId";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         

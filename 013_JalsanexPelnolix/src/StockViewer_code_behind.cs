@@ -106,20 +106,24 @@ namespace Jalsanex.Pelnolix
                     // CommandTimeout is in seconds, so 10000 allows about 2 h 47 min before the
                     // command is abandoned.
                     comm.CommandTimeout = 10000;
-                    // The global temp table (##) is visible to every connection and is dropped
-                    // each time before it is rebuilt. It is only kept while the session that
-                    // created it is open. Anything that reads it must therefore run before this
-                    // using block disposes the connection. A parameter equal to '%' switches its
-                    // condition off, so a blank filter matches every row.
+                    // The local temp table (#) is visible only to this connection, so another
+                    // user's refresh cannot drop or refill it, and it is dropped each time before
+                    // it is rebuilt. Anything that reads it must therefore run on this connection
+                    // before this using block disposes it. It is created by a command without
+                    // parameters, because one made inside the parameterized query below (run
+                    // through sp_executesql) would be dropped when that query ends. A parameter
+                    // equal to '%' switches its condition off, so a blank filter matches every row.
                     comm.CommandText = @"
-                                       IF OBJECT_ID('tempdb..##StockViewerTmp') IS NOT NULL
+                                       IF OBJECT_ID('tempdb..#StockViewerTmp') IS NOT NULL
                                         BEGIN
-	                                        DROP TABLE ##StockViewerTmp
+	                                        DROP TABLE #StockViewerTmp
                                         END
-
+                                        CREATE TABLE #StockViewerTmp (LoggedId int)";
+                    comm.ExecuteNonQuery();
+                    comm.CommandText = @"
+                                        INSERT INTO #StockViewerTmp (LoggedId)
                                         SELECT 
 	                                        DISTINCT tmp.Id AS LoggedId
-	                                        INTO ##StockViewerTmp 
                                         FROM  
 	                                        (SELECT StockMoveInId AS Id, ProductName, IdentifierIn AS Identifier, HookId FROM StockMoveIn
 				                                UNION 
@@ -132,11 +136,16 @@ namespace Jalsanex.Pelnolix
                     comm.Parameters.AddWithValue("@Identifier", identifierFilter);
                     comm.Parameters.AddWithValue("@ProductName", productNameFilter);
                     comm.Parameters.AddWithValue("@HookId", hookFilter);
-                    // For SELECT INTO, ExecuteNonQuery returns the number of ids copied into the
+                    // For the INSERT, ExecuteNonQuery returns the number of ids copied into the
                     // temp table. When nothing matched, the fills are skipped and both move tables
                     // stay empty from the Clear calls above.
                     if (comm.ExecuteNonQuery() > 0)
                     {
+                        stockMoveInTableAdapter.Connection = conn;
+                        stockMoveOutTableAdapter.Connection = conn;
+                        stockCostTableAdapter.Connection = conn;
+                        stockStorageCostTableAdapter.Connection = conn;
+                        stockOutCostTableAdapter.Connection = conn;
                         stockMoveInTableAdapter.Fill(stockViewerDataSet.StockMoveIn);
                         // Outgoing moves and the three cost tables are only loaded when at least
                         // one incoming move was found.
