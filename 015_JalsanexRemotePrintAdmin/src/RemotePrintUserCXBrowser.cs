@@ -405,6 +405,10 @@ namespace Jalsanex.RemotePrint.Admin
                         else
                         {
                             mWaitBox.Line = WaitBox.WaitMsgDelete;
+                            cmd.Parameters.Clear();
+                            cmd.CommandText = "DELETE FROM dbo.RemotePrintUser WHERE (Id = @Id)";
+                            cmd.Parameters.AddWithValue("@Id", id);
+                            cmd.ExecuteNonQuery();
                             ret = RecResults.Success;
                         }
 
