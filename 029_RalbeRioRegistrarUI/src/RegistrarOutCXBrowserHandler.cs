@@ -35,6 +35,16 @@ namespace RalbeRio.Registrar.UI
             Settings = new RegistrarOutBrowserSettings();
         }
 
+        // Copies the initial filters the caller set into Settings, which the window applies.
+        private void ApplyFilters()
+        {
+            if (RegistrarFileId != 0) Settings.RegistrarFilter = RegistrarFileId;
+            if (!string.IsNullOrEmpty(SubjectFilter)) Settings.SubjectFilter = SubjectFilter;
+            if (!string.IsNullOrEmpty(ReferFilter)) Settings.ReferFilter = ReferFilter;
+            if (KeyFilter != 0) Settings.KeywordFilter = KeyFilter;
+            if (PartnerFilter != 0) Settings.PartnerFilter = PartnerFilter;
+        }
+
         public void Show()
         {
             Show(null);
@@ -42,6 +52,7 @@ namespace RalbeRio.Registrar.UI
 
         public void Show(IWin32Window owner)
         {
+            ApplyFilters();
             // Modeless window: the selection is never read back, so RegistrarId keeps the caller's
             // value.
             RegistrarOutCXBrowser dlg = new RegistrarOutCXBrowser(Settings) { Id = RegistrarId };
@@ -56,6 +67,7 @@ namespace RalbeRio.Registrar.UI
         public DialogResult ShowDialog(IWin32Window owner)
         {
             DialogResult res = DialogResult.Cancel;
+            ApplyFilters();
             using (var dlg = new RegistrarOutCXBrowser(Settings))
             {
                 dlg.Id = RegistrarId;

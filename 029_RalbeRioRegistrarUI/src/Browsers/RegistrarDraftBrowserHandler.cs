@@ -57,7 +57,8 @@ namespace RalbeRio.Registrar.UI.Browsers
         /// </summary>
         public RegistrarDraftBrowserHandler()
         {
-            // All filters start at zero or empty, and the browser receives only Settings and Id.
+            // All filters start at zero or empty; only the ones a caller sets are copied into
+            // Settings when the browser opens.
             this.Id = 0;
             this.RegistrarFileId = 0;
             this.SubjectFilter = String.Empty;
@@ -66,6 +67,18 @@ namespace RalbeRio.Registrar.UI.Browsers
             this.PartnerFilter = 0;
 
             this.Settings = new RegistrarInBrowserSettings();
+        }
+
+        /// <summary>
+        /// Copies the initial filters the caller set into Settings, which the browser applies.
+        /// </summary>
+        private void ApplyFilters()
+        {
+            if (this.RegistrarFileId != 0) this.Settings.RegistrarFilter = this.RegistrarFileId;
+            if (!String.IsNullOrEmpty(this.SubjectFilter)) this.Settings.SubjectFilter = this.SubjectFilter;
+            if (!String.IsNullOrEmpty(this.ReferFilter)) this.Settings.ReferFilter = this.ReferFilter;
+            if (this.KeyFilter != 0) this.Settings.KeywordFilter = this.KeyFilter;
+            if (this.PartnerFilter != 0) this.Settings.PartnerFilter = this.PartnerFilter;
         }
 
         /// <summary>
@@ -81,6 +94,7 @@ namespace RalbeRio.Registrar.UI.Browsers
         /// </summary>
         public void Show(IWin32Window owner)
         {
+            this.ApplyFilters();
             // The modeless form is not disposed here; it lives on after this method returns.
             RegistrarDraftBrowserCX formCX =
                 new RegistrarDraftBrowserCX(this.Settings);
@@ -107,6 +121,7 @@ namespace RalbeRio.Registrar.UI.Browsers
         {
             // Cancel is what callers get back unless the dialog itself returns something else.
             DialogResult returnValue = DialogResult.Cancel;
+            this.ApplyFilters();
 
             // The using block disposes the modal form once it closes, so Id has to be read back
             // inside it.
