@@ -50,6 +50,16 @@ namespace RalbeRio.Registrar.UI
       Settings = new RegistrarInBrowserSettings();
     }
 
+    // Copies the initial filters the caller set into Settings, which the newer browser applies.
+    private void ApplyFilters()
+    {
+      if (RegistrarFileId != 0) Settings.RegistrarFilter = RegistrarFileId;
+      if (!string.IsNullOrEmpty(SubjectFilter)) Settings.SubjectFilter = SubjectFilter;
+      if (!string.IsNullOrEmpty(ReferFilter)) Settings.ReferFilter = ReferFilter;
+      if (KeyFilter != 0) Settings.KeywordFilter = KeyFilter;
+      if (PartnerFilter != 0) Settings.PartnerFilter = PartnerFilter;
+    }
+
     // *** Functions ***
 
     public void Show()
@@ -72,8 +82,9 @@ namespace RalbeRio.Registrar.UI
       }
       else
       {
-        // The newer browser takes only Id and Settings; the subject, reference, key and partner
-        // filters and the file id are not passed to it.
+        // The newer browser takes only Id and Settings, so the subject, reference, key and partner
+        // filters and the file id reach it through Settings.
+        ApplyFilters();
         var form = new RegistrarDraftCXBrowser(Settings);
         form.Id = Id;
         form.SafeShow(owner);
@@ -118,6 +129,7 @@ namespace RalbeRio.Registrar.UI
       }
       else
       {
+        ApplyFilters();
         using (var form = new RegistrarDraftCXBrowser(Settings))
         {
           form.Id = Id;

@@ -22,7 +22,7 @@ using DevExpress.XtraBars;
 namespace RalbeRio.Registrar
 {
     /// <summary>
-    /// Only Settings and RegistrarId reach the form; the filter properties are never passed to it.
+    /// Only Settings and RegistrarId reach the form; the filter properties are copied into Settings.
     /// </summary>
     public class RegistrarOutCXBrowserHandler
     {
@@ -46,6 +46,16 @@ namespace RalbeRio.Registrar
             Settings = new RegistrarOutCXBrowserSettings();
         }
 
+        // Copies the initial filters the caller set into Settings, which the form applies.
+        private void ApplyFilters()
+        {
+            if (RegistrarFileId != 0) Settings.RegistrarFilter = RegistrarFileId;
+            if (!String.IsNullOrEmpty(SubjectFilter)) Settings.SubjectFilter = SubjectFilter;
+            if (!String.IsNullOrEmpty(ReferFilter)) Settings.ReferFilter = ReferFilter;
+            if (KeyFilter != 0) Settings.KeywordFilter = KeyFilter;
+            if (PartnerFilter != 0) Settings.PartnerFilter = PartnerFilter;
+        }
+
         public void Show()
         {
             Show(null);
@@ -54,6 +64,7 @@ namespace RalbeRio.Registrar
         public void Show(IWin32Window owner)
         {
             CXBaseForm form;
+            ApplyFilters();
             form = new RegistrarOutCXBrowser(Settings);
             ((RegistrarOutCXBrowser)form).Id = RegistrarId;
             // The modeless form is not disposed here, because it stays open after this method
@@ -70,6 +81,7 @@ namespace RalbeRio.Registrar
         {
             DialogResult result = DialogResult.Cancel;
             CXBaseForm form;
+            ApplyFilters();
 
             // The modal form is disposed when this block ends, so its Id has to be read back
             // inside it.

@@ -55,6 +55,15 @@ namespace RalbeRio.Registrar.UI.Browsers {
 			Settings = new RegistrarOutBrowserSettings();
 		}
 
+		// Copies the initial filters the caller set into Settings, which the browser applies.
+		private void ApplyFilters() {
+			if (RegistrarFileId != 0) Settings.RegistrarFilter = RegistrarFileId;
+			if (!string.IsNullOrEmpty(SubjectFilter)) Settings.SubjectFilter = SubjectFilter;
+			if (!string.IsNullOrEmpty(ReferFilter)) Settings.ReferFilter = ReferFilter;
+			if (KeyFilter != 0) Settings.KeywordFilter = KeyFilter;
+			if (PartnerFilter != 0) Settings.PartnerFilter = PartnerFilter;
+		}
+
 
 
 		#endregion
@@ -72,6 +81,7 @@ namespace RalbeRio.Registrar.UI.Browsers {
 		}
 
 		public void Show(IWin32Window owner) {
+			ApplyFilters();
 			// A modeless form is not disposed here and its selection is never copied back to
 			// RegistrarId.
 			RegistrarOutBrowserCX custForm = new RegistrarOutBrowserCX(Settings);
@@ -99,6 +109,7 @@ namespace RalbeRio.Registrar.UI.Browsers {
 		public DialogResult ShowDialog(IWin32Window owner) {
 			// Starts as Cancel so the method returns Cancel if the result is never assigned.
 			DialogResult result = DialogResult.Cancel;
+			ApplyFilters();
 			// The modal form is disposed as soon as it closes, so its Id is read inside the using
 			// block.
 			using (RegistrarOutBrowserCX custForm = new RegistrarOutBrowserCX(Settings)) {
