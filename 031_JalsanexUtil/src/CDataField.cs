@@ -28,8 +28,9 @@ namespace Jalsanex.Util
                     IsNull = true;
                 else
                 {
-                    InternalValue = value;
+                    // Cleared first, so a derived setter can still mark its null sentinel as null.
                     IsNull = false;
+                    InternalValue = value;
                 }
             }
         }

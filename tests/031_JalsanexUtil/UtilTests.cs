@@ -31,6 +31,14 @@ namespace Tests.Util
 			}
 		}
 
+		[Fact]
+		public void DateFieldAssignedTheMinimumDateIsNull()
+		{
+			var field = new CDateTimeField { Value = DateTime.MinValue };
+			Assert.True(field.IsNull);
+			Assert.Equal(string.Empty, field.DisplayText);
+		}
+
 		[Theory]
 		[InlineData(VoucherNumber.Formats.YSN, "2024/SZ-000042")]
 		[InlineData(VoucherNumber.Formats.NSY, "000042/SZ-2024")]
