@@ -89,6 +89,18 @@ namespace Tests.Updater
 		}
 
 		[Fact]
+		public void ArchivingWorksWithoutParameterLogging()
+		{
+			UpdateWorkerClientHttp worker = CreateWorker(archivesCount: 3);
+			worker.LogParameters = false;
+
+			worker.Run(false, false, false);
+
+			Assert.True(worker.Succeeded, Errors);
+			Assert.Equal(2, worker.UpdateCount);
+		}
+
+		[Fact]
 		public void DeleteModeRemovesTheInstalledFile()
 		{
 			File.WriteAllText(Path.Combine(mTarget, "Old.dll"), "old");

@@ -149,20 +149,23 @@ namespace Jalsanex.Updater.Common
 				Logger.WriteInfo(
 					LocalText.CaptionStartup,
 					"Channel: " + mChannel);
+			}
 
-				// The archive directory and its log processor are set up only when LogParameters
-				// is true.
-				if (mArchiveDirectory != null)
-				{
-					if (!CreateDirectoryIfNotExists(null, LocalText.CaptionStartup, mArchiveDirectory))
-						return false;
-				}
+			// The archive directory and its log processor are set up whether or not LogParameters
+			// is true, as archiving and the shutdown's PerformArchive need them.
+			if (mArchiveDirectory != null)
+			{
+				if (!CreateDirectoryIfNotExists(null, LocalText.CaptionStartup, mArchiveDirectory))
+					return false;
+			}
 
-				if (mArchiveLogEntryProcessor != null)
-				{
-					Logger.AddEntryProcessor(mArchiveLogEntryProcessor);
-				}
+			if (mArchiveLogEntryProcessor != null)
+			{
+				Logger.AddEntryProcessor(mArchiveLogEntryProcessor);
+			}
 
+			if (LogParameters)
+			{
 				if (mIISSitesManager != null)
 				{
 					for (int i = 0; i < mIISSitesManager.IISSites.Count; i++)
