@@ -327,9 +327,9 @@ namespace Jalsanex.Armada
                 }
                 else
                 {
-                    // Only the EvesBizBetuSorsz format writes a value in this branch. The header
-                    // row expects a bizonylat column here, so any new format case must also end
-                    // with a single tab.
+                    // Only the EvesBizBetuSorsz format is reformatted in this branch; any other
+                    // format writes bizonylat as it is. The header row expects a bizonylat column
+                    // here, so every case must end with a single tab.
                     switch (taxYear.VoucherFormat)
                     {
                         case VoucherNumber.Formats.YSN:
@@ -347,6 +347,9 @@ namespace Jalsanex.Armada
                                 adat = adat + sorsz + mutato + szam + "\t";
                                 break;
                             }
+                        default:
+                            adat = adat + r.bizonylat.ToString() + "\t";
+                            break;
                             
                     }
                     
@@ -355,7 +358,7 @@ namespace Jalsanex.Armada
                 #endregion
 
                 // kpat is inverted for the target package: 1 becomes 2, 2 becomes 1, and null
-                // becomes 1.
+                // becomes 1. Any other payment mode is left empty.
                 if (!r.IskpatNull())
                 {
                     if (r.kpat == 1)
@@ -365,6 +368,10 @@ namespace Jalsanex.Armada
                     else if (r.kpat == 2)
                     {
                         adat += "1\t";
+                    }
+                    else
+                    {
+                        adat += "\t";
                     }
                 }
                 else
