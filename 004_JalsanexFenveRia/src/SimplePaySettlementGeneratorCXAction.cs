@@ -136,6 +136,9 @@ namespace Jalsanex.FenveRia
                 // Suspends grid refresh while rows are added, and EndUpdate runs in finally even
                 // on failure.
                 this.inputBrowser.BeginUpdate();
+                // The previous import is cleared before reading, so choosing another file
+                // replaces the rows instead of appending to them.
+                this.simplePaySettlementGeneratorDataSet.ImportItem.Clear();
                 // Any extension other than .xlsx goes to the CSV reader.
                 if (Path.GetExtension(fileName).ToUpper().Equals(".XLSX"))
                 {
