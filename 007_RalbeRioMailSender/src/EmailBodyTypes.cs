@@ -30,6 +30,7 @@ namespace RalbeRio.MailSender
           mItems.Add(new CustomComboBoxItem((int)Value.BallanceStatement, LocalText.EmailBodyTypes_BallanceStatement));
           mItems.Add(new CustomComboBoxItem((int)Value.WorksheetOrder, LocalText.EmailBodyTypes_WorksheetOrder));
           mItems.Add(new CustomComboBoxItem((int)Value.InvoiceSending, LocalText.EmailBodyTypes_InvoiceSending));
+          mItems.Add(new CustomComboBoxItem((int)Value.DefaultInterest, LocalText.EmailBodyTypes_DefaultInterest));
         }
         return mItems;
       }
@@ -50,7 +51,7 @@ namespace RalbeRio.MailSender
     /// <summary>
     /// Returns an empty string when no item carries the value's number.
     /// </summary>
-    public static String Name(EmailTypes.Value value)
+    public static String Name(Value value)
     {
       String Name = string.Empty;
       foreach (CustomComboBoxItem item in Names)

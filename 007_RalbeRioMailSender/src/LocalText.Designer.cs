@@ -70,6 +70,15 @@ namespace RalbeRio.MailSender {
         }
         
         /// <summary>
+        ///   Looks up a localized string similar to Default interest.
+        /// </summary>
+        internal static string EmailBodyTypes_DefaultInterest {
+            get {
+                return ResourceManager.GetString("EmailBodyTypes_DefaultInterest", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized string similar to Invoice sending.
         /// </summary>
         internal static string EmailBodyTypes_InvoiceSending {

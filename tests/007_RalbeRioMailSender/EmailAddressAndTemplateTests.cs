@@ -81,5 +81,11 @@ namespace Tests.RalbeRioMailSender
 			Assert.Equal("InvoiceNotification", EmailTemplateUtils.GetTableName(EmailTemplateTypes.Value.InvoiceNotification));
 			Assert.Equal(string.Empty, EmailTemplateUtils.GetTableName(EmailTemplateTypes.Value.NotSet));
 		}
+
+		[Fact]
+		public void TheDefaultInterestBodyTypeIsListedWithItsName()
+		{
+			Assert.Equal("Default interest", EmailBodyTypes.Name(EmailBodyTypes.Value.DefaultInterest));
+		}
 	}
 }
