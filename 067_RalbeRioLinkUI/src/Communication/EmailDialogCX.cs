@@ -68,8 +68,9 @@ namespace RalbeRio.Link.UI.Communication
       {
         AvatarId = emailDataSet.Email[0].AvatarId;
 
-        // The body is not data-bound like the other fields, so the browser gets the HTML directly.
-        emailBodyWebBrowser.DocumentText = emailDataSet.Email[0].Body;
+        // The body is not data-bound like the other fields, so the browser gets the HTML directly,
+        // cleaned of script and other active content first.
+        emailBodyWebBrowser.DocumentText = new Ganss.Xss.HtmlSanitizer().SanitizeDocument(emailDataSet.Email[0].Body);
 
         attachmentsBrowser.LoadAttachments(Id, Connection);
 
