@@ -67,9 +67,9 @@ namespace RalbeRio.MailSender
             // adding to it. The bound editors show their values once this returns.
             emailTableAdapter.Fill( emailDataSet.Email, Id );
 
-            // The body is not data-bound, so it is copied from the first filled row. Id must match
-            // a row, otherwise indexing row 0 throws.
-            emailBodyWebBrowser.DocumentText = emailDataSet.Email[ 0 ].Body;
+            // The body is not data-bound, so it is copied from the first filled row, cleaned of
+            // script and other active content. Id must match a row, otherwise indexing row 0 throws.
+            emailBodyWebBrowser.DocumentText = new Ganss.Xss.HtmlSanitizer().SanitizeDocument( emailDataSet.Email[ 0 ].Body );
         }
 
         /// <summary>

@@ -111,7 +111,8 @@ namespace RalbeRio.MailSender
             doc.designMode = "Off";
             webBrowser.Document.Write(string.Empty);
 
-            webBrowser.DocumentText = aMailRow.Body;            
+            // Script and other active content are removed from the stored body before it is shown.
+            webBrowser.DocumentText = new Ganss.Xss.HtmlSanitizer().SanitizeDocument(aMailRow.Body);            
         }
 
         /// <summary>

@@ -62,7 +62,9 @@ namespace RalbeRio.Notification.UI
 			{
 				AvatarId = emailDataSet.Email[0].AvatarId;
 
-				emailBodyWebBrowser.DocumentText = emailDataSet.Email[0].Body;
+				// The stored body may come from an outside sender, so script and other active
+				// content are removed before the browser shows it.
+				emailBodyWebBrowser.DocumentText = new Ganss.Xss.HtmlSanitizer().SanitizeDocument(emailDataSet.Email[0].Body);
 				attachmentsBrowser.LoadAttachments(Id, Connection);
 
 				mainTabbedControlGroup.SelectedTabPage = emailBodyLayoutControlGroup;
