@@ -28,9 +28,8 @@ namespace Jalsanex.Util
                     IsNull = true;
                 else
                 {
-                    // Cleared first, so a derived setter can still mark its null sentinel as null.
-                    IsNull = false;
                     InternalValue = value;
+                    IsNull = false;
                 }
             }
         }

@@ -119,6 +119,21 @@ namespace Jalsanex.Util
                 IsNull = mValue.Equals(DateTime.MinValue);
             }
         }
+
+        /// <summary>
+        /// The minimum date reads as null also after the base Value setter has cleared IsNull.
+        /// </summary>
+        public override bool IsNull
+        {
+            get
+            {
+                return base.IsNull || mValue.Equals(DateTime.MinValue);
+            }
+            protected set
+            {
+                base.IsNull = value;
+            }
+        }
         
         public override void Parse(string text)
         {
