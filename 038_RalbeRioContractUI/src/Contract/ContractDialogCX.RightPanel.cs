@@ -498,7 +498,7 @@ namespace RalbeRio.Contract.UI.Contract {
             // 
             resources.ApplyResources(this.colProjectIdEdit, "colProjectIdEdit");
             this.colProjectIdEdit.Name = "colProjectIdEdit";
-            this.colProjectIdEdit.ProjectId = 123;
+            this.colProjectIdEdit.ProjectId = 0;
             // 
             // colContractId
             // 
