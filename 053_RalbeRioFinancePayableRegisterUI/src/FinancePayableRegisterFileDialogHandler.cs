@@ -98,9 +98,9 @@ namespace RalbeRio.FinancePayableRegister.UI
 
         private RecResults InvokeDialogPrivate(IWin32Window owner)
         {
-            // Aborted is returned when the dialog closes with any result other than OK or Abort, for
+            // Cancelled is returned when the dialog closes with any result other than OK or Abort, for
             // example Cancel.
-            RecResults results = RecResults.Aborted;
+            RecResults results = RecResults.Cancelled;
             using (FinancePayableRegisterFileDialogCX dialog = new FinancePayableRegisterFileDialogCX(Id))
             {
                 var dialogResult = dialog.SafeShowDialog(owner);
