@@ -15,7 +15,7 @@ namespace Jalsanex.Jalvalix.DeliveryNoteImport
 
         public string InstitutionId { get; private set; }
 
-        public bool FinalizeChecked { private get; set; }
+        public bool FinalizeChecked { private get; set; } = true;
 
         public SqlBinary TimeStamp
         {
@@ -107,8 +107,8 @@ namespace Jalsanex.Jalvalix.DeliveryNoteImport
             var retVal = RecResults.Cancelled;
             using (var dlg = new NorrivioStockRefillCXDialog(this.Id, this.InstitutionId))
             {
-                var res = dlg.SafeShowDialog(owner); // Modal
                 dlg.Finalize = FinalizeChecked;
+                var res = dlg.SafeShowDialog(owner); // Modal
 
                 if (res == DialogResult.OK)
                 {
