@@ -202,7 +202,7 @@ namespace RalbeRio.Link.UI.FileStore
           {
             // New records take their creation time from the server, replacing the local
             // DateTime.Now default set when the dialog loaded.
-            fileStoreDataSet.FileStore[0].CreateDate = ConnectionManager.GetServerTimeStamp(conn, tran);
+            dataset.FileStore[0].CreateDate = ConnectionManager.GetServerTimeStamp(conn, tran);
           }
           else
           {
@@ -236,14 +236,14 @@ namespace RalbeRio.Link.UI.FileStore
           // The adapter update runs after the change log is built, because Update accepts the row
           // changes and the Original values read by AddColumnLog would then equal the Current
           // ones.
-          fileStoreTableAdapter.Update(fileStoreDataSet.FileStore);
+          fileStoreTableAdapter.Update(dataset.FileStore);
 
           // File content is written by a separate statement after the insert, since the new Id is
           // only known once the adapter has inserted the row; both run in the same transaction, so
           // a failed content write also rolls back the insert.
-          if (IsNewRec && fileStoreDataSet.FileStore.Count > 0)
+          if (IsNewRec && dataset.FileStore.Count > 0)
           {
-            var id = (int)fileStoreDataSet.FileStore.Rows[0][fileStoreDataSet.FileStore.IdColumn];
+            var id = (int)dataset.FileStore.Rows[0][dataset.FileStore.IdColumn];
             command.Parameters.Clear();
             command.CommandText = "UPDATE dbo.FileStore SET FileContent = @FileContent WHERE (Id = @Id)";
             command.Parameters.AddWithValue("@Id", id);
