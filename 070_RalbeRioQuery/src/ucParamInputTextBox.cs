@@ -303,13 +303,13 @@ namespace RalbeRio.Query
                 switch (vKC)
                 {
                     case VirtualKeyCode.VKC_CLEAR:
-                        this.Text = String.Empty;
+                        valueTextBox.Text = String.Empty;
                         break;
                     case VirtualKeyCode.VKC_TOUPPER:
-                        this.Text = this.Text.ToLower();
+                        valueTextBox.Text = valueTextBox.Text.ToUpper();
                         break;
                     case VirtualKeyCode.VKC_TOLOWER:
-                        this.Text = this.Text.ToUpper();
+                        valueTextBox.Text = valueTextBox.Text.ToLower();
                         break;
                     case VirtualKeyCode.VKC_LOOKUP:
                         if (IsDbValue()) 

@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
+using System.Windows.Forms;
+using Jalsanex.Profile;
 using RalbeRio.Query;
 using Xunit;
 
@@ -72,6 +74,20 @@ namespace Tests.Query
 				input.Enabled = false;
 				Assert.Equal("NULL", input.Value);
 				Assert.Equal("NULL", told);
+			}
+		}
+
+		[Fact]
+		public void TextBoxInput_CaseKeys_TurnTheValueToTheirCase()
+		{
+			using (ucParamInputTextBox input = new ucParamInputTextBox())
+			{
+				MethodInfo keyDown = typeof(ucParamInputTextBox).GetMethod("valueTextBox_KeyDown", BindingFlags.NonPublic | BindingFlags.Instance);
+				input.LoadData("Abc");
+				keyDown.Invoke(input, new object[] { input, new KeyEventArgs(VirtualKeyMap.GetKey(VirtualKeyCode.VKC_TOUPPER)) });
+				Assert.Equal("ABC", input.Value);
+				keyDown.Invoke(input, new object[] { input, new KeyEventArgs(VirtualKeyMap.GetKey(VirtualKeyCode.VKC_TOLOWER)) });
+				Assert.Equal("abc", input.Value);
 			}
 		}
 	}
