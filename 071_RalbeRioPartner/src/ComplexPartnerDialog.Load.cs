@@ -489,15 +489,14 @@ namespace RalbeRio.Partner
 			{
 				countryTableAdapter.Fill(complexPartnerDataSet.Country);
 
-				// Only the first non-null saved value is put back, in the order real, post, seat
-				// real, seat post. The other combos keep whatever the refill left in them.
+				// Each non-null saved value is put back into its own combo after the refill.
 				if (SelectedRealValue != null)
 					realCountryIdComboBox.SelectedValue = SelectedRealValue;
-				else if (SelectedPostValue != null)
+				if (SelectedPostValue != null)
 					postCountryIdComboBox.SelectedValue = SelectedPostValue;
-				else if (SelectedSeatRealValue != null)
+				if (SelectedSeatRealValue != null)
 					seatRealCountryIdComboBox.SelectedValue = SelectedSeatRealValue;
-        else if (SelectedSeatPostValue != null)
+				if (SelectedSeatPostValue != null)
 					seatPostCountryIdComboBox.SelectedValue = SelectedSeatPostValue;
 
 				// The combo that opened the browser always gets the country id returned by the
