@@ -205,8 +205,8 @@ namespace WelnoLix.UI.Bank
 		}
 
 		/// <summary>
-		/// Result values: Abort when plugins fail to load or the dialog aborts; Cancel after a
-		/// modal OK, with the saved values copied back; otherwise Update. A non-modal dialog always
+		/// Result values: Abort when plugins fail to load or the dialog aborts; Update after a
+		/// modal OK, with the saved values copied back; otherwise Cancel. A non-modal dialog always
 		/// returns Update.
 		/// </summary>
 		private RecResults InvokeDialog(IWin32Window owner, bool modal, int startupTransactionId = 0, int startupItemId = 0, bool accountExistenceCheck = false)
@@ -215,7 +215,7 @@ namespace WelnoLix.UI.Bank
 			{
 				return RecResults.Aborted;
 			}
-			RecResults rtnState = RecResults.Success;
+			RecResults rtnState = modal ? RecResults.Cancelled : RecResults.Success;
 			if (UseObsoleteDialog)
 			{
 				// Id > 0 opens an existing statement; otherwise a new one is created in FileId.
@@ -233,7 +233,7 @@ namespace WelnoLix.UI.Bank
 								FileId = dlg.FileId;
 								AvatarId = dlg.AvatarId;
 								TimeStamp = dlg.TimeStamp;
-								rtnState = RecResults.Cancelled;
+								rtnState = RecResults.Success;
 								break;
 							case DialogResult.Abort:
 								rtnState = RecResults.Aborted;
@@ -262,7 +262,7 @@ namespace WelnoLix.UI.Bank
 							FileId = dlgCX.FileId;
 							AvatarId = dlgCX.AvatarId;
 							TimeStamp = dlgCX.TimeStamp;
-							rtnState = RecResults.Cancelled;
+							rtnState = RecResults.Success;
 							break;
 						case DialogResult.Abort:
 							rtnState = RecResults.Aborted;
