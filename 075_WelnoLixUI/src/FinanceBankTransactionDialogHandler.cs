@@ -41,11 +41,13 @@ namespace WelnoLix.UI
       {
         mAvatarId = value;
         // The avatar is resolved to a transaction id only when no transaction id is set yet. An
-        // avatar from any other table type clears FinanceBankFileId and the stored avatar id to 0.
+        // avatar from any other table type clears the transaction id, FinanceBankFileId and the
+        // stored avatar id to 0.
         if (FinanceBankTransactionId == 0) {
           int assemblyID = 0;
           FinanceBankTransactionId = RalbeRio.Data.Avatar.GetTableIdByAvatarId(mAvatarId, out assemblyID);
           if (TableType.FinanceBankTransaction != (TableType)assemblyID) {
+            FinanceBankTransactionId = 0;
             FinanceBankFileId = 0;
             mAvatarId = 0;
           }
