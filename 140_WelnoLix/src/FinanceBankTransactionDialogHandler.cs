@@ -40,10 +40,11 @@ namespace WelnoLix
                     int tp = 0;
                     FinanceBankTransactionId = Avatar.GetTableIdByAvatarId(mAvatarId, out tp);
 
-                    // An avatar that points at any other table type clears both the file id and
-                    // the stored avatar id.
+                    // An avatar that points at any other table type clears the transaction id, the
+                    // file id and the stored avatar id.
                     if ((int)TableType.FinanceBankTransaction != tp)
                     {
+                        FinanceBankTransactionId = 0;
                         FinanceBankFileId = 0;
                         mAvatarId = 0;
                     }
