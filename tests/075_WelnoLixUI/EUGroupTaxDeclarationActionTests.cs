@@ -60,5 +60,30 @@ namespace Tests.WelnoLixUI
 				Assert.False(item.HasErrors);
 			}
 		}
+
+		[Fact]
+		public void A_year_on_the_26A60_form_can_be_exported()
+		{
+			if ((ClientProfile.UILanguageId ?? "").Length < 2) ClientProfile.UILanguageId = "en-US";
+			var settings = new EUTaxDeclarationSettings { TaxYear = 3, Schedule = 7 };
+			settings.Info.GenerateFileName = false;
+			settings.Info.FileName = "declaration.xml";
+			Type type = Type.GetType("WelnoLix.UI.GroupTax.EUGroupTaxDeclarationActionCX, WelnoLix.UI", true);
+			using (Form form = (Form)Activator.CreateInstance(type, Any, null, new object[] { settings }, null))
+			{
+				var data = (EUGroupTaxDeclarationActionDataSet)type.GetField("taxDeclarationActionDataSet", Any).GetValue(form);
+				data.EnforceConstraints = false;
+				// Form id 15 is the 26A60 declaration.
+				data.TaxYear.AddTaxYearRow(3, "2026", 2026, 0, 15);
+				data.EUDeclarationSchedule.AddEUDeclarationScheduleRow(7, 3, "2026/03", new DateTime(2026, 3, 1), new DateTime(2026, 3, 31), new DateTime(2026, 4, 20));
+				var item = data.DeclarationItem.AddDeclarationItemRow(1, "DE12345678", "Partner GmbH", 0, 100m);
+				var firmData = (FirmData)FormatterServices.GetUninitializedObject(typeof(FirmData));
+				typeof(FirmData).GetField("<IsLoaded>k__BackingField", Any).SetValue(firmData, true);
+				type.GetField("mFirmData", Any).SetValue(form, firmData);
+
+				Call(form, "OnValidate");
+				Assert.False(item.HasErrors);
+			}
+		}
 	}
 }

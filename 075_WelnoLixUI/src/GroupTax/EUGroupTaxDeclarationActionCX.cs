@@ -329,6 +329,7 @@ namespace WelnoLix.UI.GroupTax
 				case 12: validCountryCode = new ValidCountryCode23A60(); break;
 				case 13: validCountryCode = new ValidCountryCode24A60(); break;
 				case 14: validCountryCode = new ValidCountryCode25A60(); break;
+				case 15: validCountryCode = new ValidCountryCode26A60(); break;
 				default: throw new InvalidValueException(LocalText.MsgWarNoReturnForm);
 			}
 
