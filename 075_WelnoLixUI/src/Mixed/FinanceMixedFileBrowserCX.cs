@@ -265,7 +265,7 @@ namespace WelnoLix.UI.Mixed
                 // either count above zero aborts through DeleteNotallowedExeption and the
                 // rollback.
                 string strSql = @"SELECT Id, timestamp, (SELECT count(FinanceMixedFileId) FROM [dbo].[FinanceMixed] WHERE ([FinanceMixedFileId] = @FinanceMixedFileId)) as recordcount,  
-					(SELECT COUNT(*) FROM (SELECT FinanceMixedFileId FROM financereceivablefile WHERE FinanceMixedFileId = @FinanceMixedFileId UNION SELECT FinanceMixedFileId FROM financereceivablefile WHERE FinanceMixedFileId = @FinanceMixedFileId) as tmp) as fileusecount
+					(SELECT COUNT(*) FROM (SELECT FinanceMixedFileId FROM financereceivablefile WHERE FinanceMixedFileId = @FinanceMixedFileId UNION SELECT FinanceMixedFileId FROM financepayablefile WHERE FinanceMixedFileId = @FinanceMixedFileId) as tmp) as fileusecount
 					FROM FinanceMixedFile WHERE (Id = @FinanceMixedFileId)";
                 // The delete runs against the avatar id, not the file id, and first clears the
                 // avatar's relations of type 20 in both directions.
