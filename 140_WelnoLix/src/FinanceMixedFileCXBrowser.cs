@@ -259,7 +259,7 @@ namespace WelnoLix
 
 				const string SQLConcurrency = "SELECT Id, timestamp, (SELECT count(FinanceMixedFileId) FROM [dbo].[FinanceMixed] WHERE ([FinanceMixedFileId] = @FinanceMixedFileId)) as recordcount, " +
 					"(SELECT COUNT(*) FROM (SELECT FinanceMixedFileId FROM financereceivablefile WHERE FinanceMixedFileId = @FinanceMixedFileId " +
-					"UNION SELECT FinanceMixedFileId FROM financereceivablefile WHERE FinanceMixedFileId = @FinanceMixedFileId) as tmp) as fileusecount " +
+					"UNION SELECT FinanceMixedFileId FROM financepayablefile WHERE FinanceMixedFileId = @FinanceMixedFileId) as tmp) as fileusecount " +
 					"FROM FinanceMixedFile WHERE (Id = @FinanceMixedFileId)";
 				const string SQLCommand = "DELETE FROM AvatarRelation " +
 				                          "WHERE (FromAvatarId = @AvatarId OR ToAvatarId = @AvatarId) AND TypeId = 20;\r\n" +
