@@ -712,6 +712,7 @@ namespace WelnoLix.UI.Mixed
                     return;
                 }
                 int counter = 0;
+                RecResults result = RecResults.Initial;
                 foreach (DataGridViewRow dgvr in Browser.Rows)
                 {
                     if (waitBox.Aborted)
@@ -726,10 +727,9 @@ namespace WelnoLix.UI.Mixed
                         // Perform throws if a row is missing from the local table, because it then
                         // indexes Rows[-1]. Any exception lands in one of the catch blocks below
                         // and rolls back every row processed so far.
-                        RecResults result = this.Perform((int)dgvr.Cells[idColumn.Index].Value, (int)dgvr.Cells[avatarIdColumn.Index].Value, transaction);
-                        // A Lost or Modified result stops the loop without aborting the wait box.
-                        // Rows handled before the stop are still committed below, and the rows
-                        // after it are skipped.
+                        result = this.Perform((int)dgvr.Cells[idColumn.Index].Value, (int)dgvr.Cells[avatarIdColumn.Index].Value, transaction);
+                        // A Lost or Modified result stops the loop without aborting the wait box,
+                        // and the whole batch is then rolled back below.
                         if (result != RecResults.Success)
                         {
                             break;
@@ -740,9 +740,8 @@ namespace WelnoLix.UI.Mixed
                         }
                     }
                 }
-                // Only a user abort rolls back here. An early break from Lost or Modified still
-                // reaches Commit.
-                if (!waitBox.Aborted)
+                // A user abort or an early break from Lost or Modified rolls back every row.
+                if (!waitBox.Aborted && result == RecResults.Success)
                 {
                     transaction.Commit();
                     waitBox.Stop();
@@ -751,6 +750,11 @@ namespace WelnoLix.UI.Mixed
                 else
                 {
                     transaction.Rollback();
+                    if (!waitBox.Aborted)
+                    {
+                        waitBox.Stop();
+                        ShowRecDetailResult(result);
+                    }
                 }
             }
             catch (SqlException ex)
