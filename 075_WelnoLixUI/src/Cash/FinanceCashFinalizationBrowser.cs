@@ -697,6 +697,7 @@ namespace WelnoLix.UI.Cash
                     return;
                 }
                 int currentCount = 0;
+                RecResults result = RecResults.Initial;
 
                 foreach (DataGridViewRow dataGridViewRow in Browser.Rows)
                 {
@@ -709,10 +710,9 @@ namespace WelnoLix.UI.Cash
                         currentCount++;
                         Thread.Sleep(3);
                         // Processing stops at the first row whose result is not Saved, including
-                        // Called for an id of 0. Work already done on earlier rows stays in the
-                        // transaction.
-                        if (Perform((int)dataGridViewRow.Cells[idColumn.Index].Value, (int) dataGridViewRow.Cells[avatarIdColumn.Index].Value, Connection, transaction) !=
-                            RecResults.Success)
+                        // Called for an id of 0. The whole batch is then rolled back below.
+                        result = Perform((int)dataGridViewRow.Cells[idColumn.Index].Value, (int) dataGridViewRow.Cells[avatarIdColumn.Index].Value, Connection, transaction);
+                        if (result != RecResults.Success)
                         {
                             break;
                         }
@@ -725,9 +725,9 @@ namespace WelnoLix.UI.Cash
 
                 #endregion
 
-                // Commit happens only when the user did not abort. The success message is shown
-                // only after the commit.
-                if (waitBox.Aborted == false)
+                // Commit happens only when the user did not abort and every ticked row succeeded.
+                // The success message is shown only after the commit.
+                if (waitBox.Aborted == false && result == RecResults.Success)
                 {
                     transaction.Commit();
                     waitBox.Stop();
@@ -736,6 +736,11 @@ namespace WelnoLix.UI.Cash
                 else
                 {
                     transaction.Rollback();
+                    if (waitBox.Aborted == false)
+                    {
+                        waitBox.Stop();
+                        ShowRecDetailResult(result);
+                    }
                 }
             }
             catch (SqlException ex)

@@ -548,6 +548,7 @@ namespace WelnoLix.UI.Receivable
                 }
 
                 int readyCount = 0;
+                RecResults result = RecResults.Initial;
                 foreach (DataGridViewRow dataGridViewRow in Browser.Rows)
                 {
                     // Checked before each row so an abort stops at a row boundary; the transaction
@@ -560,10 +561,9 @@ namespace WelnoLix.UI.Receivable
                         // A short pause per row gives the wait box thread a chance to repaint and
                         // to register an abort.
                         Thread.Sleep(3);
-                        RecResults result = Perform((int)dataGridViewRow.Cells[idColumn.Index].Value, (int)dataGridViewRow.Cells[avatarIdColumn.Index].Value, transaction);
+                        result = Perform((int)dataGridViewRow.Cells[idColumn.Index].Value, (int)dataGridViewRow.Cells[avatarIdColumn.Index].Value, transaction);
                         // The first row that is missing, changed by someone else or otherwise not
-                        // processed ends the loop; the rows before it are still committed unless
-                        // the user aborted.
+                        // processed ends the loop; the whole batch is then rolled back below.
                         if (result != RecResults.Changed)
                         {
                             break;
@@ -571,7 +571,7 @@ namespace WelnoLix.UI.Receivable
                         waitBox.Line = string.Format("{0} / {1}", readyCount, todoCount);
                     }
                 }
-                if (!waitBox.Aborted)
+                if (!waitBox.Aborted && result == RecResults.Changed)
                 {
                     transaction.Commit();
                     waitBox.Stop();
@@ -580,6 +580,11 @@ namespace WelnoLix.UI.Receivable
                 else
                 {
                     transaction.Rollback();
+                    if (!waitBox.Aborted)
+                    {
+                        waitBox.Stop();
+                        ShowRecDetailResult(result);
+                    }
                 }
             }
             catch (SqlException exception)
