@@ -116,7 +116,7 @@ namespace WelnoLix.UI.Mixed {
         // NINCS találat - semmi
       } else if (financeMixedFileBindingSource.Count == 1) {
         // Csak 1 van, ezt választjuk
-        financeMixedFileFilterLookUpEdit.EditValue = 0;
+        financeMixedFileFilterLookUpEdit.EditValue = financeMixedReverseActionDataSet.FinanceMixedFile[0].Id;
       } else {
         // Ezt az állományt kiválasztjuk
         financeMixedFileFilterLookUpEdit.EditValue = fileId;
