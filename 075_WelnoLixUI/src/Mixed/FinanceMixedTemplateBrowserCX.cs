@@ -181,13 +181,13 @@ namespace WelnoLix.UI.Mixed
 			financeMixedFileTableAdapter.Fill(financeMixedTemplateBrowserDataSet.FinanceMixedFile, TaxYearFilter, ContoUser.Id);
 			int count = financeMixedFileBindingSource.Count;
 
-			// With no files the selection is left as it is. With exactly one file the value is set
-			// to 0; otherwise the requested file is kept.
+			// With no files the selection is left as it is. With exactly one file that file is
+			// chosen; otherwise the requested file is kept.
 			if (count == 0)
 			{ }
 			else if (count == 1)
 			{
-				financeMixedFileFilterCombo.EditValue = 0;
+				financeMixedFileFilterCombo.EditValue = financeMixedTemplateBrowserDataSet.FinanceMixedFile[0].Id;
 			}
 			else
 			{
