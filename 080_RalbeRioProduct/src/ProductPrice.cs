@@ -174,13 +174,14 @@ namespace RalbeRio.Product {
 			// Needs at least one Product row, whose AvatarId keys the log entry.
 			ChangeLog.StoreRecordChangeLog(logField, (Int32)productDataSet.Product.Rows[0]["AvatarId"], ContoUser.Id, Connection, Transaction);
 
-			// Per table, modified rows go before added ones, and Product comes last.
+			// Per table, modified rows go before added ones, and Product comes first, so a new
+			// product exists, and its Id is cascaded to the price rows, before they are inserted.
+			productTableAdapter.Update(productDataSet.Product.Select(null, null, System.Data.DataViewRowState.ModifiedCurrent));
+			productTableAdapter.Update(productDataSet.Product.Select(null, null, System.Data.DataViewRowState.Added));
 			productPriceTableAdapter.Update(productDataSet.ProductPrice.Select(null, null, System.Data.DataViewRowState.ModifiedCurrent));
 			productPriceTableAdapter.Update(productDataSet.ProductPrice.Select(null, null, System.Data.DataViewRowState.Added));
 			specialPriceTableAdapter.Update(productDataSet.SpecialPrice.Select(null, null, System.Data.DataViewRowState.ModifiedCurrent));
 			specialPriceTableAdapter.Update(productDataSet.SpecialPrice.Select(null, null, System.Data.DataViewRowState.Added));
-			productTableAdapter.Update(productDataSet.Product.Select(null, null, System.Data.DataViewRowState.ModifiedCurrent));
-			productTableAdapter.Update(productDataSet.Product.Select(null, null, System.Data.DataViewRowState.Added));
 
 			// Clears any row state the updates left pending, so a later save sends only newer
 			// edits.

@@ -187,9 +187,9 @@ namespace RalbeRio.Product.Price
         }
 
         /// <summary>
-        /// Writes deletes first, children before the product, and then updates and inserts. This
-        /// keeps deleted price rows from blocking a product delete and keeps changed keys from
-        /// clashing with rows that have not been removed yet.
+        /// Writes deletes first, children before the product, and then updates and inserts, the
+        /// product before its children. This keeps deleted price rows from blocking a product delete
+        /// and keeps changed keys from clashing with rows that have not been removed yet.
         /// </summary>
         private void Store(string additionChangeLog)
         {
@@ -220,14 +220,14 @@ namespace RalbeRio.Product.Price
             ChangeLog.StoreRecordChangeLog(changeLog, (int)productDataSet.Product.Rows[0]["AvatarId"],
                 ContoUser.Id, base.Connection, base.Transaction);
 
+            productTableAdapter.Update(productDataSet.Product.Select(null, null, DataViewRowState.ModifiedCurrent));
+            productTableAdapter.Update(productDataSet.Product.Select(null, null, DataViewRowState.Added));
+
             productPriceTableAdapter.Update(productDataSet.ProductPrice.Select(null, null, DataViewRowState.ModifiedCurrent));
             productPriceTableAdapter.Update(productDataSet.ProductPrice.Select(null, null, DataViewRowState.Added));
 
             specialPriceTableAdapter.Update(productDataSet.SpecialPrice.Select(null, null, DataViewRowState.ModifiedCurrent));
             specialPriceTableAdapter.Update(productDataSet.SpecialPrice.Select(null, null, DataViewRowState.Added));
-
-            productTableAdapter.Update(productDataSet.Product.Select(null, null, DataViewRowState.ModifiedCurrent));
-            productTableAdapter.Update(productDataSet.Product.Select(null, null, DataViewRowState.Added));
 
             // Marks every row unchanged, so a second Save writes nothing and logs no changes until
             // rows are edited again.
