@@ -73,7 +73,7 @@ namespace RalbeRio.EIS
         /// </summary>
         /// <param name="value">Valor</param>
         /// <returns>Nome</returns>
-        public static string Name(Jalsanex.Util.LockStates.Value value)
+        public static string Name(Value value)
         {
             string result = string.Empty;
 

@@ -49,6 +49,12 @@ namespace Tests.RalbeRioEIS
         }
 
         [Fact]
+        public void IntervalNameIsLookedUpByTheIntervalValue()
+        {
+            Assert.Equal(LocalText.Interval_Month, CashForecastIntervalGroups.Name(CashForecastIntervalGroups.Value.Month));
+        }
+
+        [Fact]
         public void CollectorPaneKeepsTheSelectionAndQueriesNothingBeforeItsLoad()
         {
             using (var pane = new CollectorOccurenceX())
