@@ -25,7 +25,7 @@ namespace Jalsanex.Eldavo
 
         protected override void DoPerform()
         {
-            // Demands already of the Provisional type get no voucher number. The branch below ends
+            // Demands already of the Finalized type get no voucher number. The branch below ends
             // by setting that type, so running this again does not use up another number.
             switch ((ProductionReportTypes.Value)ProductionDemandRow.TypeId)
             {

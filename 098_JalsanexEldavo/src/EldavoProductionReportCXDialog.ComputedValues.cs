@@ -32,9 +32,8 @@ namespace Jalsanex.Eldavo {
 				ProductionDemandStates.Value stateId = ProductionDemandStates.Value.Completed;
 				
 				foreach (EldavoProductionDemandDataSet.EldavoProductionDemandProductRow demandProduct in demand.ProductionDemandDataSet.EldavoProductionDemandProduct) {
-					// The match is searched in the same EldavoProductionDemandProduct table that
-					// is being iterated, with the same ProductId.
-					if (demand.ProductionDemandDataSet.EldavoProductionDemandProduct.FirstOrDefault(p => p.ProductId == demandProduct.ProductId && p.Quantity >= demandProduct.Quantity) == null) {
+					// The match is searched in this report's product lines, with the same ProductId.
+					if (workDataSet.EldavoProductionReportProduct.FirstOrDefault(p => p.ProductId == demandProduct.ProductId && p.Quantity >= demandProduct.Quantity) == null) {
 						stateId = ProductionDemandStates.Value.Live;
 						break;
 					}
