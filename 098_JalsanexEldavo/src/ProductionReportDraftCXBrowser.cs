@@ -717,9 +717,9 @@ namespace Jalsanex.Eldavo {
             SqlConnection pluginSqlConnection = PluginParamManager.CreatePluginSqlConnection();
             using (new LocalOpen(connection)) {
                 using (new LocalOpen(pluginSqlConnection)) {
-                    // Two transactions on two connections are opened here, and only the main one
-                    // is committed or rolled back below. Whatever is written through the plugin
-                    // connection is not covered by the main commit or rollback.
+                    // Two transactions on two connections are opened here; the main one is
+                    // committed first, then the plugin one. On failure the main one is rolled back
+                    // while it is still open, and closing the plugin connection rolls back its own.
                     SqlTransaction transaction = connection.BeginTransaction();
                     SqlTransaction pluginSqlTransaction = pluginSqlConnection.BeginTransaction();
                     try {
@@ -765,11 +765,9 @@ namespace Jalsanex.Eldavo {
                                 // as one demand product fails the quantity test below.
                                 ProductionDemandStates.Value productionDemandState = ProductionDemandStates.Value.Completed;
                                 foreach (EldavoProductionDemandDataSet.EldavoProductionDemandProductRow demandProduct in productionDemand.ProductionDemandDataSet.EldavoProductionDemandProduct) {
-                                    // The lookup searches the same demand product list, so for
-                                    // each product it finds at least itself (Quantity >= its own
-                                    // Quantity). The state therefore stays Fulfilled unless
-                                    // Quantity is null or NaN-like in that row.
-                                    if (productionDemand.ProductionDemandDataSet.EldavoProductionDemandProduct.FirstOrDefault(p =>
+                                    // The lookup searches this report's product lines for the
+                                    // same product with at least the demanded quantity.
+                                    if (productionReport.EldavoProductionReportDataSet.EldavoProductionReportProduct.FirstOrDefault(p =>
                                         p.ProductId == demandProduct.ProductId
                                         && p.Quantity >= demandProduct.Quantity)
                                     == null) {
@@ -785,6 +783,7 @@ namespace Jalsanex.Eldavo {
                         // A stale or changed result is also committed. Nothing was written in
                         // those branches, so the commit only ends the transaction.
                         transaction.Commit();
+                        pluginSqlTransaction.Commit();
                         productionReport = null;
                         // Saved is set only when no earlier branch chose a result. A stale or
                         // changed result is kept as it is.
@@ -796,7 +795,8 @@ namespace Jalsanex.Eldavo {
                         // Any exception from finalizing, posting stock or saving the demand lands
                         // here. Its message is added to the warnings shown to the user instead of
                         // being rethrown.
-                        transaction.Rollback();
+                        if (transaction.Connection != null)
+                            transaction.Rollback();
                         result = RecResults.Aborted;
                         warnings.AppendLine(ex.Message);
                     }
