@@ -141,7 +141,6 @@ namespace Jalsanex.Import
                         // import.
                         assetRow.RemainPercent = (assetRow.RemainValue * 100) / assetRow.BuyingPrice;
                     }
-                    if (!dr.IsPowerValueNull()) assetRow.RemainValue = dr.PowerValue;
                     if (!dr.IsPowerSumValueNull()) assetRow.AmortPower = dr.PowerSumValue;
 
                     assetRow.AccountBrutto = dr.InvestingValue;
