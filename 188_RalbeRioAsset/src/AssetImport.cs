@@ -165,11 +165,6 @@ namespace RalbeRio.Asset
                            row.RemainPercent = row.RemainValue * 100 / row.BuyingPrice;
                         }
 
-                        // This runs after the rest value steps, so a given PowerValue overwrites
-                        // any RemainValue set above.
-                        if(!r.IsPowerValueNull())
-                            row.RemainValue = r.PowerValue;
-
                         if(!r.IsPowerSumValueNull())
                             row.AmortPower = r.PowerSumValue;
 
