@@ -263,9 +263,6 @@ namespace Jalsanex.Import.szamlazz_hu {
         }
 
         private void fileOpenButton_Click(object sender, EventArgs e) {
-            // A fresh reader is created before every attempt, so rows from a file opened earlier
-            // are never mixed in.
-            mExcelReader = new ExcelReader();
             if (!string.IsNullOrEmpty(filePathEdit.Text) && System.IO.File.Exists(filePathEdit.Text)) {
                 xtraOpenFileDialog.InitialDirectory = System.IO.Path.GetDirectoryName(filePathEdit.Text);
             } else {
@@ -275,6 +272,9 @@ namespace Jalsanex.Import.szamlazz_hu {
             if (xtraOpenFileDialog.ShowDialog() == DialogResult.OK) {
                 string fileName = xtraOpenFileDialog.FileName;
 
+                // A fresh reader is created for every chosen file, so rows from a file opened
+                // earlier are never mixed in; a cancelled dialog keeps the loaded file.
+                mExcelReader = new ExcelReader();
                 string errorText;
                 mExcelReader.ReadExcelFile(fileName, out errorText);
 
