@@ -165,6 +165,8 @@ namespace RalbeRio.Data.UI.Webhook
                 this.webhookSubscriptionTableAdapter.Update(dataSet.WebhookSubscription);
 
                 transaction.Commit();
+                // The insert's select gave a new record its key, which the browser focuses.
+                this.Id = currRow.Id;
             }
             finally
             {
