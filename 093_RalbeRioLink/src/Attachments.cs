@@ -300,6 +300,7 @@ namespace RalbeRio.Link
                     {
                         SaveAttachments(mFromAvatarId, mConnection, transaction);
                         transaction.Commit();
+                        CommitSave();
                     }
                     catch (Exception exception)
                     {
