@@ -10,7 +10,8 @@ namespace Tests.WelnoLixUI
 {
 	/// <summary>
 	/// 075 payable screens: the voucher dialog's dated rate table (FillItemRateTable, run by ApplyRestrictions on load and
-	/// again after an import) and the browser's refresh of one voucher's detail rows (DeleteChild before RefillChild).
+	/// again after an import) and its per-line rate recalculation (UpdateItemTaxationFields), and the browser's refresh of
+	/// one voucher's detail rows (DeleteChild before RefillChild).
 	/// </summary>
 	public class FinancePayableTests
 	{
@@ -37,6 +38,35 @@ namespace Tests.WelnoLixUI
 
 			FinancePayableDataSet.ItemRateRow rate = Assert.Single(data.ItemRate);
 			Assert.Equal(("HUF", "EUR", 390m), (rate.FromCurrencyId, rate.ToCurrencyId, rate.CurrencyRate));
+		}
+
+		[Fact]
+		public void ARateEnteredForTheInvoiceDateServesTheLinesWithoutADate()
+		{
+			var data = new FinancePayableDataSet();
+			var file = (FinancePayableDataSet.FinancePayableFileRow)AddRow(data.FinancePayableFile, ("Id", 3), ("CurrencyId", "HUF"), ("TaxCurrencyId", "HUF"));
+			var payable = (FinancePayableDataSet.FinancePayableRow)AddRow(data.FinancePayable, ("Id", 5), ("FinancePayableFileId", 3), ("CurrencyId", "EUR"),
+				("CompletionDate", new DateTime(2026, 3, 10)));
+			// 100 EUR on a line with no completion date of its own, and 400 entered for the invoice's completion date.
+			AddRow(data.FinancePayableItem, ("Id", 11), ("FinancePayableId", 5), ("ItemTypeId", 0), ("Amount", 100m), ("Tax", 0m));
+			data.ItemRate.AddItemRateRow(new DateTime(2026, 3, 10), "HUF", "EUR", 400m, 400m);
+
+			var dialog = FormatterServices.GetUninitializedObject(Ui.GetType("WelnoLix.UI.Payable.FinancePayableDialog", true));
+			// The grids, binding sources and rate editors the recalculation pauses and writes to.
+			foreach (string part in new[] { "itemGrid", "itemRateGrid", "financeItemCollectorBindingSource", "financePayableItemBindingSource",
+				"itemRateBindingSource", "currentRateDecimalEdit", "originalRateDecimalEdit", "taxRateDecimalEdit" })
+			{
+				FieldInfo field = dialog.GetType().GetField(part, Any);
+				field.SetValue(dialog, Activator.CreateInstance(field.FieldType));
+			}
+			Set(dialog, "financePayableDataSet", data);
+			Set(dialog, "payableRow", payable);
+			Set(dialog, "payableFileRow", file);
+			Set(dialog, "ItemRateInputMode", true);
+
+			dialog.GetType().GetMethod("UpdateItemTaxationFields", Any).Invoke(dialog, new object[] { data });
+
+			Assert.Equal((400m, 400m), (payable.CurrentRate, payable.TaxRate));
 		}
 
 		[Fact]

@@ -55,8 +55,6 @@ namespace WelnoLix.UI.Payable
                 this.financePayableItemBindingSource.RaiseListChangedEvents = false;
                 this.itemRateBindingSource.RaiseListChangedEvents = false;
 
-                RemoveOrphanItemRates();
-
                 baseTaxationSum = 0m;
                 taxTaxationSum = 0m;
                 currentTaxationSum = 0m;
@@ -130,6 +128,10 @@ namespace WelnoLix.UI.Payable
                     }
 
                 }
+
+                // Orphan rates are removed only after the lines without a date have taken the
+                // invoice's completion date, so a rate entered for that date is kept.
+                RemoveOrphanItemRates();
 
                 if (financePayableDataSet.FinancePayable[0].CurrencyId != financePayableDataSet.FinancePayableFile[0].CurrencyId)
                 {
