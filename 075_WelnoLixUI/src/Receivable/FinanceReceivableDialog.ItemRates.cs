@@ -272,10 +272,6 @@ namespace WelnoLix.UI.Receivable
                 this.financeReceivableItemBindingSource.RaiseListChangedEvents = false;
                 this.itemRateBindingSource.RaiseListChangedEvents = false;
 
-                // Orphan rates are removed before the loop, so that only rates whose completion
-                // date an item still uses take part in the averages.
-                RemoveOrphanItemRates();
-
                 foreach (FinanceReceivableDataSet.FinanceReceivableItemRow itemRow in 
                     financeReceivableDataSet.FinanceReceivableItem.Select(null, null, 
                     System.Data.DataViewRowState.CurrentRows))
@@ -366,6 +362,10 @@ namespace WelnoLix.UI.Receivable
                         itemRow.ItemTaxCurrencyRate = 1;
                     }
                 }
+
+                // Orphan rates are removed only after the items without a date have taken the
+                // document's date, so a rate entered for that date is kept.
+                RemoveOrphanItemRates();
 
                 if (financeReceivableDataSet.FinanceReceivable[0].CurrencyId !=
                     financeReceivableDataSet.FinanceReceivableFile[0].CurrencyId)
