@@ -29,7 +29,8 @@ namespace WelnoLix.UI.OPF
         public DialogResult ShowDialog(IWin32Window owner = null)
         {
             var result = DialogResult.Cancel;
-            // The dialog window is disposed on leaving the block, so its Id is read inside it.
+            // The dialog window is disposed on leaving the block, so its Id and row are read
+            // inside it.
             using (var browser = new EDRBookingBrowserCX(Settings))
             {
                 browser.Id = Id;
@@ -37,9 +38,10 @@ namespace WelnoLix.UI.OPF
                 result = browser.SafeShowDialog(owner);
                 if (result == DialogResult.OK)
                 {
-                    // Id is copied back only on OK; a cancelled or closed dialog leaves the
-                    // caller's Id unchanged.
+                    // Id and the row are copied back only on OK; a cancelled or closed dialog
+                    // leaves the caller's Id and row unchanged.
                     Id = browser.Id;
+                    ECRBookingRow = browser.FinanceReceivableRow;
                 }
             }
             return result;
