@@ -56,6 +56,11 @@ namespace WelnoLix.UI.TaxDeclaration
       }
     }
 
+    /// <summary>
+    /// Tax year the browser opens with; 0 opens it with the current tax year.
+    /// </summary>
+    public int TaxYearIdFilter { get; set; }
+
     private int mAvatarId { get; set; }
 
     private int mTaxYear { get; set; }
@@ -77,13 +82,13 @@ namespace WelnoLix.UI.TaxDeclaration
       taxYearTableAdapter.Fill(
         financeTaxDeclarationBAFBrowserDataSet.TaxYear);
 
-      // The grid and both lookups are initialised before EditValue is set, so the current tax year
+      // The grid and both lookups are initialised before EditValue is set, so the chosen tax year
       // can be matched against the filled TaxYear list.
       browserGrid.ForceInitialize();
       taxYearCombo.Properties.ForceInitialize();
       scheduleCombo.Properties.ForceInitialize();
 
-      mTaxYear = Globals.CurrentTaxYearId;
+      mTaxYear = TaxYearIdFilter > 0 ? TaxYearIdFilter : Globals.CurrentTaxYearId;
       taxYearCombo.EditValue = mTaxYear;
       UpdateTaxYear();
 

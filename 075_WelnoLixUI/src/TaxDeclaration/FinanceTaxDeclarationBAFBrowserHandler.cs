@@ -32,7 +32,7 @@ namespace WelnoLix.UI.TaxDeclaration
                 CMessageBox.NoRights(owner, msg_NoRights);
                 return;
             }
-            var window = new FinanceTaxDeclarationBAFBrowserCX();
+            var window = new FinanceTaxDeclarationBAFBrowserCX { TaxYearIdFilter = TaxYearIdFilter };
             window.SafeShow(owner);
         }
 
@@ -49,7 +49,7 @@ namespace WelnoLix.UI.TaxDeclaration
             }
             // Forms shown modally are not disposed when closed, so the using block releases the
             // window once its result is read.
-            using (var window = new FinanceTaxDeclarationBAFBrowserCX())
+            using (var window = new FinanceTaxDeclarationBAFBrowserCX { TaxYearIdFilter = TaxYearIdFilter })
             {
                 result = window.SafeShowDialog(owner);
             }
