@@ -94,12 +94,12 @@ namespace WelnoLix.UI
             {
                 this.mTaxYearId = (int)this.taxYearFilterComboBox.EditValue;
                 this.financePayableFileTableAdapter.Fill(this.financePayableTemplateBrowserDataSet.FinancePayableFile, this.mTaxYearId);
-                // With exactly one file for the year, the file filter is set to 0. Otherwise it is
-                // set to -1.
+                // With exactly one file for the year, the file filter is set to that file's id.
+                // Otherwise it is set to -1.
                 if (this.financePayableFileBindingSource.Count != 1)
                     this.fileFilterComboBox.EditValue = -1;
                 else
-                    this.fileFilterComboBox.EditValue = 0;
+                    this.fileFilterComboBox.EditValue = ((DataRowView)this.financePayableFileBindingSource[0])["Id"];
             }
             else
             {
