@@ -49,8 +49,8 @@ namespace RalbeRio.Product.UI
         public override CDataField Copy()
         {
             // The copy opens its own connection; the parameters are copied before Value so the
-            // lookup uses the same PartNoId and SuspendQuery. While SuspendQuery is set, Value
-            // does not reach the copy and it stays empty.
+            // lookup uses the same PartNoId and SuspendQuery. While SuspendQuery is set, the copy
+            // takes only the id, without a lookup.
             CProductField field = new CProductField();
             field.CopyParams(this);
             field.Value = this.Value;
@@ -83,8 +83,7 @@ namespace RalbeRio.Product.UI
 			}
 			set
 			{
-				// SetId does nothing while SuspendQuery is set, so mId can keep its old id and
-				// IsNull is then judged from that old id, not from the value passed in.
+				// While SuspendQuery is set, SetId stores the id without a lookup.
 				SetId((int)value);
 				this.IsNull = (mId == 0);
 			}
@@ -235,20 +234,18 @@ namespace RalbeRio.Product.UI
         /// </summary>
         private void SetId(int id)
         {
-            if (SuspendQuery)
-                return;
-
             // Setting the same id again skips the query, so the name and part number loaded
-            // earlier are kept even if the language or PartNoId has changed since.
-            if (mId == id)
+            // earlier are kept even if the language or PartNoId has changed since. An id stored
+            // while SuspendQuery was set has no name yet, so setting it again looks it up.
+            if (mId == id && (id == 0 || mName.Length > 0))
                 return; // do not requery if same
 
             mId = id;
             mName = String.Empty;
             mPartNo = String.Empty;
             // Id 0 means no product; the name and part number have just been cleared and no query
-            // is run.
-            if (id == 0)
+            // is run. With SuspendQuery set only the id is stored: the texts stay empty.
+            if (id == 0 || SuspendQuery)
                 return;
 
             using (SqlCommand cmd = new SqlCommand())

@@ -126,5 +126,18 @@ namespace Tests.RalbeRioProductUI
 				Assert.Throws<InvalidValueException>(() => Call(form, "OnValidate"));
 			}
 		}
+
+		[Fact]
+		public void AProductIdSetWhileLookupsAreSuspendedIsKept()
+		{
+			if ((Jalsanex.Profile.ClientProfile.UILanguageId ?? "").Length < 2) Jalsanex.Profile.ClientProfile.UILanguageId = "en-US";
+			var field = new global::RalbeRio.Product.UI.CProductField();
+			field.SuspendQuery = true;
+
+			field.Value = 42;
+
+			Assert.Equal(42, field.Value);
+			Assert.Equal(42, field.Copy().Value);
+		}
 	}
 }
