@@ -220,16 +220,14 @@ namespace QuaraTor.Product
         #region Data settings
 
 		/// <summary>
-		/// Both early returns skip the lookup. With SuspendQuery set, the id is not even stored, so
-		/// the Value setter then computes IsNull from the previous id.
+		/// Both early returns skip the lookup. With SuspendQuery set, only the id is stored: the
+		/// name and part number stay empty.
 		/// </summary>
 		private void SetId(int id)
         {
-			if (SuspendQuery)
-				return;
-
-			// Setting the same id again keeps the cached name and part number and runs no query.
-			if (mId == id)
+			// Setting the same id again keeps the cached name and part number and runs no query. An
+			// id stored while SuspendQuery was set has no name yet, so setting it again looks it up.
+			if (mId == id && (id == 0 || ProductLocalName.Length > 0))
 				return;
 
 			// The name and part number are cleared before the query, so an id with no Product row
@@ -238,7 +236,7 @@ namespace QuaraTor.Product
             ProductLocalName = string.Empty;
             ProductPartNo = string.Empty;
 
-            if (id == 0)
+            if (id == 0 || SuspendQuery)
 				return;
 
             using (SqlCommand cmd = new SqlCommand())
