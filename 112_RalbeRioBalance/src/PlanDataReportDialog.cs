@@ -254,8 +254,8 @@ namespace RalbeRio.Balance
 			// Summary results are assigned to SumAmount below, which needs the column writable.
 			planDataReportDataSet.LedgerBalanceItemValues.SumAmountColumn.ReadOnly = false;
 
-			// Another pass runs whenever this pass met an unresolved summary, even one it
-			// resolved, so a pass that finds none ends the loop.
+			// Another pass runs whenever this pass filled a summary, so a pass that fills none
+			// ends the loop.
 			while (isNotCalculated)
 			{
 				isNotCalculated = false;
@@ -264,7 +264,6 @@ namespace RalbeRio.Balance
 				{
 					if (row.TypeId == (int)BalanceLine.Type.LineSummary && row.IsSumAmountNull() && row.LinkCount > 0)
 					{
-						isNotCalculated = true;
 						summaryValue = null;
 						int ordNum = row.OrdinalNumber;
 						decimal childvalue = 0;
@@ -302,6 +301,7 @@ namespace RalbeRio.Balance
 						if (!isNotAllCalculated && summaryValue.HasValue)
 						{
 							row.SumAmount = summaryValue.Value;
+							isNotCalculated = true;
 						}
 					}
 				}
