@@ -135,7 +135,7 @@ namespace RalbeRio.EKAER.UI
                 {
                     recResult = RecResults.Cancelled;
 
-                    using (var dialog = new TradeCardDialogCX(Id))
+                    using (var dialog = new TradeCardDialogCX(Id) { ReadOnly = ReadOnly })
                     {
                         // Űrlap hívása
                         var result = dialog.SafeShowDialog(owner);
