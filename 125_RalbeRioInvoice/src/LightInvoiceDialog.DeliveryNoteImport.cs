@@ -173,8 +173,11 @@ namespace RalbeRio.Invoice {
         private void SetCurrencyRate(string ACurrency) {
             decimal rate = 0;
             if (completionDateDateEdit.Value is DateTime && ! string.IsNullOrEmpty(ACurrency)) {
-                // The looked-up rate is kept only in a local and not written anywhere.
                 rate = FillCurrencyRate((DateTime)completionDateDateEdit.Value, invoiceFileRow.BookingExchangeType, ACurrency, invoiceFileRow.CurrencyId);
+            }
+            // A zero result leaves the current rate in place.
+            if(rate != 0) {
+                invoiceRow.CurrencyRate = rate;
             }
         }
 
