@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Linq;
 using System.Windows.Forms;
 using System.Data;
 using System.Data.SqlTypes;
@@ -373,13 +374,16 @@ namespace RalbeRio.Common.UI
 			{
 				return;
 			}
-			int lRow = Browser.CurrentRow.Index;
+			int lRow = 0;
+			// The ids are read before the first dialog, as a save or a record found deleted
+			// refills and re-sorts the grid and so moves the rows.
+			int[] lIds = Browser.Rows.Cast<DataGridViewRow>().Skip(Browser.CurrentRow.Index).Select(lGridRow => (int)lGridRow.Cells[idColumn.Index].Value).ToArray();
 			RecResults lRecRes = RecResults.Success;
 			// Walks from the current row to the last one, stopping early only on missing rights;
 			// Cancel moves on to the next row.
-			while (lRecRes != RecResults.NoRights && lRow < Browser.RowCount)
+			while (lRecRes != RecResults.NoRights && lRow < lIds.Length)
 			{
-				int lId = (int)Browser.Rows[lRow].Cells[idColumn.Index].Value;
+				int lId = lIds[lRow];
                 // The binding source is positioned before each dialog so the grid shows which
                 // record is being edited.
                 transportModeBindingSource.Position = transportModeBindingSource.Find(idColumn.DataPropertyName, lId);
