@@ -455,14 +455,14 @@ namespace WelnoLix
 						else if(maybeTs.CompareTo(currentTimeStamp) != 0)
 						{
 							// A different timestamp means the file changed since the last refill.
-							// Nothing is deleted and the result is Saved.
+							// Nothing is deleted and the result is Changed.
 							result = RecResults.Changed;
 						}
 						else
 						{
 							// The delete runs only when the stored and current timestamps match.
 							// It removes the avatar's type 20 relations before the avatar itself.
-							// New is the result this method passes on for a delete done here.
+							// Success is the result this method passes on for a delete done here.
 							wait.Line = WaitBox.WaitMsgDelete;
 							cmd.Parameters.Clear();
 							cmd.CommandText = deleteAvatarSql;

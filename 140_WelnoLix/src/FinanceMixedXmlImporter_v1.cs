@@ -115,10 +115,9 @@ namespace WelnoLix
                                         object count = cmd.ExecuteScalar();
                                         if (count is int)
                                         {
-                                            // Only a count of exactly 1 is treated as a duplicate.
-                                            // A count of 0 or 2 and above lets the number through
-                                            // unchanged.
-                                            if ((int)count != 1)
+                                            // The imported number is used only when no voucher
+                                            // carries it yet.
+                                            if ((int)count == 0)
                                             {
                                                 parent.FinanceMixedRow.VoucherNum = receivableParent.VoucherNum;
                                             }
