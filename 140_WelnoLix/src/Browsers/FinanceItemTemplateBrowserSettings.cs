@@ -19,9 +19,9 @@ namespace WelnoLix.Browsers
         {
         }
 
-        public BankItemTemplateBrowserSettings ShallowCopy()
+        public FinanceItemTemplateBrowserSettings ShallowCopy()
         {
-            return (BankItemTemplateBrowserSettings)MemberwiseClone();
+            return (FinanceItemTemplateBrowserSettings)MemberwiseClone();
         }
 
         /// <summary>
