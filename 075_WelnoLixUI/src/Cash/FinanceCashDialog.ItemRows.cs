@@ -21,8 +21,8 @@ namespace WelnoLix.UI.Cash
     internal partial class FinanceCashDialog : XDialogBase
     {
         /// <summary>
-        /// Blocks leaving an item row whose type is 3, 4 or 5 until a settled voucher is chosen for
-        /// it; other types pass without that check.
+        /// Blocks leaving an item row whose type is 3, 4, 5 or 6 until a settled voucher is chosen
+        /// for it; types 1 and 2 pass without that check.
         /// </summary>
         private void itemGrid_RowValidating(object sender, DataGridViewCellCancelEventArgs e)
         {
@@ -40,7 +40,7 @@ namespace WelnoLix.UI.Cash
             // The settled voucher is read from acquittanceAvatarColumn, which RowEnter fills from
             // the stored acquittance and RowValidated clears again.
             if (typeObj is int && !(acquittanceObj is int)
-                && ((int)typeObj == 3 || (int)typeObj == 4 || (int)typeObj == 5))
+                && ((int)typeObj == 3 || (int)typeObj == 4 || (int)typeObj == 5 || (int)typeObj == 6))
             {
                 // Cancelling keeps focus on the row, so the user cannot move on with an unsettled
                 // settlement line.
@@ -86,8 +86,8 @@ namespace WelnoLix.UI.Cash
                     // The sign of the amount depends on the type and on the voucher side; see
                     // GetAcquittanceAmount.
                     acqrow.Amount = GetAcquittanceAmount((int)typeObj, itemGrid.Rows[e.RowIndex].Cells[amountColumn.Index].Value);
-                    // This cast assumes RowValidating already ensured an int here; types other
-                    // than 3, 4 and 5 reach this line without that check.
+                    // RowValidating already ensured an int here for every type that reaches this
+                    // branch.
                     acqrow.SrcAvatarId = (int)itemGrid.Rows[e.RowIndex].Cells[acquittanceAvatarColumn.Index].Value;
                     // The due date and reference come from the voucher header, so the settlement
                     // is dated and labelled as this voucher.
