@@ -121,6 +121,13 @@ namespace Tests.Banking
 			Assert.Equal("ACME Kft.", s.Transactions.Single(t => t.Side == BankTransactionSide.Credit).PartnerName);
 		}
 
+		[Fact]
+		public void GranitInterestCreditIsInterest()
+		{
+			var s = BankingPlugin.LoadStatement(25, new CamtStatement { CreditCode = "501" }.ToString()).Statements.Single();
+			Assert.Equal(BankTransactionType.Value.Interest, s.Transactions.Single(t => t.Side == BankTransactionSide.Credit).TypeId);
+		}
+
 		[Theory]
 		[InlineData(34, "08")]
 		[InlineData(36, "12")]

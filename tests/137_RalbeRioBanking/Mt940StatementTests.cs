@@ -107,6 +107,17 @@ namespace Tests.Banking
 		}
 
 		[Fact]
+		public void SberbankPartnerNameKeepsBothParts()
+		{
+			const string text =
+				":20:STARTUMS\r\n:25:14100000-10000000\r\n:28:00012\r\n:60F:C240314HUF1000,00\r\n" +
+				":61:2403150315CF200,50S202NONREF\r\n:NS:15ACME Keres\r\n16kedelmi Kft.\r\n17Atutalas\r\n3311600006-00000000\r\n" +
+				":62F:C240315HUF1200,50\r\n:64:C240315HUF1200,50\r\n";
+			var credit = BankingPlugin.LoadStatement(14, text).Statements.Single().Transactions.Single();
+			Assert.Equal("ACME Kereskedelmi Kft.", credit.PartnerName);
+		}
+
+		[Fact]
 		public void FhbNetBankStatementWithAnIntermediateOpeningBalanceIsRead()
 		{
 			const string text =

@@ -295,7 +295,7 @@ namespace RalbeRio.Banking.BankStatementFiles
 							}
 							else
 							{
-								bankTransaction.PartnerName.Insert(0, line.Substring(2));
+								bankTransaction.PartnerName += line.Substring(2);
 							}
 
 							break;
@@ -309,7 +309,7 @@ namespace RalbeRio.Banking.BankStatementFiles
 							}
 							else
 							{
-								bankTransaction.PartnerAccount.Insert(0, line.Substring(2));
+								bankTransaction.PartnerAccount = bankTransaction.PartnerAccount.Insert(0, line.Substring(2));
 							}
 
 							break;

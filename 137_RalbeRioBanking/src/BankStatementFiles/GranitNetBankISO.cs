@@ -289,7 +289,7 @@ namespace RalbeRio.Banking.BankStatementFiles
             switch (transactionCode)
             {
                 case "501": // Kamatjóváírás
-                    transactionType = BankTransactionType.Value.Charge;
+                    transactionType = BankTransactionType.Value.Interest;
                     break;
                 case "511": // Kamatjóváírás adóelőleget visszatartva
                     transactionType = BankTransactionType.Value.Interest;
